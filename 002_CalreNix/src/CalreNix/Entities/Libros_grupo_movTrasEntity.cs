@@ -1,0 +1,9 @@
+using DataDTOs.intercambioDTO;
+
+namespace CalreNix.Entities
+{
+    public partial class Libros_grupo_mov
+    {
+
+    }
+}

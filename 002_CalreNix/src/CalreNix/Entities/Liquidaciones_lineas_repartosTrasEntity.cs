@@ -1,0 +1,10 @@
+using DataDTOs;
+using DataDTOs.intercambioDTO;
+
+
+namespace CalreNix.Entities
+{
+    public partial class Liquidaciones_lineas_repartos
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using DataDTOs.intercambioDTO;
+using CalreNix.Entities_Log;
+
+namespace CalreNix.Entities
+{
+    public partial class Pres_venta_lineas
+    {
+        /// <summary>
+        /// Runs on load, per the overview. Only a null flag is replaced; a stored true or false is
+        /// kept.
+        /// </summary>
+        partial void OnCargado(EntityArgs<Pres_venta_lineas> args)
+        {
+            // Null becomes false, so commission code gets a definite value.
+            if (Comisiones_manual == null)
+                Comisiones_manual = false;
+        }
+    }
+}

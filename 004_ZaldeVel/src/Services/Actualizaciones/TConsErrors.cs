@@ -1,0 +1,7 @@
+namespace ZaldeVel.Services.Actualizaciones
+{
+	/// <summary>
+	/// Parameterless callback with no return value.
+	/// </summary>
+	public delegate void MethodCallback();
+}

@@ -1,0 +1,678 @@
+using BelteFen;
+using SolrelorNetCoreDataDTOs.DTOModelsPropios;
+using ZaldeVel.BeldeDexDataModels;
+using ZaldeVel.DataModels;
+using AutoMapper;
+
+namespace ZalteLix.Configurations
+{
+    /// <summary>
+    /// All maps are registered once, in the constructor, when this profile is added to the mapper
+    /// configuration. Nothing here runs per request. A type pair with no CreateMap below has no
+    /// map, so mapping it fails at run time.
+    /// </summary>
+    public class MapperConfig : Profile
+    {
+
+        /// <summary>
+        /// Members not named in a ForMember are matched by name. If a property is renamed on one
+        /// side, that member is left at its default unless the configuration is validated.
+        /// </summary>
+        public MapperConfig()
+        {
+            CreateMap<Usuarios, UsuariosDto>().ReverseMap();
+            CreateMap<App_Usuarios, App_UsuariosDto>().ReverseMap();
+            CreateMap<App_Empresas, App_EmpresasDto>().ReverseMap();
+            CreateMap<App_Us_Empresas, App_Us_EmpresasDto>().ReverseMap();
+
+            
+
+            CreateMap<AlmacenesDto, Almacenes>().ReverseMap();
+
+            CreateMap<AlmacenesShortDto, Almacenes >().ReverseMap();
+
+            CreateMap<MarcaDto, Marca>().ReverseMap();
+
+            CreateMap<PedidosVenta, PedidosVentaDto>().ReverseMap();
+
+            CreateMap<AlbaranesVentaLineas, AlbaranesVentaLineasDto>().ReverseMap();
+
+            CreateMap<Asientos_cuentas_contablesDTO, Asientos_cuentas_contables>().ReverseMap();
+            CreateMap<Asientos_cuentas_contablesDto, Asientos_cuentas_contables>().ReverseMap();
+
+            /*Parametros Dtos*/
+            CreateMap< ParametrosDto,Parametros>().ReverseMap();
+            
+            //Articulos
+            CreateMap <ArticulosDto, Articulos>().ReverseMap();
+            
+            //Personas
+            CreateMap< PersonasDto , Personas>().ReverseMap();   
+            CreateMap< Personas_direccionesDto , Personas_direcciones>().ReverseMap();
+            CreateMap<V_PersonasDireccionFiscalDto,V_PersonasDireccionFiscal>().ReverseMap();
+
+            //Documentacion
+            CreateMap<Documentacion, DocumentacionDto>();   
+            // Only the DTO-to-entity direction ignores Codigo, so an incoming Codigo never
+            // overwrites the entity's value. Mapping into a new Documentacion leaves Codigo at its
+            // default. The entity-to-DTO map above still copies it out.
+            CreateMap<DocumentacionDto, Documentacion>().ForMember(dest => dest.Codigo, act => act.Ignore());   
+            CreateMap<Documentacion_tipos, Documentacion_tiposDto>().ReverseMap();
+            CreateMap<Centros, CentrosShortAppDto>().ReverseMap();
+
+            // This maps Calidad to itself, including its Calidad_lineas collection, so Map(source,
+            // existing) can copy one quality check onto another. Because both sides are the same
+            // type, the ReverseMap adds no second direction.
+            CreateMap<Calidad, Calidad >().ForMember(dest => dest.Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas)).ReverseMap();
+
+            // These are fully qualified so the types resolve to DTOModelsPropios, even though
+            // BelteFen is imported too. The map is one-way, so these short DTOs cannot be
+            // mapped back to Alb_venta or Alb_compra.
+            CreateMap<Alb_venta, SolrelorNetCoreDataDTOs.DTOModelsPropios.AlbaranesVentaShortAppDto> ();
+                        
+            CreateMap<Alb_compra, SolrelorNetCoreDataDTOs.DTOModelsPropios.AlbaranesCompraShortAppDto>();
+
+            CreateMap<Op, OrdenesProduccionShortAppDto>();
+
+            CreateMap<Lotes, LotesShortAppDto>();
+
+            // This is read-only. Parametros can go out as ParametrosFTPDto, but only ParametrosDto
+            // maps back to Parametros.
+            CreateMap<Parametros, ParametrosFTPDto>();
+
+            CreateMap<Visitantes, VisitantesDto>().ReverseMap();
+            CreateMap<Portal_WebLog, Portal_WebLogDto>().ReverseMap();
+
+            CreateMap<VisitasDto, Visitas>().ReverseMap();
+
+
+            // Personas
+            CreateMap<Personas, PersonasShortAppDto>();
+
+            CreateMap<Operarios, OperariosShortAppDto>();
+            CreateMap<UbicacioPersonaDto,Personas>().ReverseMap();
+
+            
+
+            // This is a one-way short view of Ped_venta_previo. The full two-way shape, with its
+            // lines, is PedVentaPrevioDto further down.
+            CreateMap< Ped_venta_previo, PedVentaPrevCediVetApp >();
+
+            CreateMap<Ped_venta_previo_lineas,PedVentaPrevioLineasShortAppDto>();
+
+            CreateMap<Articulos, ArticulosShortAppDto>();
+
+            CreateMap<Hoja_carga_cabecera, HojasCargaCabeceraShortAppDto>();
+
+            /*Ped_Venta Mapeo*/
+            CreateMap<Ped_venta, PedVentaShortAppDto>();
+
+            CreateMap<Ped_compra, PedCompraShortAppDto>();
+            CreateMap<Envases, EnvasesDto>().ReverseMap();
+
+            CreateMap<Fincas, FincasShortDto>();
+
+            CreateMap<Ps_calidad, Ps_calidadDto>().ReverseMap();
+            
+            CreateMap<Conf_procesos_mails, Conf_procesos_mailsDto>().ReverseMap();
+
+
+
+            CreateMap<V_IncidenciasDescripciones, V_IncidenciasDescripcionesDto>().ReverseMap();
+            //Proyecto
+            CreateMap<Proyecto, ProyectoShortDto>();
+            CreateMap<Users,UsersDto>();
+            //Tipo Incidencia
+            CreateMap<Tipo_incidencia, TipoIncidenciaDto>();
+            CreateMap<ZaldeVel.DataModels.Asientos_codigos_reparto, AsientosCodigosRepartoShortDto>();
+            CreateMap<Paths_exp_pdf_docs, Paths_exp_pdf_docsDto>();
+
+            //Accion fincas
+            CreateMap<Incidencia, AccionFincasDTO>().ReverseMap();
+
+
+
+            //OP
+            CreateMap<OpDto, Op>().ReverseMap();    
+
+            CreateMap<Exportaciones_pdf_docsDto,Exportaciones_pdf_docs>().ReverseMap();
+
+            CreateMap<FacturasVentaDto, FacturasVenta>().ReverseMap();
+
+            CreateMap<BelteFen.FacturasVentaLineasDto, ZaldeVel.DataModels.FacturasVentaLineas >().ReverseMap();
+            
+            CreateMap<ZaldeVel.DataModels.cartera_vencimientos, cartera_vencimientosDto >().ReverseMap();
+
+            // This is a same-type map for copying one cartera_vencimientos instance onto another.
+            // ReverseMap on a same-type pair adds nothing.
+            CreateMap<ZaldeVel.DataModels.cartera_vencimientos, cartera_vencimientos >().ReverseMap();
+
+            CreateMap<ZaldeVel.DataModels.Asientos_codigos_reparto, Asientos_codigos_repartoDto>().ReverseMap();
+
+            CreateMap<ZaldeVel.DataModels.Series_pedidos_venta, Series_pedidos_ventaDto>().ReverseMap();
+
+            CreateMap<ZaldeVel.DataModels.Formas_de_pago, Formas_de_pagoDto >().ReverseMap();
+                      
+            CreateMap<ZaldeVel.DataModels.Personas_cuentas, Personas_cuentasDto>().ReverseMap();
+
+            
+            CreateMap<buzon_tipo_documento, buzon_tipo_documentoDto >().ReverseMap();
+            // buzon_documento has two DTO shapes. This one renames the contents collection to
+            // Doc_buzon_documento_contenido, and ReverseMap writes it back to
+            // buzon_documento_contenido. The next map relies on matching names instead.
+            CreateMap<buzon_documento, Doc_buzon_documentoDto >()
+                .ForMember(dest => dest.Doc_buzon_documento_contenido, opt => opt.MapFrom(src => src.buzon_documento_contenido))
+                .ReverseMap();  
+            CreateMap<buzon_documento, buzon_documentoDto>().ReverseMap();
+            CreateMap<buzon_documento_contenido, buzon_documento_contenidoDto>().ReverseMap();
+           
+
+
+            CreateMap<V_Expedientes, V_ExpedientesDto>().ReverseMap() ;
+            CreateMap<V_ExpedientesSinPreFact, V_ExpedientesSinPreFactDto>().ReverseMap() ;
+            CreateMap<V_FincasMunicipios, V_FincasMunicipiosDto >().ReverseMap();
+            CreateMap<V_FincasPersonasTercerosEntidad, V_FincasPersonasTercerosEntidadDto>().ReverseMap();
+            CreateMap< V_FincasPersonasTercerosEntidadAgrupada, V_FincasPersonasTercerosEntidadAgrupadaDto>().ReverseMap();
+            CreateMap<V_FincasCultivos, V_FincasCultivosDto>().ReverseMap();
+            CreateMap<V_PoligonosExcluidos, V_PoligonosExcluidosDto>().ReverseMap();
+            CreateMap<Hist_fpte_cab, Hist_fpte_cabDto>().ReverseMap();
+            CreateMap<Hist_fpte_lin, Hist_fpte_linDto>().ReverseMap();
+
+            //ANAWIN
+            CreateMap<V_AnaWin_Fitosanitaris, V_AnaWin_FitosanitarisDto>().ReverseMap();
+
+            //COOPAGE
+
+            CreateMap<Copages, CopagesShortDTO>().ReverseMap();
+
+            CreateMap<Movimientos_aportaciones, Movimientos_aportacionesDto >().ReverseMap();
+
+        CreateMap<Series_presupuestos_venta, Series_presupuestos_ventaDto >().ReverseMap();
+        CreateMap<Series_albaranes_venta, Series_albaranes_ventaDto >().ReverseMap();
+        CreateMap<Series_facturas_venta, Series_facturas_ventaDto >().ReverseMap();
+
+        CreateMap<Series_contratos_compra, Series_contratos_compraDto >().ReverseMap();
+        CreateMap<Series_contratos_venta, Series_contratos_ventaDto >().ReverseMap();
+        CreateMap<Series_pedidos_compra, Series_pedidos_compraDto >().ReverseMap();
+        CreateMap<Series_albaranes_compra, Series_albaranes_compraDto >().ReverseMap();
+        CreateMap<Series_facturas_compra, Series_facturas_compraDto >().ReverseMap();
+        CreateMap<Series_albaranes_liq, Series_albaranes_liqDto >().ReverseMap();
+        CreateMap<Series_liquidaciones, Series_liquidacionesDto >().ReverseMap();
+
+        CreateMap<Articulos_referencia_persona, Articulos_referencia_personaDto >().ReverseMap();
+        
+        
+        CreateMap<Series_liquidaciones_terceros, Series_liquidaciones_tercerosDto >().ReverseMap();
+
+        CreateMap<Series_otros_documentos, Series_otros_documentosDto >().ReverseMap();
+        CreateMap<Series_documentos_pago, Series_documentos_pagoDto >().ReverseMap();
+        CreateMap<Series_documentos_sepa, Series_documentos_sepaDto >().ReverseMap();
+        CreateMap<Series_op, Series_opDto >().ReverseMap();
+        CreateMap<Series_copages, Series_copagesDto >().ReverseMap();
+        CreateMap<Series_hojas_carga, Series_hojas_cargaDto >().ReverseMap();
+        CreateMap<Series_traspasos, Series_traspasosDto >().ReverseMap();
+        CreateMap<Series_carga_descarga, Series_carga_descargaDto >().ReverseMap();
+        CreateMap<Series_facturas_venta_simpl, Series_facturas_venta_simplDto >().ReverseMap();
+        CreateMap<Series_expedientes, Series_expedientesDto >().ReverseMap();
+
+        CreateMap<V_ArticulosEAN, V_ArticulosEANDto >().ReverseMap();
+
+        CreateMap<Series_previsiones, Series_previsionesDto >().ReverseMap();
+        CreateMap<Series_calidad, Series_calidadDto >().ReverseMap();
+        CreateMap<Series_solsavik, Series_solsavikDto >().ReverseMap();
+
+        CreateMap<Denom_origen_ediciones, Denom_origen_edicionesDto >().ReverseMap();
+            
+        CreateMap<Movimientos, MovimientosDto >().ReverseMap();
+
+        CreateMap<SerieTipoDoc_param, SerieTipoDoc_paramDto >().ReverseMap();
+
+        CreateMap<Codigos_postales, Codigos_postalesDto >().ReverseMap();
+        CreateMap<Municipios, MunicipiosDto >().ReverseMap();
+        CreateMap<Articulos_codigos_barras, Articulos_codigos_barrasDto >().ReverseMap();
+        CreateMap<Provincias, ProvinciasDto >().ReverseMap();
+        CreateMap<Comarcas, ComarcasDto >().ReverseMap();
+
+        CreateMap<V_Excel_Produccion, V_Excel_ProduccionDto >().ReverseMap();
+
+        CreateMap<V_Op_pendientes, V_Op_pendientesDto >().ReverseMap();
+        CreateMap<V_Articulos_Grupos_Centros, V_Articulos_Grupos_CentrosDto >().ReverseMap();
+
+        CreateMap<Paises, PaisesDto >().ReverseMap();
+        CreateMap<Paises_grupos, Paises_gruposDto >().ReverseMap();
+
+        // The lines collection has a different name on each side, so it is mapped explicitly. It
+        // needs the element map that follows to convert each line.
+        CreateMap<Ped_venta_previo, PedVentaPrevioDto>()
+            .ForMember(dest => dest.PedVentaPrevioLineas, opt => opt.MapFrom(src => src.Ped_venta_previo_lineas))
+            .ReverseMap();
+
+        CreateMap<Ped_venta_previo_lineas, PedVentaPrevioLineasDto >()
+          .ReverseMap();
+
+        // Every trade document type is mapped onto the single DocDto shape. Tipo is filled from a
+        // constant so the consumer can tell which kind of document it came from. A constant has no
+        // source member, so ReverseMap does not write Tipo back to the entity. Each child
+        // collection (lines, VAT, taxes) is renamed to the shared Docs_ names, and its element map
+        // below is what converts the items. In reverse, the destination entity type decides which
+        // of the many DocDto maps is used.
+        CreateMap<Contratos_venta, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.ContratoVenta))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Contratos_venta_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Contratos_venta_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Contratos_venta_lineas))
+          .ReverseMap();
+            
+        // Line-level taxes and lots are renamed into the shared collections. Each needs its own
+        // element map, and the ones below cover this document type.
+        CreateMap<Contratos_venta_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Contratos_venta_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Contratos_venta_lineas_lotes))
+         .ReverseMap();
+
+        CreateMap<Contratos_venta_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Contratos_venta_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Contratos_venta_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Contratos_venta_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+
+        // Quotes store the customer as Codigo_cliente and the prepayment as
+        // Importe_entrega_previa. Both go into the shared names here and come back the same way
+        // through ReverseMap.
+        CreateMap<Pres_venta, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.PresupuestoVenta))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Pres_venta_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Pres_venta_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Pres_venta_lineas))
+            .ForMember(dest => dest.Codigo_persona, opt => opt.MapFrom(src => src.Codigo_cliente))
+            .ForMember(dest => dest.Importe_entregado_a_cuenta , opt => opt.MapFrom(src => src.Importe_entrega_previa ))
+          .ReverseMap();
+            
+        // Quote lines map only taxes. This map sets no lots collection.
+        CreateMap<Pres_venta_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Pres_venta_lineas_impuestos))
+           .ReverseMap();
+
+        CreateMap<Pres_venta_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Pres_venta_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Pres_venta_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+
+        // The linked quality record goes into Doc_Calidad through the Calidad to Doc_CalidadDto
+        // map. ReverseMap rebuilds Fk_calidadNavigation from it.
+        CreateMap<Ped_venta, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.PedidoVenta))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Ped_venta_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Ped_venta_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Ped_venta_lineas))
+            .ForMember(dest => dest.Codigo_persona, opt => opt.MapFrom(src => src.Codigo_cliente))
+            .ForMember(dest => dest.Doc_Calidad, opt => opt.MapFrom(src => src.Fk_calidadNavigation))
+          .ReverseMap();
+            
+        CreateMap<Ped_venta_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Ped_venta_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Ped_venta_lineas_lotes))
+         .ReverseMap();
+
+        CreateMap<Ped_venta_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Ped_venta_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Ped_venta_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Ped_venta_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+
+        // This Calidad to Doc_CalidadDto pair, and the Calidad_lineas pair below it, are what let
+        // Doc_Calidad be filled for every document that maps Fk_calidadNavigation.
+        CreateMap<Calidad, Doc_CalidadDto >()
+            .ForMember(dest => dest.Docs_Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas))
+            .ReverseMap();
+    
+        CreateMap<Calidad_lineas, Doc_CalidadlineasDto >()
+            .ReverseMap();
+
+        CreateMap<Alb_venta, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.AlbaranVenta))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Alb_venta_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Alb_venta_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Alb_venta_lineas))
+            .ForMember(dest => dest.Codigo_persona, opt => opt.MapFrom(src => src.Codigo_cliente))
+            .ForMember(dest => dest.Doc_Calidad, opt => opt.MapFrom(src => src.Fk_calidadNavigation))
+          .ReverseMap();
+            
+        // Of the sales documents, only delivery-note and invoice lines route cost-allocation rows
+        // into Docs_repartos. They use the Doc_repartosDto element maps.
+        CreateMap<Alb_venta_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Alb_venta_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Alb_venta_lineas_lotes))
+            .ForMember(dest => dest.Docs_repartos, opt => opt.MapFrom(src => src.Alb_venta_repartos))
+         .ReverseMap();
+
+        CreateMap<Alb_venta_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Alb_venta_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Alb_venta_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Alb_venta_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+    
+        CreateMap<Alb_venta_repartos, Doc_repartosDto>()
+         .ReverseMap();
+
+        CreateMap<Calidad, Doc_CalidadDto >()
+            .ForMember(dest => dest.Docs_Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas))
+            .ReverseMap();
+    
+        CreateMap<Calidad_lineas, Doc_CalidadlineasDto >()
+            .ReverseMap();
+
+        // Of the document maps, only sales invoices route payment forms into Docs_formaspago. The
+        // prepayment comes from Importe_entrega_cuenta here, while quotes use
+        // Importe_entrega_previa for the same Importe_entregado_a_cuenta.
+        CreateMap<Facturas_venta, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.FacturaVenta))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Facturas_venta_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Facturas_venta_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Facturas_venta_lineas))
+            .ForMember(dest => dest.Docs_formaspago, opt => opt.MapFrom(src => src.Facturas_venta_fp))
+            .ForMember(dest => dest.Codigo_persona, opt => opt.MapFrom(src => src.Codigo_cliente))
+            .ForMember(dest => dest.Importe_entregado_a_cuenta , opt => opt.MapFrom(src => src.Importe_entrega_cuenta ))
+          .ReverseMap();
+            
+        // Invoice lines carry the item as Articulo and Articulo_kit. These are exposed under the
+        // Fk_ names the other line types use, and ReverseMap writes them back to Articulo and
+        // Articulo_kit.
+        CreateMap<Facturas_venta_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Facturas_venta_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Facturas_venta_lineas_lotes))
+            .ForMember(dest => dest.Docs_repartos, opt => opt.MapFrom(src => src.Facturas_venta_repartos))
+            .ForMember(dest => dest.Fk_articulo , opt => opt.MapFrom(src => src.Articulo ))
+            .ForMember(dest => dest.Fk_articulo_kit , opt => opt.MapFrom(src => src.Articulo_kit ))
+         .ReverseMap();
+    
+        CreateMap<Facturas_venta_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Facturas_venta_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+    
+        CreateMap<Facturas_venta_repartos, Doc_repartosDto>()
+         .ReverseMap();
+    
+        CreateMap<Asientos_codigos_reparto, Doc_AsientosCodigosRepartoDto>()
+         .ReverseMap();
+    
+        CreateMap<Facturas_venta_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Facturas_venta_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+
+        CreateMap<cartera_vencimientos, Doc_vencimientosDto>()
+         .ReverseMap();
+    
+        CreateMap<Facturas_venta_fp, Doc_FormasPagoDto>()
+         .ReverseMap();
+
+        // These same-type maps let Map(source, existing) copy one instance's values onto another
+        // of the same type.
+        CreateMap<FacturaMinificadaDTO, FacturaMinificadaDTO>()
+         .ReverseMap();
+
+        CreateMap<SerieNumeroDTO, SerieNumeroDTO>()
+         .ReverseMap();
+        
+        
+        CreateMap<Doc_vencimientosDto, Doc_vencimientosDto>();
+
+        CreateMap<Facturas_venta, Facturas_venta>();
+
+        // Simplified invoices start from a DTO, not an entity. Their header fields are renamed
+        // into DocDto: Fecha_operacion becomes Fecha_hora_real, Fk_cliente becomes Codigo_persona,
+        // and Serie_factura and Numero_factura become the _final fields. ReverseMap turns each
+        // rename around.
+        CreateMap<Facturas_simpl_cabeceraDto, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.FacturaVentaSimpl))
+            .ForMember(dest => dest.Fecha_hora_real, opt => opt.MapFrom(src => src.Fecha_operacion))
+            .ForMember(dest => dest.Tarifa_iva_incluido, opt => opt.MapFrom(src => src.Iva_incluido))
+            .ForMember(dest => dest.Codigo_persona, opt => opt.MapFrom(src => src.Fk_cliente))
+            .ForMember(dest => dest.Divisa, opt => opt.MapFrom(src => src.Fk_divisa))
+            .ForMember(dest => dest.Representante1, opt => opt.MapFrom(src => src.Fk_representante1))
+            .ForMember(dest => dest.Representante2, opt => opt.MapFrom(src => src.Fk_representante2))
+            .ForMember(dest => dest.Serie_factura_final, opt => opt.MapFrom(src => src.Serie_factura))
+            .ForMember(dest => dest.Numero_factura_final, opt => opt.MapFrom(src => src.Numero_factura))
+          .ReverseMap();
+
+         // The simplified line's lot, warehouse and cost values go into the FS_ members of
+         // Doc_lineasDto. In reverse they are written back to the unprefixed names.
+         CreateMap<Facturas_simpl_lineasDto, Doc_lineasDto>()
+            .ForMember(dest => dest.Fk_articulo_kit , opt => opt.MapFrom(src => src.Fk_Articulo_kit ))
+            .ForMember(dest => dest.Centro_analitico1 , opt => opt.MapFrom(src => src.Fk_centro_analitico1 ))
+            .ForMember(dest => dest.Centro_analitico2 , opt => opt.MapFrom(src => src.Fk_centro_analitico2 ))
+            .ForMember(dest => dest.Codigo_iva , opt => opt.MapFrom(src => src.Fk_codigo_iva ))
+            .ForMember(dest => dest.Fk_envase , opt => opt.MapFrom(src => src.Fk_envase ))
+            .ForMember(dest => dest.FS_Lote , opt => opt.MapFrom(src => src.Lote ))
+            .ForMember(dest => dest.FS_Lote_etiqueta , opt => opt.MapFrom(src => src.Lote_etiqueta ))
+            .ForMember(dest => dest.FS_Fk_almacen , opt => opt.MapFrom(src => src.Fk_almacen ))
+            .ForMember(dest => dest.FS_Pmp , opt => opt.MapFrom(src => src.Pmp ))
+            .ForMember(dest => dest.FS_Pmp_lote , opt => opt.MapFrom(src => src.Pmp_lote ))
+            .ForMember(dest => dest.FS_Precio_coste_lote , opt => opt.MapFrom(src => src.Precio_coste_lote ))
+            .ForMember(dest => dest.Numero_envases , opt => opt.MapFrom(src => src.Numero_envases ))
+            .ForMember(dest => dest.Fk_cuenta_contable , opt => opt.MapFrom(src => src.Fk_cuenta_contable ))
+         .ReverseMap();
+    
+        CreateMap<Facturas_simpl_ivasDto, Doc_ivasDto>()
+         .ReverseMap();
+    
+        CreateMap<Facturas_simpl_formas_pagoDto, Doc_FormasPagoDto>()
+         .ReverseMap();
+
+        // Purchase documents keep the recipient in Codigo_persona_destino and
+        // Codigo_direccion_destino. These go into Fk_destinatario and Fk_direccion_destinatario,
+        // and the mapping applies in both directions.
+        CreateMap<Contratos_compra, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.ContratoCompra))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Contratos_compra_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Contratos_compra_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Contratos_compra_lineas))
+            .ForMember(dest => dest.Fk_destinatario, opt => opt.MapFrom(src => src.Codigo_persona_destino))
+            .ForMember(dest => dest.Fk_direccion_destinatario, opt => opt.MapFrom(src => src.Codigo_direccion_destino))
+            .ForMember(dest => dest.Doc_Calidad, opt => opt.MapFrom(src => src.Fk_calidadNavigation))
+          .ReverseMap();
+            
+        CreateMap<Contratos_compra_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Contratos_compra_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Contratos_compra_lineas_lotes))
+         .ReverseMap();
+
+        CreateMap<Contratos_compra_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Contratos_compra_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Contratos_compra_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Contratos_compra_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+
+        CreateMap<Calidad, Doc_CalidadDto >()
+            .ForMember(dest => dest.Docs_Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas))
+            .ReverseMap();
+    
+        CreateMap<Calidad_lineas, Doc_CalidadlineasDto >()
+            .ReverseMap();
+       
+        CreateMap<Ped_compra, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.PedidoCompra))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Ped_compra_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Ped_compra_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Ped_compra_lineas))
+            .ForMember(dest => dest.Fk_destinatario, opt => opt.MapFrom(src => src.Codigo_persona_destino))
+            .ForMember(dest => dest.Fk_direccion_destinatario, opt => opt.MapFrom(src => src.Codigo_direccion_destino))
+            .ForMember(dest => dest.Doc_Calidad, opt => opt.MapFrom(src => src.Fk_calidadNavigation))
+          .ReverseMap();
+            
+        CreateMap<Ped_compra_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Ped_compra_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Ped_compra_lineas_lotes))
+         .ReverseMap();
+
+        CreateMap<Ped_compra_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Ped_compra_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Ped_compra_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Ped_compra_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+
+        CreateMap<Calidad, Doc_CalidadDto >()
+            .ForMember(dest => dest.Docs_Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas))
+            .ReverseMap();
+    
+        CreateMap<Calidad_lineas, Doc_CalidadlineasDto >()
+            .ReverseMap();
+            
+
+        CreateMap<Alb_compra, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.AlbaranCompra))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Alb_compra_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Alb_compra_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Alb_compra_lineas))
+            .ForMember(dest => dest.Fk_destinatario, opt => opt.MapFrom(src => src.Codigo_persona_destino))
+            .ForMember(dest => dest.Fk_direccion_destinatario, opt => opt.MapFrom(src => src.Codigo_direccion_destino))
+            .ForMember(dest => dest.Doc_Calidad, opt => opt.MapFrom(src => src.Fk_calidadNavigation))
+          .ReverseMap();
+            
+        CreateMap<Alb_compra_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Alb_compra_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Alb_compra_lineas_lotes))
+            .ForMember(dest => dest.Docs_repartos, opt => opt.MapFrom(src => src.Alb_compra_repartos))
+         .ReverseMap();
+
+        CreateMap<Alb_compra_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Alb_compra_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Alb_compra_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Alb_compra_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+    
+        CreateMap<Alb_compra_repartos, Doc_repartosDto>()
+         .ReverseMap();
+
+        CreateMap<Calidad, Doc_CalidadDto >()
+            .ForMember(dest => dest.Docs_Calidad_lineas, opt => opt.MapFrom(src => src.Calidad_lineas))
+            .ReverseMap();
+    
+        CreateMap<Calidad_lineas, Doc_CalidadlineasDto >()
+            .ReverseMap();
+            
+
+        // Purchase invoices spell the campaign Fk_campanya, while DocDto uses Fk_campana. This map
+        // sets no Doc_Calidad.
+        CreateMap<Fac_compra, DocDto>()
+            .ForMember(dest => dest.Tipo, opt => opt.MapFrom(src => TipoDoc.FacturaCompra))
+            .ForMember(dest => dest.Docs_impuestos, opt => opt.MapFrom(src => src.Fac_compra_impuestos))
+            .ForMember(dest => dest.Docs_ivas, opt => opt.MapFrom(src => src.Fac_compra_ivas))
+            .ForMember(dest => dest.Docs_lineas, opt => opt.MapFrom(src => src.Fac_compra_lineas))
+            .ForMember(dest => dest.Fk_campana, opt => opt.MapFrom(src => src.Fk_campanya))
+          .ReverseMap();
+            
+        CreateMap<Fac_compra_lineas, Doc_lineasDto>()
+            .ForMember(dest => dest.Docs_lineas_impuestos, opt => opt.MapFrom(src => src.Fac_compra_lineas_impuestos))
+            .ForMember(dest => dest.Docs_lineas_lotes, opt => opt.MapFrom(src => src.Fac_compra_lineas_lotes))
+            .ForMember(dest => dest.Docs_repartos, opt => opt.MapFrom(src => src.Fac_compra_repartos))
+         .ReverseMap();
+
+        CreateMap<Fac_compra_ivas, Doc_ivasDto>()
+         .ReverseMap();
+
+        CreateMap<Fac_compra_impuestos, Doc_impuestosDto>()
+         .ReverseMap();
+        
+        CreateMap<Fac_compra_lineas_impuestos, Doc_lineas_impuestosDto>()
+         .ReverseMap();
+    
+        CreateMap<Fac_compra_lineas_lotes, Doc_lineas_lotesDto>()
+         .ReverseMap();
+    
+        CreateMap<Fac_compra_repartos, Doc_repartosDto>()
+         .ReverseMap();
+
+        
+
+
+        // This is the second layer, from the shared DTOs to the DM types. It has no ForMember, so
+        // every member relies on matching names. A rename on either side leaves that member
+        // unmapped.
+        CreateMap<DocDto, DocDM>()
+         .ReverseMap();
+            
+        // The element maps below are needed so that the collections inside DocDto and DocDM are
+        // converted item by item.
+        CreateMap<Doc_lineasDto, Doc_lineasDM>()
+         .ReverseMap();
+
+        CreateMap<Doc_ivasDto, Doc_ivasDM >()
+         .ReverseMap();
+
+        CreateMap<Doc_impuestosDto, Doc_impuestosDM >()
+         .ReverseMap();
+
+        CreateMap<Doc_vencimientosDto, Doc_vencimientosDM>()
+         .ReverseMap();
+
+        CreateMap<Doc_FormasPagoDto, Doc_FormasPagoDM>()
+         .ReverseMap();
+
+        CreateMap<FacturaMinificadaDTO, FacturaMinificadaDM>()
+         .ReverseMap();   
+
+        CreateMap<Doc_lineas_impuestosDto, Doc_lineas_impuestosDM >()
+         .ReverseMap();
+    
+        CreateMap<Doc_lineas_lotesDto, Doc_lineas_lotesDM >()
+         .ReverseMap();
+    
+        CreateMap<Doc_repartosDto, Doc_repartosDM >()
+         .ReverseMap();
+
+        CreateMap<Doc_CalidadDto, Doc_CalidadDM >()
+            .ReverseMap();
+    
+        CreateMap<Doc_CalidadlineasDto, Doc_CalidadlineasDM >()
+            .ReverseMap();
+
+    }
+
+    
+    }
+}

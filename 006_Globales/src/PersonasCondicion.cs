@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelteFen;
+
+namespace Globales
+{
+    public class PersonasCondicion : Condicion, IEquatable<PersonasCondicion>
+    {
+        public string? Titulo_Listado { get; set; }
+
+        public byte? OpcionListado { get; set; }
+
+        public byte DatosEconomicos { get; set; }
+
+        public LibroSociosOpcionListadoTiposSocio? TiposSocio { get; set; }
+
+        public short? NumeroEtiquetasPorPersona { get; set; }
+
+        /// <summary>
+        /// ListPersonas is an IEnumerable, so == compares references. Only the same instance counts
+        /// as equal; two separately filled lists with the same codes do not.
+        /// </summary>
+        public bool Equals(PersonasCondicion? other)
+        {
+            return ListPersonas == other.ListPersonas;
+        }
+
+        private IEnumerable<string>? _ListPersonas;
+
+        public IEnumerable<string> ListPersonas
+        {
+            get => _ListPersonas ?? (_ListPersonas = new List<string>());
+            set => _ListPersonas = value;
+        }
+
+        private IEnumerable<string>? _ListRepresentantes;
+
+        public IEnumerable<string> ListRepresentantes
+        {
+            get => _ListRepresentantes ?? (_ListRepresentantes = new List<string>());
+            set => _ListRepresentantes = value;
+        }
+
+        public string Personas
+        {
+            get
+            {
+                if (ListPersonas != null && ListPersonas.Any())
+                {
+                    string res = ListPersonas.OrderBy(x => x).Aggregate(string.Empty, (i, j) => (i.Length > 0 ? i.ToString() + "," : i) + j.ToString());
+                    return res;
+                }
+                else
+                    return "Todos";
+            }
+        }
+
+        public TipoOrdenInformePesonas Orden
+        {
+            get;
+            set;
+        }
+
+        public TipoInformeEtiquetasPesonas TipoInformeEtiqueta
+        {
+            get;
+            set;
+        }
+
+        public int? Seccion
+        {
+            get;
+            set;
+        }
+        public EstadoPersonaEnum EstadoPersona
+        {
+            get;
+            set;
+        } = EstadoPersonaEnum.Todos;
+    }
+}
