@@ -1,0 +1,18 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Key of a document: series and number.</summary>
+    public partial class SerieNumero
+    {
+        public string Serie { get; set; }
+        public long Numero { get; set; }
+    }
+
+    /// <summary>Key of a document (series and number) as sent between client and server.</summary>
+    public partial class SerieNumeroDTO
+    {
+        public string Serie { get; set; }
+        public long Numero { get; set; }
+    }
+}

@@ -1,0 +1,79 @@
+namespace Globales
+{
+    /// <summary>
+    /// Article state asked for in a listing. Activos is the value of an active article's Estado;
+    /// the other members are choices of the filter.
+    /// </summary>
+    public enum TiposEstadosConsultaArticulosEnum
+    {
+        Todos = 0,
+        Activos = 1,
+        NoMostrar = -1,
+        ActivosPendienteDeActivar = -2
+    }
+
+    /// <summary>
+    /// Stock-keeping state asked for in an inventory listing; the first two are the values of the
+    /// article's Estado_inventario (1 is an article kept out of inventory).
+    /// </summary>
+    public enum EstadoArticuloInventariosConsultaEnum
+    {
+        Inventariable = 0,
+        SinInventariar = 1,
+        Todos = 2
+    }
+
+    /// <summary>Person state asked for in a listing; Todos (also spelled Todas) filters nothing.</summary>
+    public enum EstadoPersonaEnum : byte
+    {
+        Todos = 255,
+        Todas = Todos
+    }
+
+    /// <summary>Layout of the harvest yield listing.</summary>
+    public enum TipoListadoRend
+    {
+        Planos,
+        Sansa
+    }
+
+    /// <summary>Documents the stakeholder listing is drawn from.</summary>
+    public enum TipoOrigenStakeHolders
+    {
+        AlbaranesEntrada
+    }
+
+    /// <summary>
+    /// Kind of value of an analysis parameter (Parametros_analisis.Tipo_valor): 0 and 1 are
+    /// numeric, 4 an option of a list.
+    /// </summary>
+    public enum TipoValorEnum
+    {
+        Numerico = 0,
+        Porcentaje = 1,
+        Texto = 2,
+        SiNo = 3,
+        Opcion = 4,
+        Fecha = 5
+    }
+
+    /// <summary>Sort order of the article report.</summary>
+    public enum TipoOrdenInformeArticulos
+    {
+    }
+
+    /// <summary>Sort order of the person report.</summary>
+    public enum TipoOrdenInformePesonas
+    {
+    }
+
+    /// <summary>Kind of person label report.</summary>
+    public enum TipoInformeEtiquetasPesonas
+    {
+    }
+
+    /// <summary>Kinds of member listed in the members' book.</summary>
+    public enum LibroSociosOpcionListadoTiposSocio
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using BelteFen;
+using Xunit;
+
+namespace ZaldeVel.Tests;
+
+// Document totals as BelteFen's DocDM/Doc_lineasDM compute them: lines, VAT rows, other taxes, weights.
+public class DocumentTotalsTests
+{
+    private static Doc_lineasDM Linea(short codigoIva, decimal valorIva, decimal cantidad, decimal precio) =>
+        new Doc_lineasDM { Id = Guid.NewGuid(), Codigo_iva = codigoIva, Valor_iva = valorIva, Cantidad = cantidad, Precio_bruto = precio, PVP = precio };
+
+    [Fact]
+    public void Net_prices_give_one_vat_row_per_code_and_the_document_total()
+    {
+        var doc = new DocDM();
+        doc.Docs_lineas.Add(Linea(1, 21, 2, 10m));
+        doc.Docs_lineas.Add(Linea(1, 21, 1, 30m));
+        doc.Docs_lineas.Add(Linea(2, 10, 4, 2.5m));
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        Assert.Equal(2, doc.Docs_ivas.Count);
+        Assert.Equal(60m, doc.Total_base);
+        Assert.Equal(11.5m, doc.Total_iva);
+        Assert.Equal(71.5m, doc.Total_factura);
+        Assert.Equal(71.5m, doc.Total_cobrar_pagar);
+    }
+
+    [Fact]
+    public void Header_discounts_cascade_special_first_then_prompt_payment()
+    {
+        var doc = new DocDM { Dto_esp = 5, Dto_pp = 2 };
+        doc.Docs_lineas.Add(Linea(1, 21, 1, 1000m));
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        var iva = Assert.Single(doc.Docs_ivas);
+        Assert.Equal(50m, iva.Imp_dto_esp);
+        Assert.Equal(19m, iva.Imp_dto_pp);
+        Assert.Equal(931m, iva.Importe_base);
+        Assert.Equal(195.51m, iva.Importe_iva);
+    }
+
+    [Fact]
+    public void Vat_included_prices_split_the_gross_into_base_and_vat()
+    {
+        var doc = new DocDM { Tarifa_iva_incluido = true, Dto_esp = 0, Dto_pp = 0 };
+        doc.Docs_lineas.Add(Linea(1, 21, 1, 121m));
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        Assert.Equal(100m, doc.Total_base);
+        Assert.Equal(21m, doc.Total_iva);
+        Assert.Equal(121m, doc.Total_factura);
+    }
+
+    [Fact]
+    public void Weights_come_from_the_article_of_each_line()
+    {
+        var doc = new DocDM();
+        var linea = Linea(1, 21, 3, 1m);
+        linea.Fk_articulo = "A1";
+        linea.ArticuloEty = new ArticulosDto { Codigo = "A1", Peso_neto = 1.5m, Peso_bruto = 2m };
+        doc.Docs_lineas.Add(linea);
+        doc.Docs_lineas.Add(Linea(1, 21, 5, 1m));
+
+        doc.RefrescaPesosLineasYTotal();
+
+        Assert.Equal(4.5m, doc.Peso_neto);
+        Assert.Equal(6m, doc.Peso_bruto);
+    }
+}
