@@ -11,7 +11,6 @@ namespace CalreNix
     // IsReference=true writes each object once and refers back to it afterwards. That stops
     // cycles, such as a site and a warehouse pointing at each other, from recursing without end.
     // It also keeps shared instances shared after deserialization.
-    [Serializable]
 	[KnownType(typeof(Activo))]
 	[KnownType(typeof(Alb_compra))]
 	[KnownType(typeof(Alb_liq))]
@@ -79,7 +78,6 @@ namespace CalreNix
 	[KnownType(typeof(Dav))]
 	[KnownType(typeof(Persona))]
 	[KnownType(typeof(Calidad))]
-	[DataContract(IsReference=true)]
     public partial class Centro : IObjectWithChangeTracker, INotifyPropertyChanged
     {
         #region Primitive Properties

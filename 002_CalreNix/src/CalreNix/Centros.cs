@@ -11,8 +11,6 @@ namespace CalreNix
     // that the serializer refuses to write. Each KnownType lets a related entity be read back as
     // its own type instead of being rejected as unexpected. A new related entity type needs its
     // own KnownType here.
-    [Serializable]
-    [DataContract(IsReference=true)]
     [KnownType(typeof(Activo))]
     [KnownType(typeof(Alb_compra))]
     [KnownType(typeof(Alb_liq))]

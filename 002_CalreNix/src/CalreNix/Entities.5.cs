@@ -1,16 +1,9 @@
 using System.Data.Objects;
 using System.Data.EntityClient;
 using System.Xml.Serialization;
-using SolrelorNetCoreDataDTOs.Seeds.ComboBox;
 
 using System.Text.Json;
-using IGLOBALES.Classes.DTOs.Seeds.ComboBox;
 using System.Data.Entity;
-using DTO = SolrelorNetCoreDataDTOs.Commons.DTO;
-using NetCoreDataDTOs.Releases.v1_5_5;
-using DTO2 = NetCoreDataDTOs.Tables.Catalogue.Terceros;
-using NetCoreDataDTOs.Tables.Catalogue.Operators;
-using NetCoreDataDTOs.Tables.Catalogue.Parameters;
 
 namespace CalreNix
 {

@@ -72,6 +72,11 @@ public partial class Entities : ObjectContext
                 // the entity as it was loaded. Moving it before MarkAsUnchanged changes the order
                 // in which those two steps see the entity.
                 this.StoreReferenceKeyValues(entity);
+                var cargada = entity as SelfTrackingEntityBase;
+                if (cargada != null)
+                {
+                    cargada.Cargado();
+                }
                 
 
             }

@@ -12,7 +12,7 @@ namespace Edm_EntityMappingGeneratedViews
     /// <summary>
     /// Original name: Entities.PresupuestosVentaLineas
     /// </summary>
-    public sealed class ViewsForBaseEntitySetsBC8FAE182A9F8E5B342D0FDC06F90B6280B3F2E3BBF883A4E985BE972EBA8203 : System.Data.Mapping.EntityViewContainer
+    public sealed partial class ViewsForBaseEntitySetsBC8FAE182A9F8E5B342D0FDC06F90B6280B3F2E3BBF883A4E985BE972EBA8203 : System.Data.Mapping.EntityViewContainer
     {
         /// <summary>
         /// This method returns the precomputed Entity SQL view for the PresupuestosVentaLineas

@@ -5,7 +5,7 @@ namespace Edm_EntityMappingGeneratedViews
     using System.Data.Mapping;
 #pragma warning disable 1591
 
-    public sealed class ViewsForBaseEntitySetsBC8FAE182A9F8E5B342D0FDC06F90B6280B3F2E3BBF883A4E985BE972EBA8203 : EntityViewContainer
+    public sealed partial class ViewsForBaseEntitySetsBC8FAE182A9F8E5B342D0FDC06F90B6280B3F2E3BBF883A4E985BE972EBA8203 : EntityViewContainer
     {
         private System.Collections.Generic.KeyValuePair<string, string> GetView419()
         {

@@ -1,6 +1,5 @@
-using DataDTOs.intercambioDTO;
 
-namespace CalreNix.Entities
+namespace CalreNix
 {
     public partial class Libros_grupo_mov
     {

@@ -1,8 +1,6 @@
-using DataDTOs;
-using DataDTOs.intercambioDTO;
 
 
-namespace CalreNix.Entities
+namespace CalreNix
 {
     public partial class Liquidaciones_lineas_repartos
     {

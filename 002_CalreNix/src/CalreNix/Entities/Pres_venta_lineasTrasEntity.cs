@@ -1,7 +1,6 @@
-using DataDTOs.intercambioDTO;
 using CalreNix.Entities_Log;
 
-namespace CalreNix.Entities
+namespace CalreNix
 {
     public partial class Pres_venta_lineas
     {

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Activos_repartos : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid id { get { return _id; } set { if (_id != value) { CheckKeyChange("id"); _id = value; OnPropertyChanged("id"); } } }
+        private Guid _id;
+        [DataMember]
+        public short fk_codigo_reparto { get { return _fk_codigo_reparto; } set { if (_fk_codigo_reparto != value) { ChangeTracker.RecordOriginalValue("fk_codigo_reparto", _fk_codigo_reparto); _fk_codigo_reparto = value; OnPropertyChanged("fk_codigo_reparto"); } } }
+        private short _fk_codigo_reparto;
+        [DataMember]
+        public decimal importe { get { return _importe; } set { if (_importe != value) { _importe = value; OnPropertyChanged("importe"); } } }
+        private decimal _importe;
+        [DataMember]
+        public string fk_activo { get { return _fk_activo; } set { if (_fk_activo != value) { ChangeTracker.RecordOriginalValue("fk_activo", _fk_activo); _fk_activo = value; OnPropertyChanged("fk_activo"); } } }
+        private string _fk_activo;
+        [DataMember]
+        public decimal? Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
+        private decimal? _porcentaje;
+        #endregion
+    }
+}

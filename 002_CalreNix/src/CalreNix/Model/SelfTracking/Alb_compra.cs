@@ -1,0 +1,434 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra_lineas))]
+    [KnownType(typeof(Centro))]
+    [KnownType(typeof(Divisa))]
+    [KnownType(typeof(Empresa))]
+    [KnownType(typeof(Persona))]
+    public partial class Alb_compra : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string Serie { get { return _serie; } set { if (_serie != value) { CheckKeyChange("Serie"); _serie = value; OnPropertyChanged("Serie"); } } }
+        private string _serie;
+        [DataMember]
+        public long Numero { get { return _numero; } set { if (_numero != value) { CheckKeyChange("Numero"); _numero = value; OnPropertyChanged("Numero"); } } }
+        private long _numero;
+        [DataMember]
+        public DateTime? Fecha_hora { get { return _fecha_hora; } set { if (_fecha_hora != value) { _fecha_hora = value; OnPropertyChanged("Fecha_hora"); } } }
+        private DateTime? _fecha_hora;
+        [DataMember]
+        public DateTime? Fecha_hora_real { get { return _fecha_hora_real; } set { if (_fecha_hora_real != value) { _fecha_hora_real = value; OnPropertyChanged("Fecha_hora_real"); } } }
+        private DateTime? _fecha_hora_real;
+        [DataMember]
+        public string Codigo_persona { get { return _codigo_persona; } set { if (_codigo_persona != value) { _codigo_persona = value; OnPropertyChanged("Codigo_persona"); } } }
+        private string _codigo_persona;
+        [DataMember]
+        public short? Divisa { get { return _divisa; } set { if (_divisa != value) { _divisa = value; OnPropertyChanged("Divisa"); } } }
+        private short? _divisa;
+        [DataMember]
+        public int? Forma_pago { get { return _forma_pago; } set { if (_forma_pago != value) { _forma_pago = value; OnPropertyChanged("Forma_pago"); } } }
+        private int? _forma_pago;
+        [DataMember]
+        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
+        private int? _forma_envio;
+        [DataMember]
+        public byte? Dia_pago1 { get { return _dia_pago1; } set { if (_dia_pago1 != value) { _dia_pago1 = value; OnPropertyChanged("Dia_pago1"); } } }
+        private byte? _dia_pago1;
+        [DataMember]
+        public byte? Dia_pago2 { get { return _dia_pago2; } set { if (_dia_pago2 != value) { _dia_pago2 = value; OnPropertyChanged("Dia_pago2"); } } }
+        private byte? _dia_pago2;
+        [DataMember]
+        public byte? Dia_pago3 { get { return _dia_pago3; } set { if (_dia_pago3 != value) { _dia_pago3 = value; OnPropertyChanged("Dia_pago3"); } } }
+        private byte? _dia_pago3;
+        [DataMember]
+        public string Codigo_transportista { get { return _codigo_transportista; } set { if (_codigo_transportista != value) { _codigo_transportista = value; OnPropertyChanged("Codigo_transportista"); } } }
+        private string _codigo_transportista;
+        [DataMember]
+        public string Matricula { get { return _matricula; } set { if (_matricula != value) { _matricula = value; OnPropertyChanged("Matricula"); } } }
+        private string _matricula;
+        [DataMember]
+        public string Representante1 { get { return _representante1; } set { if (_representante1 != value) { _representante1 = value; OnPropertyChanged("Representante1"); } } }
+        private string _representante1;
+        [DataMember]
+        public string Representante2 { get { return _representante2; } set { if (_representante2 != value) { _representante2 = value; OnPropertyChanged("Representante2"); } } }
+        private string _representante2;
+        [DataMember]
+        public decimal? Dto_pp { get { return _dto_pp; } set { if (_dto_pp != value) { _dto_pp = value; OnPropertyChanged("Dto_pp"); } } }
+        private decimal? _dto_pp;
+        [DataMember]
+        public decimal? Dto_esp { get { return _dto_esp; } set { if (_dto_esp != value) { _dto_esp = value; OnPropertyChanged("Dto_esp"); } } }
+        private decimal? _dto_esp;
+        [DataMember]
+        public string Su_referencia { get { return _su_referencia; } set { if (_su_referencia != value) { _su_referencia = value; OnPropertyChanged("Su_referencia"); } } }
+        private string _su_referencia;
+        [DataMember]
+        public string Notas_internas { get { return _notas_internas; } set { if (_notas_internas != value) { _notas_internas = value; OnPropertyChanged("Notas_internas"); } } }
+        private string _notas_internas;
+        [DataMember]
+        public string Notas_factura { get { return _notas_factura; } set { if (_notas_factura != value) { _notas_factura = value; OnPropertyChanged("Notas_factura"); } } }
+        private string _notas_factura;
+        [DataMember]
+        public byte[] Bloqueo { get { return _bloqueo; } set { if (_bloqueo != value) { _bloqueo = value; OnPropertyChanged("Bloqueo"); } } }
+        private byte[] _bloqueo;
+        [DataMember]
+        public string Porte { get { return _porte; } set { if (_porte != value) { _porte = value; OnPropertyChanged("Porte"); } } }
+        private string _porte;
+        [DataMember]
+        public bool Ivas_modificados { get { return _ivas_modificados; } set { if (_ivas_modificados != value) { _ivas_modificados = value; OnPropertyChanged("Ivas_modificados"); } } }
+        private bool _ivas_modificados;
+        [DataMember]
+        public bool Impuestos_modificados { get { return _impuestos_modificados; } set { if (_impuestos_modificados != value) { _impuestos_modificados = value; OnPropertyChanged("Impuestos_modificados"); } } }
+        private bool _impuestos_modificados;
+        [DataMember]
+        public decimal? Total_factura { get { return _total_factura; } set { if (_total_factura != value) { _total_factura = value; OnPropertyChanged("Total_factura"); } } }
+        private decimal? _total_factura;
+        [DataMember]
+        public decimal? Total_cobrar_pagar { get { return _total_cobrar_pagar; } set { if (_total_cobrar_pagar != value) { _total_cobrar_pagar = value; OnPropertyChanged("Total_cobrar_pagar"); } } }
+        private decimal? _total_cobrar_pagar;
+        [DataMember]
+        public Guid? Codigo_direccion_fiscal { get { return _codigo_direccion_fiscal; } set { if (_codigo_direccion_fiscal != value) { _codigo_direccion_fiscal = value; OnPropertyChanged("Codigo_direccion_fiscal"); } } }
+        private Guid? _codigo_direccion_fiscal;
+        [DataMember]
+        public Guid? Codigo_direccion_envio { get { return _codigo_direccion_envio; } set { if (_codigo_direccion_envio != value) { _codigo_direccion_envio = value; OnPropertyChanged("Codigo_direccion_envio"); } } }
+        private Guid? _codigo_direccion_envio;
+        [DataMember]
+        public DateTime? Ultima_fecha_impresion { get { return _ultima_fecha_impresion; } set { if (_ultima_fecha_impresion != value) { _ultima_fecha_impresion = value; OnPropertyChanged("Ultima_fecha_impresion"); } } }
+        private DateTime? _ultima_fecha_impresion;
+        [DataMember]
+        public int Fk_centro { get { return _fk_centro; } set { if (_fk_centro != value) { ChangeTracker.RecordOriginalValue("Fk_centro", _fk_centro); _fk_centro = value; OnPropertyChanged("Fk_centro"); } } }
+        private int _fk_centro;
+        [DataMember]
+        public string Dev_serie { get { return _dev_serie; } set { if (_dev_serie != value) { _dev_serie = value; OnPropertyChanged("Dev_serie"); } } }
+        private string _dev_serie;
+        [DataMember]
+        public string Dev_numero { get { return _dev_numero; } set { if (_dev_numero != value) { _dev_numero = value; OnPropertyChanged("Dev_numero"); } } }
+        private string _dev_numero;
+        [DataMember]
+        public string Dev_descripcion { get { return _dev_descripcion; } set { if (_dev_descripcion != value) { _dev_descripcion = value; OnPropertyChanged("Dev_descripcion"); } } }
+        private string _dev_descripcion;
+        [DataMember]
+        public short? Fk_mot_devolucion { get { return _fk_mot_devolucion; } set { if (_fk_mot_devolucion != value) { ChangeTracker.RecordOriginalValue("Fk_mot_devolucion", _fk_mot_devolucion); _fk_mot_devolucion = value; OnPropertyChanged("Fk_mot_devolucion"); } } }
+        private short? _fk_mot_devolucion;
+        [DataMember]
+        public DateTime? Fecha_cierre_inv { get { return _fecha_cierre_inv; } set { if (_fecha_cierre_inv != value) { _fecha_cierre_inv = value; OnPropertyChanged("Fecha_cierre_inv"); } } }
+        private DateTime? _fecha_cierre_inv;
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public string Cae { get { return _cae; } set { if (_cae != value) { _cae = value; OnPropertyChanged("Cae"); } } }
+        private string _cae;
+        [DataMember]
+        public string Usuario_creacion { get { return _usuario_creacion; } set { if (_usuario_creacion != value) { _usuario_creacion = value; OnPropertyChanged("Usuario_creacion"); } } }
+        private string _usuario_creacion;
+        [DataMember]
+        public string Usuario_modificacion { get { return _usuario_modificacion; } set { if (_usuario_modificacion != value) { _usuario_modificacion = value; OnPropertyChanged("Usuario_modificacion"); } } }
+        private string _usuario_modificacion;
+        [DataMember]
+        public DateTime? Fecha_creacion { get { return _fecha_creacion; } set { if (_fecha_creacion != value) { _fecha_creacion = value; OnPropertyChanged("Fecha_creacion"); } } }
+        private DateTime? _fecha_creacion;
+        [DataMember]
+        public byte? Tarifa { get { return _tarifa; } set { if (_tarifa != value) { _tarifa = value; OnPropertyChanged("Tarifa"); } } }
+        private byte? _tarifa;
+        [DataMember]
+        public byte Estado_facturacion { get { return _estado_facturacion; } set { if (_estado_facturacion != value) { _estado_facturacion = value; OnPropertyChanged("Estado_facturacion"); } } }
+        private byte _estado_facturacion;
+        [DataMember]
+        public byte? Destino_salida_aceite { get { return _destino_salida_aceite; } set { if (_destino_salida_aceite != value) { _destino_salida_aceite = value; OnPropertyChanged("Destino_salida_aceite"); } } }
+        private byte? _destino_salida_aceite;
+        [DataMember]
+        public bool Tarifa_iva_incluido { get { return _tarifa_iva_incluido; } set { if (_tarifa_iva_incluido != value) { _tarifa_iva_incluido = value; OnPropertyChanged("Tarifa_iva_incluido"); } } }
+        private bool _tarifa_iva_incluido;
+        [DataMember]
+        public DateTime? Fecha_consolidacion_inventario { get { return _fecha_consolidacion_inventario; } set { if (_fecha_consolidacion_inventario != value) { _fecha_consolidacion_inventario = value; OnPropertyChanged("Fecha_consolidacion_inventario"); } } }
+        private DateTime? _fecha_consolidacion_inventario;
+        [DataMember]
+        public Guid? Fk_calidad { get { return _fk_calidad; } set { if (_fk_calidad != value) { ChangeTracker.RecordOriginalValue("Fk_calidad", _fk_calidad); _fk_calidad = value; OnPropertyChanged("Fk_calidad"); } } }
+        private Guid? _fk_calidad;
+        [DataMember]
+        public string Acta_m_observaciones { get { return _acta_m_observaciones; } set { if (_acta_m_observaciones != value) { _acta_m_observaciones = value; OnPropertyChanged("Acta_m_observaciones"); } } }
+        private string _acta_m_observaciones;
+        [DataMember]
+        public string Acta_m_rep_vendedor { get { return _acta_m_rep_vendedor; } set { if (_acta_m_rep_vendedor != value) { _acta_m_rep_vendedor = value; OnPropertyChanged("Acta_m_rep_vendedor"); } } }
+        private string _acta_m_rep_vendedor;
+        [DataMember]
+        public string Acta_m_rep_comprador { get { return _acta_m_rep_comprador; } set { if (_acta_m_rep_comprador != value) { _acta_m_rep_comprador = value; OnPropertyChanged("Acta_m_rep_comprador"); } } }
+        private string _acta_m_rep_comprador;
+        [DataMember]
+        public DateTime? Acta_m_fecha { get { return _acta_m_fecha; } set { if (_acta_m_fecha != value) { _acta_m_fecha = value; OnPropertyChanged("Acta_m_fecha"); } } }
+        private DateTime? _acta_m_fecha;
+        [DataMember]
+        public string Conductor_nombre { get { return _conductor_nombre; } set { if (_conductor_nombre != value) { _conductor_nombre = value; OnPropertyChanged("Conductor_nombre"); } } }
+        private string _conductor_nombre;
+        [DataMember]
+        public string Conductor_dni { get { return _conductor_dni; } set { if (_conductor_dni != value) { _conductor_dni = value; OnPropertyChanged("Conductor_dni"); } } }
+        private string _conductor_dni;
+        [DataMember]
+        public DateTime? Fecha_modificacion { get { return _fecha_modificacion; } set { if (_fecha_modificacion != value) { _fecha_modificacion = value; OnPropertyChanged("Fecha_modificacion"); } } }
+        private DateTime? _fecha_modificacion;
+        [DataMember]
+        public byte? Tipo_precio { get { return _tipo_precio; } set { if (_tipo_precio != value) { _tipo_precio = value; OnPropertyChanged("Tipo_precio"); } } }
+        private byte? _tipo_precio;
+        [DataMember]
+        public Guid? Fk_alb_compra_previo { get { return _fk_alb_compra_previo; } set { if (_fk_alb_compra_previo != value) { ChangeTracker.RecordOriginalValue("Fk_alb_compra_previo", _fk_alb_compra_previo); _fk_alb_compra_previo = value; OnPropertyChanged("Fk_alb_compra_previo"); } } }
+        private Guid? _fk_alb_compra_previo;
+        [DataMember]
+        public Guid? Fk_carga_descarga { get { return _fk_carga_descarga; } set { if (_fk_carga_descarga != value) { ChangeTracker.RecordOriginalValue("Fk_carga_descarga", _fk_carga_descarga); _fk_carga_descarga = value; OnPropertyChanged("Fk_carga_descarga"); } } }
+        private Guid? _fk_carga_descarga;
+        [DataMember]
+        public string Persona_contacto { get { return _persona_contacto; } set { if (_persona_contacto != value) { _persona_contacto = value; OnPropertyChanged("Persona_contacto"); } } }
+        private string _persona_contacto;
+        [DataMember]
+        public string Numero_EMCS { get { return _numero_EMCS; } set { if (_numero_EMCS != value) { _numero_EMCS = value; OnPropertyChanged("Numero_EMCS"); } } }
+        private string _numero_EMCS;
+        [DataMember]
+        public string Precintos { get { return _precintos; } set { if (_precintos != value) { _precintos = value; OnPropertyChanged("Precintos"); } } }
+        private string _precintos;
+        [DataMember]
+        public string Contenedores { get { return _contenedores; } set { if (_contenedores != value) { _contenedores = value; OnPropertyChanged("Contenedores"); } } }
+        private string _contenedores;
+        [DataMember]
+        public bool? Bascula { get { return _bascula; } set { if (_bascula != value) { _bascula = value; OnPropertyChanged("Bascula"); } } }
+        private bool? _bascula;
+        [DataMember]
+        public DateTime? Fecha_alb_proveedor { get { return _fecha_alb_proveedor; } set { if (_fecha_alb_proveedor != value) { _fecha_alb_proveedor = value; OnPropertyChanged("Fecha_alb_proveedor"); } } }
+        private DateTime? _fecha_alb_proveedor;
+        [DataMember]
+        public bool? Provisional { get { return _provisional; } set { if (_provisional != value) { _provisional = value; OnPropertyChanged("Provisional"); } } }
+        private bool? _provisional;
+        [DataMember]
+        public int? Fk_empresa { get { return _fk_empresa; } set { if (_fk_empresa != value) { ChangeTracker.RecordOriginalValue("Fk_empresa", _fk_empresa); _fk_empresa = value; OnPropertyChanged("Fk_empresa"); } } }
+        private int? _fk_empresa;
+        [DataMember]
+        public string Codigo_persona_destino { get { return _codigo_persona_destino; } set { if (_codigo_persona_destino != value) { _codigo_persona_destino = value; OnPropertyChanged("Codigo_persona_destino"); } } }
+        private string _codigo_persona_destino;
+        [DataMember]
+        public Guid? Codigo_direccion_destino { get { return _codigo_direccion_destino; } set { if (_codigo_direccion_destino != value) { _codigo_direccion_destino = value; OnPropertyChanged("Codigo_direccion_destino"); } } }
+        private Guid? _codigo_direccion_destino;
+        [DataMember]
+        public DateTime? Fecha_reto { get { return _fecha_reto; } set { if (_fecha_reto != value) { _fecha_reto = value; OnPropertyChanged("Fecha_reto"); } } }
+        private DateTime? _fecha_reto;
+        [DataMember]
+        public string Id_filtro { get { return _id_filtro; } set { if (_id_filtro != value) { _id_filtro = value; OnPropertyChanged("Id_filtro"); } } }
+        private string _id_filtro;
+        [DataMember]
+        public string Asociacion_cosecha { get { return _asociacion_cosecha; } set { if (_asociacion_cosecha != value) { _asociacion_cosecha = value; OnPropertyChanged("Asociacion_cosecha"); } } }
+        private string _asociacion_cosecha;
+        [DataMember]
+        public DateTime? Fecha_integracion { get { return _fecha_integracion; } set { if (_fecha_integracion != value) { _fecha_integracion = value; OnPropertyChanged("Fecha_integracion"); } } }
+        private DateTime? _fecha_integracion;
+        [DataMember]
+        public DateTime? Fecha_validar_integracion { get { return _fecha_validar_integracion; } set { if (_fecha_validar_integracion != value) { _fecha_validar_integracion = value; OnPropertyChanged("Fecha_validar_integracion"); } } }
+        private DateTime? _fecha_validar_integracion;
+        [DataMember]
+        public string Representante3 { get { return _representante3; } set { if (_representante3 != value) { _representante3 = value; OnPropertyChanged("Representante3"); } } }
+        private string _representante3;
+        [DataMember]
+        public string Representante4 { get { return _representante4; } set { if (_representante4 != value) { _representante4 = value; OnPropertyChanged("Representante4"); } } }
+        private string _representante4;
+        [DataMember]
+        public string Representante5 { get { return _representante5; } set { if (_representante5 != value) { _representante5 = value; OnPropertyChanged("Representante5"); } } }
+        private string _representante5;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra_lineas> Alb_compra_lineas
+        {
+            get
+            {
+                if (_alb_compra_lineas == null)
+                {
+                    _alb_compra_lineas = new TrackableCollection<Alb_compra_lineas>();
+                    _alb_compra_lineas.CollectionChanged += FixupAlb_compra_lineas;
+                }
+                return _alb_compra_lineas;
+            }
+            set { SetCollection(ref _alb_compra_lineas, value, FixupAlb_compra_lineas, "Alb_compra_lineas"); }
+        }
+        private TrackableCollection<Alb_compra_lineas> _alb_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public Centro Centro
+        {
+            get { return _centro; }
+            set
+            {
+                if (!ReferenceEquals(_centro, value))
+                {
+                    var previousValue = _centro;
+                    _centro = value;
+                    FixupCentro(previousValue);
+                    OnNavigationPropertyChanged("Centro");
+                }
+            }
+        }
+        private Centro _centro;
+
+        [DataMember]
+        [XmlIgnore]
+        public Divisa Divisa1
+        {
+            get { return _divisa1; }
+            set
+            {
+                if (!ReferenceEquals(_divisa1, value))
+                {
+                    var previousValue = _divisa1;
+                    _divisa1 = value;
+                    FixupDivisa1(previousValue);
+                    OnNavigationPropertyChanged("Divisa1");
+                }
+            }
+        }
+        private Divisa _divisa1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Empresa Empresa
+        {
+            get { return _empresa; }
+            set
+            {
+                if (!ReferenceEquals(_empresa, value))
+                {
+                    var previousValue = _empresa;
+                    _empresa = value;
+                    FixupEmpresa(previousValue);
+                    OnNavigationPropertyChanged("Empresa");
+                }
+            }
+        }
+        private Empresa _empresa;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona
+        {
+            get { return _persona; }
+            set
+            {
+                if (!ReferenceEquals(_persona, value))
+                {
+                    var previousValue = _persona;
+                    _persona = value;
+                    FixupPersona(previousValue);
+                    OnNavigationPropertyChanged("Persona");
+                }
+            }
+        }
+        private Persona _persona;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra_lineas.Clear();
+            Centro = null;
+            Divisa1 = null;
+            Empresa = null;
+            Persona = null;
+        }
+
+        private void FixupAlb_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            RecordCollectionChange("Alb_compra_lineas", e);
+        }
+
+        private void FixupCentro(Centro previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Centro != null)
+            {
+                Centro.Alb_compra.Add(this);
+                Fk_centro = Centro.Codigo;
+            }
+            RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupDivisa1(Divisa previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (Divisa1 != null)
+            {
+                Divisa = Divisa1.Codigo;
+            }
+            else
+            {
+                Divisa = null;
+            }
+            RecordReferenceChange("Divisa1", previousValue, Divisa1);
+        }
+
+        private void FixupEmpresa(Empresa previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Empresa != null)
+            {
+                Empresa.Alb_compra.Add(this);
+                Fk_empresa = Empresa.Codigo;
+            }
+            else
+            {
+                Fk_empresa = null;
+            }
+            RecordReferenceChange("Empresa", previousValue, Empresa);
+        }
+
+        private void FixupPersona(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Persona != null)
+            {
+                Persona.Alb_compra.Add(this);
+                Codigo_persona = Persona.Codigo;
+            }
+            else
+            {
+                Codigo_persona = null;
+            }
+            RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_venta_lineas))]
+    public partial class Alb_venta_lineas_lotes : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public Guid fk_Id_linea { get { return _fk_Id_linea; } set { if (_fk_Id_linea != value) { ChangeTracker.RecordOriginalValue("fk_Id_linea", _fk_Id_linea); _fk_Id_linea = value; OnPropertyChanged("fk_Id_linea"); } } }
+        private Guid _fk_Id_linea;
+        [DataMember]
+        public string Almacen { get { return _almacen; } set { if (_almacen != value) { _almacen = value; OnPropertyChanged("Almacen"); } } }
+        private string _almacen;
+        [DataMember]
+        public string Lote { get { return _lote; } set { if (_lote != value) { _lote = value; OnPropertyChanged("Lote"); } } }
+        private string _lote;
+        [DataMember]
+        public string Lote_etiqueta { get { return _lote_etiqueta; } set { if (_lote_etiqueta != value) { _lote_etiqueta = value; OnPropertyChanged("Lote_etiqueta"); } } }
+        private string _lote_etiqueta;
+        [DataMember]
+        public decimal? Precio_coste_lote { get { return _precio_coste_lote; } set { if (_precio_coste_lote != value) { _precio_coste_lote = value; OnPropertyChanged("Precio_coste_lote"); } } }
+        private decimal? _precio_coste_lote;
+        [DataMember]
+        public decimal Cantidad { get { return _cantidad; } set { if (_cantidad != value) { _cantidad = value; OnPropertyChanged("Cantidad"); } } }
+        private decimal _cantidad;
+        [DataMember]
+        public decimal? Pmp { get { return _pmp; } set { if (_pmp != value) { _pmp = value; OnPropertyChanged("Pmp"); } } }
+        private decimal? _pmp;
+        [DataMember]
+        public decimal? Pmp_lote { get { return _pmp_lote; } set { if (_pmp_lote != value) { _pmp_lote = value; OnPropertyChanged("Pmp_lote"); } } }
+        private decimal? _pmp_lote;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_venta_lineas Alb_venta_lineas
+        {
+            get { return _alb_venta_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_alb_venta_lineas, value))
+                {
+                    var previousValue = _alb_venta_lineas;
+                    _alb_venta_lineas = value;
+                    FixupAlb_venta_lineas(previousValue);
+                    OnNavigationPropertyChanged("Alb_venta_lineas");
+                }
+            }
+        }
+        private Alb_venta_lineas _alb_venta_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_venta_lineas = null;
+        }
+
+        private void FixupAlb_venta_lineas(Alb_venta_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (Alb_venta_lineas != null)
+            {
+                fk_Id_linea = Alb_venta_lineas.Id;
+            }
+            RecordReferenceChange("Alb_venta_lineas", previousValue, Alb_venta_lineas);
+        }
+
+        #endregion
+    }
+}

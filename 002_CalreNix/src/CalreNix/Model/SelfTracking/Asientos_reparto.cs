@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Asientos_reparto : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid id { get { return _id; } set { if (_id != value) { CheckKeyChange("id"); _id = value; OnPropertyChanged("id"); } } }
+        private Guid _id;
+        [DataMember]
+        public short fk_codigo_reparto { get { return _fk_codigo_reparto; } set { if (_fk_codigo_reparto != value) { ChangeTracker.RecordOriginalValue("fk_codigo_reparto", _fk_codigo_reparto); _fk_codigo_reparto = value; OnPropertyChanged("fk_codigo_reparto"); } } }
+        private short _fk_codigo_reparto;
+        [DataMember]
+        public decimal importe { get { return _importe; } set { if (_importe != value) { _importe = value; OnPropertyChanged("importe"); } } }
+        private decimal _importe;
+        [DataMember]
+        public Guid fk_linea { get { return _fk_linea; } set { if (_fk_linea != value) { ChangeTracker.RecordOriginalValue("fk_linea", _fk_linea); _fk_linea = value; OnPropertyChanged("fk_linea"); } } }
+        private Guid _fk_linea;
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Cat_fitosanitarios : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public short Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private short _codigo;
+        [DataMember]
+        public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
+        private string _descripcion;
+        [DataMember]
+        public string Aux_codigo { get { return _aux_codigo; } set { if (_aux_codigo != value) { _aux_codigo = value; OnPropertyChanged("Aux_codigo"); } } }
+        private string _aux_codigo;
+        [DataMember]
+        public bool Carnet_aplicador { get { return _carnet_aplicador; } set { if (_carnet_aplicador != value) { _carnet_aplicador = value; OnPropertyChanged("Carnet_aplicador"); } } }
+        private bool _carnet_aplicador;
+        #endregion
+    }
+}

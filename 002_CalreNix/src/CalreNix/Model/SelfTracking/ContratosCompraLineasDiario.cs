@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class ContratosCompraLineasDiario : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public decimal? ctdContrato { get { return _ctdContrato; } set { if (_ctdContrato != value) { _ctdContrato = value; OnPropertyChanged("ctdContrato"); } } }
+        private decimal? _ctdContrato;
+        [DataMember]
+        public decimal ctdPedido { get { return _ctdPedido; } set { if (_ctdPedido != value) { _ctdPedido = value; OnPropertyChanged("ctdPedido"); } } }
+        private decimal _ctdPedido;
+        [DataMember]
+        public decimal? ctdAlbaran { get { return _ctdAlbaran; } set { if (_ctdAlbaran != value) { _ctdAlbaran = value; OnPropertyChanged("ctdAlbaran"); } } }
+        private decimal? _ctdAlbaran;
+        [DataMember]
+        public decimal? ctdCom { get { return _ctdCom; } set { if (_ctdCom != value) { _ctdCom = value; OnPropertyChanged("ctdCom"); } } }
+        private decimal? _ctdCom;
+        [DataMember]
+        public decimal? ctdPend { get { return _ctdPend; } set { if (_ctdPend != value) { _ctdPend = value; OnPropertyChanged("ctdPend"); } } }
+        private decimal? _ctdPend;
+        [DataMember]
+        public DateTime? Fecha { get { return _fecha; } set { if (_fecha != value) { _fecha = value; OnPropertyChanged("Fecha"); } } }
+        private DateTime? _fecha;
+        [DataMember]
+        public string Codigo_persona { get { return _codigo_persona; } set { if (_codigo_persona != value) { _codigo_persona = value; OnPropertyChanged("Codigo_persona"); } } }
+        private string _codigo_persona;
+        [DataMember]
+        public string NombreCompleto { get { return _nombreCompleto; } set { if (_nombreCompleto != value) { _nombreCompleto = value; OnPropertyChanged("NombreCompleto"); } } }
+        private string _nombreCompleto;
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public string Serie { get { return _serie; } set { if (_serie != value) { _serie = value; OnPropertyChanged("Serie"); } } }
+        private string _serie;
+        [DataMember]
+        public long Numero { get { return _numero; } set { if (_numero != value) { _numero = value; OnPropertyChanged("Numero"); } } }
+        private long _numero;
+        [DataMember]
+        public short Linea { get { return _linea; } set { if (_linea != value) { _linea = value; OnPropertyChanged("Linea"); } } }
+        private short _linea;
+        [DataMember]
+        public string Fk_articulo { get { return _fk_articulo; } set { if (_fk_articulo != value) { ChangeTracker.RecordOriginalValue("Fk_articulo", _fk_articulo); _fk_articulo = value; OnPropertyChanged("Fk_articulo"); } } }
+        private string _fk_articulo;
+        [DataMember]
+        public string Articulo_descripcion { get { return _articulo_descripcion; } set { if (_articulo_descripcion != value) { _articulo_descripcion = value; OnPropertyChanged("Articulo_descripcion"); } } }
+        private string _articulo_descripcion;
+        [DataMember]
+        public bool No_inventariable { get { return _no_inventariable; } set { if (_no_inventariable != value) { _no_inventariable = value; OnPropertyChanged("No_inventariable"); } } }
+        private bool _no_inventariable;
+        [DataMember]
+        public string Fk_articulo_kit { get { return _fk_articulo_kit; } set { if (_fk_articulo_kit != value) { ChangeTracker.RecordOriginalValue("Fk_articulo_kit", _fk_articulo_kit); _fk_articulo_kit = value; OnPropertyChanged("Fk_articulo_kit"); } } }
+        private string _fk_articulo_kit;
+        [DataMember]
+        public short? Linea_kit { get { return _linea_kit; } set { if (_linea_kit != value) { _linea_kit = value; OnPropertyChanged("Linea_kit"); } } }
+        private short? _linea_kit;
+        [DataMember]
+        public decimal? Precio_coste_articulo { get { return _precio_coste_articulo; } set { if (_precio_coste_articulo != value) { _precio_coste_articulo = value; OnPropertyChanged("Precio_coste_articulo"); } } }
+        private decimal? _precio_coste_articulo;
+        [DataMember]
+        public decimal? Precio_bruto { get { return _precio_bruto; } set { if (_precio_bruto != value) { _precio_bruto = value; OnPropertyChanged("Precio_bruto"); } } }
+        private decimal? _precio_bruto;
+        [DataMember]
+        public decimal? Precio_neto { get { return _precio_neto; } set { if (_precio_neto != value) { _precio_neto = value; OnPropertyChanged("Precio_neto"); } } }
+        private decimal? _precio_neto;
+        [DataMember]
+        public decimal? Bultos { get { return _bultos; } set { if (_bultos != value) { _bultos = value; OnPropertyChanged("Bultos"); } } }
+        private decimal? _bultos;
+        [DataMember]
+        public decimal? Cantidad { get { return _cantidad; } set { if (_cantidad != value) { _cantidad = value; OnPropertyChanged("Cantidad"); } } }
+        private decimal? _cantidad;
+        [DataMember]
+        public decimal? Importe_bruto { get { return _importe_bruto; } set { if (_importe_bruto != value) { _importe_bruto = value; OnPropertyChanged("Importe_bruto"); } } }
+        private decimal? _importe_bruto;
+        [DataMember]
+        public decimal? Imp_dto_pp { get { return _imp_dto_pp; } set { if (_imp_dto_pp != value) { _imp_dto_pp = value; OnPropertyChanged("Imp_dto_pp"); } } }
+        private decimal? _imp_dto_pp;
+        [DataMember]
+        public decimal? Imp_dto_esp { get { return _imp_dto_esp; } set { if (_imp_dto_esp != value) { _imp_dto_esp = value; OnPropertyChanged("Imp_dto_esp"); } } }
+        private decimal? _imp_dto_esp;
+        [DataMember]
+        public byte? Tipo_calculo_dto1 { get { return _tipo_calculo_dto1; } set { if (_tipo_calculo_dto1 != value) { _tipo_calculo_dto1 = value; OnPropertyChanged("Tipo_calculo_dto1"); } } }
+        private byte? _tipo_calculo_dto1;
+        [DataMember]
+        public decimal? Valor_dto1 { get { return _valor_dto1; } set { if (_valor_dto1 != value) { _valor_dto1 = value; OnPropertyChanged("Valor_dto1"); } } }
+        private decimal? _valor_dto1;
+        [DataMember]
+        public decimal? Importe_dto1 { get { return _importe_dto1; } set { if (_importe_dto1 != value) { _importe_dto1 = value; OnPropertyChanged("Importe_dto1"); } } }
+        private decimal? _importe_dto1;
+        [DataMember]
+        public byte? Tipo_calculo_dto2 { get { return _tipo_calculo_dto2; } set { if (_tipo_calculo_dto2 != value) { _tipo_calculo_dto2 = value; OnPropertyChanged("Tipo_calculo_dto2"); } } }
+        private byte? _tipo_calculo_dto2;
+        [DataMember]
+        public byte? Aplicacion_dto2 { get { return _aplicacion_dto2; } set { if (_aplicacion_dto2 != value) { _aplicacion_dto2 = value; OnPropertyChanged("Aplicacion_dto2"); } } }
+        private byte? _aplicacion_dto2;
+        [DataMember]
+        public decimal? Valor_dto2 { get { return _valor_dto2; } set { if (_valor_dto2 != value) { _valor_dto2 = value; OnPropertyChanged("Valor_dto2"); } } }
+        private decimal? _valor_dto2;
+        [DataMember]
+        public decimal? Importe_dto2 { get { return _importe_dto2; } set { if (_importe_dto2 != value) { _importe_dto2 = value; OnPropertyChanged("Importe_dto2"); } } }
+        private decimal? _importe_dto2;
+        [DataMember]
+        public byte? Tipo_calculo_comisiones { get { return _tipo_calculo_comisiones; } set { if (_tipo_calculo_comisiones != value) { _tipo_calculo_comisiones = value; OnPropertyChanged("Tipo_calculo_comisiones"); } } }
+        private byte? _tipo_calculo_comisiones;
+        [DataMember]
+        public decimal? Valor_comision1 { get { return _valor_comision1; } set { if (_valor_comision1 != value) { _valor_comision1 = value; OnPropertyChanged("Valor_comision1"); } } }
+        private decimal? _valor_comision1;
+        [DataMember]
+        public decimal? Importe_comision1 { get { return _importe_comision1; } set { if (_importe_comision1 != value) { _importe_comision1 = value; OnPropertyChanged("Importe_comision1"); } } }
+        private decimal? _importe_comision1;
+        [DataMember]
+        public decimal? Valor_comision2 { get { return _valor_comision2; } set { if (_valor_comision2 != value) { _valor_comision2 = value; OnPropertyChanged("Valor_comision2"); } } }
+        private decimal? _valor_comision2;
+        [DataMember]
+        public decimal? Importe_comision2 { get { return _importe_comision2; } set { if (_importe_comision2 != value) { _importe_comision2 = value; OnPropertyChanged("Importe_comision2"); } } }
+        private decimal? _importe_comision2;
+        [DataMember]
+        public decimal? Importe_base { get { return _importe_base; } set { if (_importe_base != value) { _importe_base = value; OnPropertyChanged("Importe_base"); } } }
+        private decimal? _importe_base;
+        [DataMember]
+        public decimal? Valor_iva { get { return _valor_iva; } set { if (_valor_iva != value) { _valor_iva = value; OnPropertyChanged("Valor_iva"); } } }
+        private decimal? _valor_iva;
+        [DataMember]
+        public decimal? Importe_iva { get { return _importe_iva; } set { if (_importe_iva != value) { _importe_iva = value; OnPropertyChanged("Importe_iva"); } } }
+        private decimal? _importe_iva;
+        [DataMember]
+        public decimal? Valor_recargo { get { return _valor_recargo; } set { if (_valor_recargo != value) { _valor_recargo = value; OnPropertyChanged("Valor_recargo"); } } }
+        private decimal? _valor_recargo;
+        [DataMember]
+        public decimal? Importe_recargo { get { return _importe_recargo; } set { if (_importe_recargo != value) { _importe_recargo = value; OnPropertyChanged("Importe_recargo"); } } }
+        private decimal? _importe_recargo;
+        [DataMember]
+        public decimal? Valor_irpf { get { return _valor_irpf; } set { if (_valor_irpf != value) { _valor_irpf = value; OnPropertyChanged("Valor_irpf"); } } }
+        private decimal? _valor_irpf;
+        [DataMember]
+        public decimal? Importe_irpf { get { return _importe_irpf; } set { if (_importe_irpf != value) { _importe_irpf = value; OnPropertyChanged("Importe_irpf"); } } }
+        private decimal? _importe_irpf;
+        [DataMember]
+        public decimal? Importe_otros_impuestos { get { return _importe_otros_impuestos; } set { if (_importe_otros_impuestos != value) { _importe_otros_impuestos = value; OnPropertyChanged("Importe_otros_impuestos"); } } }
+        private decimal? _importe_otros_impuestos;
+        [DataMember]
+        public decimal? Importe_total_linea { get { return _importe_total_linea; } set { if (_importe_total_linea != value) { _importe_total_linea = value; OnPropertyChanged("Importe_total_linea"); } } }
+        private decimal? _importe_total_linea;
+        [DataMember]
+        public int? Centro_analitico1 { get { return _centro_analitico1; } set { if (_centro_analitico1 != value) { _centro_analitico1 = value; OnPropertyChanged("Centro_analitico1"); } } }
+        private int? _centro_analitico1;
+        [DataMember]
+        public int? Centro_analitico2 { get { return _centro_analitico2; } set { if (_centro_analitico2 != value) { _centro_analitico2 = value; OnPropertyChanged("Centro_analitico2"); } } }
+        private int? _centro_analitico2;
+        [DataMember]
+        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
+        private short? _codigo_iva;
+        [DataMember]
+        public byte? Aplicacion_irpf { get { return _aplicacion_irpf; } set { if (_aplicacion_irpf != value) { _aplicacion_irpf = value; OnPropertyChanged("Aplicacion_irpf"); } } }
+        private byte? _aplicacion_irpf;
+        [DataMember]
+        public string Tipo_doc_asociado { get { return _tipo_doc_asociado; } set { if (_tipo_doc_asociado != value) { _tipo_doc_asociado = value; OnPropertyChanged("Tipo_doc_asociado"); } } }
+        private string _tipo_doc_asociado;
+        [DataMember]
+        public string Serie_doc_asociado { get { return _serie_doc_asociado; } set { if (_serie_doc_asociado != value) { _serie_doc_asociado = value; OnPropertyChanged("Serie_doc_asociado"); } } }
+        private string _serie_doc_asociado;
+        [DataMember]
+        public long? Numero_doc_asociado { get { return _numero_doc_asociado; } set { if (_numero_doc_asociado != value) { _numero_doc_asociado = value; OnPropertyChanged("Numero_doc_asociado"); } } }
+        private long? _numero_doc_asociado;
+        [DataMember]
+        public Guid? Id_doc_asociado { get { return _id_doc_asociado; } set { if (_id_doc_asociado != value) { _id_doc_asociado = value; OnPropertyChanged("Id_doc_asociado"); } } }
+        private Guid? _id_doc_asociado;
+        [DataMember]
+        public decimal? Cantidad_anulada { get { return _cantidad_anulada; } set { if (_cantidad_anulada != value) { _cantidad_anulada = value; OnPropertyChanged("Cantidad_anulada"); } } }
+        private decimal? _cantidad_anulada;
+        [DataMember]
+        public bool Anular_restante { get { return _anular_restante; } set { if (_anular_restante != value) { _anular_restante = value; OnPropertyChanged("Anular_restante"); } } }
+        private bool _anular_restante;
+        [DataMember]
+        public string Observaciones { get { return _observaciones; } set { if (_observaciones != value) { _observaciones = value; OnPropertyChanged("Observaciones"); } } }
+        private string _observaciones;
+        [DataMember]
+        public short? Orden { get { return _orden; } set { if (_orden != value) { _orden = value; OnPropertyChanged("Orden"); } } }
+        private short? _orden;
+        [DataMember]
+        public bool Promocion { get { return _promocion; } set { if (_promocion != value) { _promocion = value; OnPropertyChanged("Promocion"); } } }
+        private bool _promocion;
+        [DataMember]
+        public decimal? PVP { get { return _pVP; } set { if (_pVP != value) { _pVP = value; OnPropertyChanged("PVP"); } } }
+        private decimal? _pVP;
+        [DataMember]
+        public decimal? Importe_impuestos_incluidos { get { return _importe_impuestos_incluidos; } set { if (_importe_impuestos_incluidos != value) { _importe_impuestos_incluidos = value; OnPropertyChanged("Importe_impuestos_incluidos"); } } }
+        private decimal? _importe_impuestos_incluidos;
+        [DataMember]
+        public decimal? Importe_neto { get { return _importe_neto; } set { if (_importe_neto != value) { _importe_neto = value; OnPropertyChanged("Importe_neto"); } } }
+        private decimal? _importe_neto;
+        [DataMember]
+        public bool Tarifa_iva_incluido { get { return _tarifa_iva_incluido; } set { if (_tarifa_iva_incluido != value) { _tarifa_iva_incluido = value; OnPropertyChanged("Tarifa_iva_incluido"); } } }
+        private bool _tarifa_iva_incluido;
+        [DataMember]
+        public decimal? Precio_tarifa { get { return _precio_tarifa; } set { if (_precio_tarifa != value) { _precio_tarifa = value; OnPropertyChanged("Precio_tarifa"); } } }
+        private decimal? _precio_tarifa;
+        [DataMember]
+        public decimal? Precio_con_dtos_linea { get { return _precio_con_dtos_linea; } set { if (_precio_con_dtos_linea != value) { _precio_con_dtos_linea = value; OnPropertyChanged("Precio_con_dtos_linea"); } } }
+        private decimal? _precio_con_dtos_linea;
+        [DataMember]
+        public string Aux_codigo { get { return _aux_codigo; } set { if (_aux_codigo != value) { _aux_codigo = value; OnPropertyChanged("Aux_codigo"); } } }
+        private string _aux_codigo;
+        [DataMember]
+        public string Fk_articulo_agrupacion { get { return _fk_articulo_agrupacion; } set { if (_fk_articulo_agrupacion != value) { ChangeTracker.RecordOriginalValue("Fk_articulo_agrupacion", _fk_articulo_agrupacion); _fk_articulo_agrupacion = value; OnPropertyChanged("Fk_articulo_agrupacion"); } } }
+        private string _fk_articulo_agrupacion;
+        [DataMember]
+        public string Desc_articulo_agrupacion { get { return _desc_articulo_agrupacion; } set { if (_desc_articulo_agrupacion != value) { _desc_articulo_agrupacion = value; OnPropertyChanged("Desc_articulo_agrupacion"); } } }
+        private string _desc_articulo_agrupacion;
+        [DataMember]
+        public DateTime? Fecha_inicio { get { return _fecha_inicio; } set { if (_fecha_inicio != value) { _fecha_inicio = value; OnPropertyChanged("Fecha_inicio"); } } }
+        private DateTime? _fecha_inicio;
+        [DataMember]
+        public DateTime? Fecha_fin { get { return _fecha_fin; } set { if (_fecha_fin != value) { _fecha_fin = value; OnPropertyChanged("Fecha_fin"); } } }
+        private DateTime? _fecha_fin;
+        [DataMember]
+        public string Su_referencia { get { return _su_referencia; } set { if (_su_referencia != value) { _su_referencia = value; OnPropertyChanged("Su_referencia"); } } }
+        private string _su_referencia;
+        [DataMember]
+        public int? Fk_empresa { get { return _fk_empresa; } set { if (_fk_empresa != value) { ChangeTracker.RecordOriginalValue("Fk_empresa", _fk_empresa); _fk_empresa = value; OnPropertyChanged("Fk_empresa"); } } }
+        private int? _fk_empresa;
+        #endregion
+    }
+}

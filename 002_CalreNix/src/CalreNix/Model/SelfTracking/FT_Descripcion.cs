@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class FT_Descripcion : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private string _codigo;
+        [DataMember]
+        public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
+        private string _descripcion;
+        [DataMember]
+        public long? Fk_documentacion { get { return _fk_documentacion; } set { if (_fk_documentacion != value) { ChangeTracker.RecordOriginalValue("Fk_documentacion", _fk_documentacion); _fk_documentacion = value; OnPropertyChanged("Fk_documentacion"); } } }
+        private long? _fk_documentacion;
+        #endregion
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Liquidaciones_pagos_asociados : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public Guid? Fk_vencimiento { get { return _fk_vencimiento; } set { if (_fk_vencimiento != value) { ChangeTracker.RecordOriginalValue("Fk_vencimiento", _fk_vencimiento); _fk_vencimiento = value; OnPropertyChanged("Fk_vencimiento"); } } }
+        private Guid? _fk_vencimiento;
+        [DataMember]
+        public long? Fk_liquidacion { get { return _fk_liquidacion; } set { if (_fk_liquidacion != value) { ChangeTracker.RecordOriginalValue("Fk_liquidacion", _fk_liquidacion); _fk_liquidacion = value; OnPropertyChanged("Fk_liquidacion"); } } }
+        private long? _fk_liquidacion;
+        [DataMember]
+        public decimal? Importe { get { return _importe; } set { if (_importe != value) { _importe = value; OnPropertyChanged("Importe"); } } }
+        private decimal? _importe;
+        [DataMember]
+        public string Serie_pago { get { return _serie_pago; } set { if (_serie_pago != value) { _serie_pago = value; OnPropertyChanged("Serie_pago"); } } }
+        private string _serie_pago;
+        [DataMember]
+        public long? Numero_pago { get { return _numero_pago; } set { if (_numero_pago != value) { _numero_pago = value; OnPropertyChanged("Numero_pago"); } } }
+        private long? _numero_pago;
+        [DataMember]
+        public DateTime? Fecha_pago { get { return _fecha_pago; } set { if (_fecha_pago != value) { _fecha_pago = value; OnPropertyChanged("Fecha_pago"); } } }
+        private DateTime? _fecha_pago;
+        [DataMember]
+        public long? Fk_pago { get { return _fk_pago; } set { if (_fk_pago != value) { ChangeTracker.RecordOriginalValue("Fk_pago", _fk_pago); _fk_pago = value; OnPropertyChanged("Fk_pago"); } } }
+        private long? _fk_pago;
+        [DataMember]
+        public decimal? Importe_base_irpf { get { return _importe_base_irpf; } set { if (_importe_base_irpf != value) { _importe_base_irpf = value; OnPropertyChanged("Importe_base_irpf"); } } }
+        private decimal? _importe_base_irpf;
+        [DataMember]
+        public decimal? Importe_irpf { get { return _importe_irpf; } set { if (_importe_irpf != value) { _importe_irpf = value; OnPropertyChanged("Importe_irpf"); } } }
+        private decimal? _importe_irpf;
+        [DataMember]
+        public decimal? Importe_base { get { return _importe_base; } set { if (_importe_base != value) { _importe_base = value; OnPropertyChanged("Importe_base"); } } }
+        private decimal? _importe_base;
+        [DataMember]
+        public decimal? Importe_iva { get { return _importe_iva; } set { if (_importe_iva != value) { _importe_iva = value; OnPropertyChanged("Importe_iva"); } } }
+        private decimal? _importe_iva;
+        #endregion
+    }
+}

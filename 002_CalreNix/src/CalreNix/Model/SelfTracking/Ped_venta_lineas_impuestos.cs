@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Ped_venta_lineas_impuestos : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public Guid? fk_Id_linea { get { return _fk_Id_linea; } set { if (_fk_Id_linea != value) { ChangeTracker.RecordOriginalValue("fk_Id_linea", _fk_Id_linea); _fk_Id_linea = value; OnPropertyChanged("fk_Id_linea"); } } }
+        private Guid? _fk_Id_linea;
+        [DataMember]
+        public short Codigo_impuesto { get { return _codigo_impuesto; } set { if (_codigo_impuesto != value) { _codigo_impuesto = value; OnPropertyChanged("Codigo_impuesto"); } } }
+        private short _codigo_impuesto;
+        [DataMember]
+        public decimal? Cantidad { get { return _cantidad; } set { if (_cantidad != value) { _cantidad = value; OnPropertyChanged("Cantidad"); } } }
+        private decimal? _cantidad;
+        [DataMember]
+        public byte? Tipo_valor { get { return _tipo_valor; } set { if (_tipo_valor != value) { _tipo_valor = value; OnPropertyChanged("Tipo_valor"); } } }
+        private byte? _tipo_valor;
+        [DataMember]
+        public decimal? Valor_impuesto { get { return _valor_impuesto; } set { if (_valor_impuesto != value) { _valor_impuesto = value; OnPropertyChanged("Valor_impuesto"); } } }
+        private decimal? _valor_impuesto;
+        [DataMember]
+        public decimal? Importe_base { get { return _importe_base; } set { if (_importe_base != value) { _importe_base = value; OnPropertyChanged("Importe_base"); } } }
+        private decimal? _importe_base;
+        [DataMember]
+        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
+        private short? _codigo_iva;
+        [DataMember]
+        public decimal? Valor_iva { get { return _valor_iva; } set { if (_valor_iva != value) { _valor_iva = value; OnPropertyChanged("Valor_iva"); } } }
+        private decimal? _valor_iva;
+        [DataMember]
+        public decimal? Importe_iva { get { return _importe_iva; } set { if (_importe_iva != value) { _importe_iva = value; OnPropertyChanged("Importe_iva"); } } }
+        private decimal? _importe_iva;
+        [DataMember]
+        public decimal? Valor_recargo { get { return _valor_recargo; } set { if (_valor_recargo != value) { _valor_recargo = value; OnPropertyChanged("Valor_recargo"); } } }
+        private decimal? _valor_recargo;
+        [DataMember]
+        public decimal? Importe_recargo { get { return _importe_recargo; } set { if (_importe_recargo != value) { _importe_recargo = value; OnPropertyChanged("Importe_recargo"); } } }
+        private decimal? _importe_recargo;
+        [DataMember]
+        public decimal? Valor_irpf { get { return _valor_irpf; } set { if (_valor_irpf != value) { _valor_irpf = value; OnPropertyChanged("Valor_irpf"); } } }
+        private decimal? _valor_irpf;
+        [DataMember]
+        public decimal? Importe_irpf { get { return _importe_irpf; } set { if (_importe_irpf != value) { _importe_irpf = value; OnPropertyChanged("Importe_irpf"); } } }
+        private decimal? _importe_irpf;
+        [DataMember]
+        public byte? Aplicacion_irpf { get { return _aplicacion_irpf; } set { if (_aplicacion_irpf != value) { _aplicacion_irpf = value; OnPropertyChanged("Aplicacion_irpf"); } } }
+        private byte? _aplicacion_irpf;
+        [DataMember]
+        public decimal? Importe_total { get { return _importe_total; } set { if (_importe_total != value) { _importe_total = value; OnPropertyChanged("Importe_total"); } } }
+        private decimal? _importe_total;
+        [DataMember]
+        public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
+        private string _fk_cuenta_contable;
+        #endregion
+    }
+}

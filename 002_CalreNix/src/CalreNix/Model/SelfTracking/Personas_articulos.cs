@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class Personas_articulos : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string Fk_persona { get { return _fk_persona; } set { if (_fk_persona != value) { ChangeTracker.RecordOriginalValue("Fk_persona", _fk_persona); _fk_persona = value; OnPropertyChanged("Fk_persona"); } } }
+        private string _fk_persona;
+        [DataMember]
+        public string Fk_articulo { get { return _fk_articulo; } set { if (_fk_articulo != value) { ChangeTracker.RecordOriginalValue("Fk_articulo", _fk_articulo); _fk_articulo = value; OnPropertyChanged("Fk_articulo"); } } }
+        private string _fk_articulo;
+        [DataMember]
+        public string Codigo_externo { get { return _codigo_externo; } set { if (_codigo_externo != value) { _codigo_externo = value; OnPropertyChanged("Codigo_externo"); } } }
+        private string _codigo_externo;
+        [DataMember]
+        public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
+        private string _descripcion;
+        [DataMember]
+        public decimal? Cantidad_facturar { get { return _cantidad_facturar; } set { if (_cantidad_facturar != value) { _cantidad_facturar = value; OnPropertyChanged("Cantidad_facturar"); } } }
+        private decimal? _cantidad_facturar;
+        [DataMember]
+        public DateTime? Ultimo_periodo_facturado { get { return _ultimo_periodo_facturado; } set { if (_ultimo_periodo_facturado != value) { _ultimo_periodo_facturado = value; OnPropertyChanged("Ultimo_periodo_facturado"); } } }
+        private DateTime? _ultimo_periodo_facturado;
+        [DataMember]
+        public DateTime? Fecha_alta { get { return _fecha_alta; } set { if (_fecha_alta != value) { _fecha_alta = value; OnPropertyChanged("Fecha_alta"); } } }
+        private DateTime? _fecha_alta;
+        [DataMember]
+        public DateTime? Fecha_baja { get { return _fecha_baja; } set { if (_fecha_baja != value) { _fecha_baja = value; OnPropertyChanged("Fecha_baja"); } } }
+        private DateTime? _fecha_baja;
+        [DataMember]
+        public string Referencia { get { return _referencia; } set { if (_referencia != value) { _referencia = value; OnPropertyChanged("Referencia"); } } }
+        private string _referencia;
+        [DataMember]
+        public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
+        private Guid _id;
+        [DataMember]
+        public decimal? Precio { get { return _precio; } set { if (_precio != value) { _precio = value; OnPropertyChanged("Precio"); } } }
+        private decimal? _precio;
+        #endregion
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    [KnownType(typeof(Entidades_bancarias))]
+    public partial class Personas_cuentas : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public long Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private long _codigo;
+        [DataMember]
+        public string Codigo_persona { get { return _codigo_persona; } set { if (_codigo_persona != value) { _codigo_persona = value; OnPropertyChanged("Codigo_persona"); } } }
+        private string _codigo_persona;
+        [DataMember]
+        public string Entidad { get { return _entidad; } set { if (_entidad != value) { _entidad = value; OnPropertyChanged("Entidad"); } } }
+        private string _entidad;
+        [DataMember]
+        public string Oficina { get { return _oficina; } set { if (_oficina != value) { _oficina = value; OnPropertyChanged("Oficina"); } } }
+        private string _oficina;
+        [DataMember]
+        public string Dc { get { return _dc; } set { if (_dc != value) { _dc = value; OnPropertyChanged("Dc"); } } }
+        private string _dc;
+        [DataMember]
+        public string Cuenta { get { return _cuenta; } set { if (_cuenta != value) { _cuenta = value; OnPropertyChanged("Cuenta"); } } }
+        private string _cuenta;
+        [DataMember]
+        public string Iban { get { return _iban; } set { if (_iban != value) { _iban = value; OnPropertyChanged("Iban"); } } }
+        private string _iban;
+        [DataMember]
+        public bool Predeterminada { get { return _predeterminada; } set { if (_predeterminada != value) { _predeterminada = value; OnPropertyChanged("Predeterminada"); } } }
+        private bool _predeterminada;
+        [DataMember]
+        public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
+        private string _descripcion;
+        [DataMember]
+        public bool Sepa_19_adeudos { get { return _sepa_19_adeudos; } set { if (_sepa_19_adeudos != value) { _sepa_19_adeudos = value; OnPropertyChanged("Sepa_19_adeudos"); } } }
+        private bool _sepa_19_adeudos;
+        [DataMember]
+        public bool Sepa_34_transferencias { get { return _sepa_34_transferencias; } set { if (_sepa_34_transferencias != value) { _sepa_34_transferencias = value; OnPropertyChanged("Sepa_34_transferencias"); } } }
+        private bool _sepa_34_transferencias;
+        [DataMember]
+        public bool Sepa_58 { get { return _sepa_58; } set { if (_sepa_58 != value) { _sepa_58 = value; OnPropertyChanged("Sepa_58"); } } }
+        private bool _sepa_58;
+        [DataMember]
+        public string Cuenta_seccion_credito { get { return _cuenta_seccion_credito; } set { if (_cuenta_seccion_credito != value) { _cuenta_seccion_credito = value; OnPropertyChanged("Cuenta_seccion_credito"); } } }
+        private string _cuenta_seccion_credito;
+        [DataMember]
+        public string Bic { get { return _bic; } set { if (_bic != value) { _bic = value; OnPropertyChanged("Bic"); } } }
+        private string _bic;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Entidades_bancarias Entidades_bancarias
+        {
+            get { return _entidades_bancarias; }
+            set
+            {
+                if (!ReferenceEquals(_entidades_bancarias, value))
+                {
+                    var previousValue = _entidades_bancarias;
+                    _entidades_bancarias = value;
+                    FixupEntidades_bancarias(previousValue);
+                    OnNavigationPropertyChanged("Entidades_bancarias");
+                }
+            }
+        }
+        private Entidades_bancarias _entidades_bancarias;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Entidades_bancarias = null;
+        }
+
+        private void FixupEntidades_bancarias(Entidades_bancarias previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (Entidades_bancarias != null)
+            {
+                Entidad = Entidades_bancarias.Codigo;
+            }
+            else
+            {
+                Entidad = null;
+            }
+            RecordReferenceChange("Entidades_bancarias", previousValue, Entidades_bancarias);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Specialized;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace CalreNix
+{
+    [DataContract(IsReference = true)]
+    public partial class V_AlbCompraLineasLotes : SelfTrackingEntityBase
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string Id_alb_compra_lineas_lotes { get { return _id_alb_compra_lineas_lotes; } set { if (_id_alb_compra_lineas_lotes != value) { CheckKeyChange("Id_alb_compra_lineas_lotes"); _id_alb_compra_lineas_lotes = value; OnPropertyChanged("Id_alb_compra_lineas_lotes"); } } }
+        private string _id_alb_compra_lineas_lotes;
+        [DataMember]
+        public string Id_Alb_compra_lineas { get { return _id_Alb_compra_lineas; } set { if (_id_Alb_compra_lineas != value) { _id_Alb_compra_lineas = value; OnPropertyChanged("Id_Alb_compra_lineas"); } } }
+        private string _id_Alb_compra_lineas;
+        #endregion
+    }
+}

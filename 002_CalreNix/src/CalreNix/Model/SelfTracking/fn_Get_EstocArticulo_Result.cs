@@ -1,0 +1,12 @@
+using System;
+
+namespace CalreNix
+{
+    /// <summary>
+    /// Row type of the fn_Get_EstocArticulo function import.
+    /// </summary>
+    [Serializable]
+    public partial class fn_Get_EstocArticulo_Result
+    {
+    }
+}
