@@ -11,7 +11,7 @@ namespace BelteFen
     /// This wraps DocDto so that the overridden properties notify on change, and it adds observable
     /// child collections and recalculation of VAT, other taxes, totals and weights.
     /// </summary>
-    public class DocDM : DocDto, INotifyPropertyChanged
+    public partial class DocDM : DocDto, INotifyPropertyChanged
     {
         private ICollection<Doc_lineasDM> _Docs_lineas;
         private ICollection<Doc_ivasDM> _Docs_ivas;

@@ -115,6 +115,17 @@ namespace BelteFen
             R3_FACTURA_RECTIFICATIVA_ART_80_4 = 6,
             R4_FACTURA_RECTIFICATIVA_RESTO = 7,
             R5_FACTURA_RECTIFICATIVA_SIMPLIFICADA = 8,
+            // The same types as other files spell them (DMs maps them to the codes F1..R5).
+            Factura = F1_FACTURA,
+            FacturaSimplificada = F2_FACTURA_SIMPLIFICADA,
+            AEAT_FacturaSimplificada = F2_FACTURA_SIMPLIFICADA,
+            FacturaRectificativa = F3_FACTURA_SUSTITUCION_FS_FACTURADAS_DECLARADAS,
+            FacturaRectificativaSustitutiva = R1_FACTURA_RECTIFICATIVA,
+            FacturaRectificativaArticulo80SegDosCinco = R2_FACTURA_RECTIFICATIVA_ART_80_3,
+            FacturaRectificativaArticulo80SegCuatro = R3_FACTURA_RECTIFICATIVA_ART_80_4,
+            FacturaRectificativaArticulo80Resto = R4_FACTURA_RECTIFICATIVA_RESTO,
+            FacturaRectificativaResto = R5_FACTURA_RECTIFICATIVA_SIMPLIFICADA,
+            AEAT_FacturaSimplificadaYSustitutiva = R5_FACTURA_RECTIFICATIVA_SIMPLIFICADA,
         }
         #endregion
     }

@@ -14,5 +14,7 @@ namespace BelteFen
     {
         public string Serie { get; set; }
         public long Numero { get; set; }
+        /// <summary>Date of the document, where the answer carries it.</summary>
+        public DateTime? Fecha { get; set; }
     }
 }

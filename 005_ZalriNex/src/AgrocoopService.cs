@@ -11,7 +11,7 @@ using System.ServiceModel;
 
 namespace ZalriNex
 {
-    public partial class AgrocoopService : IAgrocoopService
+    public partial class SolrelorService : IAgrocoopService
     {
         #region Entidad Movimientos. 
         /// <summary>
@@ -581,7 +581,7 @@ namespace ZalriNex
 
 
         #region GeneraAjusteInventarioConEstocCDAgrocoop
-        public ObjGlobal GeneraAjusteInventarioConEstocCDAgrocoop(int fkCentro, string tipoMov, DataTable tablaCDAgrocoop, DateTime fecha)
+        public ObjGlobal GeneraAjusteInventarioConEstocCDSolrelor(int fkCentro, string tipoMov, DataTable tablaCDAgrocoop, DateTime fecha)
         {
             return dataManager.GeneraAjusteInventarioConEstocCDAgrocoop(fkCentro, tipoMov, tablaCDAgrocoop, fecha);
         }

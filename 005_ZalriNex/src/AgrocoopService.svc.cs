@@ -13,7 +13,7 @@ using System.ServiceModel;
 namespace ZalriNex
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, AddressFilterMode = AddressFilterMode.Any, ConcurrencyMode = ConcurrencyMode.Single)]
-    public partial class AgrocoopService : IAgrocoopService
+    public partial class SolrelorService : IAgrocoopService
     {
         [ThreadStatic]
         public int cuenta;

@@ -1,5 +1,5 @@
 using BelteFen;
-using ZalriNex.Helpers;
+using CalreNix;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,11 +8,6 @@ using System.IO;
 using System.ServiceModel;
 using Globales;
 using ICSharpCode.SharpZipLib.Zip;
-using ZalriNex.VisualStudio.Helpers;
-using ZalriNex.VisualStudio.Services.BaseService;
-using ZalriNex.VisualStudio.Services;
-using ZalriNex.VisualStudio.Services.ServicesEspeciales;
-using ZalriNex.VisualStudio.Services.Servicios;
 using Microsoft.Web.Administration;
 
 namespace ZalriNex

@@ -8,7 +8,7 @@ namespace ZalriNex
     using BelteFen;
     using Globales;
 
-    public partial class AgrocoopService : IAgrocoopService
+    public partial class SolrelorService : IAgrocoopService
     {
         /// <summary>
         /// Builds the report dataset for one kind of listing. Each case reads the payload in obj as

@@ -487,9 +487,9 @@ namespace ZalriNex
                     Guid id_exp = obj.DeSerializa<Guid>();
                     return new ObjGlobal(expedienteRepository_.GetVExpedienteById(id_exp));
                 case OperacionEspecial.GetVencimientosDiario:
-                    var cartera_vencimientosRepository = new cartera_vencimientosRepository(db,  dataManager.Variables);
+                    var cartera_vencimientosRepository_diario = new cartera_vencimientosRepository(db,  dataManager.Variables);
                     List<VencimientosCondicion> condiciones_venc = obj.DeSerializa<List<VencimientosCondicion>>();
-                    return new ObjGlobal(cartera_vencimientosRepository.GetVencimientosDiario(condiciones_venc));
+                    return new ObjGlobal(cartera_vencimientosRepository_diario.GetVencimientosDiario(condiciones_venc));
                 case OperacionEspecial.GetMarcasExpediente:
                     var expedienteRepository_marcas = new ExpedienteRepository(db,  dataManager.Variables);
                     Guid id_exp_marcas = obj.DeSerializa<Guid>();

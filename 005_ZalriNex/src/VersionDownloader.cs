@@ -10,6 +10,7 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Xml.Linq;
+using ObjectState = Microsoft.Web.Administration.ObjectState;
 
 namespace ZalriNex
 {

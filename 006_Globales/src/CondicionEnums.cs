@@ -1,28 +1,5 @@
 namespace Globales
 {
-    /// <summary>
-    /// Article state asked for in a listing. Activos is the value of an active article's Estado;
-    /// the other members are choices of the filter.
-    /// </summary>
-    public enum TiposEstadosConsultaArticulosEnum
-    {
-        Todos = 0,
-        Activos = 1,
-        NoMostrar = -1,
-        ActivosPendienteDeActivar = -2
-    }
-
-    /// <summary>
-    /// Stock-keeping state asked for in an inventory listing; the first two are the values of the
-    /// article's Estado_inventario (1 is an article kept out of inventory).
-    /// </summary>
-    public enum EstadoArticuloInventariosConsultaEnum
-    {
-        Inventariable = 0,
-        SinInventariar = 1,
-        Todos = 2
-    }
-
     /// <summary>Person state asked for in a listing; Todos (also spelled Todas) filters nothing.</summary>
     public enum EstadoPersonaEnum : byte
     {

@@ -157,5 +157,172 @@ namespace CalreNix.Tests
                 Assert.Equal(10L, nueva.Fk_accion);
             }
         }
+
+        [Fact]
+        public void A_document_is_read_with_its_lines_and_their_rows_and_a_new_row_takes_the_documents_key()
+        {
+            using (var db = new Entities(ConnectionString))
+            {
+                string sql = db.Alb_compra.Include("Alb_compra_lineas.Alb_compra_lineas_impuestos").Include("Alb_compra_ivas").ToTraceString();
+                Assert.Contains("[dbo].[Alb_compra_lineas_impuestos]", sql);
+                Assert.Contains("[dbo].[Alb_compra_ivas]", sql);
+            }
+            var alb = new Alb_compra { Serie = "C", Numero = 9 };
+            var iva = new Alb_compra_ivas { Id = Guid.NewGuid(), Codigo_iva = 1 };
+            alb.Alb_compra_ivas.Add(iva);
+            Assert.Same(alb, iva.Alb_compra);
+            Assert.Equal("C", iva.Serie);
+            Assert.Equal(9L, iva.Numero);
+        }
+
+        [Fact]
+        public void A_note_gets_its_line_amounts_VAT_rows_other_taxes_and_total()
+        {
+            var alb = new Alb_venta { Serie = "A", Numero = 1 };
+            var linea = new Alb_venta_lineas { Id = Guid.NewGuid(), Serie = "A", Numero = 1, Linea = 1, Precio_bruto = 10m, Cantidad = 2m, Codigo_iva = 1, Valor_iva = 21m };
+            linea.Alb_venta_lineas_impuestos.Add(new Alb_venta_lineas_impuestos { Id = Guid.NewGuid(), Codigo_impuesto = 5, Importe_base = 1m, Importe_iva = 0.21m, Importe_total = 1.21m });
+            alb.Alb_venta_lineas.Add(linea);
+            alb.Alb_venta_impuestos.Add(new Alb_venta_impuestos { Id = Guid.NewGuid(), Serie = "A", Numero = 1, Codigo_impuesto = 5, Repercutir_total_documento = true });
+            // A VAT row of a code no line has any more, already saved.
+            var vieja = new Alb_venta_ivas { Id = Guid.NewGuid(), Serie = "A", Numero = 1, Codigo_iva = 2 };
+            alb.Alb_venta_ivas.Add(vieja);
+            vieja.MarkAsUnchanged();
+
+            linea.ActualizaImportes(null, null, null);
+            alb.ActualizaSubTotalesYTotales();
+
+            Assert.Equal(20m, linea.Importe_base);
+            Assert.Equal(4.2m, linea.Importe_iva);
+            var iva = alb.Alb_venta_ivas.Single(x => x.Codigo_iva == 1);
+            Assert.Equal(20m, iva.Importe_base);
+            Assert.Equal(4.2m, iva.Importe_iva);
+            Assert.Equal(24.2m, iva.Importe_total);
+            Assert.Equal(ObjectState.Deleted, vieja.ChangeTracker.State);
+            Assert.Equal(1.21m, alb.Alb_venta_impuestos.Single().Importe_total);
+            Assert.Equal(25.41m, alb.Total_factura);
+            Assert.Equal(25.41m, alb.Total_cobrar_pagar);
+        }
+
+        [Fact]
+        public void A_ticket_with_VAT_included_puts_the_rounding_of_its_base_on_the_largest_line()
+        {
+            var fac = new Facturas_simpl_cabecera { Serie = "T", Numero = 1, Iva_incluido = true, Dto_pp = 0m, Dto_esp = 0m };
+            for (short i = 1; i <= 3; i++)
+            {
+                var lin = new Facturas_simpl_lineas { Id = Guid.NewGuid(), Serie = "T", Numero = 1, Linea = i, PVP = 1m, Cantidad = 1m, Fk_codigo_iva = 1, Valor_iva = 21m, Tarifa_iva_incluido = true };
+                lin.ActualizaImportes(0m, 0m, null);
+                Assert.Equal(0.83m, lin.Importe_base);
+                fac.Facturas_simpl_lineas.Add(lin);
+            }
+
+            fac.ActualizaTotalesIvasImpuestos();
+
+            var iva = fac.Facturas_simpl_ivas.Single();
+            Assert.Equal(1, iva.Codigo_iva);
+            Assert.Equal(2.48m, iva.Importe_base);
+            Assert.Equal(0.52m, iva.Importe_iva);
+            Assert.Equal(3m, fac.Total_factura);
+            Assert.Equal(2.48m, fac.Facturas_simpl_lineas.Sum(x => x.Importe_base));
+            Assert.Equal(3m, fac.Facturas_simpl_lineas.Sum(x => x.Importe_base + x.Importe_iva));
+        }
+
+        [Fact]
+        public void Due_dates_split_the_total_by_the_payment_method_and_fall_on_the_suppliers_payment_day()
+        {
+            var fac = new Fac_compra
+            {
+                Serie = "C", Numero = 4, Codigo_persona = "P1", Fecha_hora = new DateTime(2026, 1, 15), Total_cobrar_pagar = 100m, Forma_pago = 7,
+                Formas_de_pago = new Formas_de_pago { Codigo = 7, Numero_vencimientos = 3, Venc1 = 30, Venc2 = 60, Venc3 = 90, Importes_proporcionales = true },
+                Persona = new Persona { Codigo = "P1", Dia_pago_prov1 = 5 },
+            };
+
+            fac.ActualizaVencimientos();
+
+            Assert.Equal(new[] { 33.33m, 33.33m, 33.34m }, fac.Vencimientos.Select(v => v.importe_vencimiento.Value));
+            // 14 Feb, 16 Mar and 15 Apr move to the next 5th.
+            Assert.Equal(new[] { new DateTime(2026, 3, 5), new DateTime(2026, 4, 5), new DateTime(2026, 5, 5) }, fac.Vencimientos.Select(v => v.fecha_vencimiento.Value));
+            Assert.All(fac.Vencimientos, v =>
+            {
+                Assert.Equal("FC", v.SerieTipoDoc);
+                Assert.Equal(4L, v.numero_documento);
+                Assert.Equal(1m, v.cobro_pago);
+                Assert.Equal(7, v.fk_forma_pago);
+            });
+
+            fac.Total_cobrar_pagar = 0m;
+            fac.ActualizaVencimientos();
+            Assert.Empty(fac.Vencimientos);
+        }
+
+        [Fact]
+        public void AceptaFKs_keeps_the_keys_and_leaves_the_lookup_entities_out_of_ApplyChanges()
+        {
+            using (var db = new Entities(ConnectionString))
+            {
+                var persona = new Persona { Codigo = "P1" };
+                var liq = new Liquidacione { Id = 3, Serie = "L", Numero = 3 };
+                liq.Persona = persona;
+                liq.MarkAsUnchanged();
+                persona.MarkAsUnchanged();
+
+                liq.AceptaFKs();
+
+                Assert.Null(liq.Persona);
+                Assert.Equal("P1", liq.Fk_persona);
+                Assert.Equal(ObjectState.Unchanged, liq.ChangeTracker.State);
+                db.Liquidaciones.ApplyChanges(liq);
+                Assert.Equal(EntityState.Unchanged, db.ObjectStateManager.GetObjectStateEntry(liq).State);
+                ObjectStateEntry entry;
+                Assert.False(db.ObjectStateManager.TryGetObjectStateEntry(persona, out entry));
+            }
+        }
+
+        [Fact]
+        public void A_credit_copy_of_a_harvest_note_is_a_new_note_with_the_signs_changed()
+        {
+            var original = new Alb_liq { Id = Guid.NewGuid(), Serie = "A", Numero = 5 };
+            var lin = new Alb_liq_lin { Id = Guid.NewGuid(), Serie = "A", Numero = 5, Linea = 1, Cantidad_bruta = 1000m, Cantidad_neta = 900m, Bultos = 3 };
+            lin.Alb_liq_lin_part.Add(new Alb_liq_lin_part { Serie = "A", Numero = 5, Linea = 1, Persona = "S1", Cantidad_neta = 900m, Liquidat = true });
+            original.Alb_liq_lin.Add(lin);
+            original.MarkAsUnchanged();
+            lin.MarkAsUnchanged();
+
+            var copia = original.Clone();
+            copia.GenerateCamposDuplicados(true, "B", 8);
+
+            var linCopia = copia.Alb_liq_lin.Single();
+            var part = linCopia.Alb_liq_lin_part.Single();
+            Assert.Equal(ObjectState.Added, copia.ChangeTracker.State);
+            Assert.Equal(ObjectState.Added, linCopia.ChangeTracker.State);
+            Assert.Equal(ObjectState.Added, part.ChangeTracker.State);
+            Assert.NotEqual(original.Id, copia.Id);
+            Assert.NotEqual(lin.Id, linCopia.Id);
+            Assert.Equal(new object[] { "B", 8L, "B", 8L }, new object[] { linCopia.Serie, linCopia.Numero, part.Serie, part.Numero });
+            Assert.Equal(-1000m, linCopia.Cantidad_bruta);
+            Assert.Equal(-3, linCopia.Bultos);
+            Assert.Equal(-900m, part.Cantidad_neta);
+            Assert.False(part.Liquidat);
+            // The original note is left as it was.
+            Assert.Equal(1000m, lin.Cantidad_bruta);
+            Assert.Equal("A", lin.Serie);
+        }
+
+        [Fact]
+        public void The_purchase_invoice_export_squares_lines_and_splits_to_the_VAT_base()
+        {
+            var fac = new Fac_compra { Serie = "C", Numero = 1 };
+            fac.Fac_compra_ivas.Add(new Fac_compra_ivas { Codigo_iva = 1, Importe_base = 100m });
+            var grande = new Fac_compra_lineas { Id = Guid.NewGuid(), Codigo_iva = 1, Importe_base = 60.01m };
+            grande.Fac_compra_repartos.Add(new Fac_compra_repartos { importe = 30m });
+            grande.Fac_compra_repartos.Add(new Fac_compra_repartos { importe = 30.01m });
+            fac.Fac_compra_lineas.Add(grande);
+            fac.Fac_compra_lineas.Add(new Fac_compra_lineas { Id = Guid.NewGuid(), Codigo_iva = 1, Importe_base = 39.98m });
+
+            fac.CuadreAsientoAlralia();
+
+            Assert.Equal(60.02m, grande.Importe_base);
+            Assert.Equal(100m, fac.Fac_compra_lineas.Sum(x => x.Importe_base));
+            Assert.Equal(new[] { 30m, 30.02m }, grande.Fac_compra_repartos.Select(x => x.importe));
+        }
     }
 }

@@ -1,8 +1,6 @@
 using BelteFen;
 using CalreNix;
-using BeldeDexEntities.Repository;
 using Globales;
-using GlobalesServicios;
 using System;
 using System.Data.Objects;
 using System.Linq;
@@ -31,9 +29,9 @@ namespace CalreNix
            return db.Activos_repartos.FirstOrDefault(e => e.fk_activo == activo && e.fk_codigo_reparto == codigoReparto)!= null;
         }
 
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
 
-        public Activos_repartosRepository(ObjectContext context, GlobalesServicios.VariablesServicio aux) : base(context)
+        public Activos_repartosRepository(ObjectContext context, Globales.VariablesServicio aux) : base(context)
         {
             this.variablesConexion = aux;
         }

@@ -12,7 +12,7 @@ namespace CalreNix
 
         #region getList Specjals
 
-        public Globales.ObjGlobal  ALB_LIQ_GET_DTO_CANTIDAD_Y_ACUM_ANTERIOR(BelteFen.CosechasCondicion filtro)
+        public Globales.ObjGlobal  ALB_LIQ_GET_DTO_CANTIDAD_Y_ACUM_ANTERIOR(Globales.CosechasCondicion filtro)
         {
             //variables de acceso y resultado
             Globales.ObjGlobal objGlobal = new Globales.ObjGlobal();
@@ -71,7 +71,7 @@ namespace CalreNix
             }
         }
 
-        public Globales.ObjGlobal ALB_LIQ_GET_LIST_PERSONA_SECCION_CANTIDAD(BelteFen.CosechasCondicion filtro)
+        public Globales.ObjGlobal ALB_LIQ_GET_LIST_PERSONA_SECCION_CANTIDAD(Globales.CosechasCondicion filtro)
         {
             //variables de acceso y resultado
             Globales.ObjGlobal objGlobal = new Globales.ObjGlobal();
@@ -118,7 +118,7 @@ namespace CalreNix
             }
         }
 
-        public Globales.ObjGlobal GetListSerieNumeroBycondiciones(List<BelteFen.CosechasCondicion> ListCondiciones)
+        public Globales.ObjGlobal GetListSerieNumeroBycondiciones(List<Globales.CosechasCondicion> ListCondiciones)
         {
             Globales.ObjGlobal objGlobal = new Globales.ObjGlobal();
             List<BelteFen.SerieNumero> model = new List<BelteFen.SerieNumero>();
@@ -169,7 +169,7 @@ namespace CalreNix
         }
 
         
-        private String ConsultaBaseAbcCosechas(BelteFen.CosechasCondicion condicion)
+        private String ConsultaBaseAbcCosechas(Globales.CosechasCondicion condicion)
         {
 
             #region Sql Filtros"

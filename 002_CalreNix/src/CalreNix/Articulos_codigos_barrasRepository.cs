@@ -7,14 +7,13 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Data.SqlTypes;
 using BelteFen;
-using GlobalesServicios;
 using System.Data.Entity;
 namespace CalreNix
 {
     public class Articulos_codigos_barrasRepository : Repository<Articulos_codigos_barras>
     {
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
-        public Articulos_codigos_barrasRepository(ObjectContext context, GlobalesServicios.VariablesServicio aux) : base(context) { this.variablesConexion = aux; }
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
+        public Articulos_codigos_barrasRepository(ObjectContext context, Globales.VariablesServicio aux) : base(context) { this.variablesConexion = aux; }
         #region "GetGlobal"
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CalreNix.Entities;
 using System.Reflection;
 
 namespace CalreNix

@@ -1,9 +1,6 @@
-using AgroConLibDatos;
-using AgroConLibUtilidades;
 using System;
 using System.Data.Common;
 using System.Data.Entity;
-using static AgroConLibUtilidades.UtilidadesHTML;
 
 namespace CalreNix
 {

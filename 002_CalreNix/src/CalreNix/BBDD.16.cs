@@ -1,5 +1,4 @@
 using BelteFen;
-using GlobalesServicios;
 
 namespace CalreNix
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using System.Reflection;
-using BeldeDexEntities;
 using System.IO;
 
 namespace CalreNix

@@ -1,5 +1,4 @@
 using System;
-using CalreNix.Comunes;
 using System.Linq;
 using System.IO;
 using System.Reflection;

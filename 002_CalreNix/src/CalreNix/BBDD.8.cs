@@ -1,6 +1,5 @@
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using GlobalesServicios;
 using System.Security.Cryptography;
 using Mapster;
 using System.Transactions;

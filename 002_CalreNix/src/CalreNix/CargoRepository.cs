@@ -6,12 +6,9 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Linq.Expressions;
-using CalreNix.MyEntities;
-using GlobalesServicios;
 using Globales;
 using System.Data.Common;
 using System.Transactions;
-using BeldeDexEntities.Repository;
 
 namespace CalreNix
 {
@@ -48,8 +45,8 @@ namespace CalreNix
         }
 
 
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
-        public CargoRepository(ObjectContext context, GlobalesServicios.VariablesServicio aux)
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
+        public CargoRepository(ObjectContext context, Globales.VariablesServicio aux)
             : base(context)
         {
             this.variablesConexion = aux;

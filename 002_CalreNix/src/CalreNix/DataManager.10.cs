@@ -447,15 +447,15 @@ namespace CalreNix
 		}
 
 
-		public string SqlCondicionParaActualizacionMasiva(string campoclave, string valor, Solrelor.TipoValorEnum tipo)
+		public string SqlCondicionParaActualizacionMasiva(string campoclave, string valor, Globales.TipoValorEnum tipo)
 		{
 			switch (tipo)
 			{
-				case Solrelor.TipoValorEnum.Entero: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
-				case Solrelor.TipoValorEnum.NEntero: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
-				case Solrelor.TipoValorEnum.Texto: return NombreSql(campoclave) + "='" + EscaparTextoSql(valor) + "'";
-				case Solrelor.TipoValorEnum.Decimal: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
-				case Solrelor.TipoValorEnum.Fecha: return "CONVERT(Datetime," + NombreSql(campoclave) + ",103) =CONVERT(Datetime,'" + EscaparTextoSql(valor) + "',103)";
+				case Globales.TipoValorEnum.Entero: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
+				case Globales.TipoValorEnum.NEntero: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
+				case Globales.TipoValorEnum.Texto: return NombreSql(campoclave) + "='" + EscaparTextoSql(valor) + "'";
+				case Globales.TipoValorEnum.Decimal: return NombreSql(campoclave) + "=" + ValorNumericoSql(valor);
+				case Globales.TipoValorEnum.Fecha: return "CONVERT(Datetime," + NombreSql(campoclave) + ",103) =CONVERT(Datetime,'" + EscaparTextoSql(valor) + "',103)";
 				default: return "";
 			}
 		}
@@ -501,56 +501,56 @@ namespace CalreNix
 
 		public int GetWNumPages(TipoObjeto tipoObjeto, string sqlWhere, string sqlAnd)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetWPages(sqlWhere, sqlAnd);
 		}
 
 		public ObjGlobal GetWPag(TipoObjeto tipoObjeto, ushort nPag, string sqlWhere, string sqlAnd)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetWPag(nPag, sqlWhere, sqlAnd);
 		}
 
 		public ObjGlobal GetW(TipoObjeto tipoObjeto, string sqlBuscaTodosCampos, string sqlAnd)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetW(sqlBuscaTodosCampos, sqlAnd);
 		}
 
-		public int GetNumRegistrosFiltrado(TipoObjeto tipoObjeto, Solrelor.FiltroBusquedaServicio filtro)
+		public int GetNumRegistrosFiltrado(TipoObjeto tipoObjeto, BelteFen.FiltroBusquedaServicio filtro)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetNumRegistrosFiltrado(filtro);
 		}
 
-		public ObjGlobal GetPagFiltrado(TipoObjeto tipoObjeto, Solrelor.FiltroBusquedaServicio filtro)
+		public ObjGlobal GetPagFiltrado(TipoObjeto tipoObjeto, BelteFen.FiltroBusquedaServicio filtro)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetPagFiltrado(filtro);
 		}
 		public ObjGlobal UpdateObjetoGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db,Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db,Variables);
 			return rep.Update(obj);
 		}
 		public ObjGlobal DeleteObjetoGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.Delete(obj);
 		}
 		public ObjGlobal ValidaObjetoGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.ValidaObjeto(obj);
 		}
 		public ObjGlobal ValidaObjetoBorrarGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.ValidaObjetoBorrar(obj);
 		}
 		public ObjGlobal GetByIdGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetByIdGlobal(obj);
 		}
 		public bool ExisteByIdGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)
@@ -560,7 +560,7 @@ namespace CalreNix
 		}
 		public ObjGlobal GetAllGlobal(TipoObjeto tipoObjeto)
 		{
-			IMethodsRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
+			IRepository rep = RepositoryFactory.GetRepository(tipoObjeto, this.db, Variables);
 			return rep.GetAllGlobal();
 		}
 		public ObjGlobal GetByIdIncludesGlobal(TipoObjeto tipoObjeto, ObjGlobal obj)

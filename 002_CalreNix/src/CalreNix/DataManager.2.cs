@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Transactions;
 using Globales;
 using DTO = SolrelorNetCoreDataDTOs;
-using log4net;
 using Mapster;
 
 namespace CalreNix

@@ -7,7 +7,6 @@ using System.Data.Entity;
 using System.Data;
 using System.Data.SqlClient;
 using Globales;
-using Globales.Properties;
 using System.Data.Entity.Infrastructure;
 using System.Security.Cryptography;
 using Mapster;

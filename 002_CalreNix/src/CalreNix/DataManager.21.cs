@@ -1,8 +1,4 @@
-using CalreNix.CalreNix.DataAccess;
-using CalreNix.DataConfigBD;
-using CalreNix.Estoc;
 using Globales;
-using CalreNix.LogicaNegocio;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 using BelteFen;
 using Globales;
 using Globales.ClasesGlobales.Vencimientos;
-using log4net;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -388,7 +388,7 @@ namespace CalreNix
         /// Estado false rather than thrown.
         /// </summary>
         public ObjGlobal Auditoria_Insertar(DateTime fecha, string usuario, AuditoriaTipoProcesoEnum tipoProceso,
-            string tipoObjeto, AuditoriaTipoAccion tipoAccion, string Descripcion, string observaciones, string objetoJson,
+            string tipoObjeto, AuditoriaTipoAccion tipoAccion, string Descripcion, string observaciones = null, string objetoJson = null,
             string serieTipoDoc = null, string serie = null, long? numero = null)
         {
             ObjGlobal o = new ObjGlobal();

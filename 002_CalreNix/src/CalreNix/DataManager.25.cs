@@ -364,14 +364,7 @@ namespace CalreNix
             return objRet;
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a SQL string literal. A null value
-        /// stays null, and concatenation turns it into an empty string.
-        /// </summary>
-        private static string EscaparComillasSql(string valor)
-        {
-            return valor?.Replace("'", "''");
-        }
+        // EscaparComillasSql is declared in DataManager.11.cs (the same method).
 
 
         public Globales.ObjGlobal Fincas_GetFincasConSocios_GetAll(ExportacionesOpcionesDTO dto)

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Data.Entity.Infrastructure;
-using CalreNix.Repository.Generic;
 using BelteFen;
 using System.Transactions;
-using CalreNix.Repository;
 using System.Data;
 using Globales;
 using System.Text.Json;

@@ -8,7 +8,6 @@ using System.Text.Json;
 using BelteFen;
 using Globales;
 using System.Data.Entity.Validation;
-using log4net;
 
 namespace CalreNix
 {

@@ -16,8 +16,7 @@ namespace CalreNix
     {
 
 
-        public Entities db { get; set; }
-        public Globales.VariablesServicio Variables;
+        // db and Variables are declared in DataManager.9.cs.
 
         //Methods
 

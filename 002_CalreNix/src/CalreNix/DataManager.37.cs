@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Runtime.ConstrainedExecution;
 using System.Data.Entity.Infrastructure;
-using Globales.Solrelor;
 using System.Runtime.Remoting.Contexts;
 using System.Transactions;
 

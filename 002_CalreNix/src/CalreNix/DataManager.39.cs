@@ -26,7 +26,7 @@ namespace CalreNix
     public partial class DataManager
 	{
         #region Movimientos
-        public Globales.ObjGlobal LIBROS_GET_SERIE_NUMERO_COMPRAS_BY_CONDICION(BelteFen.CosechasCondicion cond)
+        public Globales.ObjGlobal LIBROS_GET_SERIE_NUMERO_COMPRAS_BY_CONDICION(Globales.CosechasCondicion cond)
         {
             var obj = new Globales.ObjGlobal();
             try
@@ -86,7 +86,7 @@ namespace CalreNix
             return obj;
 
         }
-        public Globales.ObjGlobal LIBROS_GET_SERIE_NUMERO_VENTAS_BY_CONDICION(BelteFen.CosechasCondicion cond)
+        public Globales.ObjGlobal LIBROS_GET_SERIE_NUMERO_VENTAS_BY_CONDICION(Globales.CosechasCondicion cond)
         {
             var obj = new Globales.ObjGlobal();
             try
@@ -255,7 +255,7 @@ namespace CalreNix
 
         }
 
-        public Globales.ObjGlobal UTILIDAD_GET_V_COMPONENTES_LOTES_REALES_SIN_LOTE_PERMITIDO(BelteFen.Condicion cond)
+        public Globales.ObjGlobal UTILIDAD_GET_V_COMPONENTES_LOTES_REALES_SIN_LOTE_PERMITIDO(Globales.Condicion cond)
         {
             var obj = new Globales.ObjGlobal();
             try

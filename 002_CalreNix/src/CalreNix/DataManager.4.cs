@@ -1,5 +1,4 @@
 using Globales;
-using Globales.Negocio;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,13 +1,5 @@
 using BelteFen;
-using BelteFen.WellaNix;
-using BelteFen.Core;
-using BelteFen.HBB;
-using CalreNix.Extension;
-using CalreNix.Utilidades;
 using Globales;
-using Globales.Dto;
-using Globales.Interfaces;
-using Globales.Utilitarios;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,8 +9,6 @@ using System.Data.Entity;
 using System.Data.Objects;
 using System.Data.SqlClient;
 using Mapster;
-using CalreNix.core;
-using Globales.Common;
 
 namespace CalreNix
 {
@@ -34,7 +24,7 @@ namespace CalreNix
         /// article and warehouse; otherwise it is grouped per article only. The result list is
         /// serialized into the returned ObjGlobal.
         /// </summary>
-        public ObjGlobal INVENTARIO_GET_RESUMEN_DIFERENCIAS_DESDE_HASTA(BelteFen.Condicion cond)
+        public ObjGlobal INVENTARIO_GET_RESUMEN_DIFERENCIAS_DESDE_HASTA(Globales.Condicion cond)
         {
             ObjGlobal rdo = new ObjGlobal();
             try
@@ -491,7 +481,7 @@ WHERE S.Tipo_seccion='AL'";
         /// dates and series. This method has no try/catch, so exceptions reach the caller instead
         /// of being stored in rdo.
         /// </summary>
-        public ObjGlobal Recalculo_rendimientos_Get_Lista_V_AlbLiqLinMin_By_Condiciones(BelteFen.CosechasCondicion cond)
+        public ObjGlobal Recalculo_rendimientos_Get_Lista_V_AlbLiqLinMin_By_Condiciones(Globales.CosechasCondicion cond)
         {
             ObjGlobal rdo = new ObjGlobal();
 

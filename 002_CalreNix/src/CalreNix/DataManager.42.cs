@@ -1,6 +1,5 @@
 using BelteFen;
 using Globales;
-using log4net;
 using System;
 using System.Data.Objects;
 using System.Linq;
@@ -114,7 +113,7 @@ namespace CalreNix
         /// FechaInicio is the new note's date and AuxStr its series. Only the first entry of
         /// ListaSerieNumero is used.
         /// </summary>
-        public ObjGlobal UTILIDAD_ABONO_ALBARAN_COSECHA(BelteFen.Condicion cond) {
+        public ObjGlobal UTILIDAD_ABONO_ALBARAN_COSECHA(Globales.Condicion cond) {
             DateTime? Fecha = cond.FechaInicio;
             string Serie = cond.AuxStr;
             ObjGlobal glob = new ObjGlobal();

@@ -7,7 +7,6 @@ using Globales;
 using System.Security.Permissions;
 using CalreNix;
 using Mapster;
-using SolrelorNetCoreDataDTOs;
 using System.Data.Entity.Infrastructure;
 using System.Data.Objects;
 using System.Data;

@@ -1,11 +1,6 @@
-using AccesoFichNegocio.Entidades.Sic;
 using Mapster;
 
 using BelteFen;
-using SolrelorServices.Contratos;
-using AccesoFichNegocio.Datos.Sqls;
-using AccesoFichNegocio.Entidades.Regae;
-using SolrelorBDEntidadesRegae.Entidades;
 using Globales;
 using Globales.ClasesGlobales;
 using System;

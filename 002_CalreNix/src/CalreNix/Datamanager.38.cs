@@ -14,17 +14,7 @@ namespace CalreNix
 {
     public partial class DataManager
     {
-        private static string ListaParametrosSql<T>(IEnumerable<T> valores, List<object> parametros)
-        {
-            var nombres = new List<string>();
-            foreach (T valor in valores)
-            {
-                string nombre = "@p" + parametros.Count;
-                parametros.Add(new SqlParameter(nombre, (object)valor ?? DBNull.Value));
-                nombres.Add(nombre);
-            }
-            return "(" + string.Join(",", nombres) + ")";
-        }
+        // ListaParametrosSql is declared in dataManager.27.cs (the fuller copy: it also takes a null or empty list).
 
         /// <summary>
         /// Builds the header and line data sets for the invoices that match the filters. When

@@ -7,14 +7,12 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 using Globales;
 using BelteFen;
-using log4net;
 using System.Data.Entity.Migrations.Model;
 using System.Data.SqlClient;
 using System.Data.Entity.Migrations;
 using Mapster;
 using System.Transactions;
 using System.Data.Entity.SqlServer;
-using log4net.Layout;
 using System.Data.Common;
 using Object = System.Object;
 

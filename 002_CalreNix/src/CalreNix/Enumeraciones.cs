@@ -1,4 +1,5 @@
 using BelteFen;
+using Globales;
 using System.Collections.ObjectModel;
 using System.Linq;
 

@@ -9,7 +9,6 @@ using CalreNix;
 using BelteFen;
 using System.Data;
 using System.Transactions;
-using CalreNix.TPV;
 using SolrelorFunciones;
 using Globales;
 using Mapster;
@@ -362,7 +361,7 @@ namespace CalreNix
             }
         }
 
-        public Globales.ObjGlobal Facturas_simpl_GetByIdIncludesExportacion(BelteFen.Condicion cond)
+        public Globales.ObjGlobal Facturas_simpl_GetByIdIncludesExportacion(Globales.Condicion cond)
         {
             Globales.ObjGlobal obGl = new Globales.ObjGlobal();
             try

@@ -1,18 +1,6 @@
 using BelteFen;
 using AgroDto = global::BelteFen;
-using AnexosPrecisionStocks.DbModel;
-using Dominio.Repositories;
 using Globales;
-using Globales.Controls;
-using Globales.DTOs;
-using Globales.DTOs.ExportarTablasDto;
-using Globales.DTOs.Impuestos;
-using Globales.DTOs.ImportarTablasDto;
-using Globales.DTOs.RetenidasCobros;
-using Globales.DTOs.TablasContabilidad;
-using Globales.DTOs.TablasDto;
-using Globales.Fachada;
-using Globales.HelperUtilidades.MrpLogica.LogicaMRP.LogicaMRPComprasPorcesar;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,4 @@
 using BelteFen;
-using AgrocoopNetCoreDataDTOs.ApiTypes;
 using Globales;
 using Mapster;
 using System;
@@ -549,7 +548,7 @@ namespace CalreNix
                     Est.LiteralList.AddError($"El Tag [{tag}] supera la longitud máxima (30 carácteres)");
                 }
             }
-            return Est.LiteralList != null && Est.LiteralList.All(x => x.Type != TypeLiteralEnum.error);
+            return Est.LiteralList != null && Est.LiteralList.All(x => x.Type != TypeLiteralEnum.Error);
         }
 
         /// <summary>

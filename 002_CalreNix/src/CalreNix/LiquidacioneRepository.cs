@@ -1392,7 +1392,7 @@ namespace CalreNix
             }
         }
 
-        public ObjGlobal Liquidaciones_GetLineasZaltalin(List<BelteFen.CosechasCondicion> ListCondiciones)
+        public ObjGlobal Liquidaciones_GetLineasZaltalin(List<Globales.CosechasCondicion> ListCondiciones)
         {
             ObjGlobal res = new ObjGlobal();
 

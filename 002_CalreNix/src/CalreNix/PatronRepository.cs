@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Globales;
 using System.Linq;
-using DataManager;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.Data.Objects.DataClasses;
@@ -14,8 +13,8 @@ namespace CalreNix
         //************************************
         // ATRIBUTOS
         //************************************
-        public DataManager.DataManager _dataManager;
-        private DataManager.Entities _db;
+        public DataManager _dataManager;
+        private Entities _db;
 
         //************************************
         // CONSTRUCTOR
@@ -74,18 +73,18 @@ namespace CalreNix
         //************************************
         // PROPIEDADES
         //************************************
-        public DataManager.Entities db
+        public Entities db
         {
             get
             {
-                if (_db == null) { return _db = new DataManager.Entities(variablesConexion.CadenaConexio); }
+                if (_db == null) { return _db = new Entities(variablesConexion.CadenaConexio); }
                 else { return _db; }
             }
             set { _db = value; }
         }
-        public DataManager.DataManager dataManager
+        public DataManager dataManager
         {
-            get { return _dataManager = new DataManager.DataManager(variablesConexion); }
+            get { return _dataManager = new DataManager(variablesConexion); }
             set { _dataManager = value; }
         }
         public static string __UPDATE_PATRONES = "update Patron set Fecha_ultima_factura = @fecha where Codigo in ({0})";

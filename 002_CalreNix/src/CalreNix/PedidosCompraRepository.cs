@@ -5,7 +5,6 @@ using System.Text;
 using System.Linq;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using log4net;
 using System.Data.Objects;
 using Globales;
 using BelteFen;

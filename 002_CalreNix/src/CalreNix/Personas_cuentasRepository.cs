@@ -6,12 +6,9 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Linq.Expressions;
-using CalreNix.MyEntities;
-using GlobalesServicios;
 using Globales;
 using System.Data.Common;
 using System.Transactions;
-using BeldeDexEntities.Repository;
 
 namespace CalreNix
 {
@@ -33,8 +30,8 @@ namespace CalreNix
             return db.Personas_cuentas.Where(x => x.Codigo_persona == codigoPersona).ToList();
         }
 
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
-        public Personas_cuentasRepository(ObjectContext context, GlobalesServicios.VariablesServicio aux)
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
+        public Personas_cuentasRepository(ObjectContext context, Globales.VariablesServicio aux)
             : base(context)
         {
             this.variablesConexion = aux;

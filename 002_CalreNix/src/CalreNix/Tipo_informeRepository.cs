@@ -92,10 +92,10 @@ namespace CalreNix
             }
         }
 
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
 
 
-        public Tipo_informeRepository(System.Data.Objects.ObjectContext context, GlobalesServicios.VariablesServicio aux):base(context){ variablesConexion = aux; }
+        public Tipo_informeRepository(System.Data.Objects.ObjectContext context, Globales.VariablesServicio aux):base(context){ variablesConexion = aux; }
         public DataManager _dataManager = null;
         private Entities _db = null;
         public Entities db
@@ -160,7 +160,7 @@ namespace CalreNix
                     }
                 }
                 var count = db.Tipo_informe.Where(sqlSelect, parametros).Count();
-                return count % GlobalesServicios.VariablesGlobales.TAMAÑO_PAG == 0 ? count / GlobalesServicios.VariablesGlobales.TAMAÑO_PAG : count / GlobalesServicios.VariablesGlobales.TAMAÑO_PAG + 1;
+                return count % Globales.VariablesGlobales.TAMAÑO_PAG == 0 ? count / Globales.VariablesGlobales.TAMAÑO_PAG : count / Globales.VariablesGlobales.TAMAÑO_PAG + 1;
             }
             catch (Exception e)
             {
@@ -202,7 +202,7 @@ namespace CalreNix
                     }
                 }
                 var lResult = (from it in db.Tipo_informe.Where(sqlSelect, parametros).OrderBy("it.Codigo")
-                                     select it).Skip(GlobalesServicios.VariablesGlobales.TAMAÑO_PAG * nPag).Take(GlobalesServicios.VariablesGlobales.TAMAÑO_PAG);
+                                     select it).Skip(Globales.VariablesGlobales.TAMAÑO_PAG * nPag).Take(Globales.VariablesGlobales.TAMAÑO_PAG);
                 Globales.ObjGlobal retorno = new Globales.ObjGlobal();
                 retorno.Serializa(lResult.ToList());
 

@@ -2,7 +2,6 @@ using System;
 using System.Data.Objects;
 using System.Runtime.CompilerServices;
 using System.Data.Entity;
-using SolrelorNetCoreDataDTOs;
 using System.Transactions;
 using Mapster;
 using Globales;

@@ -15,10 +15,10 @@ namespace CalreNix
             return ultimoNumero == 0 ? 1 : ultimoNumero + 1;
         }
 
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
 
 
-        public UserRepository(System.Data.Objects.ObjectContext context, GlobalesServicios.VariablesServicio aux):base(context){ variablesConexion = aux; }
+        public UserRepository(System.Data.Objects.ObjectContext context, Globales.VariablesServicio aux):base(context){ variablesConexion = aux; }
         public DataManager _dataManager = null;
         private Entities _db = null;
         public Entities db
@@ -87,7 +87,7 @@ namespace CalreNix
                     }
                 }
                 var count = db.Users.Where(sqlSelect, parametros).Count();
-                return count % GlobalesServicios.VariablesGlobales.TAMAÑO_PAG == 0 ? count / GlobalesServicios.VariablesGlobales.TAMAÑO_PAG : count / GlobalesServicios.VariablesGlobales.TAMAÑO_PAG + 1;
+                return count % Globales.VariablesGlobales.TAMAÑO_PAG == 0 ? count / Globales.VariablesGlobales.TAMAÑO_PAG : count / Globales.VariablesGlobales.TAMAÑO_PAG + 1;
             }
             catch (Exception e)
             {
@@ -133,7 +133,7 @@ namespace CalreNix
                     }
                 }
                 var lResult = (from it in db.Users.Where(sqlSelect, parametros).OrderBy("it.Codigo")
-                                     select it).Skip(GlobalesServicios.VariablesGlobales.TAMAÑO_PAG * nPag).Take(GlobalesServicios.VariablesGlobales.TAMAÑO_PAG);
+                                     select it).Skip(Globales.VariablesGlobales.TAMAÑO_PAG * nPag).Take(Globales.VariablesGlobales.TAMAÑO_PAG);
                 Globales.ObjGlobal retorno = new Globales.ObjGlobal();
                 retorno.Serializa(lResult.ToList());
 

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Data.SqlTypes;
 using BelteFen;
-using GlobalesServicios;
 namespace CalreNix
 {
     /// <summary>
@@ -17,8 +16,8 @@ namespace CalreNix
     /// </summary>
     public class V_AlbCompraLineasLotesRepository : Repository<V_AlbCompraLineasLotes>
     {
-        public GlobalesServicios.VariablesServicio variablesConexion = new GlobalesServicios.VariablesServicio();
-        public V_AlbCompraLineasLotesRepository(ObjectContext context, GlobalesServicios.VariablesServicio aux) : base(context) { this.variablesConexion = aux; }
+        public Globales.VariablesServicio variablesConexion = new Globales.VariablesServicio();
+        public V_AlbCompraLineasLotesRepository(ObjectContext context, Globales.VariablesServicio aux) : base(context) { this.variablesConexion = aux; }
         #region "GetGlobal"
         /// <summary>
         /// Returns one page: at most three months of matching rows, newest first. A date in

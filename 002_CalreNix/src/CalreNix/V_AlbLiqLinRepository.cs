@@ -209,7 +209,7 @@ namespace CalreNix
 
 
         #region SQL Lotes Albaranes
-        private string ConsultaSQLV_AlbLiqLin(BelteFen.CosechasCondicion cond)
+        private string ConsultaSQLV_AlbLiqLin(Globales.CosechasCondicion cond)
         {
             
             if (cond.FechaFin == null)
@@ -288,7 +288,7 @@ namespace CalreNix
 
         }
 
-        public ObjGlobal GetV_AlbLiqLinByFiltro(BelteFen.CosechasCondicion filtro)
+        public ObjGlobal GetV_AlbLiqLinByFiltro(Globales.CosechasCondicion filtro)
         {
             ObjGlobal res = new ObjGlobal();
             List<fn_Get_V_AlbLiqLin_Result> liq = new List<fn_Get_V_AlbLiqLin_Result>();
@@ -311,7 +311,7 @@ namespace CalreNix
         }
 
 
-        public ObjGlobal GetLotesRapidaCosechaParaCopage(BelteFen.CosechasCondicion filtro)
+        public ObjGlobal GetLotesRapidaCosechaParaCopage(Globales.CosechasCondicion filtro)
         {
             ObjGlobal res = new ObjGlobal();
             List<DTO_ConsultaLotesCosechaParaCopage> liq = new List<DTO_ConsultaLotesCosechaParaCopage>();

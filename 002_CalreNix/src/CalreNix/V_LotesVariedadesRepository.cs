@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Data.SqlClient;
 using System.Linq;
-using GlobalesServicios;
 using System.Data.SqlTypes;
 using BelteFen;
 

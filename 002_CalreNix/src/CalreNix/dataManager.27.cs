@@ -12,7 +12,7 @@ namespace CalreNix
         /// <summary>
         /// procedimiento para Informes_comerciales_foto_empresa
         /// </summary>
-        public DataSet GetDataSetInformeFotoEmpresa(BelteFen.Condicion condicion)
+        public DataSet GetDataSetInformeFotoEmpresa(Globales.Condicion condicion)
         {
             DataSet ds = new DataSet();
             string strCond = "";
@@ -360,7 +360,7 @@ namespace CalreNix
             return false;
         }
 
-        public ObjGlobal EXPORT_XML_COSECHAS_GET_ALB_LIQS(BelteFen.CosechasCondicion cond)
+        public ObjGlobal EXPORT_XML_COSECHAS_GET_ALB_LIQS(Globales.CosechasCondicion cond)
         {
             ObjGlobal resultado = new ObjGlobal();
             System.Collections.Generic.List<Alb_liq> lista_albs_liqs_resultado = new System.Collections.Generic.List<Alb_liq>();

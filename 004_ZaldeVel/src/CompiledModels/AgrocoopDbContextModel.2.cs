@@ -11,10 +11,10 @@ namespace ZaldeVel.CompiledModels
     {
         /// <summary>
         /// Private constructor: entityTypeCount must match the number of entity types registered in
-        /// this model, here 556.
+        /// this model, here 557.
         /// </summary>
-        private AgrocoopDbContextModel()
-            : base(skipDetectChanges: false, modelId: new System.Guid("d53d4f3d-b681-41e0-a869-cb89347dd039"), entityTypeCount: 556)
+        protected AgrocoopDbContextModel()
+            : base(skipDetectChanges: false, modelId: new System.Guid("d53d4f3d-b681-41e0-a869-cb89347dd039"), entityTypeCount: 557)
         {
         }
     }

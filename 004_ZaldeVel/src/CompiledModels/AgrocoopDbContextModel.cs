@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
-using ZaldeVel.DataModels.Models;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore.ChangeTracking.Internal;
@@ -28,7 +27,7 @@ namespace ZaldeVel.CompiledModels
         /// pass needs the previous one finished, because foreign keys and skip navigations take
         /// already-created entity types as arguments.
         /// </summary>
-        private void Initialize()
+        protected void Initialize()
         {
             // Every entity type, including keyless view and function-result types, must be created
             // here before any relationship refers to it. A type left out of this list cannot be
@@ -519,6 +518,7 @@ namespace ZaldeVel.CompiledModels
             var v_EntidadesAsociadas = V_EntidadesAsociadasEntityType.Create(this);
             var v_EscandallosCabecera = V_EscandallosCabeceraEntityType.Create(this);
             var v_EscandallosCabecerasLineas = V_EscandallosCabecerasLineasEntityType.Create(this);
+            var v_Estoc_agrupado_menos = V_Estoc_agrupado_menosEntityType.Create(this);
             var v_Excel_Produccion = V_Excel_ProduccionEntityType.Create(this);
             var v_Expedientes = V_ExpedientesEntityType.Create(this);
             var v_ExpedientesSinPreFact = V_ExpedientesSinPreFactEntityType.Create(this);
@@ -2537,6 +2537,7 @@ namespace ZaldeVel.CompiledModels
             V_EntidadesAsociadasEntityType.CreateAnnotations(v_EntidadesAsociadas);
             V_EscandallosCabeceraEntityType.CreateAnnotations(v_EscandallosCabecera);
             V_EscandallosCabecerasLineasEntityType.CreateAnnotations(v_EscandallosCabecerasLineas);
+            V_Estoc_agrupado_menosEntityType.CreateAnnotations(v_Estoc_agrupado_menos);
             V_Excel_ProduccionEntityType.CreateAnnotations(v_Excel_Produccion);
             V_ExpedientesEntityType.CreateAnnotations(v_Expedientes);
             V_ExpedientesSinPreFactEntityType.CreateAnnotations(v_ExpedientesSinPreFact);

@@ -10,7 +10,6 @@ using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.DependencyInjection;
 namespace ZaldeVel.CompiledModels
 {
-    [global::Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternal]
     public partial class Alb_compra_lineasEntityType
     {
         /// <summary>

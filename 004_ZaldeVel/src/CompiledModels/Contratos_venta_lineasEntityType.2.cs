@@ -13,7 +13,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class Contratos_venta_lineasEntityType
     {
         /// <summary>

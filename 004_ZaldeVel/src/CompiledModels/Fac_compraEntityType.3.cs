@@ -15,7 +15,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class Fac_compraEntityType
     {
         public static RuntimeForeignKey CreateForeignKey10(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)

@@ -1,6 +1,5 @@
 namespace ZaldeVel.CompiledModels
 {
-    [global::Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternalAttribute]
     public partial class Fac_compra_lineasEntityType
     {
         /// <summary>

@@ -7,7 +7,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class IncidenciaEntityType
     {
         /// <summary>

@@ -3,7 +3,6 @@
 
 namespace ZaldeVel.CompiledModels
 {
-    [global::Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternal]
     public partial class ParametrosEntityType
     {
         public static global::Microsoft.EntityFrameworkCore.Metadata.RuntimeForeignKey CreateForeignKey76(global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType declaringEntityType, global::Microsoft.EntityFrameworkCore.Metadata.RuntimeEntityType principalEntityType)

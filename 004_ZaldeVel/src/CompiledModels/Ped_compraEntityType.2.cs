@@ -5,7 +5,6 @@ namespace ZaldeVel.CompiledModels
     ///     This instance is meant to be used through <see cref="IModel.FindEntityType(string)" />.
     ///     Note: This type is used internally by EF and is not meant to be used directly by applications.
     /// </summary>
-    [Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternal]
     public partial class Ped_compraEntityType
     {
         /// <summary>

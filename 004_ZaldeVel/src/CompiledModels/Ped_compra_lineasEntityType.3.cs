@@ -11,7 +11,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class Ped_compra_lineasEntityType
     {
         public static RuntimeForeignKey CreateForeignKey9(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)

@@ -16,7 +16,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class Ped_venta_lineasEntityType
     {
         public static RuntimeForeignKey CreateForeignKey10(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)

@@ -1,6 +1,5 @@
 namespace ZaldeVel.CompiledModels
 {
-    [Microsoft.EntityFrameworkCore.Infrastructure.EntityFrameworkInternal]
     public partial class PersonasEntityType
     {
         /// <summary>

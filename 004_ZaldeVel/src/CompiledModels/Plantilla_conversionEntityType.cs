@@ -55,7 +55,7 @@ namespace ZaldeVel.CompiledModels
                 unicode: null,
                 precision: null,
                 scale: null,
-                providerClrType: null,
+                providerPropertyType: null,
                 valueGeneratorFactory: null,
                 valueConverter: null,
                 valueComparer: null,

@@ -47,10 +47,9 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: false,
-                primitiveCollection: false,
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"),
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Throw);
             id.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -61,10 +60,9 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Cantidad>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             // decimal(15, 2) keeps two fractional digits and up to thirteen integer digits, so
             // 1234.567 is stored as 1234.57 and values of 10^13 or more do not fit.
@@ -78,11 +76,10 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Copage>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 maxLength: 30,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             copage.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -95,10 +92,9 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Fk_cabecera>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             fkCabecera.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -109,11 +105,10 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Lote>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 maxLength: 20,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             lote.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -124,10 +119,9 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Numero_albaran>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             numeroAlbaran.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -138,10 +132,9 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Porcentaje>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             // decimal(5, 2) holds at most 999.99, so 100.00 fits with room to spare but 1000 does
             // not; a third fractional digit is rounded, e.g. 12.345 becomes 12.35.
@@ -155,11 +148,10 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Precintos>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 maxLength: 100,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             precintos.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -170,11 +162,10 @@ namespace ZaldeVel.CompiledModels
                 fieldInfo: typeof(Ps_calidad_albs).GetField("<Serie_albaran>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
-                primitiveCollection: false,
                 maxLength: 6,
                 sentinel: null,
                 valueGenerated: ValueGenerated.Never,
-                saveInsertBehavior: PropertySaveBehavior.Save,
+                beforeSaveBehavior: PropertySaveBehavior.Save,
                 afterSaveBehavior: PropertySaveBehavior.Save);
             serieAlbaran.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 

@@ -72,10 +72,10 @@ namespace ZaldeVel.CompiledModels
             cerrada.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
             var conceptoContableBelbeza = runtimeEntityType.AddProperty(
-                "Concepto_contable_belbeza",
+                "Concepto_contable_agricoop",
                 typeof(string),
-                propertyInfo: typeof(Series_facturas_venta).GetProperty("Concepto_contable_belbeza", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                fieldInfo: typeof(Series_facturas_venta).GetField("<Concepto_contable_belbeza>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                propertyInfo: typeof(Series_facturas_venta).GetProperty("Concepto_contable_agricoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+                fieldInfo: typeof(Series_facturas_venta).GetField("<Concepto_contable_agricoop>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 nullable: true,
                 maxLength: 10);
             conceptoContableBelbeza.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);

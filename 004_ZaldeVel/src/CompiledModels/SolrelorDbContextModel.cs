@@ -9,7 +9,7 @@ using ZaldeVel.DataContext;
 namespace ZaldeVel.CompiledModels
 {
     [DbContext(typeof(SolrelorDbContext))]
-    public partial class SolrelorDbContextModel : RuntimeModel
+    public partial class SolrelorDbContextModel : AgrocoopDbContextModel
     {
         private static readonly bool _useOldBehavior31751;
 

@@ -28,8 +28,7 @@ namespace ZaldeVel.CompiledModels
                 "ZaldeVel.DataModels.V_Copages",
                 typeof(V_Copages),
                 baseEntityType,
-                propertyCount: 42,
-                serviceOnlyPropertyCount: 0);
+                propertyCount: 42);
 
             // Each property is looked up with DeclaredOnly, so it has to be declared on V_Copages
             // itself; an inherited one makes GetProperty return null. The field name is the one C#

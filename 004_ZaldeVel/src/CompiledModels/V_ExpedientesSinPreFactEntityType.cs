@@ -35,7 +35,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Actividades", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Actividades>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 sentinel: null);
             Actividades.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -45,7 +45,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(bool?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("ConDuplicado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<ConDuplicado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             ConDuplicado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -54,7 +54,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(bool?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Conforme", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Conforme>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Conforme.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -63,7 +63,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("DescDo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<DescDo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 50);
             DescDo.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -73,7 +73,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Descripcion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Descripcion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 200);
             Descripcion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -83,7 +83,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Dir_codigo_postal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Dir_codigo_postal>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 10);
             Dir_codigo_postal.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -93,7 +93,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Dir_direccion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Dir_direccion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Dir_direccion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -103,7 +103,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Dir_municipio", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Dir_municipio>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Dir_municipio.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -113,7 +113,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Dir_provincia", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Dir_provincia>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Dir_provincia.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -123,7 +123,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Email1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Email1>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Email1.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -133,7 +133,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Email2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Email2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Email2.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -143,7 +143,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Estado_cobrado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Estado_cobrado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Estado_cobrado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -152,7 +152,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Estado_descripcion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Estado_descripcion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 100);
             Estado_descripcion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -162,7 +162,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_apertura", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_apertura>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 sentinel: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
             Fecha_apertura.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_apertura.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -172,7 +172,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_auditoria", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_auditoria>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_auditoria.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_auditoria.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -182,7 +182,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_auditoria_exp_relacionado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_auditoria_exp_relacionado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_auditoria_exp_relacionado.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_auditoria_exp_relacionado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -192,7 +192,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_caducidad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_caducidad>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_caducidad.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_caducidad.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -202,7 +202,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_comite_certificacion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_comite_certificacion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_comite_certificacion.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_comite_certificacion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -212,7 +212,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_contracte_us_marca", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_contracte_us_marca>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_contracte_us_marca.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_contracte_us_marca.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -222,7 +222,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_emision_certificado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_emision_certificado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_emision_certificado.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_emision_certificado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -232,7 +232,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_factura", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_factura>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_factura.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -241,7 +241,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_finalizacion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_finalizacion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_finalizacion.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_finalizacion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -251,7 +251,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_limite_cierre", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_limite_cierre>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_limite_cierre.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_limite_cierre.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -261,7 +261,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_plan_auditoria", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_plan_auditoria>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_plan_auditoria.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_plan_auditoria.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -271,7 +271,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_presupuesto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_presupuesto>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_presupuesto.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -280,7 +280,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_prevista_auditoria", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_prevista_auditoria>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_prevista_auditoria.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_prevista_auditoria.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -290,7 +290,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fecha_proxima_renovacion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fecha_proxima_renovacion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fecha_proxima_renovacion.AddAnnotation("Relational:ColumnType", "datetime");
             Fecha_proxima_renovacion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -300,7 +300,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(Guid?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_direccion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_direccion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fk_direccion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -309,7 +309,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(short?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_do", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_do>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fk_do.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -318,7 +318,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(short?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_estado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_estado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Fk_estado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -327,7 +327,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_persona", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_persona>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 maxLength: 15);
             Fk_persona.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -336,7 +336,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_representante1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_representante1>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 15);
             Fk_representante1.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -346,7 +346,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_representante2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_representante2>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 15);
             Fk_representante2.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -356,7 +356,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(short),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Fk_tipo_expediente", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Fk_tipo_expediente>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 sentinel: (short)0);
             Fk_tipo_expediente.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -365,7 +365,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(Guid),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Id", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Id>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
             Id.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -374,7 +374,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Id_alternativo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Id_alternativo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 15);
             Id_alternativo.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -384,7 +384,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(Guid?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Id_auto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Id_auto>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Id_auto.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -393,7 +393,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Identificacion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Identificacion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 20);
             Identificacion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -403,7 +403,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Informe_fq", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Informe_fq>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Informe_fq.AddAnnotation("Relational:ColumnType", "datetime");
             Informe_fq.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -413,7 +413,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Informe_org", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Informe_org>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Informe_org.AddAnnotation("Relational:ColumnType", "datetime");
             Informe_org.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -423,7 +423,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Iniciales_tecnico", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Iniciales_tecnico>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 3);
             Iniciales_tecnico.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -433,7 +433,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Motivo_resolucion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Motivo_resolucion>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 500);
             Motivo_resolucion.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -443,7 +443,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Movil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Movil>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 20);
             Movil.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -453,7 +453,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("NombreCompleto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<NombreCompleto>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 403);
             NombreCompleto.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -463,7 +463,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Nombre_director_CT", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Nombre_director_CT>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 403);
             Nombre_director_CT.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -473,7 +473,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Nombre_representante_empresa", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Nombre_representante_empresa>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 200);
             Nombre_representante_empresa.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -483,7 +483,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Nombre_tecnico", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Nombre_tecnico>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 403);
             Nombre_tecnico.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -493,7 +493,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Notas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Notas>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 500);
             Notas.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -503,7 +503,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Notas_Internas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Notas_Internas>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 500);
             Notas_Internas.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -513,7 +513,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(long),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Numero", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Numero>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 sentinel: 0L);
             Numero.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -522,7 +522,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Numero_certificado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Numero_certificado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 20);
             Numero_certificado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -532,7 +532,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(long?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Numero_exp_relacionado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Numero_exp_relacionado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Numero_exp_relacionado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -541,7 +541,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Numero_factura", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Numero_factura>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Numero_factura.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -550,7 +550,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Numero_presupuesto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Numero_presupuesto>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Numero_presupuesto.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -559,7 +559,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Pliego_condiciones", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Pliego_condiciones>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Pliego_condiciones.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -568,7 +568,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Serie", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Serie>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 maxLength: 4);
             Serie.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -577,7 +577,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Serie_exp_relacionado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Serie_exp_relacionado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 4);
             Serie_exp_relacionado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -587,7 +587,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Serie_factura", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Serie_factura>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Serie_factura.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -596,7 +596,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(int?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Serie_presupuesto", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Serie_presupuesto>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Serie_presupuesto.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -605,7 +605,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Telefono_particular", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Telefono_particular>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 20);
             Telefono_particular.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -615,7 +615,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Telefono_trabajo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Telefono_trabajo>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 20);
             Telefono_trabajo.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -625,7 +625,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(string),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Texto_revision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Texto_revision>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true,
                 maxLength: 50);
             Texto_revision.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -635,7 +635,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Tiempo_estimado", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Tiempo_estimado>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Tiempo_estimado.AddAnnotation("Relational:ColumnType", "decimal(5, 2)");
             Tiempo_estimado.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -645,7 +645,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(bool),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Tiene_otras_referencias", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Tiene_otras_referencias>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 sentinel: false);
             Tiene_otras_referencias.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
@@ -654,7 +654,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Trazas_adicionales", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Trazas_adicionales>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Trazas_adicionales.AddAnnotation("Relational:ColumnType", "decimal(5, 2)");
             Trazas_adicionales.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -664,7 +664,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Vigencia_informe_fq", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Vigencia_informe_fq>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Vigencia_informe_fq.AddAnnotation("Relational:ColumnType", "datetime");
             Vigencia_informe_fq.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -674,7 +674,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(DateTime?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Vigencia_informe_org", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Vigencia_informe_org>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Vigencia_informe_org.AddAnnotation("Relational:ColumnType", "datetime");
             Vigencia_informe_org.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -684,7 +684,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Volumen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Volumen>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Volumen.AddAnnotation("Relational:ColumnType", "decimal(16, 6)");
             Volumen.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -694,7 +694,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("VolumenGranelSerie", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<VolumenGranelSerie>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             VolumenGranelSerie.AddAnnotation("Relational:ColumnType", "decimal(38, 6)");
             VolumenGranelSerie.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -704,7 +704,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("VolumenSerie", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<VolumenSerie>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             VolumenSerie.AddAnnotation("Relational:ColumnType", "decimal(38, 6)");
             VolumenSerie.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
@@ -714,7 +714,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(decimal?),
                 propertyInfo: typeof(V_ExpedientesSinPreFact).GetProperty("Volumen_granel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(V_ExpedientesSinPreFact).GetField("<Volumen_granel>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                propertyAccessMode: PropertyAccessMode.PreferFieldDuringRuntime,
+                propertyAccessMode: PropertyAccessMode.PreferField,
                 nullable: true);
             Volumen_granel.AddAnnotation("Relational:ColumnType", "decimal(16, 6)");
             Volumen_granel.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);

@@ -5,11 +5,7 @@ using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Storage;
-using SolrelorNetCoreDataDTOs.DTOs;
-using SolrelorNetCoreDataDTOs.DTOs.Auxiliar;
-using SolrelorNetCoreDataDTOs.DTOs.DBPrincipal;
 using ZaldeVel.CompiledModels;
-using ZaldeVel.Data;
 
 namespace ZaldeVel.CompiledModels
 {

@@ -10,7 +10,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace ZaldeVel.CompiledModels
 {
-    [EntityFrameworkInternal]
     public partial class Facturas_simpl_lineasEntityType
     {
         /// <summary>

@@ -1,6 +1,4 @@
 using BelteFen;
-using ZaldeVel.started;
-using LicenciasComunicacion;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 namespace ZaldeVel.Controllers

@@ -27,7 +27,7 @@ namespace ZaldeVel.Controllers
             // State 99 marks a warehouse as not active; every other state is listed.
             var resul = await context.Almacenes
                 .Where(x => x.Estado_almacen != (int)(byte)99)
-                .ProjectTo<AlmacenesDto>(mapper.ConfigurationProvider)
+                .ProjectTo<AlmacenesDto>(fer.ConfigurationProvider)
                 .ToListAsync();
 
             return Ok(resul);
@@ -39,7 +39,7 @@ namespace ZaldeVel.Controllers
         public async Task<ActionResult<IEnumerable<AlmacenesShortDto>>> GetShortAlmacenes()
         {
             // Unlike the active list, this returns warehouses in every state.
-            List<AlmacenesShortDto> res = await context.Almacenes.ProjectTo<AlmacenesShortDto>(mapper.ConfigurationProvider).ToListAsync();
+            List<AlmacenesShortDto> res = await context.Almacenes.ProjectTo<AlmacenesShortDto>(fer.ConfigurationProvider).ToListAsync();
 
             return Ok(res);
         }
@@ -54,7 +54,7 @@ namespace ZaldeVel.Controllers
                 return NotFound();
             }
 
-            return Ok(mapper.Map<AlmacenesShortDto>(almacene));
+            return Ok(fer.Map<AlmacenesShortDto>(almacene));
         }       
 
         [HttpPost("AlmaceneShort")]
@@ -62,7 +62,7 @@ namespace ZaldeVel.Controllers
         [ProducesResponseType(409)]
         public async Task<ActionResult<AlmacenesShortDto>> PostAlmaceneShort(AlmacenesShortDto almaceneDto)
         {
-            Almacenes almacene = mapper.Map<Almacenes>(almaceneDto);
+            Almacenes almacene = fer.Map<Almacenes>(almaceneDto);
 
             context.Almacenes.Add(almacene);
             try
@@ -277,7 +277,7 @@ namespace ZaldeVel.Controllers
             string sql = "SELECT COUNT(*) FROM V_Movimientos WHERE Almacen = @Codigo AND Fk_centro = @Centro";
             // Counts movements under the warehouse's current centre; any movement there blocks
             // moving it to another centre.
-            int count = await connection.QueryFirstAsync<int>(sql, new { Codigo = codigo, Centro = alm.Fk_centro });
+            int count = await feq.QueryFirstAsync<int>(sql, new { Codigo = codigo, Centro = alm.Fk_centro });
 
             if (count > 0)
             {

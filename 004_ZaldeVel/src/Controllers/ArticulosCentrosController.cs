@@ -34,7 +34,7 @@ public class ArticulosCentrosController : BasesControladors<Articulos_centrosDto
         // The projection is done in the query, so only the DTO columns are read from the database.
         var list = await context.Articulos_centros
             .Where(x => x.Fk_articulo == codigoArticulo)
-            .ProjectTo<Articulos_centrosDto>(mapper.ConfigurationProvider)            
+            .ProjectTo<Articulos_centrosDto>(fer.ConfigurationProvider)            
             .ToListAsync();
         return Ok(list);
     }

@@ -1,4 +1,5 @@
 using BelteFen;
+using DescuentosDTO = Globales.DescuentosDTO;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
 using AppFunciones;

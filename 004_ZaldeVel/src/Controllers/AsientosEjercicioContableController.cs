@@ -1,6 +1,5 @@
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
-using ZaldeVel.Lib;
 using AutoMapper;
 using Dapper;
 using Microsoft.AspNetCore.Authorization;

@@ -43,7 +43,7 @@ namespace ZaldeVel.Controllers
             // All accounts are loaded untracked and mapped to the short DTO; an empty table yields
             // an empty list with 200.
             var resultado = context.Asientos_cuentas_contables.AsNoTracking().ToList();
-            var lista = mapper.Map<IEnumerable<Asientos_cuentas_contablesDTO>>(resultado);
+            var lista = fer.Map<IEnumerable<Asientos_cuentas_contablesDTO>>(resultado);
             return Ok(lista);
         }
 
@@ -67,7 +67,7 @@ namespace ZaldeVel.Controllers
                         )";
 
             // The long timeout allows for the three scans over people on a large table.
-            var result = await vapper.QueryAsync<Asientos_cuentas_contablesDto>(sql, commandTimeout: 300);
+            var result = await feq.QueryAsync<Asientos_cuentas_contablesDto>(sql, commandTimeout: 300);
             return Ok(result);
         }
 
@@ -84,7 +84,7 @@ namespace ZaldeVel.Controllers
             // The table name comes from the base class and is spliced into the text, while the
             // code is passed as a parameter; the query returns 1 or 0, so the result is false when
             // no row has that code.
-            var existe = await vapper.QueryFirstOrDefaultAsync<bool>(
+            var existe = await feq.QueryFirstOrDefaultAsync<bool>(
                 $"SELECT CASE WHEN EXISTS (SELECT 1 FROM {nom_taula} WHERE Codigo = @id) THEN 1 ELSE 0 END", new { id = id });
             return Ok(existe);
         }

@@ -126,7 +126,7 @@ namespace ZaldeVel.Controllers
 				}
 			}
 			await _context.SaveChangesAsync();
-			return Ok(new bp<int>(actualizadas));
+			return Ok(actualizadas);
 		}
 
 		#endregion

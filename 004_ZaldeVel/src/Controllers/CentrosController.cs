@@ -39,7 +39,7 @@ namespace ZaldeVel.Controllers
             // ProjectTo builds the SELECT from the AutoMapper map, so only the short DTO's columns
             // are read from the database.
             List<CentrosShortAppDto>? ll = await context.Centros
-                .ProjectTo<CentrosShortAppDto>(bux.ConfigurationProvider)
+                .ProjectTo<CentrosShortAppDto>(fer.ConfigurationProvider)
                 .ToListAsync(); // Sin filtrado por centro
             if (ll == null)
             {

@@ -30,7 +30,7 @@ public class ContactoController : BasesControladors<ContactoDto, Contacto>
     {
         // The person code is passed as a Dapper parameter, so it is never spliced into the SQL
         // text; a person with no linked contacts yields an empty list, not 404.
-        IEnumerable<ContactoDto> cs = await bdd.QueryAsync<ContactoDto>("select * from Contacto where Codigo in (select Fk_contacto from Personas_contactos where Fk_persona = @codigo_persona);", new { codigo_persona });
+        IEnumerable<ContactoDto> cs = await feq.QueryAsync<ContactoDto>("select * from Contacto where Codigo in (select Fk_contacto from Personas_contactos where Fk_persona = @codigo_persona);", new { codigo_persona });
         return Ok(cs);
     }
 

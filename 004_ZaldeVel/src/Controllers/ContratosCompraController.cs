@@ -192,7 +192,7 @@ namespace ZaldeVel.Controllers
         #region Contratos Pendientes
         [HttpPost("GetByCosechasCondicionParaPagosCuenta")]
         [ProducesResponseType(typeof(IEnumerable<ContratosCompraDto>), StatusCodes.Status200OK)]
-		public async Task<ActionResult<IEnumerable<ContratosCompraDto>>> GetByCosechasCondicionParaPagosCuenta([FromBody] CosechasCondicion cond)
+		public async Task<ActionResult<IEnumerable<ContratosCompraDto>>> GetByCosechasCondicionParaPagosCuenta([FromBody] Globales.CosechasCondicion cond)
 		{
             try
 			{

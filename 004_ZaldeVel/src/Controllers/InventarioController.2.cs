@@ -12,7 +12,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
-using ZaldeVel.Funciones;
 using NLog;
 using System.Data.Common;
 using DevExpress.Drawing.Internal;

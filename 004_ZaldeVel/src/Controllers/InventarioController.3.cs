@@ -41,10 +41,6 @@ namespace ZaldeVel.Controllers
     /// </summary>
     public partial class InventarioController : ControllerBase
     {
-        private AgrocoopDbContext _context;
-
-        private readonly System.Data.Common.DbConnection dapperConn;
-
         /// <summary>
         /// Devuelve el inventario
         /// </summary>
@@ -66,7 +62,7 @@ namespace ZaldeVel.Controllers
 
                 string sql, sql2, sqlPmpLote;
                 getSqlInventarioPmp(out sql, out sql2, out sqlPmpLote, filtro.FkCentro, filtro.Articulos, filtro.Almacenes, filtro.ListLotes, filtro.FechaDesde, filtro.FechaHasta, fechaI, filtro.EstadoArticulos, filtro.EstadoArticulosInventario, filtro.ListFormatosAlmacen, true, filtro.AgruparLoteEtiqueta,
-                    ArticuloEmpiezaPor : filtro.ArticuloEmpiezaPor, filtro.Suministrador, filtro.Ajustes_fecha_desde, filtro.Ajustes_fecha_hasta);
+                    articuloEmpiezaPor : filtro.ArticuloEmpiezaPor, filtro.Suministrador, filtro.Ajustes_fecha_desde, filtro.Ajustes_fecha_hasta);
 
                 if (filtro.ValoracionInventario != 0)
                 {

@@ -13,8 +13,6 @@ namespace ZaldeVel.Controllers
 {
     public partial class InventarioController : ControllerBase
     {
-        private readonly DbConnection dapperConn;
-
         private void getSqlInventarioPmp(out string sqlInventario, out string sqlPmp,out string sqlPmpLote, int? fkCentro, List<string> articulos, List<string> almacenes, List<string> lotes,
             DateTime fechaDesde, DateTime fechaHasta, DateTime fechaInicioInventario, TiposEstadosConsultaArticulosEnum estadoArticulos,
             EstadoArticuloInventariosConsultaEnum estadoArticulosInventario,  List<byte> ListFormatosAlmacen,

@@ -70,11 +70,10 @@ namespace ZaldeVel.Controllers
         /// </summary>
         private readonly DbConnection dapperConn;
         /// <summary>
-        /// Document series for purchases, sales and harvest operations, kept as one comma-separated
-        /// string of codes without spaces. Each code is one or two letters, and the order is the
-        /// order written. Because the field is static, changing it affects every request the
-        /// controller handles.
+        /// Document series for purchases, sales and harvest operations, kept as the SQL list the
+        /// inventory queries put after IN / NOT IN: each code quoted, inside parentheses. Because
+        /// the field is static, changing it affects every request the controller handles.
         /// </summary>
-        private static string SeriesTipoDocComprasVentasOpCosechas = "C,V,I,E,O,L,J,TC,TS,TP,TM,W";
+        private static string SeriesTipoDocComprasVentasOpCosechas = "('C','V','I','E','O','L','J','TC','TS','TP','TM','W')";
     }
 }

@@ -59,7 +59,7 @@ namespace ZaldeVel.Controllers
                 if (cond.ListSeries.Any()) { parametros.Add("ListSeries", cond.ListSeries); }
                 if (cond.ListClientes.Any()) { parametros.Add("ListClientes", cond.ListClientes); }
 
-                var r = dapperConn.Query<SerieNumeroRespDto>(sql, parametros, buffered: true).ToList();
+                var r = feq.Query<SerieNumeroRespDto>(sql, parametros, buffered: true).ToList();
                 return r;
             }
             catch (Exception ex)

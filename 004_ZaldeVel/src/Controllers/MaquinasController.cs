@@ -2,8 +2,6 @@ using BelteFen;
 using ZaldeVel.bases;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
-using ZaldeVel.started;
-using ZaldeVel.Util;
 using AutoMapper;
 using Dapper;
 using Microsoft.AspNetCore.Authorization;

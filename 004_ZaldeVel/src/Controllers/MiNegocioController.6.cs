@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 namespace ZaldeVel.Controllers
 {
     [Authorize]
-    [Route("api/[controller]")]
-    [ApiController]
     public partial class MiNegocioController : ControllerBase
     {
        

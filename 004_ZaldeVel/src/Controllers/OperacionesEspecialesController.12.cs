@@ -1,4 +1,5 @@
 using BelteFen;
+using Globales;
 using ZaldeVel.Data;
 using ZaldeVel.Model;
 using AppFunciones;

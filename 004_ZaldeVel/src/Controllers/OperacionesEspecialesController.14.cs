@@ -22,8 +22,6 @@ using Microsoft.Extensions.Configuration;
 namespace ZaldeVel.Controllers
 {
     [Authorize]
-    [Route("api/[controller]")]
-    [ApiController]
     public partial class OperacionesEspecialesController : ControllerBase
     {
 

@@ -12,9 +12,7 @@ using System.Text.Json;
 namespace ZaldeVel.Controllers
 {
     [Authorize]
-    [ApiController]
-    [Route("api/[controller]")]
-    public class OperacionesEspecialesController : ControllerBase
+    public partial class OperacionesEspecialesController : ControllerBase
     {
         Dictionary<string, object> origen = new Dictionary<string, object>{
     {"cuando", ""},

@@ -23,8 +23,6 @@ using SolrelorNetCoreFunciones.Clases;
 namespace ZaldeVel.Controllers
 {
     [Authorize]
-    [ApiController]
-    [Route("api/[controller]")]
     public partial class OperacionesEspecialesController : ControllerBase
     {
 

@@ -19,8 +19,6 @@ using ZaldeVel.Functions.Helpers;
 namespace ZaldeVel.Controllers
 {
     [Authorize]
-    [ApiController]
-    [Route("api/[controller]")]
     public partial class OperacionesEspecialesController : ControllerBase
     {
         [HttpGet("Get_Lineas_Necesidades_productivas_CT_Vista")]

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.Intrinsics.X86;
 using System.Threading.Tasks;
 using BelteFen;
+using Globales;
 using ZaldeVel.DataContext;
 using Dapper;
 using Microsoft.AspNetCore.Authorization;
@@ -13,9 +14,7 @@ using Microsoft.EntityFrameworkCore.Storage;
 
 namespace ZaldeVel.Controllers
 {
-    [ApiController]
     [Authorize]
-    [Route("api/[controller]")]
 
     public partial class OperacionesEspecialesController : ControllerBase
     {

@@ -22,13 +22,7 @@ using System.Security.Cryptography.Xml;
 
 namespace ZaldeVel.Controllers {
 	[Authorize]
-	[ApiController]
-	[Route("api/[controller]")]
-	public class OperacionesEspecialesController : ControllerBase {
-		private AgrocoopDbContext _context;
-		private readonly DbConnection dapperConn;
-		private readonly DMDocs DMDocs;
-		private const int MAX_PARAMETROS_IN = 1000;
+	public partial class OperacionesEspecialesController : ControllerBase {
 
 		[HttpPost("FAC_VENTA_UPDATE_LIST")]
 		[ProducesResponseType(typeof(ApiResp), StatusCodes.Status200OK)]

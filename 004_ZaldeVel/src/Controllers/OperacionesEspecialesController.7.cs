@@ -14,12 +14,8 @@ using System.Threading.Tasks;
 namespace ZaldeVel.Controllers
 {
 	[Authorize]
-	[Route("api/[controller]")]
-	[ApiController]
-	public class OperacionesEspecialesController : ControllerBase
+	public partial class OperacionesEspecialesController : ControllerBase
 	{
-		private SolrelorDbContext _context;
-		private readonly System.Data.Common.DbConnection dapperConn;
 
 		[HttpPost("TRAZABILIDAD_AGRUPADA_GET_SALIDAS_BOTTOMUP")]
 		[ProducesResponseType(typeof(IEnumerable<DTO_Sap_facturas_venta>), 200)]

@@ -44,14 +44,14 @@ namespace ZaldeVel.Controllers
 
 
 
-            return Ok(mapper.Map<IEnumerable<OperariosShortAppDto>>(listaOperarios));
+            return Ok(fer.Map<IEnumerable<OperariosShortAppDto>>(listaOperarios));
         }
 
         // GET: api/Operarios/Operaciones/?codigo
         [HttpGet("Operaciones")]
         public async Task<ActionResult<IEnumerable<OperariosOperacionesDisplayDto>>> GetOperaciones([FromQuery] string codigo)
         {
-            if (dapper == null)
+            if (feq == null)
                 return BadRequest();
 
             // The LEFT JOIN keeps assignments whose Fk_operacion matches no Operaciones row; their
@@ -61,7 +61,7 @@ namespace ZaldeVel.Controllers
                         LEFT JOIN Operaciones o ON oo.Fk_operacion = o.Codigo
                         WHERE oo.Fk_operario = @codigo";
 
-            var result = await dapper.QueryAsync<OperariosOperacionesDisplayDto>(sql, new { codigo });
+            var result = await feq.QueryAsync<OperariosOperacionesDisplayDto>(sql, new { codigo });
             return Ok(result);
         }
 
@@ -69,7 +69,7 @@ namespace ZaldeVel.Controllers
         [HttpPost("Operaciones")]
         public async Task<ActionResult> AddOperacion([FromQuery] string codigo, [FromBody] Operarios_operacionesDto dto)
         {
-            var op = mapper.Map<Operarios_operaciones>(dto);
+            var op = fer.Map<Operarios_operaciones>(dto);
             // The operario code from the query string overrides any value carried in the body.
             op.Fk_operario = codigo;
             // A client may send its own Id; only an empty Guid gets a new one.
@@ -200,7 +200,7 @@ namespace ZaldeVel.Controllers
 
             // 1. Buscar operario principal
 
-            var operario = await dapper.QueryFirstOrDefaultAsync<OperariosDto>(
+            var operario = await feq.QueryFirstOrDefaultAsync<OperariosDto>(
                 "SELECT * FROM Operarios WHERE Identificacion = @nif", new { nif });
 
             // Found: returns the operario and its history, newest Fecha_alta first. Not found:
@@ -212,7 +212,7 @@ namespace ZaldeVel.Controllers
 
                 // 2. Buscar histórico
 
-                result.Historico = (await dapper.QueryAsync<V_OperariosHistoricoDto>(
+                result.Historico = (await feq.QueryAsync<V_OperariosHistoricoDto>(
                     @"SELECT Id, Fk_operario, Fecha_alta, Fecha_baja, Observaciones FROM Operarios_historico WHERE Fk_operario = @codigo ORDER BY Fecha_alta DESC",
                     new { codigo = operario.Codigo })).ToList();
             }
@@ -221,7 +221,7 @@ namespace ZaldeVel.Controllers
             {
                 result.Exists = false;
                 // 3. Calcular nuevo código ETT
-                string ultimoCodigo = await dapper.QueryFirstOrDefaultAsync<string>(
+                string ultimoCodigo = await feq.QueryFirstOrDefaultAsync<string>(
                     @"SELECT TOP 1 'ETT' + FORMAT(ISNULL(CAST(REPLACE(Codigo,'ETT','') as int),0) +1, '000000')
                                    FROM Operarios WHERE Codigo LIKE '%ETT%' ORDER BY Codigo DESC");
 
@@ -250,13 +250,13 @@ namespace ZaldeVel.Controllers
                 Operarios opered = await context.Operarios.FindAsync(dto.Operario.Codigo);
                 if (opered != null)
                 {
-                    mapper.Map(dto.Operario, opered);
+                    fer.Map(dto.Operario, opered);
                     opered.Fecha_baja = null;
                 }
 
                 else
                 {
-                    Operarios operario = mapper.Map<Operarios>(dto.Operario);
+                    Operarios operario = fer.Map<Operarios>(dto.Operario);
                     operario.Fecha_baja = null;
                     context.Operarios.Add(operario);
                 }
@@ -275,7 +275,7 @@ namespace ZaldeVel.Controllers
                     Observaciones = dto.Historico.Observaciones
                 };
 
-                await dapper.ExecuteAsync(sqlHistorico, historicoParams);
+                await feq.ExecuteAsync(sqlHistorico, historicoParams);
 
                 await transaction.CommitAsync();
 
@@ -317,7 +317,7 @@ namespace ZaldeVel.Controllers
                     dto.FechaBaja,
                     dto.HistoricoId
                 };
-                await dapper.ExecuteAsync(sqlHistorico, historicoParams);
+                await feq.ExecuteAsync(sqlHistorico, historicoParams);
                 await transaction.CommitAsync();
                 return Ok(resp);
 

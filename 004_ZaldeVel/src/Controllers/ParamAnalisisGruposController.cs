@@ -26,7 +26,7 @@ namespace ZaldeVel.Controllers
             // A null or unknown codigo yields an empty list.
             var itemsBase = await context.Parametros_analisis.Where(x => x.Fk_grupo == codigo)
             .ToListAsync();
-            var items = mapper.Map<List<Parametros_analisisDto>>(itemsBase);
+            var items = fer.Map<List<Parametros_analisisDto>>(itemsBase);
             return Ok(items);
         }
 

@@ -40,7 +40,7 @@ namespace ZaldeVel.Controllers
                 var parts = context.Personas_terceros.AsNoTracking().Where(e => e.Fk_persona == id_persona).AsEnumerable();
                 // AsEnumerable runs the query when AutoMapper enumerates it, still inside the try,
                 // so database errors become a 400 with the message.
-                return Ok(_mapper.Map<IEnumerable<Personas_tercerosDto>>(parts));
+                return Ok(fer.Map<IEnumerable<Personas_tercerosDto>>(parts));
             }
             catch (Exception ex)
             {

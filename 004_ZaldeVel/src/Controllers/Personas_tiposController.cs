@@ -16,7 +16,7 @@ namespace ZaldeVel.Controllers
         /// <summary>
         /// Only the shared create, read, update and delete endpoints apply here.
         /// </summary>
-        public Personas_tiposController (SolrelorDbContext context, IMapper mapper) : base(context, mapper, tipo: "Personas_tipos")
+        public Personas_tiposController (SolrelorDbContext context, IMapper mapper) : base(context, mapper, nom_taula: "Personas_tipos")
         {
         }
     }

@@ -2,7 +2,6 @@ using BelteFen;
 using ZaldeVel.bases;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
-using ZaldeVel.Utils;
 using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using BelteFen;
 using ZaldeVel.bases;
-using ZaldeVel.Data;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
 using AutoMapper;

@@ -162,7 +162,7 @@ namespace ZaldeVel.Controllers
             var originalTimeout = _context.Database.GetCommandTimeout();
             _context.Database.SetCommandTimeout(600);
 
-            var munipValidos = _context.Municipios.AsNoTracking().Where(x => x.Autorizado_braririx == true);
+            var munipValidos = _context.Municipios.AsNoTracking().Where(x => x.Autorizado_siurana == true);
             // A plot is flagged when no authorised municipality has its Id equal to the plot's
             // Codigo_municipio; if no municipality is authorised, every requested plot is flagged.
             // Only codes in ids are checked, and an empty list returns nothing.

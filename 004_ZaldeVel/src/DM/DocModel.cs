@@ -23,15 +23,15 @@ namespace ZaldeVel.DM
         private readonly IMapper _mapper;
         private readonly DMs DMs;
         private readonly DbConnection dapperConn;
-        public DocDto doc { get; set; }
+        public DocDM doc { get; set; }
         
         /// <summary>
         /// no tocar el importe final de la linea al recalcula los precios, solo precio, importe y repartos
         /// </summary>
         public bool Aux_no_tocar_importe_final { get; set; }
         /// <summary>
-        /// Starts with an empty DocDto; the other constructor works directly on the caller's
-        /// DocDto.
+        /// Starts with an empty DocDM; the other constructor works directly on the caller's
+        /// document when it is a DocDM, else on a DocDM mapped from it.
         /// </summary>
         public DocModel(SolrelorDbContext context, IMapper mapper, DMs dMs)
         {
@@ -39,7 +39,7 @@ namespace ZaldeVel.DM
             _mapper = mapper;
             DMs = dMs;
             dapperConn = this._context.Database.GetDbConnection();
-            doc = new DocDto();
+            doc = new DocDM();
         }
         public DocModel(SolrelorDbContext context, IMapper mapper, DMs dMs, DocDto docToWork)
         {
@@ -47,7 +47,7 @@ namespace ZaldeVel.DM
             _mapper = mapper;
             DMs = dMs;
             dapperConn = this._context.Database.GetDbConnection();
-            doc = docToWork;
+            doc = docToWork as DocDM ?? _mapper.Map<DocDM>(docToWork);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace ZaldeVel.DM
 
             // Entities are reloaded before the loop because ArticuloEty supplies the unit weights.
             GetEntitys();
-            foreach (Doc_lineasDto linea in doc.Docs_lineas)
+            foreach (Doc_lineasDM linea in doc.Docs_lineas)
             {
                 if (linea.ArticuloEty != null)
                 {
@@ -176,7 +176,7 @@ namespace ZaldeVel.DM
         private void ActualizaVencimientosInterno(PersonasNombre personaNombre, string SerieTipoDoc, TipoVencimientoCobroPagoEnum TipoVencimiento, bool IsCliente)
         {
             if (doc.Docs_vencimientos == null)
-                doc.Docs_vencimientos = new List<Doc_vencimientosDto>();
+                doc.Docs_vencimientos = new List<Doc_vencimientosDM>();
             doc.Docs_vencimientos.Clear();
 
             if (doc.Docs_formaspago != null && doc.Docs_formaspago.Any())
@@ -186,7 +186,7 @@ namespace ZaldeVel.DM
                     if (dto.Total_cobrar_pagar == 0)
                         continue;
                     List<Doc_vencimientosDto> res = DMs.Cartera_vencimientos.GetVencimientosFromDTOSinServicio(dto, doc.Fk_cuenta_banco_empresa, doc.Fk_cc_contrapartida);
-                    doc.Docs_vencimientos.AddRange(res);
+                    foreach (Doc_vencimientosDto v in res) doc.Docs_vencimientos.Add(_mapper.Map<Doc_vencimientosDM>(v));
                 }
             else
             {
@@ -194,7 +194,7 @@ namespace ZaldeVel.DM
                 if (dto.Total_cobrar_pagar == 0)
                     return;
                 List<Doc_vencimientosDto> res = DMs.Cartera_vencimientos.GetVencimientosFromDTOSinServicio(dto, doc.Fk_cuenta_banco_empresa, doc.Fk_cc_contrapartida);
-                doc.Docs_vencimientos.AddRange(res);
+                foreach (Doc_vencimientosDto v in res) doc.Docs_vencimientos.Add(_mapper.Map<Doc_vencimientosDM>(v));
             }
 
         }
@@ -268,7 +268,7 @@ namespace ZaldeVel.DM
         /// percentages. The order matters because the allocations depend on the recalculated
         /// amount.
         /// </summary>
-        public void ActualizaImportes(Doc_lineasDto lin, decimal? dto_pp, decimal? dto_esp, DivisasDto _divisa, bool No_tocar_importe_final = false)
+        public void ActualizaImportes(Doc_lineasDM lin, decimal? dto_pp, decimal? dto_esp, DivisasDto _divisa, bool No_tocar_importe_final = false)
         {
             ActualizaPreciosImportes(lin, dto_pp, dto_esp, _divisa, No_tocar_importe_final);
             lin.ActualizaImporteRepartosSegunPorcentaje();
@@ -278,7 +278,7 @@ namespace ZaldeVel.DM
         /// currency passed in replaces the document's own; a null one keeps it, loading entities
         /// only if none is set.
         /// </summary>
-        public void ActualizaPreciosImportes(Doc_lineasDto lin, decimal? dto_pp, decimal? dto_esp, DivisasDto _divisa, bool No_tocar_importe_final = false)
+        public void ActualizaPreciosImportes(Doc_lineasDM lin, decimal? dto_pp, decimal? dto_esp, DivisasDto _divisa, bool No_tocar_importe_final = false)
         {
             doc.Dto_esp = dto_esp;
             doc.Dto_pp = dto_pp;
@@ -296,7 +296,7 @@ namespace ZaldeVel.DM
         }
 
 
-        public void ActualizaImporteRepartosSegunPorcentaje(Doc_lineasDto lin)
+        public void ActualizaImporteRepartosSegunPorcentaje(Doc_lineasDM lin)
         {
             lin.ActualizaImporteRepartosSegunPorcentaje();
 
@@ -329,7 +329,7 @@ namespace ZaldeVel.DM
         {
             doc.ActualizaTotalesFactura();
         }
-        public void ActualizaOtrosImpuestos(Doc_lineasDto lin)
+        public void ActualizaOtrosImpuestos(Doc_lineasDM lin)
         {
             lin.ActualizaOtrosImpuestos();
         }

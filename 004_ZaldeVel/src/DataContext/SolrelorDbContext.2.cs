@@ -14,7 +14,7 @@ using static SolrelorFunciones.CoopFunciones;
 
 namespace ZaldeVel.DataContext
 {
-    public partial class SolrelorDbContext : DbContext
+    public partial class AgrocoopDbContext : DbContext
     {
         public void AñadeLotesVariedadesSiNoExisten(Lotes lote)
         {
@@ -266,7 +266,7 @@ namespace ZaldeVel.DataContext
 
             if (centro != null) strSql += @"                    AND fk_centro=" + centro;
 
-            if (FechaIniInventario.IsDate()) strSql += @"                    AND Fecha_hora>=convert(datetime, '" + FechaIniInventario + "', 103)";
+            if (IsDate(FechaIniInventario)) strSql += @"                    AND Fecha_hora>=convert(datetime, '" + FechaIniInventario + "', 103)";
             if (AFecha.IsDate()) strSql += @"                    AND Fecha_hora<=convert(datetime, '" + AFecha + "', 103)";
 
 
@@ -277,7 +277,7 @@ namespace ZaldeVel.DataContext
 			                    WHERE E_S_N='E' 
                                 AND No_inventariable=0 
                                 AND Usuario='" + usuario + @"'
-                                AND SerieTipoDoc='" + TipoSerieASerieTipoDocumento(TipoTemporal) + "'";
+                                AND SerieTipoDoc='" + Globales.Funciones.TipoSerieASerieTipoDocumento(TipoTemporal) + "'";
 
 
             if (!String.IsNullOrEmpty(almacen)) strSql += @"                    AND Almacen='" + almacen + "'";
@@ -299,7 +299,7 @@ namespace ZaldeVel.DataContext
 					                WHERE E_S_N='S' 
                                     AND No_inventariable=0 
                                     AND Usuario='" + usuario + @"'
-                                    AND SerieTipoDoc='" + TipoSerieASerieTipoDocumento(TipoTemporal) + "'";
+                                    AND SerieTipoDoc='" + Globales.Funciones.TipoSerieASerieTipoDocumento(TipoTemporal) + "'";
 
                 if (!String.IsNullOrEmpty(almacen)) strSql += @"                    AND Almacen='" + almacen + "'";
 

@@ -7,16 +7,12 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using BelteFen;
 using ZaldeVel.DataModels;
-using ZaldeVel.DataModels.Esquemas;
-using ZaldeVel.UserModels;
-using SolrelorNetWebFunctions;
 using Dapper;
-using FirmaXadesNetCore;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
 namespace ZaldeVel.DataContext;
 
-public partial class SolrelorDbContext : DbContext
+public partial class AgrocoopDbContext : DbContext
 {
     /// <summary>
     /// One row from V_estoc_sellos: the free label range for an article, warehouse, centre and

@@ -4,7 +4,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.DataContext;
 
-public partial class SolrelorDbContext : DbContext
+public partial class AgrocoopDbContext : DbContext
 {
     
 

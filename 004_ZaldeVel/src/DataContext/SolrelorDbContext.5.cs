@@ -4,10 +4,10 @@ using Microsoft.Data.SqlClient;
 
 namespace ZaldeVel.DataContext
 {
-    public partial class SolrelorDbContext : DbContext
+    public partial class AgrocoopDbContext : DbContext
     {
 
-        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        partial void OnModelCreatingPartial(ModelBuilder modelBuilder)
         {
             // Índice filtrado para unicidad condicional por documento
             modelBuilder.Entity<Deca>(entity =>

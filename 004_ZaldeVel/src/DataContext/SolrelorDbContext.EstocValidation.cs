@@ -12,7 +12,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.DataContext
 {
-    public partial class SolrelorDbContext
+    public partial class AgrocoopDbContext
     {
         /// <summary>
         /// Valida que haya suficiente estoc en los almacenes indicados. 
@@ -107,7 +107,7 @@ namespace ZaldeVel.DataContext
                 List<EstocDisponibleDto> estocsDisponibles = EstocDisponible(new EstocDisponibleParams { Articulos = listaArticulosLotesAValidar.Select(x=>x.Articulo).Distinct().ToList(), FechaHasta = fechaHoraDocumento, DocAValidar = ParseSerieTipoDocSerieNumero(stringDocAValidar), DocsAsociados = listDocsAsociados ?? new List<SerieNumero>(), IncluirNegativos=true });
                 // A null warehouse or lot becomes an empty string, so these rows are compared
                 // against line values by plain equality.
-                List<sp_Get_EstocParaValidarDTO> estocsDisponiblesSP = estocsDisponibles.Select(e => new sp_Get_EstocParaValidarDTO
+                List<sp_Get_EstocParaValidarResult> estocsDisponiblesSP = estocsDisponibles.Select(e => new sp_Get_EstocParaValidarResult
                 {
                     Articulo = e.Articulo,
                     Almacen = e.Almacen ?? "",
@@ -136,7 +136,7 @@ namespace ZaldeVel.DataContext
 
                             // When no stock row matches the key, the line is reported as having
                             // zero available.
-                            sp_Get_EstocParaValidarDTO? estocDisponibleParaLinea = estocsDisponiblesSP.FirstOrDefault(x => x.Articulo == linea.Articulo && x.Almacen == linea.Almacen && x.Lote == linea.Lote);
+                            sp_Get_EstocParaValidarResult? estocDisponibleParaLinea = estocsDisponiblesSP.FirstOrDefault(x => x.Articulo == linea.Articulo && x.Almacen == linea.Almacen && x.Lote == linea.Lote);
                             if (estocDisponibleParaLinea == null)
                             {
                                 resultado.AppendLine($"{stringLinea}."

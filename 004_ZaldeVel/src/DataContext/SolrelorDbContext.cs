@@ -13,7 +13,7 @@ using System.Data.SqlTypes;
 namespace ZaldeVel.DataContext
 {
 
-    public partial class SolrelorDbContext : DbContext
+    public partial class AgrocoopDbContext : DbContext
     {
 
         public decimal? GetPMPLoteAFecha(string articulo, string lote, DateTime fecha)

@@ -1,4 +1,3 @@
-using SolrelorNetCoreDataDTOs;
 using Microsoft.EntityFrameworkCore;
 
 using System;
@@ -179,7 +178,7 @@ namespace ZaldeVel.DataModels
 
         public int? orden_rpt_FT_Articulos { get; set; }
 
-        [InverseProperty(nameof(Articulos.Fk_articulo_tipoNavigation))]
+        [InverseProperty("Fk_articulo_tipoNavigation")]
         public virtual ICollection<Articulos> Articulos { get; set; } = new List<Articulos>();
     }
 
@@ -265,18 +264,18 @@ namespace ZaldeVel.DataModels
         [ForeignKey(nameof(fk_ejercicio_contable))]
         [InverseProperty(nameof(Asientos_ejercicio_contable.Asientos_cabecera))]
         public virtual Asientos_ejercicio_contable fk_ejercicio_contableNavigation { get; set; }
-        [InverseProperty(nameof(Asientos_linea.fk_asientos_cabeceraNavigation))]
+        [InverseProperty("fk_asientos_cabeceraNavigation")]
         public virtual ICollection<Asientos_linea> Asientos_linea { get; set; } = new List<Asientos_linea>();
-        [InverseProperty(nameof(Cierres_caja.Fk_asiento_contabilizacionNavigation))]
+        [InverseProperty("Fk_asiento_contabilizacionNavigation")]
         public virtual ICollection<Cierres_caja> Cierres_caja { get; set; } = new List<Cierres_caja>();
         /// <summary>
         /// Holds the entries whose Fk_asiento_origen points at this entry.
         /// </summary>
         [InverseProperty(nameof(Asientos_cabecera.Fk_asiento_origenNavigation))]
         public virtual ICollection<Asientos_cabecera> InverseFk_asiento_origenNavigation { get; set; } = new List<Asientos_cabecera>();
-        [InverseProperty(nameof(Movs_inmovilizado.Fk_asiento_contabilizacionNavigation))]
+        [InverseProperty("Fk_asiento_contabilizacionNavigation")]
         public virtual ICollection<Movs_inmovilizado> Movs_inmovilizado { get; set; } = new List<Movs_inmovilizado>();
-        [InverseProperty(nameof(Movs_monedero.Fk_asiento_contabilizacionNavigation))]
+        [InverseProperty("Fk_asiento_contabilizacionNavigation")]
         public virtual ICollection<Movs_monedero> Movs_monedero { get; set; } = new List<Movs_monedero>();
     }
 
@@ -313,71 +312,71 @@ namespace ZaldeVel.DataModels
         [InverseProperty(nameof(Asientos_tipo_reparto.Asientos_codigos_reparto))]
         public virtual Asientos_tipo_reparto fk_tipo_repartoNavigation { get; set; }
 
-        [InverseProperty(nameof(Activos_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Activos_repartos> Activos_repartos { get; set; } = new List<Activos_repartos>();
 
-        [InverseProperty(nameof(Alb_compra_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Alb_compra_repartos> Alb_compra_repartos { get; set; } = new List<Alb_compra_repartos>();
 
-        [InverseProperty(nameof(Alb_liq_lin.Fk_codigo_repartoNavigation))]
+        [InverseProperty("Fk_codigo_repartoNavigation")]
         public virtual ICollection<Alb_liq_lin> Alb_liq_lin { get; set; } = new List<Alb_liq_lin>();
 
-        [InverseProperty(nameof(Alb_venta_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Alb_venta_repartos> Alb_venta_repartos { get; set; } = new List<Alb_venta_repartos>();
 
-        [InverseProperty(nameof(Asientos_reparto.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Asientos_reparto> Asientos_reparto { get; set; } = new List<Asientos_reparto>();
 
-        [InverseProperty(nameof(Copages_lineas_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Copages_lineas_repartos> Copages_lineas_repartos { get; set; } = new List<Copages_lineas_repartos>();
 
-        [InverseProperty(nameof(Fac_compra_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Fac_compra_repartos> Fac_compra_repartos { get; set; } = new List<Fac_compra_repartos>();
 
-        [InverseProperty(nameof(Facturas_simpl_lineas_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Facturas_simpl_lineas_repartos> Facturas_simpl_lineas_repartos { get; set; } = new List<Facturas_simpl_lineas_repartos>();
 
-        [InverseProperty(nameof(Facturas_venta_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Facturas_venta_repartos> Facturas_venta_repartos { get; set; } = new List<Facturas_venta_repartos>();
 
-        [InverseProperty(nameof(Incidencia.Fk_codigo_repartoNavigation))]
+        [InverseProperty("Fk_codigo_repartoNavigation")]
         public virtual ICollection<Incidencia> Incidencia { get; set; } = new List<Incidencia>();
 
-        [InverseProperty(nameof(Liquidaciones_lineas_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Liquidaciones_lineas_repartos> Liquidaciones_lineas_repartos { get; set; } = new List<Liquidaciones_lineas_repartos>();
 
-        [InverseProperty(nameof(Movs_inmovilizado_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Movs_inmovilizado_repartos> Movs_inmovilizado_repartos { get; set; } = new List<Movs_inmovilizado_repartos>();
 
-        [InverseProperty(nameof(Patron_repartos.fk_Codigo_repartoNavigation))]
+        [InverseProperty("fk_Codigo_repartoNavigation")]
         public virtual ICollection<Patron_repartos> Patron_repartos { get; set; } = new List<Patron_repartos>();
 
-        [InverseProperty(nameof(Ped_compra_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Ped_compra_repartos> Ped_compra_repartos { get; set; } = new List<Ped_compra_repartos>();
 
-        [InverseProperty(nameof(Ped_venta_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Ped_venta_repartos> Ped_venta_repartos { get; set; } = new List<Ped_venta_repartos>();
 
         /// <summary>
         /// These persons link here through Fk_cargo_habitual, not through a property named after
         /// the cost-allocation code; Proyecto below uses the same foreign key name.
         /// </summary>
-        [InverseProperty(nameof(Personas.Fk_cargo_habitualNavigation))]
+        [InverseProperty("Fk_cargo_habitualNavigation")]
         public virtual ICollection<Personas> Personas { get; set; } = new List<Personas>();
 
-        [InverseProperty(nameof(Plantilla_repartos_desglose.Fk_repartoNavigation))]
+        [InverseProperty("Fk_repartoNavigation")]
         public virtual ICollection<Plantilla_repartos_desglose> Plantilla_repartos_desglose { get; set; } = new List<Plantilla_repartos_desglose>();
 
-        [InverseProperty(nameof(Pres_venta_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Pres_venta_repartos> Pres_venta_repartos { get; set; } = new List<Pres_venta_repartos>();
 
-        [InverseProperty(nameof(Previsiones_versiones_repartos.fk_codigo_repartoNavigation))]
+        [InverseProperty("fk_codigo_repartoNavigation")]
         public virtual ICollection<Previsiones_versiones_repartos> Previsiones_versiones_repartos { get; set; } = new List<Previsiones_versiones_repartos>();
 
-        [InverseProperty(nameof(Proyecto.Fk_cargo_habitualNavigation))]
+        [InverseProperty("Fk_cargo_habitualNavigation")]
         public virtual ICollection<Proyecto> Proyecto { get; set; } = new List<Proyecto>();
 
-        [InverseProperty(nameof(Traspasos_lineas.Fk_codigo_repartoNavigation))]
+        [InverseProperty("Fk_codigo_repartoNavigation")]
         public virtual ICollection<Traspasos_lineas> Traspasos_lineas { get; set; } = new List<Traspasos_lineas>();
     }
 }

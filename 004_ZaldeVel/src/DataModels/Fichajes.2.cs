@@ -1,5 +1,4 @@
 using System;
-using SolrelorNetCoreData.DataModels;
 
 namespace ZaldeVel.DataModels
 {
@@ -8,79 +7,6 @@ namespace ZaldeVel.DataModels
         public Fichajes()
         {
         }
-
-        public Guid id { get; set; }
-
-        public bool? Cerrado { get; set; }
-
-        public int? Fk_centro { get; set; }
-
-        public string? Fk_concepto { get; set; }
-
-        public string? Fk_operario { get; set; }
-
-        public string? Fk_perfil_calculo { get; set; }
-
-        public string? Fk_persona { get; set; }
-
-        public DateTime? Fecha_creacion { get; set; }
-
-        public DateTime? Fecha_entrada { get; set; }
-
-        public DateTime? Fecha_entrada_ofi { get; set; }
-
-        public DateTime? Fecha_salida { get; set; }
-
-        public DateTime? Fecha_salida_ofi { get; set; }
-
-        public byte? Gps_estado_e { get; set; }
-
-        public byte? Gps_estado_s { get; set; }
-
-        // 5/10/25: Flag adicional
-        public bool Incidencia { get; set; }
-
-        // 8/10/25: Flag adicional
-        public bool? Incidencia_historica { get; set; }
-        public decimal? Latitud_e { get; set; }
-
-        public decimal? Latitud_s { get; set; }
-
-        public decimal? Longitud_e { get; set; }
-
-        public decimal? Longitud_s { get; set; }
-
-        public string? Maquina_e { get; set; }
-
-        public string? Maquina_s { get; set; }
-
-        public int? Metodo_fichaje { get; set; }
-
-        public int? Metodo_fichaje_s { get; set; }
-
-        public string? Observaciones { get; set; }
-
-        public byte? Origen { get; set; }
-
-        public bool? Origen_huella { get; set; }
-
-        public byte? Origen_s { get; set; }
-
-        public int? Precision_e { get; set; }
-
-        public int? Precision_s { get; set; }
-
-        public bool? Salida_obligada { get; set; }
-
-        public bool? Supervisado { get; set; }
-
-        public byte? Tipo_incidencia { get; set; }
-
-        public string? Usuario_creacion { get; set; }
-
-        public DateTime? Fecha_modificacion { get; set; }
-
-        public string? Usuario_modificacion { get; set; }
 
         public Double? HorasTrabajadas
         {
@@ -139,19 +65,5 @@ namespace ZaldeVel.DataModels
             return horaString;
 
         }
-
-        // ***********************************
-        // Referencias a otras tablas (claves ajenas)
-        // ***********************************
-
-        public Centros? Fk_centroNavigation { get; set; }
-
-        public Conceptos_control_presencia? Fk_conceptoNavigation { get; set; }
-
-        public Operarios? Fk_operarioNavigation { get; set; }
-
-        public Perfiles_jornadas? Fk_perfil_calculoNavigation { get; set; }
-
-        public Personas? Fk_personaNavigation { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace ZaldeVel.DataModels;
 /// first without a sort.
 /// </summary>
 [Index("Fk_operario", "Fk_centro", "Fecha_entrada", Name = "IX_Fichajes_Operario_Centro_Fecha", IsDescending = new[] { false, false, true })]
-public class Fichajes
+public partial class Fichajes
 {
     [Key]
     public Guid id { get; set; }

@@ -5,10 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using static System.Net.Mime.MediaTypeNames;
 using System.Text.Json.Serialization;
 using System.Text.Json;
-using SolrelorNetCoreDataDTOs.DTOs;
-using SolrelorNetCoreFunciones;
 using Microsoft.EntityFrameworkCore.Storage;
-using ZaldeVel.Controllers;
 using Microsoft.Data.SqlClient;
 using AutoMapper.Execution;
 

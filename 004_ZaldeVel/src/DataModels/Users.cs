@@ -8,7 +8,7 @@ namespace ZaldeVel.DataModels;
 /// <summary>
 /// Users
 /// </summary>
-public class Users
+public partial class Users
 {
     /// <summary>
     /// Codigo is an int key; the Users collections below are filled through foreign keys held on

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
-using SolrelorNetCoreDataDTOs.DTOs;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace ZaldeVel.DataModels;

@@ -57,6 +57,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
     }
 
     #region comprovacions
+    [NonAction]
     public virtual async Task<bool> Comprovacions(StringBuilder? errors = null)
     {
         if (errors == null) errors = new();
@@ -104,7 +105,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
         SetParamsQuery(ref parametres, ref tipus_comparacio, GetParamsQuery(), columns);
         IEnumerable<entity_dto> query = [];
         string query_string = await GetQuery(nom_taula, parametres, tipus_comparacio);
-        query = await feq.QueryAsync<entity_dto>(query_string, commandTimeout: 300);
+        query = await feq.QueryAsync<entity_dto>(query_string, GetQueryParameters(parametres), commandTimeout: 300);
 
         if (query is null) return BadRequest();
         return Ok(query);
@@ -201,7 +202,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
 
         query.AppendLine($"order by {String.Join(", ", pks)}");
         query.AppendLine($"offset {(n_pag - 1) * size} rows fetch next {(size)} rows only");
-        IEnumerable<entity_dto> entitats = await feq.QueryAsync<entity_dto>(query.ToString(), commandTimeout: 300);
+        IEnumerable<entity_dto> entitats = await feq.QueryAsync<entity_dto>(query.ToString(), GetQueryParameters(parametres), commandTimeout: 300);
         return Ok(entitats);
     }
 
@@ -221,7 +222,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
     {
         SetParamsQuery(ref parametres, ref tipus_comparacio, GetParamsQuery(), columns);
         string query = await GetQuery(nom_taula, parametres, tipus_comparacio, true);
-        int n_items = await feq.QueryFirstAsync<int>(query, commandTimeout: 300);
+        int n_items = await feq.QueryFirstAsync<int>(query, GetQueryParameters(parametres), commandTimeout: 300);
         return Ok(n_items > 0);
     }
 
@@ -230,7 +231,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
     {
         SetParamsQuery(ref parametres, ref tipus_comparacio, GetParamsQuery(), columns);
         string query = await GetQuery(nom_taula, parametres, tipus_comparacio, true);
-        int n_items = await feq.QueryFirstAsync<int>(query, commandTimeout: 300);
+        int n_items = await feq.QueryFirstAsync<int>(query, GetQueryParameters(parametres), commandTimeout: 300);
         return n_items;
     }
 
@@ -261,6 +262,7 @@ public class BasesControladors<entity_dto, entity> : ControllerBaseBasics
     [HttpGet("requiredColumns")]
     public async Task<ActionResult<string[]>> GetRequiredColumns() => await Querys.GetRequiredColumns(nom_taula, feq);
 
+    [NonAction]
     public bool ComprovarColumnes(string[] columns_input) => columns_input.All(e => columns.Contains(e));
 
     /// <summary>

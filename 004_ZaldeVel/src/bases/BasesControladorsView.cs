@@ -24,7 +24,7 @@ namespace ZaldeVel.bases
 		protected readonly string nom_vista;
 		protected string[] columns_view;
 
-		public BasesControladors(DataContext.SolrelorDbContext context, AutoMapper.IMapper mapper, string nom_taula, string nom_vista) : base(context, mapper, nom_taula)
+		public BasesControladors(DataContext.AgrocoopDbContext context, AutoMapper.IMapper mapper, string nom_taula, string nom_vista) : base(context, mapper, nom_taula)
 		{
 			this.nom_vista = nom_vista;
 			// Blocks on the async column lookup, because a constructor cannot await. An unknown
@@ -35,6 +35,7 @@ namespace ZaldeVel.bases
 			ComprovacionsView().Wait();
 		}
 
+		[NonAction]
 		public async Task<bool> ComprovacionsView(StringBuilder errors = null)
 		{
 			if (errors == null)
@@ -189,6 +190,7 @@ namespace ZaldeVel.bases
 			Comprovacions();
 		}
 
+		[NonAction]
 		public bool Comprovacions()
 		{
 			StringBuilder errors = new();

@@ -24,7 +24,7 @@ namespace ZaldeVel.bases
         where TDto : class
         where TEntity : class
     {
-        protected readonly SolrelorDbContext _context;
+        protected readonly AgrocoopDbContext _context;
         protected readonly IMapper _mapper;
         protected readonly DbSet<TEntity> _dbSet;
 
@@ -33,7 +33,7 @@ namespace ZaldeVel.bases
         /// </summary>
         /// <param name="mapper">Instancia de IMapper para mapear entidades a DTOs y viceversa.</param>
         /// <param name="dbSet">DbSet asociado a la entidad actual.</param>
-        protected BasesODataController(SolrelorDbContext context, IMapper mapper, DbSet<TEntity> dbSet)
+        protected BasesODataController(AgrocoopDbContext context, IMapper mapper, DbSet<TEntity> dbSet)
         {
             _context = context;
             _mapper = mapper;

@@ -107,6 +107,7 @@ namespace ZaldeVel.bases
 			return query.ToString();
 		}
 
+		[NonAction]
 		public string GetTipusComparacio(TipusComparacio tipus)
 		{
 			switch (tipus)

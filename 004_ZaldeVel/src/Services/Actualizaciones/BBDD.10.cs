@@ -12,14 +12,8 @@ namespace ZaldeVel.Services.Actualizaciones {
     /// its day-month-year date and issues its SQL statements one at a time, in order, through
     /// db.ExecuteStoreCommand.
     /// </summary>
-    public class BBDD {
+    public partial class BBDD {
 
-        /// <summary>
-        /// Every step below runs its statements through this adapter; there is no per-method
-        /// transaction here, so a failure midway leaves the earlier statements of that step
-        /// applied.
-        /// </summary>
-        internal readonly DbAdapter db;
 
 
         /// <summary>

@@ -1,4 +1,3 @@
-using SolrelorNetCoreDataDTOs;
 using SolrelorNetCoreFunciones;
 using SolrelorNetCoreFunciones.Funciones;
 using Dapper;
@@ -13,7 +12,7 @@ namespace ZaldeVel.Services.Actualizaciones
     /// statement that fails stops the rest of that method, so earlier statements in the same step
     /// stay applied.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
 
 
@@ -21,11 +20,6 @@ namespace ZaldeVel.Services.Actualizaciones
 
 
 
-        /// <summary>
-        /// Every step sends its SQL through this adapter. None of the steps here checks it for
-        /// null.
-        /// </summary>
-        internal readonly DbAdapter db;
 
 
         [FechaActualizacion("05/10/2013")]

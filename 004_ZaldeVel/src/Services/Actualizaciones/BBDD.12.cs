@@ -1,5 +1,4 @@
 using System;
-using ZaldeVel.Data;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,4 +1,3 @@
-using SolrelorNetCoreAuxiliar;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,9 +8,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// attribute. The statements inside a method run one by one through db, and nothing here wraps
     /// them in a transaction, so a failure part way through leaves the earlier statements applied.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         [FechaActualizacion("03/02/2014")]
         public void Actualizacion_2014_02_03_1()

@@ -1,7 +1,5 @@
-using ZaldeVel.Helpers;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using SolrelorNetCoreDAL;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

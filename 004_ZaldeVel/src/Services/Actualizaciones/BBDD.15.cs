@@ -1,9 +1,4 @@
-using SolrelorNetCoreDataDTOs.Data;
 using SolrelorNetCoreFunciones.ExceptionsFunciones;
-using ZaldeVel.Controllers.Db;
-using ZaldeVel.Security;
-using ZaldeVel.Services.ModelValidation;
-using ZaldeVel.Services.Nominas;
 using SolrelorNetCoreFunciones.StringFunciones;
 using Microsoft.EntityFrameworkCore;
 using System;

@@ -1,14 +1,7 @@
 using System;
 using ZaldeVel;
-using SolrelorNetCoreData;
-using SolrelorNetCoreLogicaEF;
-using SolrelorNetCoreDataDTOs.DatosIdentificativos;
-using SolrelorNetCoreDataDTOs.Constantes;
-using SolrelorNetCoreDataDTOs.Comunicacion;
-using SolrelorNetCoreBLL.Funciones;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using SolrelorNetCoreLogicaEF.Clases.Utilidades;
 using NLog;
 using System.Security.Principal;
 

@@ -1,4 +1,3 @@
-using SolrelorNetCoreData;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.EntityFrameworkCore;
-using UG.Soporte;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,4 +1,3 @@
-using AgrocoopNetCoreDataDTOs.Model.Personas;
 using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.Services.Actualizaciones;

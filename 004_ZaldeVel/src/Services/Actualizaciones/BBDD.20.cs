@@ -5,9 +5,8 @@ using System.Linq;
 
 namespace ZaldeVel.Services.Actualizaciones
 {
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
                 
         /// <summary>
         /// Each update is identified by the date in its attribute. The plain ALTERs carry no

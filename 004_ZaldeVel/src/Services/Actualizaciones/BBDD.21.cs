@@ -1,4 +1,3 @@
-using SolrelorNetCoreData.DataBase;
 using SolrelorNetCoreFunciones;
 using System;
 

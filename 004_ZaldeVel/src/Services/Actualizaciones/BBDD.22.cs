@@ -1,5 +1,3 @@
-using SolrelorNetCoreDataDTOs;
-using SolrelorNetCoreZ.Funciones;
 using Microsoft.EntityFrameworkCore;
 using NLog;
 using System.Data.Common;

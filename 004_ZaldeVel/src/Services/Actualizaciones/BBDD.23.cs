@@ -1,6 +1,4 @@
 using Microsoft.Data.SqlClient;
-using SolrelorNetCoreDataDTOs.Data;
-using SolrelorNetCoreDataDTOs.Services;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

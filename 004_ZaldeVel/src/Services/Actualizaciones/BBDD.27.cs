@@ -1,7 +1,5 @@
 using Microsoft.Win32;
-using SolrelorNetCoreDataDTOs.Entidades;
 using Renci.SshNet.Sftp;
-using DevExpress.XtraReports.Parameters;
 using ZaldeVel.Services.Actualizaciones;
 
 namespace ZaldeVel.Services.Actualizaciones

@@ -1,14 +1,10 @@
 using SolrelorNetCoreFunciones;
 using System.Dynamic;
-using ModelContainer;
 using System.Data.Common;
 using Dapper;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.OData.Routing.Controllers;
 using Microsoft.EntityFrameworkCore;
-using ZaldeVel.Auxiliares;
-using ZaldeVel.Services.Utilidades.Extensiones.Criptografía;
-using ZaldeVel.Auxiliares.Documental;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,9 +1,3 @@
-using SolrelorNetCore.DataBase;
-using SolrelorNetCore.DataBase.Configuration;
-using SolrelorNetCore.DataBase.Seguridad;
-using SolrelorNetCoreDataDTOs;
-using ZaldeVel.Models.SAT;
-using ZaldeVel.Models.Stocks;
 using System;
 
 

@@ -1,15 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
-using UtilidadesLocales;
-using AgrocoopNetCoreDataDTOs;
 using System.ComponentModel.DataAnnotations;
-using FirmaXadesNetCore;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using ZaldeVel.Models;
 using AgrocoopNetCoreFunciones;
 using Microsoft.EntityFrameworkCore;
-using AgrocoopNetCoreDataDTOs.EntityFramework;
 using System.Net.Sockets;
 using System.Linq.Expressions;
 

@@ -1,6 +1,3 @@
-using SolrelorNetCoreAPI.Modelos.DataModels;
-using SolrelorNetCoreData;
-using SolrelorNetCoreData.Models;
 using SolrelorNetCoreFunciones;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
@@ -9,7 +6,6 @@ using Microsoft.Extensions.Configuration;
 using System;
 using System.IO.Compression;
 using System.Linq.Expressions;
-using Utilidades;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

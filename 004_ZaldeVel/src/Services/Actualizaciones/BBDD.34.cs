@@ -1,15 +1,9 @@
-using SolrelorNetCoreDataDTOs;
-using ZaldeVel.Models.SolrelorDataModel;
-using ZaldeVel.Models.DbAdapter;
-using ZaldeVel.Services.Actualizaciones.comun;
-using ZaldeVel.Services.Actualizaciones.comun.Attributes;
 
 namespace ZaldeVel.Services.Actualizaciones
 {
-    public class BBDD
+    public partial class BBDD
     {
         #region Propiedades
-        internal readonly DbAdapter db;
         #endregion                                                                                                         
 
         #region actualizaciones

@@ -1,14 +1,10 @@
-using SolrelorNetCoreDataDTOs.Services;
 using SolrelorNetCoreFunciones.Services;
-using ZaldeVel.Exceptions;
-using ZaldeVel.Models.ODataExtensiones;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq.Expressions;
 using System.Net.Http;
-using FuncionesService = SolrelorNetCoreFunciones.Services.FuncionesService;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,9 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
-using ZaldeVel.Dto;
-using ZaldeVel.Mobile;
-using ZaldeVel.Functions;
-using SolrelorNetCoreDataDTOs.Mobile;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

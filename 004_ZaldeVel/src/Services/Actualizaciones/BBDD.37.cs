@@ -1,4 +1,3 @@
-using SolrelorNetCoreData.DataModel;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,5 +1,3 @@
-using AgrocoopNetCoreDataDTO_PostgreSQL.Apis;
-using AgrocoopNetCoreDataDTO_PostgreSQL.Entities;
 
 namespace ZaldeVel.Services.Actualizaciones;
 

@@ -1,6 +1,4 @@
 using System.Data.Common;
-using SolrelorNetCoreData.SolrelorModels;
-using ZaldeVel.Config;
 using Microsoft.AspNetCore.Mvc;
 
 namespace ZaldeVel.Services.Actualizaciones

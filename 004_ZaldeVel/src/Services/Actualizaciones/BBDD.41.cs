@@ -1,4 +1,3 @@
-using ZaldeVel.Models.vi1;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,4 +1,3 @@
-using SolrelorNetCoreDataDTOs.DTO;
 
 namespace ZaldeVel.Services.Actualizaciones
 {
@@ -7,12 +6,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// date, and steps are meant to run in date order, so a later step may rely on tables, columns
     /// and constraints that an earlier one created.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Database adapter through which every step sends its SQL text.
-        /// </summary>
-        internal readonly DbAdapter db;
 
         #region Actualizaciones bbdd
         [FechaActualizacion("19/05/2017")]

@@ -1,11 +1,9 @@
-using ZaldeVel.Services.Db;
 using System;
 
 namespace ZaldeVel.Services.Actualizaciones
 {
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         /// <summary>
         /// Adds the lot breakdown table for purchase order lines, with its keys. Running it a

@@ -1,5 +1,3 @@
-using AgrocoopNetCoreData.Models.DAL;
-using ZaldeVel.Services.DataBase;
 using System.Linq;
 
 namespace ZaldeVel.Services.Actualizaciones
@@ -9,13 +7,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// date. Empty methods change nothing but still carry a date in the sequence. Later steps
     /// assume the tables and columns from earlier dates exist, so steps must run in date order.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Every step sends its SQL through this adapter with ExecuteStoreCommand. The text goes to
-        /// the server unchanged, so it must be valid T-SQL for the target database.
-        /// </summary>
-        internal readonly DbAdapter db;
 
         [FechaActualizacion("12/08/2017")]
         public void Actualizacion_2017_08_12()

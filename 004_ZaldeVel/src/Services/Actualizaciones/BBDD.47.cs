@@ -1,13 +1,4 @@
-using SolrelorNetCoreDTO;
-using Alquileres_Functions;
-using SolrelorNetCoreData.Services.Funciones;
 using ZaldeVel.Services.Licencias;
-using ZaldeVel.Services.Publicidads;
-using ZaldeVel.Services.SHH;
-using ZaldeVel.Services.Sii;
-using ZaldeVel.Services.Usuarios;
-using DevExpress.XtraPrinting.Native;
-using logica.Funciones_genericas;
 using Microsoft.Data.SqlClient.DataClassification;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
@@ -23,7 +14,6 @@ using System.Security.Cryptography;
 using System.Security.Principal;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using static SolrelorNetCoreDTO.VariosDTO;
 
 namespace ZaldeVel.Services.Actualizaciones;
 
@@ -32,9 +22,8 @@ namespace ZaldeVel.Services.Actualizaciones;
 /// another: later steps drop, re-key or reference columns and constraints that earlier steps
 /// create. Run them in date order and do not change the DDL of a step once it exists.
 /// </summary>
-public class BBDD
+public partial class BBDD
 {
-    internal readonly DbAdapter db;
 
     /// <summary>
     /// The attribute date is day/month/year and matches the method name, 11 October 2017 here.

@@ -1,10 +1,5 @@
 using System.Net.Http;
 
-using SolrelorNetCoreData;
-using SolrelorNetCoreData.POCOs;
-using SolrelorNetCoreDataDTOs.Entidades;
-using SolrelorNetCoreMensajes;
-using SolrelorNetCoreDataDTOs.Logica;
 using SolrelorNetCoreFunciones;
 
 namespace ZaldeVel.Services.Actualizaciones
@@ -15,9 +10,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// and named with the same date as yyyy_MM_dd. No step checks whether its change is already
     /// there, so running a step twice makes SQL Server reject the repeated ADD or CREATE.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
 
         /// <summary>

@@ -1,8 +1,3 @@
-using ZaldeVel.Contexts;
-using ZaldeVel.DataAnnotations;
-using ZaldeVel.Models;
-using ZaldeVel.Services.Export;
-using ZaldeVel.Services.Import;
 using AutoMapper;
 using Microsoft.Extensions.Configuration;
 using System;

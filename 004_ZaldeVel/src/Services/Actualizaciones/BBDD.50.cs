@@ -1,6 +1,4 @@
-using ZaldeVel.Models.DataBase;
 using SolrelorNetCoreFunciones;
-using ZaldeVel.Functions;
 using SolrelorNetCoreFunciones.ClassesAyuda;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
@@ -13,12 +11,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// Each public method marked with FechaActualizacion is one dated schema step. A method with an
     /// empty body records its date but changes nothing in the database.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Every step sends its SQL through this adapter with ExecuteStoreCommand.
-        /// </summary>
-        internal readonly DbAdapter db;
         // APLICACIÓN DE LOS DROP DE LOS FK DE TABLAS QUE APUNTAN A FT_ARTICULOS
         [FechaActualizacion("19/02/2018")]
         public void Actualizacion_2018_02_19()

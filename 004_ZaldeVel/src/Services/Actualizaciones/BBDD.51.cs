@@ -1,7 +1,3 @@
-using ZaldeVel.DbAdapters;
-using ZaldeVel.Services.BD;
-using ZaldeVel.Utilidades;
-using DevExpress.XtraReports.Native;
 using Microsoft.EntityFrameworkCore;
 using NLog.Targets.Wrappers;
 using System.ComponentModel.DataAnnotations;

@@ -6,7 +6,6 @@ namespace ZaldeVel.Services.Actualizaciones
 {
     public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         /// <summary>
         /// The date in FechaActualizacion identifies the step. Each step's statements are not

@@ -1,6 +1,5 @@
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using SolrelorNetCoreDataDTOs;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

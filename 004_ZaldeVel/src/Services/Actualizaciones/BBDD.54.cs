@@ -1,6 +1,3 @@
-using ZaldeVel.DTO;
-using ZaldeVel.Models;
-using ZaldeVel.Services.Documentos;
 using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Dynamic;

@@ -4,10 +4,6 @@ namespace ZaldeVel.Services.Actualizaciones
     public partial class BBDD  //Clase de utilidad para crear y configurar bases de datos
     {
 
-        /// <summary>
-        /// Every update step runs its SQL through this adapter.
-        /// </summary>
-        internal readonly DbAdapter db; // Permitimos acceso a DB
 
 
 

@@ -1,10 +1,6 @@
-using SolrelorNetCoreData;
 using SolrelorNetCoreFunciones;
-using UG.Licencias;
-using static UG.Licencias.Enumeraciones;
 using Microsoft.EntityFrameworkCore;
 
-using FirmaXadesNetCore.crypto;
 using RestSharp;
 
 
@@ -17,9 +13,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// Later steps also assume the objects created by earlier dates, so the steps must run in date
     /// order.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         [FechaActualizacion("27/02/2019")]
         public void Actualizacion_2019_02_27()

@@ -1,5 +1,3 @@
-using SolrelorNetCoreData;
-using ZaldeVel.Classes.Consultas.Resultados;
 using System;
 using System.Linq;
 using System.Reflection;

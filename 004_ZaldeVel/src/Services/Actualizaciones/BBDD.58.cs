@@ -1,4 +1,3 @@
-using SolrelorNetCoreData;
 using SolrelorNetCoreFunciones.Exceptions;
 using System.Security.Cryptography;
 using System.Xml.XPath;

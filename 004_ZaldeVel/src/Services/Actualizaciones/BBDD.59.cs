@@ -1,5 +1,3 @@
-using ZaldeVel.Context;
-using ZaldeVel.Interfaces;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 
@@ -10,13 +8,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// attribute, and a later step can depend on objects an earlier one created, so steps must run
     /// in date order.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Every step sends its SQL through this adapter with an empty parameter array, so each
-        /// statement is run exactly as written, with no placeholders.
-        /// </summary>
-        internal readonly DbAdapter db;
 
         /// <summary>
         /// Each table gets its column before its constraint. The foreign key names Fk_empresa, so

@@ -1,15 +1,6 @@
 using AgrocoopNetCoreFunciones.DataAdapters;
 using AgrocoopNetCoreFunciones.FuncionesDrarevan;
-using ZaldeVel.Clases.Excepciones;
-using ZaldeVel.Clases.DTO;
-using ZaldeVel.Models;
-using ZaldeVel.Servicios;
-using ZaldeVelClasesBase.Clases.Licencias;
 using AutoMapper.Internal;
-using Datos.Functions_solid;
-using DataDTO.DTO;
-using DataDTO.Miscelanea;
-using IEasyLibrary.Log;
 using Microsoft.AspNetCore.Localization.Routing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Internal;

@@ -1,16 +1,9 @@
-using ZaldeVel.Controllers;
-using ZaldeVel.Entidades;
 using Microsoft.EntityFrameworkCore;
-using AgrocoopNetCoreDataDTOs.modelo;
 using System.Transactions;
 using Microsoft.EntityFrameworkCore.Metadata;
 using System.Xml.Serialization;
-using ZaldeVel.Utiles;
 using Dapper;
-using AgrocoopNetCoreDataDTOs.tablas.dbo;
-using Agrocoop.Actualizaciones.UG;
 using Microsoft.Data.SqlClient;
-using ZaldeVel.Servicios;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

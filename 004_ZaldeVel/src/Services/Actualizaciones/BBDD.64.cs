@@ -1,18 +1,4 @@
-using AgrocoopNetCoreDataDTOs;
-using AgrocoopNetCoreDataDTOs.Modelo.Clases;
-using AgrocoopNetCoreDataDTOs.Modelo.Enumerados;
-using AgrocoopNetCoreDataDTOs.Modelo.Informes;
 using AgrocoopNetCoreFunciones;
-using ZaldeVel.Controllers;
-using ZaldeVel.Controllers.Cloud;
-using ZaldeVel.Entities;
-using ZaldeVel.NuevosRegistros;
-using ZaldeVel.Services.Informes;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports;
-using FirmaXadesNetCore;
-using FirmaXadesNetCore.Crypto;
-using FirmaXadesNetCore.Signature.Parameters;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.IdentityModel.Tokens;
@@ -29,7 +15,6 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Transactions;
-using UG.Licencias;
 
 namespace ZaldeVel.Services.Actualizaciones
 {
@@ -39,9 +24,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// that earlier steps created, so keep their order and never edit a step after it has shipped.
     /// Add a new dated method instead.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         [FechaActualizacion("25/04/2020")]
         public void Actualizacion_2020_04_25()

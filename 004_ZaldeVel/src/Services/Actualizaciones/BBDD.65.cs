@@ -1,6 +1,5 @@
 using SolrelorNetCoreFunciones.Excepciones;
 using ZaldeVel.Services;
-using UG.Seguridad.Entidades;
 using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.Services.Actualizaciones

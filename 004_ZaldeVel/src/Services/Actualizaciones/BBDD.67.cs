@@ -1,7 +1,4 @@
-using SolrelorNetCoreDataDTOs;
-using SolrelorNetCoreDataDTOs.Negocio;
 using SolrelorNetCoreFunciones;
-using ZaldeVel.Context;
 using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.Services.Actualizaciones

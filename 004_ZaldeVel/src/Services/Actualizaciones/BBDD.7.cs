@@ -1,5 +1,3 @@
-using ZaldeVel.Data;
-using ZaldeVel.Models.Auxiliar;
 using Microsoft.AspNetCore.Mvc;
 
 namespace ZaldeVel.Services.Actualizaciones
@@ -9,9 +7,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// Nothing here wraps a method's commands in a transaction. If a command fails partway, the
     /// earlier ones stay applied, and rerunning the method will hit objects that already exist.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         /// <summary>
         /// The date in the attribute matches the date in the method name. The steps here are

@@ -1,5 +1,3 @@
-using ZaldeVel.Context.Actualizaciones;
-using ZaldeVel.Models.Actualizaciones;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -10,13 +10,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// statements add columns or constraints without checking whether they already exist. Running a
     /// step a second time on the same database therefore fails on the first duplicate.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Every step sends raw SQL through this adapter. Nothing in this class wraps a step in a
-        /// transaction, so a failure partway through leaves the earlier statements applied.
-        /// </summary>
-        internal readonly DbAdapter db;
         [FechaActualizacion("29/04/2022")]
         public void Actualizacion_2022_04_29()
         {

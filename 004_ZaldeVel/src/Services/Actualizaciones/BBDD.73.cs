@@ -1,6 +1,4 @@
-using ZaldeVel.Automapper;
 using ZaldeVel.DataModels;
-using ZaldeVel.Helpers;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

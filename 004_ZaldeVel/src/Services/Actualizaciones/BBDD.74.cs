@@ -1,4 +1,3 @@
-using ZaldeVel.Services.Base;
 using System.Transactions;
 
 namespace ZaldeVel.Services.Actualizaciones
@@ -10,9 +9,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// only once against a given database. Only the guarded statements in 15/08 and 16/09 tolerate
     /// a rerun.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
         [FechaActualizacion("02/08/2022")]
         public void Actualizacion_2022_08_02()

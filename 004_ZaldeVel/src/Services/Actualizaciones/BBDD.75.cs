@@ -1,5 +1,3 @@
-using SolrelorNetCoreDataDTOs.DTOs;
-using ZaldeVel.Servicios.Otros.Varios;
 using ZaldeVel.Services;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.EntityFrameworkCore;
@@ -12,12 +10,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// example, the 27/10 and 29/10 steps alter Movimientos_aportaciones, which is created on
     /// 25/10), so a new step must carry a later date than anything it depends on.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Adapter through which every step sends its raw SQL.
-        /// </summary>
-        internal readonly DbAdapter db;
 
 
 

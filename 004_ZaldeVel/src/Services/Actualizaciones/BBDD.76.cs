@@ -1,4 +1,3 @@
-using SolrelorNetCoreBBDD.Services;
 using System;
 
 namespace ZaldeVel.Services.Actualizaciones
@@ -7,13 +6,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// Cada actualización se define con el formato Actualizacion_YYYY_MM_DD
     /// y se añade la fecha en el atributo para que se pueda filtrar en qué orden se ejecutan
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        /// <summary>
-        /// Every step runs through this adapter. Each SQL string is sent as its own batch, and
-        /// several steps below depend on that.
-        /// </summary>
-        internal readonly DbAdapter db;
 
         /// <summary>Índices de rendimiento para cálculo de stock y estoc.</summary>
         [FechaActualizacion("10/08/2023")]

@@ -8,9 +8,8 @@ namespace ZaldeVel.Services.Actualizaciones
     /// Each method carries a FechaActualizacion date and applies one schema step. Every statement
     /// checks the catalog first, so running a method again leaves the schema as it is.
     /// </summary>
-    public class BBDD
+    public partial class BBDD
     {
-        internal readonly DbAdapter db;
 
 
         [FechaActualizacion("25/08/2023")]

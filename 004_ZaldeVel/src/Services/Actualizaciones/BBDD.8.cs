@@ -1,6 +1,3 @@
-using SolrelorNetCoreDataDTOs.DTOs;
-using ZaldeVel.Data;
-using ZaldeVel.Services.Auxiliares;
 
 namespace ZaldeVel.Services.Actualizaciones {
     /// <summary>

@@ -1,4 +1,3 @@
-using ZaldeVel.Attributes;
 
 namespace ZaldeVel.Services.Actualizaciones
 {

@@ -1,7 +1,4 @@
-using SolrelorNetCoreDataDTOs.Entities;
 using SolrelorNetCoreFunciones.Tools;
-using ZaldeVel.Handlers.Exceptions;
-using ZaldeVel.Handlers.Exceptions.Exceptions;
 using Microsoft.AspNetCore.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;

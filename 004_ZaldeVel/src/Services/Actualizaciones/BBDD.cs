@@ -1,7 +1,4 @@
 using ZaldeVel.DataContext;
-using ZaldeVel.Extensions;
-using ZaldeVel.Helpers.Csv;
-using ZaldeVel.Models;
 using System.Data.Common;
 using System.Reflection;
 using System.Reflection.Emit;
@@ -11,7 +8,7 @@ namespace ZaldeVel.Services.Actualizaciones
     public partial class BBDD
     {
         List<MethodInfo> __methods;
-        private readonly SolrelorDbContext _context;
+        private readonly AgrocoopDbContext _context;
         private readonly ILogger _logger;
         internal readonly DbAdapter db;
 

@@ -1,5 +1,3 @@
-using ZaldeVel.DB;
-using ZaldeVel.DB.Entities;
 
 namespace ZaldeVel.Services.Actualizaciones;
 

@@ -1,8 +1,6 @@
-using ZaldeVel.Data;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
 using ZaldeVel.Services.Licencias;
-using ZaldeVel.Services.Mensajeria;
 using Microsoft.EntityFrameworkCore;
 
 namespace ZaldeVel.Services.Deca

@@ -1,6 +1,5 @@
 using BelteFen;
 using ZaldeVel.BeldeDexDataContext;
-using ZaldeVel.Controllers;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 

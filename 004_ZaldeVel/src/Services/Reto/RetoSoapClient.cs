@@ -49,11 +49,14 @@ public class RetoSoapClient
 
     private readonly string usuario;
     private readonly string password;
+    private readonly string url;
 
-    public RetoSoapClient(string usuario, string password)
+    /// <summary>url: endpoint called (setting Reto:Url); empty gives the production one.</summary>
+    public RetoSoapClient(string usuario, string password, string url = Url)
     {
         this.usuario = usuario;
         this.password = password;
+        this.url = string.IsNullOrWhiteSpace(url) ? Url : url;
     }
 
     // ================================================================
@@ -120,7 +123,7 @@ public class RetoSoapClient
                     new XElement(X("Address", NsWsa), NsWsa + "/role/anonymous")),
                 new XElement(X("To", NsWsa),
                     new XAttribute(XNamespace.Xmlns + "wsa", NsWsa),
-                    Url),
+                    url),
                 new XElement(X("Security", NsWsse),
                     new XAttribute(XNamespace.Xmlns + "wsse", NsWsse),
                     new XAttribute(XNamespace.Xmlns + "wsu", NsWsu),
@@ -139,7 +142,7 @@ public class RetoSoapClient
 
         // This is SOAP 1.1, which needs the text/xml content type and a separate SOAPAction
         // header.
-        var req = new HttpRequestMessage(HttpMethod.Post, Url)
+        var req = new HttpRequestMessage(HttpMethod.Post, url)
         {
             Content = new StringContent(
                 envelope.ToString(SaveOptions.DisableFormatting),

@@ -468,14 +468,14 @@ namespace ZalteLix.Configurations
             .ForMember(dest => dest.Centro_analitico1 , opt => opt.MapFrom(src => src.Fk_centro_analitico1 ))
             .ForMember(dest => dest.Centro_analitico2 , opt => opt.MapFrom(src => src.Fk_centro_analitico2 ))
             .ForMember(dest => dest.Codigo_iva , opt => opt.MapFrom(src => src.Fk_codigo_iva ))
-            .ForMember(dest => dest.Fk_envase , opt => opt.MapFrom(src => src.Fk_envase ))
+            .ForMember(dest => dest.FS_Fk_envase , opt => opt.MapFrom(src => src.Fk_envase ))
             .ForMember(dest => dest.FS_Lote , opt => opt.MapFrom(src => src.Lote ))
             .ForMember(dest => dest.FS_Lote_etiqueta , opt => opt.MapFrom(src => src.Lote_etiqueta ))
             .ForMember(dest => dest.FS_Fk_almacen , opt => opt.MapFrom(src => src.Fk_almacen ))
             .ForMember(dest => dest.FS_Pmp , opt => opt.MapFrom(src => src.Pmp ))
             .ForMember(dest => dest.FS_Pmp_lote , opt => opt.MapFrom(src => src.Pmp_lote ))
             .ForMember(dest => dest.FS_Precio_coste_lote , opt => opt.MapFrom(src => src.Precio_coste_lote ))
-            .ForMember(dest => dest.Numero_envases , opt => opt.MapFrom(src => src.Numero_envases ))
+            .ForMember(dest => dest.FS_Numero_envases , opt => opt.MapFrom(src => src.Numero_envases ))
             .ForMember(dest => dest.Fk_cuenta_contable , opt => opt.MapFrom(src => src.Fk_cuenta_contable ))
          .ReverseMap();
     
@@ -670,6 +670,145 @@ namespace ZalteLix.Configurations
     
         CreateMap<Doc_CalidadlineasDto, Doc_CalidadlineasDM >()
             .ReverseMap();
+
+        // Tables, views and OData sets served through the generic bases (BasesControladors,
+        // BasesODataController): entity to DTO, and back for create, update and delete.
+        CreateMap<Accion, AccionDto>().ReverseMap();
+        CreateMap<Accion_opciones, Accion_opcionesDto>().ReverseMap();
+        CreateMap<Actividades, ActividadesDto>().ReverseMap();
+        CreateMap<Activos, ActivosDto>().ReverseMap();
+        CreateMap<Art_num_serie_requerido, Art_num_serie_requeridoDto>().ReverseMap();
+        CreateMap<Articulos_centros, Articulos_centrosDto>().ReverseMap();
+        CreateMap<Articulos_costes_conf, Articulos_costes_confDto>().ReverseMap();
+        CreateMap<Articulos_empresas, Articulos_empresasDto>().ReverseMap();
+        CreateMap<Articulos_grupos, Articulos_gruposDto>().ReverseMap();
+        CreateMap<Articulos_grupos_comisiones, Articulos_grupos_comisionesDto>().ReverseMap();
+        CreateMap<Articulos_grupos_contables, Articulos_grupos_contablesDto>().ReverseMap();
+        CreateMap<Articulos_grupos_dto, Articulos_grupos_dtoDto>().ReverseMap();
+        CreateMap<Articulos_kits, Articulos_kitsDto>().ReverseMap();
+        CreateMap<Articulos_maquinas, Articulos_maquinasDto>().ReverseMap();
+        CreateMap<Articulos_tipos, Articulos_tiposDto>().ReverseMap();
+        CreateMap<Asientos_ejercicio_contable, Asientos_ejercicio_contableDto>().ReverseMap();
+        CreateMap<Asientos_tipo_reparto, Asientos_tipo_repartoDto>().ReverseMap();
+        CreateMap<Boletines, BoletinesDto>().ReverseMap();
+        CreateMap<Boletines_lin, Boletines_linDto>().ReverseMap();
+        CreateMap<Boletines_plantillas, Boletines_plantillasDto>().ReverseMap();
+        CreateMap<CRM_Cualificaciones, CRM_CualificacionesDto>().ReverseMap();
+        CreateMap<CRM_Intereses, CRM_InteresesDto>().ReverseMap();
+        CreateMap<CRM_Motivos_Descarte, CRM_Motivos_DescarteDto>().ReverseMap();
+        CreateMap<CRM_Oportunidades, CRM_OportunidadesDto>().ReverseMap();
+        CreateMap<CRM_Oportunidades_Historial, CRM_Oportunidades_HistorialDto>().ReverseMap();
+        CreateMap<CRM_Oportunidades_Ofertas, CRM_Oportunidades_OfertasDto>().ReverseMap();
+        CreateMap<CRM_Origenes, CRM_OrigenesDto>().ReverseMap();
+        CreateMap<CRM_Pipelines, CRM_PipelinesDto>().ReverseMap();
+        CreateMap<CRM_Pipelines_Etapas, CRM_Pipelines_EtapasDto>().ReverseMap();
+        CreateMap<Calibres, CalibresDto>().ReverseMap();
+        CreateMap<Campañas, CampañasDto>().ReverseMap();
+        CreateMap<Campos_usuario, Campos_usuarioDto>().ReverseMap();
+        CreateMap<Campos_usuario_opciones, Campos_usuario_opcionesDto>().ReverseMap();
+        CreateMap<Cargo, CargoDto>().ReverseMap();
+        CreateMap<Cat_fitosanitarios, Cat_fitosanitariosDto>().ReverseMap();
+        CreateMap<Categorias_profesionales, Categorias_profesionalesDto>().ReverseMap();
+        CreateMap<Centros, CentrosDto>().ReverseMap();
+        CreateMap<Clases_grupos_articulos, Clases_grupos_articulosDto>().ReverseMap();
+        CreateMap<Clases_grupos_persona, Clases_grupos_personaDto>().ReverseMap();
+        CreateMap<Codigos_arancelarios, Codigos_arancelariosDto>().ReverseMap();
+        CreateMap<Comisiones_grupos_articulo_persona, Comisiones_grupos_articulo_personaDto>().ReverseMap();
+        CreateMap<Conceptos, ConceptosDto>().ReverseMap();
+        CreateMap<Conceptos_control_presencia, Conceptos_control_presenciaDto>().ReverseMap();
+        CreateMap<Conf_centros_series, Conf_centros_seriesDto>().ReverseMap();
+        CreateMap<Config_sec_camp_art, Config_sec_camp_artDto>().ReverseMap();
+        CreateMap<Contacto, ContactoDto>().ReverseMap();
+        CreateMap<Contacto_Intereses, Contacto_InteresesDto>().ReverseMap();
+        CreateMap<Contacto_Sectores, Contacto_SectoresDto>().ReverseMap();
+        CreateMap<Controles_aviso, Controles_avisoDto>().ReverseMap();
+        CreateMap<Controles_pantallas, Controles_pantallasDto>().ReverseMap();
+        CreateMap<Cuentas_banco_empresa, Cuentas_banco_empresaDto>().ReverseMap();
+        CreateMap<Denom_origen, Denom_origenDto>().ReverseMap();
+        CreateMap<Denom_origen_acciones, Denom_origen_accionesDto>().ReverseMap();
+        CreateMap<Denom_origen_sellos, Denom_origen_sellosDto>().ReverseMap();
+        CreateMap<Denom_origen_variedad, Denom_origen_variedadDto>().ReverseMap();
+        CreateMap<Departamentos, DepartamentosDto>().ReverseMap();
+        CreateMap<Divisas, DivisasDto>().ReverseMap();
+        CreateMap<Divisas_cambios, Divisas_cambiosDto>().ReverseMap();
+        CreateMap<Docs_firmar, Docs_firmarDto>().ReverseMap();
+        CreateMap<FT_CustServ, FT_CustServDto>().ReverseMap();
+        CreateMap<FT_Descripcion, FT_DescripcionDto>().ReverseMap();
+        CreateMap<FT_articulos, FT_articulosDto>().ReverseMap();
+        CreateMap<FT_canales, FT_canalesDto>().ReverseMap();
+        CreateMap<FT_com_ons, FT_com_onsDto>().ReverseMap();
+        CreateMap<Familias_activos, Familias_activosDto>().ReverseMap();
+        CreateMap<Formas_envio, Formas_envioDto>().ReverseMap();
+        CreateMap<Idiomas, IdiomasDto>().ReverseMap();
+        CreateMap<Impuestos, ImpuestosDto>().ReverseMap();
+        CreateMap<Impuestos_tipos, Impuestos_tiposDto>().ReverseMap();
+        CreateMap<Incidencia, IncidenciaDto>().ReverseMap();
+        CreateMap<Incoterm, IncotermDto>().ReverseMap();
+        CreateMap<Liquidaciones, LiquidacionesDto>().ReverseMap();
+        CreateMap<Lotes_analisis_lineas, Lotes_analisis_lineasDto>().ReverseMap();
+        CreateMap<Maquinas, MaquinasDto>().ReverseMap();
+        CreateMap<Mensaje, MensajeDto>().ReverseMap();
+        CreateMap<Motivos_devolucion, Motivos_devolucionDto>().ReverseMap();
+        CreateMap<Objetos_temporales, Objetos_temporalesDto>().ReverseMap();
+        CreateMap<Op_Componentes, Op_ComponentesDto>().ReverseMap();
+        CreateMap<Op_componentes_lotes, Op_componentes_lotesDto>().ReverseMap();
+        CreateMap<Op_componentes_lotes_real, Op_componentes_lotes_realDto>().ReverseMap();
+        CreateMap<Operaciones, OperacionesDto>().ReverseMap();
+        CreateMap<Operaciones_grupos, Operaciones_gruposDto>().ReverseMap();
+        CreateMap<Operarios, OperariosDto>().ReverseMap();
+        CreateMap<Param_analisis_grupos, Param_analisis_gruposDto>().ReverseMap();
+        CreateMap<Param_analisis_opciones, Param_analisis_opcionesDto>().ReverseMap();
+        CreateMap<Param_analisis_tipos, Param_analisis_tiposDto>().ReverseMap();
+        CreateMap<Patron_lineas, Patron_lineasDto>().ReverseMap();
+        CreateMap<Persona_socio, Persona_socioDto>().ReverseMap();
+        CreateMap<Personas_contactos, Personas_contactosDto>().ReverseMap();
+        CreateMap<Personas_empresas, Personas_empresasDto>().ReverseMap();
+        CreateMap<Personas_grupos, Personas_gruposDto>().ReverseMap();
+        CreateMap<Personas_grupos_articulos, Personas_grupos_articulosDto>().ReverseMap();
+        CreateMap<Personas_grupos_comisiones, Personas_grupos_comisionesDto>().ReverseMap();
+        CreateMap<Personas_grupos_contables, Personas_grupos_contablesDto>().ReverseMap();
+        CreateMap<Personas_grupos_dto, Personas_grupos_dtoDto>().ReverseMap();
+        CreateMap<Personas_imagenes, Personas_imagenesDto>().ReverseMap();
+        CreateMap<Personas_tarjetas, Personas_tarjetasDto>().ReverseMap();
+        CreateMap<Personas_terceros, Personas_tercerosDto>().ReverseMap();
+        CreateMap<Personas_terceros_articulos, Personas_terceros_articulosDto>().ReverseMap();
+        CreateMap<Personas_tipos, Personas_tiposDto>().ReverseMap();
+        CreateMap<Plantilla_conversion, Plantilla_conversionDto>().ReverseMap();
+        CreateMap<Plantilla_repartos, Plantilla_repartosDto>().ReverseMap();
+        CreateMap<Plantilla_repartos_desglose, Plantilla_repartos_desgloseDto>().ReverseMap();
+        CreateMap<Plantillas_homologacion, Plantillas_homologacionDto>().ReverseMap();
+        CreateMap<Portes, PortesDto>().ReverseMap();
+        CreateMap<Previsiones, PrevisionesDto>().ReverseMap();
+        CreateMap<Procesos_tiquets, Procesos_tiquetsDto>().ReverseMap();
+        CreateMap<Relacion_personas, Relacion_personasDto>().ReverseMap();
+        CreateMap<Rendimientos_industriales, Rendimientos_industrialesDto>().ReverseMap();
+        CreateMap<Retenciones, RetencionesDto>().ReverseMap();
+        CreateMap<Reto_transacciones, Reto_transaccionesDto>().ReverseMap();
+        CreateMap<Secciones, SeccionesDto>().ReverseMap();
+        CreateMap<Series_boletines, Series_boletinesDto>().ReverseMap();
+        CreateMap<URLs, URLsDto>().ReverseMap();
+        CreateMap<Unidades, UnidadesDto>().ReverseMap();
+        CreateMap<V_Copages, V_CopagesDto>().ReverseMap();
+        CreateMap<V_CopagesLineas, V_CopagesLineasDto>().ReverseMap();
+        CreateMap<V_OportunidadesDescripciones, V_OportunidadesDescripcionesDto>().ReverseMap();
+        CreateMap<V_VentasFacVentaLineas, V_VentasFacVentaLineasDto>().ReverseMap();
+        CreateMap<V_VentasMesClienteArticulo, V_VentasMesClienteArticuloDto>().ReverseMap();
+        CreateMap<V_VentasMesCliente, V_VentasMesClienteDto>().ReverseMap();
+        CreateMap<V_Visitas, V_VisitasDto>().ReverseMap();
+        CreateMap<Web_personas_socios, Web_personas_sociosDto>().ReverseMap();
+        CreateMap<Zonas_reparto, Zonas_repartoDto>().ReverseMap();
+        CreateMap<Zonas_vinicolas, Zonas_vinicolasDto>().ReverseMap();
+        CreateMap<Operarios_operaciones, Operarios_operacionesDto>().ReverseMap();
+        CreateMap<Parametros_analisis, Parametros_analisisDto>().ReverseMap();
+        CreateMap<Plantilla_conversion_linea, Plantilla_conversion_lineaDto>().ReverseMap();
+        // The "Full" forms carry the child lines; going back to the entity the controllers add
+        // the lines themselves, so the reverse maps leave the collection alone.
+        CreateMap<Plantillas_hom_lineas, Plantillas_hom_lineasDto>().ReverseMap();
+        CreateMap<Plantillas_homologacion, Plantillas_homologacionFullDto>()
+            .ReverseMap().ForMember(dest => dest.Plantillas_hom_lineas, opt => opt.Ignore());
+        CreateMap<Zonas_vinicolas_campanyas, Zonas_vinicolas_campanyasDto>().ReverseMap();
+        CreateMap<Zonas_vinicolas, Zonas_vinicolasFullDto>()
+            .ReverseMap().ForMember(dest => dest.Zonas_vinicolas_campanyas, opt => opt.Ignore());
 
     }
 

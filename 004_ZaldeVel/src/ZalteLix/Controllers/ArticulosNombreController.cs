@@ -1,4 +1,5 @@
 using ZaldeVel.DataContext;
+using ZaldeVel.DataModels;
 using AutoMapper;
 using BelteFen;
 using SolrelorFunciones;

@@ -146,7 +146,7 @@ namespace ZalteLix.Controllers
 			sb.AppendLine("    ) AS A");
 
 			var results = dapperConn.Query<BelteFen.DisposicionesCosechasDTO>(sb.ToString(),
-				new { DesdeFecha = Funciones.FechaConHoraMinima(Desde_fecha), HastaFecha = Funciones.FechaConHoraMaxima(Hasta_fecha) });
+				new { DesdeFecha = Funciones.FechaConHoraMinima(Desde_fecha.ToDateTime()), HastaFecha = Funciones.FechaConHoraMaxima(Hasta_fecha.ToDateTime()) });
 
 
 			return Ok(results.ToList());

@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra_impuestos))]
+    [KnownType(typeof(Alb_compra_ivas))]
     [KnownType(typeof(Alb_compra_lineas))]
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Divisa))]
@@ -242,6 +244,40 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public TrackableCollection<Alb_compra_impuestos> Alb_compra_impuestos
+        {
+            get
+            {
+                if (_alb_compra_impuestos == null)
+                {
+                    _alb_compra_impuestos = new TrackableCollection<Alb_compra_impuestos>();
+                    _alb_compra_impuestos.CollectionChanged += FixupAlb_compra_impuestos;
+                }
+                return _alb_compra_impuestos;
+            }
+            set { SetCollection(ref _alb_compra_impuestos, value, FixupAlb_compra_impuestos, "Alb_compra_impuestos"); }
+        }
+        private TrackableCollection<Alb_compra_impuestos> _alb_compra_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra_ivas> Alb_compra_ivas
+        {
+            get
+            {
+                if (_alb_compra_ivas == null)
+                {
+                    _alb_compra_ivas = new TrackableCollection<Alb_compra_ivas>();
+                    _alb_compra_ivas.CollectionChanged += FixupAlb_compra_ivas;
+                }
+                return _alb_compra_ivas;
+            }
+            set { SetCollection(ref _alb_compra_ivas, value, FixupAlb_compra_ivas, "Alb_compra_ivas"); }
+        }
+        private TrackableCollection<Alb_compra_ivas> _alb_compra_ivas;
+
+        [DataMember]
+        [XmlIgnore]
         public TrackableCollection<Alb_compra_lineas> Alb_compra_lineas
         {
             get
@@ -334,6 +370,8 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Alb_compra_impuestos.Clear();
+            Alb_compra_ivas.Clear();
             Alb_compra_lineas.Clear();
             Centro = null;
             Divisa1 = null;
@@ -341,11 +379,80 @@ namespace CalreNix
             Persona = null;
         }
 
+        private void FixupAlb_compra_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_impuestos item in e.NewItems)
+                {
+                    item.Alb_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra, this))
+                    {
+                        item.Alb_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_impuestos", e);
+        }
+
+        private void FixupAlb_compra_ivas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_ivas item in e.NewItems)
+                {
+                    item.Alb_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra, this))
+                    {
+                        item.Alb_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_ivas", e);
+        }
+
         private void FixupAlb_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.NewItems)
+                {
+                    item.Alb_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra, this))
+                    {
+                        item.Alb_compra = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_compra_lineas", e);
         }

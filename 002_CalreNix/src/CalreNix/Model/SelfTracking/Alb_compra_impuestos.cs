@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra))]
     public partial class Alb_compra_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -49,6 +50,54 @@ namespace CalreNix
         [DataMember]
         public bool Repercutir_total_documento { get { return _repercutir_total_documento; } set { if (_repercutir_total_documento != value) { _repercutir_total_documento = value; OnPropertyChanged("Repercutir_total_documento"); } } }
         private bool _repercutir_total_documento;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_compra Alb_compra
+        {
+            get { return _alb_compra; }
+            set
+            {
+                if (!ReferenceEquals(_alb_compra, value))
+                {
+                    var previousValue = _alb_compra;
+                    _alb_compra = value;
+                    FixupAlb_compra(previousValue);
+                    OnNavigationPropertyChanged("Alb_compra");
+                }
+            }
+        }
+        private Alb_compra _alb_compra;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra = null;
+        }
+
+        private void FixupAlb_compra(Alb_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra_impuestos.Contains(this))
+            {
+                previousValue.Alb_compra_impuestos.Remove(this);
+            }
+            if (Alb_compra != null)
+            {
+                Alb_compra.Alb_compra_impuestos.Add(this);
+                Serie = Alb_compra.Serie;
+                Numero = Alb_compra.Numero;
+            }
+            RecordReferenceChange("Alb_compra", previousValue, Alb_compra);
+        }
+
         #endregion
     }
 }

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Alb_compra))]
+    [KnownType(typeof(Alb_compra_lineas_impuestos))]
     [KnownType(typeof(Alb_compra_lineas_lotes))]
     [KnownType(typeof(Alb_compra_repartos))]
     public partial class Alb_compra_lineas : SelfTrackingEntityBase
@@ -285,6 +286,23 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public TrackableCollection<Alb_compra_lineas_impuestos> Alb_compra_lineas_impuestos
+        {
+            get
+            {
+                if (_alb_compra_lineas_impuestos == null)
+                {
+                    _alb_compra_lineas_impuestos = new TrackableCollection<Alb_compra_lineas_impuestos>();
+                    _alb_compra_lineas_impuestos.CollectionChanged += FixupAlb_compra_lineas_impuestos;
+                }
+                return _alb_compra_lineas_impuestos;
+            }
+            set { SetCollection(ref _alb_compra_lineas_impuestos, value, FixupAlb_compra_lineas_impuestos, "Alb_compra_lineas_impuestos"); }
+        }
+        private TrackableCollection<Alb_compra_lineas_impuestos> _alb_compra_lineas_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
         public TrackableCollection<Alb_compra_lineas_lotes> Alb_compra_lineas_lotes
         {
             get
@@ -323,6 +341,7 @@ namespace CalreNix
         protected override void ClearNavigationProperties()
         {
             Alb_compra = null;
+            Alb_compra_lineas_impuestos.Clear();
             Alb_compra_lineas_lotes.Clear();
             Alb_compra_repartos.Clear();
         }
@@ -333,12 +352,43 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Alb_compra_lineas.Contains(this))
+            {
+                previousValue.Alb_compra_lineas.Remove(this);
+            }
             if (Alb_compra != null)
             {
+                Alb_compra.Alb_compra_lineas.Add(this);
                 Serie = Alb_compra.Serie;
                 Numero = Alb_compra.Numero;
             }
             RecordReferenceChange("Alb_compra", previousValue, Alb_compra);
+        }
+
+        private void FixupAlb_compra_lineas_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas_impuestos item in e.NewItems)
+                {
+                    item.Alb_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra_lineas, this))
+                    {
+                        item.Alb_compra_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_lineas_impuestos", e);
         }
 
         private void FixupAlb_compra_lineas_lotes(object sender, NotifyCollectionChangedEventArgs e)
@@ -346,6 +396,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas_lotes item in e.NewItems)
+                {
+                    item.Alb_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra_lineas, this))
+                    {
+                        item.Alb_compra_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_compra_lineas_lotes", e);
         }
@@ -355,6 +422,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_repartos item in e.NewItems)
+                {
+                    item.Alb_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_compra_lineas, this))
+                    {
+                        item.Alb_compra_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_compra_repartos", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra_lineas))]
     public partial class Alb_compra_lineas_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -61,6 +62,53 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
         private string _fk_cuenta_contable;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_compra_lineas Alb_compra_lineas
+        {
+            get { return _alb_compra_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_alb_compra_lineas, value))
+                {
+                    var previousValue = _alb_compra_lineas;
+                    _alb_compra_lineas = value;
+                    FixupAlb_compra_lineas(previousValue);
+                    OnNavigationPropertyChanged("Alb_compra_lineas");
+                }
+            }
+        }
+        private Alb_compra_lineas _alb_compra_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra_lineas = null;
+        }
+
+        private void FixupAlb_compra_lineas(Alb_compra_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra_lineas_impuestos.Contains(this))
+            {
+                previousValue.Alb_compra_lineas_impuestos.Remove(this);
+            }
+            if (Alb_compra_lineas != null)
+            {
+                Alb_compra_lineas.Alb_compra_lineas_impuestos.Add(this);
+                fk_Id_linea = Alb_compra_lineas.Id;
+            }
+            RecordReferenceChange("Alb_compra_lineas", previousValue, Alb_compra_lineas);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra_lineas))]
     public partial class Alb_compra_repartos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -25,6 +26,53 @@ namespace CalreNix
         [DataMember]
         public decimal? Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private decimal? _porcentaje;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_compra_lineas Alb_compra_lineas
+        {
+            get { return _alb_compra_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_alb_compra_lineas, value))
+                {
+                    var previousValue = _alb_compra_lineas;
+                    _alb_compra_lineas = value;
+                    FixupAlb_compra_lineas(previousValue);
+                    OnNavigationPropertyChanged("Alb_compra_lineas");
+                }
+            }
+        }
+        private Alb_compra_lineas _alb_compra_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra_lineas = null;
+        }
+
+        private void FixupAlb_compra_lineas(Alb_compra_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra_repartos.Contains(this))
+            {
+                previousValue.Alb_compra_repartos.Remove(this);
+            }
+            if (Alb_compra_lineas != null)
+            {
+                Alb_compra_lineas.Alb_compra_repartos.Add(this);
+                fk_linea = Alb_compra_lineas.Id;
+            }
+            RecordReferenceChange("Alb_compra_lineas", previousValue, Alb_compra_lineas);
+        }
+
         #endregion
     }
 }

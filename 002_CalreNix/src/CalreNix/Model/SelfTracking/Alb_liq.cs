@@ -355,6 +355,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_liq_lin item in e.NewItems)
+                {
+                    item.Alb_liq = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_liq_lin item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_liq, this))
+                    {
+                        item.Alb_liq = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_liq_lin", e);
         }
 

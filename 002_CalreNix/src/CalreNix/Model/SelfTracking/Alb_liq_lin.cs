@@ -294,8 +294,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Alb_liq_lin.Contains(this))
+            {
+                previousValue.Alb_liq_lin.Remove(this);
+            }
             if (Alb_liq != null)
             {
+                Alb_liq.Alb_liq_lin.Add(this);
                 Serie = Alb_liq.Serie;
                 Numero = Alb_liq.Numero;
             }
@@ -308,6 +313,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_liq_lin_param item in e.NewItems)
+                {
+                    item.Alb_liq_lin = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_liq_lin_param item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_liq_lin, this))
+                    {
+                        item.Alb_liq_lin = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_liq_lin_param", e);
         }
 
@@ -316,6 +338,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_liq_lin_part item in e.NewItems)
+                {
+                    item.Alb_liq_lin = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_liq_lin_part item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_liq_lin, this))
+                    {
+                        item.Alb_liq_lin = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_liq_lin_part", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_liq_lin))]
     public partial class Alb_liq_lin_param : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -34,6 +35,55 @@ namespace CalreNix
         [DataMember]
         public string Valor_old { get { return _valor_old; } set { if (_valor_old != value) { _valor_old = value; OnPropertyChanged("Valor_old"); } } }
         private string _valor_old;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_liq_lin Alb_liq_lin
+        {
+            get { return _alb_liq_lin; }
+            set
+            {
+                if (!ReferenceEquals(_alb_liq_lin, value))
+                {
+                    var previousValue = _alb_liq_lin;
+                    _alb_liq_lin = value;
+                    FixupAlb_liq_lin(previousValue);
+                    OnNavigationPropertyChanged("Alb_liq_lin");
+                }
+            }
+        }
+        private Alb_liq_lin _alb_liq_lin;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_liq_lin = null;
+        }
+
+        private void FixupAlb_liq_lin(Alb_liq_lin previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_liq_lin_param.Contains(this))
+            {
+                previousValue.Alb_liq_lin_param.Remove(this);
+            }
+            if (Alb_liq_lin != null)
+            {
+                Alb_liq_lin.Alb_liq_lin_param.Add(this);
+                Serie = Alb_liq_lin.Serie;
+                Numero = Alb_liq_lin.Numero;
+                Linea = Alb_liq_lin.Linea;
+            }
+            RecordReferenceChange("Alb_liq_lin", previousValue, Alb_liq_lin);
+        }
+
         #endregion
     }
 }

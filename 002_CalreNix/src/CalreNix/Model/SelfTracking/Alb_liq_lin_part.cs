@@ -79,8 +79,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Alb_liq_lin_part.Contains(this))
+            {
+                previousValue.Alb_liq_lin_part.Remove(this);
+            }
             if (Alb_liq_lin != null)
             {
+                Alb_liq_lin.Alb_liq_lin_part.Add(this);
                 Serie = Alb_liq_lin.Serie;
                 Numero = Alb_liq_lin.Numero;
                 Linea = Alb_liq_lin.Linea;

@@ -555,6 +555,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_impuestos item in e.NewItems)
+                {
+                    item.Alb_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta, this))
+                    {
+                        item.Alb_venta = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_venta_impuestos", e);
         }
 
@@ -564,6 +581,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_ivas item in e.NewItems)
+                {
+                    item.Alb_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta, this))
+                    {
+                        item.Alb_venta = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_venta_ivas", e);
         }
 
@@ -572,6 +606,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_lineas item in e.NewItems)
+                {
+                    item.Alb_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta, this))
+                    {
+                        item.Alb_venta = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_venta_lineas", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_venta))]
     public partial class Alb_venta_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -49,6 +50,54 @@ namespace CalreNix
         [DataMember]
         public bool Repercutir_total_documento { get { return _repercutir_total_documento; } set { if (_repercutir_total_documento != value) { _repercutir_total_documento = value; OnPropertyChanged("Repercutir_total_documento"); } } }
         private bool _repercutir_total_documento;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_venta Alb_venta
+        {
+            get { return _alb_venta; }
+            set
+            {
+                if (!ReferenceEquals(_alb_venta, value))
+                {
+                    var previousValue = _alb_venta;
+                    _alb_venta = value;
+                    FixupAlb_venta(previousValue);
+                    OnNavigationPropertyChanged("Alb_venta");
+                }
+            }
+        }
+        private Alb_venta _alb_venta;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_venta = null;
+        }
+
+        private void FixupAlb_venta(Alb_venta previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_venta_impuestos.Contains(this))
+            {
+                previousValue.Alb_venta_impuestos.Remove(this);
+            }
+            if (Alb_venta != null)
+            {
+                Alb_venta.Alb_venta_impuestos.Add(this);
+                Serie = Alb_venta.Serie;
+                Numero = Alb_venta.Numero;
+            }
+            RecordReferenceChange("Alb_venta", previousValue, Alb_venta);
+        }
+
         #endregion
     }
 }

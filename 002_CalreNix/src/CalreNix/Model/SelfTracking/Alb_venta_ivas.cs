@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_venta))]
     public partial class Alb_venta_ivas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -58,6 +59,54 @@ namespace CalreNix
         [DataMember]
         public decimal? Importe_base_irpf { get { return _importe_base_irpf; } set { if (_importe_base_irpf != value) { _importe_base_irpf = value; OnPropertyChanged("Importe_base_irpf"); } } }
         private decimal? _importe_base_irpf;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_venta Alb_venta
+        {
+            get { return _alb_venta; }
+            set
+            {
+                if (!ReferenceEquals(_alb_venta, value))
+                {
+                    var previousValue = _alb_venta;
+                    _alb_venta = value;
+                    FixupAlb_venta(previousValue);
+                    OnNavigationPropertyChanged("Alb_venta");
+                }
+            }
+        }
+        private Alb_venta _alb_venta;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_venta = null;
+        }
+
+        private void FixupAlb_venta(Alb_venta previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_venta_ivas.Contains(this))
+            {
+                previousValue.Alb_venta_ivas.Remove(this);
+            }
+            if (Alb_venta != null)
+            {
+                Alb_venta.Alb_venta_ivas.Add(this);
+                Serie = Alb_venta.Serie;
+                Numero = Alb_venta.Numero;
+            }
+            RecordReferenceChange("Alb_venta", previousValue, Alb_venta);
+        }
+
         #endregion
     }
 }

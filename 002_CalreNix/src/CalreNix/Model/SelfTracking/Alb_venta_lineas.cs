@@ -379,8 +379,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Alb_venta_lineas.Contains(this))
+            {
+                previousValue.Alb_venta_lineas.Remove(this);
+            }
             if (Alb_venta != null)
             {
+                Alb_venta.Alb_venta_lineas.Add(this);
                 Serie = Alb_venta.Serie;
                 Numero = Alb_venta.Numero;
             }
@@ -393,6 +398,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_lineas_impuestos item in e.NewItems)
+                {
+                    item.Alb_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_lineas_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta_lineas, this))
+                    {
+                        item.Alb_venta_lineas = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_venta_lineas_impuestos", e);
         }
 
@@ -402,6 +424,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_lineas_lotes item in e.NewItems)
+                {
+                    item.Alb_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta_lineas, this))
+                    {
+                        item.Alb_venta_lineas = null;
+                    }
+                }
+            }
             RecordCollectionChange("Alb_venta_lineas_lotes", e);
         }
 
@@ -410,6 +449,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_venta_repartos item in e.NewItems)
+                {
+                    item.Alb_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_venta_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Alb_venta_lineas, this))
+                    {
+                        item.Alb_venta_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Alb_venta_repartos", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_venta_lineas))]
     public partial class Alb_venta_lineas_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -61,6 +62,53 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
         private string _fk_cuenta_contable;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Alb_venta_lineas Alb_venta_lineas
+        {
+            get { return _alb_venta_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_alb_venta_lineas, value))
+                {
+                    var previousValue = _alb_venta_lineas;
+                    _alb_venta_lineas = value;
+                    FixupAlb_venta_lineas(previousValue);
+                    OnNavigationPropertyChanged("Alb_venta_lineas");
+                }
+            }
+        }
+        private Alb_venta_lineas _alb_venta_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_venta_lineas = null;
+        }
+
+        private void FixupAlb_venta_lineas(Alb_venta_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_venta_lineas_impuestos.Contains(this))
+            {
+                previousValue.Alb_venta_lineas_impuestos.Remove(this);
+            }
+            if (Alb_venta_lineas != null)
+            {
+                Alb_venta_lineas.Alb_venta_lineas_impuestos.Add(this);
+                fk_Id_linea = Alb_venta_lineas.Id;
+            }
+            RecordReferenceChange("Alb_venta_lineas", previousValue, Alb_venta_lineas);
+        }
+
         #endregion
     }
 }

@@ -73,8 +73,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Alb_venta_lineas_lotes.Contains(this))
+            {
+                previousValue.Alb_venta_lineas_lotes.Remove(this);
+            }
             if (Alb_venta_lineas != null)
             {
+                Alb_venta_lineas.Alb_venta_lineas_lotes.Add(this);
                 fk_Id_linea = Alb_venta_lineas.Id;
             }
             RecordReferenceChange("Alb_venta_lineas", previousValue, Alb_venta_lineas);

@@ -1153,6 +1153,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Articulos_agrupaciones item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Articulos_agrupaciones item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
             RecordCollectionChange("Articulos_agrupaciones", e);
         }
 
@@ -1161,6 +1178,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Articulos_centros item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Articulos_centros item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
             }
             RecordCollectionChange("Articulos_centros", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Articulo))]
     [KnownType(typeof(Articulos_grupos))]
     public partial class Articulos_agrupaciones : SelfTrackingEntityBase
     {
@@ -22,6 +23,24 @@ namespace CalreNix
         private bool _grupo_habitual_inventarios;
         #endregion
         #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
 
         [DataMember]
         [XmlIgnore]
@@ -46,7 +65,30 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Articulo = null;
             Articulos_grupos = null;
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Articulos_agrupaciones.Contains(this))
+            {
+                previousValue.Articulos_agrupaciones.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Articulos_agrupaciones.Add(this);
+                Codigo_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Codigo_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
         }
 
         private void FixupArticulos_grupos(Articulos_grupos previousValue)

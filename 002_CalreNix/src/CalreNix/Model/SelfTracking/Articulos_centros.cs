@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Articulo))]
     [KnownType(typeof(Centro))]
     public partial class Articulos_centros : SelfTrackingEntityBase
     {
@@ -43,6 +44,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
         public Centro Centro
         {
             get { return _centro; }
@@ -64,7 +83,30 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Articulo = null;
             Centro = null;
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Articulos_centros.Contains(this))
+            {
+                previousValue.Articulos_centros.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Articulos_centros.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
         }
 
         private void FixupCentro(Centro previousValue)

@@ -166,6 +166,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Calidad_lineas item in e.NewItems)
+                {
+                    item.Calidad = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Calidad_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Calidad, this))
+                    {
+                        item.Calidad = null;
+                    }
+                }
+            }
             RecordCollectionChange("Calidad_lineas", e);
         }
 

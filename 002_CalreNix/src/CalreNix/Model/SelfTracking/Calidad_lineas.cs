@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Calidad))]
     [KnownType(typeof(Parametros_analisis))]
     public partial class Calidad_lineas : SelfTrackingEntityBase
     {
@@ -64,6 +65,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Calidad Calidad
+        {
+            get { return _calidad; }
+            set
+            {
+                if (!ReferenceEquals(_calidad, value))
+                {
+                    var previousValue = _calidad;
+                    _calidad = value;
+                    FixupCalidad(previousValue);
+                    OnNavigationPropertyChanged("Calidad");
+                }
+            }
+        }
+        private Calidad _calidad;
+
+        [DataMember]
+        [XmlIgnore]
         public Parametros_analisis Parametros_analisis
         {
             get { return _parametros_analisis; }
@@ -85,7 +104,26 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Calidad = null;
             Parametros_analisis = null;
+        }
+
+        private void FixupCalidad(Calidad previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Calidad_lineas.Contains(this))
+            {
+                previousValue.Calidad_lineas.Remove(this);
+            }
+            if (Calidad != null)
+            {
+                Calidad.Calidad_lineas.Add(this);
+                Fk_cabecera = Calidad.Id;
+            }
+            RecordReferenceChange("Calidad", previousValue, Calidad);
         }
 
         private void FixupParametros_analisis(Parametros_analisis previousValue)

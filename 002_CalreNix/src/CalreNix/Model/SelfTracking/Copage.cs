@@ -161,6 +161,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Copages_lineas item in e.NewItems)
+                {
+                    item.Copage = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Copages_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Copage, this))
+                    {
+                        item.Copage = null;
+                    }
+                }
+            }
             RecordCollectionChange("Copages_lineas", e);
         }
 

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Copage))]
     public partial class Copages_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -94,6 +95,57 @@ namespace CalreNix
         [DataMember]
         public decimal? Rendimiento { get { return _rendimiento; } set { if (_rendimiento != value) { _rendimiento = value; OnPropertyChanged("Rendimiento"); } } }
         private decimal? _rendimiento;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Copage Copage
+        {
+            get { return _copage; }
+            set
+            {
+                if (!ReferenceEquals(_copage, value))
+                {
+                    var previousValue = _copage;
+                    _copage = value;
+                    FixupCopage(previousValue);
+                    OnNavigationPropertyChanged("Copage");
+                }
+            }
+        }
+        private Copage _copage;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Copage = null;
+        }
+
+        private void FixupCopage(Copage previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Copages_lineas.Contains(this))
+            {
+                previousValue.Copages_lineas.Remove(this);
+            }
+            if (Copage != null)
+            {
+                Copage.Copages_lineas.Add(this);
+                Fk_cabecera = Copage.Id;
+            }
+            else
+            {
+                Fk_cabecera = null;
+            }
+            RecordReferenceChange("Copage", previousValue, Copage);
+        }
+
         #endregion
     }
 }

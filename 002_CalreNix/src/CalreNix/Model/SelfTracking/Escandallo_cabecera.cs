@@ -141,6 +141,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Escandallo_linea item in e.NewItems)
+                {
+                    item.Escandallo_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Escandallo_linea item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Escandallo_cabecera, this))
+                    {
+                        item.Escandallo_cabecera = null;
+                    }
+                }
+            }
             RecordCollectionChange("Escandallo_linea", e);
         }
 

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Escandallo_cabecera))]
     public partial class Escandallo_linea : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -86,12 +87,31 @@ namespace CalreNix
         }
         private Articulo _articulo;
 
+        [DataMember]
+        [XmlIgnore]
+        public Escandallo_cabecera Escandallo_cabecera
+        {
+            get { return _escandallo_cabecera; }
+            set
+            {
+                if (!ReferenceEquals(_escandallo_cabecera, value))
+                {
+                    var previousValue = _escandallo_cabecera;
+                    _escandallo_cabecera = value;
+                    FixupEscandallo_cabecera(previousValue);
+                    OnNavigationPropertyChanged("Escandallo_cabecera");
+                }
+            }
+        }
+        private Escandallo_cabecera _escandallo_cabecera;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Articulo = null;
+            Escandallo_cabecera = null;
         }
 
         private void FixupArticulo(Articulo previousValue)
@@ -101,6 +121,24 @@ namespace CalreNix
                 return;
             }
             RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupEscandallo_cabecera(Escandallo_cabecera previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Escandallo_linea.Contains(this))
+            {
+                previousValue.Escandallo_linea.Remove(this);
+            }
+            if (Escandallo_cabecera != null)
+            {
+                Escandallo_cabecera.Escandallo_linea.Add(this);
+                Fk_escandallo_cabecera = Escandallo_cabecera.Id;
+            }
+            RecordReferenceChange("Escandallo_cabecera", previousValue, Escandallo_cabecera);
         }
 
         #endregion

@@ -7,9 +7,11 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Divisa))]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Fac_compra_ivas))]
     [KnownType(typeof(Fac_compra_lineas))]
+    [KnownType(typeof(Formas_de_pago))]
     [KnownType(typeof(Persona))]
     [KnownType(typeof(Series_facturas_compra))]
     public partial class Fac_compra : SelfTrackingEntityBase
@@ -273,6 +275,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Divisa Divisa1
+        {
+            get { return _divisa1; }
+            set
+            {
+                if (!ReferenceEquals(_divisa1, value))
+                {
+                    var previousValue = _divisa1;
+                    _divisa1 = value;
+                    FixupDivisa1(previousValue);
+                    OnNavigationPropertyChanged("Divisa1");
+                }
+            }
+        }
+        private Divisa _divisa1;
+
+        [DataMember]
+        [XmlIgnore]
         public Empresa Empresa
         {
             get { return _empresa; }
@@ -325,6 +345,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Formas_de_pago Formas_de_pago
+        {
+            get { return _formas_de_pago; }
+            set
+            {
+                if (!ReferenceEquals(_formas_de_pago, value))
+                {
+                    var previousValue = _formas_de_pago;
+                    _formas_de_pago = value;
+                    FixupFormas_de_pago(previousValue);
+                    OnNavigationPropertyChanged("Formas_de_pago");
+                }
+            }
+        }
+        private Formas_de_pago _formas_de_pago;
+
+        [DataMember]
+        [XmlIgnore]
         public Persona Persona
         {
             get { return _persona; }
@@ -365,9 +403,11 @@ namespace CalreNix
         protected override void ClearNavigationProperties()
         {
             Centro = null;
+            Divisa1 = null;
             Empresa = null;
             Fac_compra_ivas.Clear();
             Fac_compra_lineas.Clear();
+            Formas_de_pago = null;
             Persona = null;
             Series_facturas_compra = null;
         }
@@ -388,6 +428,23 @@ namespace CalreNix
                 Fk_centro = Centro.Codigo;
             }
             RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupDivisa1(Divisa previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (Divisa1 != null)
+            {
+                Divisa = Divisa1.Codigo;
+            }
+            else
+            {
+                Divisa = null;
+            }
+            RecordReferenceChange("Divisa1", previousValue, Divisa1);
         }
 
         private void FixupEmpresa(Empresa previousValue)
@@ -418,6 +475,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_ivas item in e.NewItems)
+                {
+                    item.Fac_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra, this))
+                    {
+                        item.Fac_compra = null;
+                    }
+                }
+            }
             RecordCollectionChange("Fac_compra_ivas", e);
         }
 
@@ -427,7 +501,41 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.NewItems)
+                {
+                    item.Fac_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra, this))
+                    {
+                        item.Fac_compra = null;
+                    }
+                }
+            }
             RecordCollectionChange("Fac_compra_lineas", e);
+        }
+
+        private void FixupFormas_de_pago(Formas_de_pago previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (Formas_de_pago != null)
+            {
+                Forma_pago = Formas_de_pago.Codigo;
+            }
+            else
+            {
+                Forma_pago = null;
+            }
+            RecordReferenceChange("Formas_de_pago", previousValue, Formas_de_pago);
         }
 
         private void FixupPersona(Persona previousValue)

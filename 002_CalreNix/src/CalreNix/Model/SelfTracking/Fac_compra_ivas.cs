@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Fac_compra))]
     [KnownType(typeof(Iva))]
     public partial class Fac_compra_ivas : SelfTrackingEntityBase
     {
@@ -73,6 +74,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Fac_compra Fac_compra
+        {
+            get { return _fac_compra; }
+            set
+            {
+                if (!ReferenceEquals(_fac_compra, value))
+                {
+                    var previousValue = _fac_compra;
+                    _fac_compra = value;
+                    FixupFac_compra(previousValue);
+                    OnNavigationPropertyChanged("Fac_compra");
+                }
+            }
+        }
+        private Fac_compra _fac_compra;
+
+        [DataMember]
+        [XmlIgnore]
         public Iva Iva
         {
             get { return _iva; }
@@ -94,7 +113,27 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Fac_compra = null;
             Iva = null;
+        }
+
+        private void FixupFac_compra(Fac_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_ivas.Contains(this))
+            {
+                previousValue.Fac_compra_ivas.Remove(this);
+            }
+            if (Fac_compra != null)
+            {
+                Fac_compra.Fac_compra_ivas.Add(this);
+                Serie = Fac_compra.Serie;
+                Numero = Fac_compra.Numero;
+            }
+            RecordReferenceChange("Fac_compra", previousValue, Fac_compra);
         }
 
         private void FixupIva(Iva previousValue)

@@ -333,8 +333,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Fac_compra_lineas.Contains(this))
+            {
+                previousValue.Fac_compra_lineas.Remove(this);
+            }
             if (Fac_compra != null)
             {
+                Fac_compra.Fac_compra_lineas.Add(this);
                 Serie = Fac_compra.Serie;
                 Numero = Fac_compra.Numero;
             }
@@ -346,6 +351,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_repartos item in e.NewItems)
+                {
+                    item.Fac_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra_lineas, this))
+                    {
+                        item.Fac_compra_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Fac_compra_repartos", e);
         }

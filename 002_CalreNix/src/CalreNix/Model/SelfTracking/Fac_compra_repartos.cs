@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Asientos_codigos_reparto))]
+    [KnownType(typeof(Fac_compra_lineas))]
     public partial class Fac_compra_repartos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -47,12 +48,31 @@ namespace CalreNix
         }
         private Asientos_codigos_reparto _asientos_codigos_reparto;
 
+        [DataMember]
+        [XmlIgnore]
+        public Fac_compra_lineas Fac_compra_lineas
+        {
+            get { return _fac_compra_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_fac_compra_lineas, value))
+                {
+                    var previousValue = _fac_compra_lineas;
+                    _fac_compra_lineas = value;
+                    FixupFac_compra_lineas(previousValue);
+                    OnNavigationPropertyChanged("Fac_compra_lineas");
+                }
+            }
+        }
+        private Fac_compra_lineas _fac_compra_lineas;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Asientos_codigos_reparto = null;
+            Fac_compra_lineas = null;
         }
 
         private void FixupAsientos_codigos_reparto(Asientos_codigos_reparto previousValue)
@@ -62,6 +82,24 @@ namespace CalreNix
                 return;
             }
             RecordReferenceChange("Asientos_codigos_reparto", previousValue, Asientos_codigos_reparto);
+        }
+
+        private void FixupFac_compra_lineas(Fac_compra_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_repartos.Contains(this))
+            {
+                previousValue.Fac_compra_repartos.Remove(this);
+            }
+            if (Fac_compra_lineas != null)
+            {
+                Fac_compra_lineas.Fac_compra_repartos.Add(this);
+                fk_linea = Fac_compra_lineas.Id;
+            }
+            RecordReferenceChange("Fac_compra_lineas", previousValue, Fac_compra_lineas);
         }
 
         #endregion

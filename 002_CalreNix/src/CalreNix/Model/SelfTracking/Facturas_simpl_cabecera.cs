@@ -454,6 +454,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_simpl_formas_pago item in e.NewItems)
+                {
+                    item.Facturas_simpl_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_simpl_formas_pago item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_simpl_cabecera, this))
+                    {
+                        item.Facturas_simpl_cabecera = null;
+                    }
+                }
+            }
             RecordCollectionChange("Facturas_simpl_formas_pago", e);
         }
 
@@ -463,6 +480,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_simpl_ivas item in e.NewItems)
+                {
+                    item.Facturas_simpl_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_simpl_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_simpl_cabecera, this))
+                    {
+                        item.Facturas_simpl_cabecera = null;
+                    }
+                }
+            }
             RecordCollectionChange("Facturas_simpl_ivas", e);
         }
 
@@ -471,6 +505,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_simpl_lineas item in e.NewItems)
+                {
+                    item.Facturas_simpl_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_simpl_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_simpl_cabecera, this))
+                    {
+                        item.Facturas_simpl_cabecera = null;
+                    }
+                }
             }
             RecordCollectionChange("Facturas_simpl_lineas", e);
         }

@@ -64,8 +64,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Facturas_simpl_formas_pago.Contains(this))
+            {
+                previousValue.Facturas_simpl_formas_pago.Remove(this);
+            }
             if (Facturas_simpl_cabecera != null)
             {
+                Facturas_simpl_cabecera.Facturas_simpl_formas_pago.Add(this);
                 Serie = Facturas_simpl_cabecera.Serie;
                 Numero = Facturas_simpl_cabecera.Numero;
             }

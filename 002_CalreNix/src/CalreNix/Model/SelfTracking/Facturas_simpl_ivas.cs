@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Facturas_simpl_cabecera))]
     [KnownType(typeof(Iva))]
     public partial class Facturas_simpl_ivas : SelfTrackingEntityBase
     {
@@ -64,6 +65,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Facturas_simpl_cabecera Facturas_simpl_cabecera
+        {
+            get { return _facturas_simpl_cabecera; }
+            set
+            {
+                if (!ReferenceEquals(_facturas_simpl_cabecera, value))
+                {
+                    var previousValue = _facturas_simpl_cabecera;
+                    _facturas_simpl_cabecera = value;
+                    FixupFacturas_simpl_cabecera(previousValue);
+                    OnNavigationPropertyChanged("Facturas_simpl_cabecera");
+                }
+            }
+        }
+        private Facturas_simpl_cabecera _facturas_simpl_cabecera;
+
+        [DataMember]
+        [XmlIgnore]
         public Iva Iva
         {
             get { return _iva; }
@@ -85,7 +104,27 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Facturas_simpl_cabecera = null;
             Iva = null;
+        }
+
+        private void FixupFacturas_simpl_cabecera(Facturas_simpl_cabecera previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_simpl_ivas.Contains(this))
+            {
+                previousValue.Facturas_simpl_ivas.Remove(this);
+            }
+            if (Facturas_simpl_cabecera != null)
+            {
+                Facturas_simpl_cabecera.Facturas_simpl_ivas.Add(this);
+                Serie = Facturas_simpl_cabecera.Serie;
+                Numero = Facturas_simpl_cabecera.Numero;
+            }
+            RecordReferenceChange("Facturas_simpl_cabecera", previousValue, Facturas_simpl_cabecera);
         }
 
         private void FixupIva(Iva previousValue)

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Facturas_simpl_cabecera))]
     [KnownType(typeof(Facturas_simpl_lineas_repartos))]
     public partial class Facturas_simpl_lineas : SelfTrackingEntityBase
     {
@@ -262,6 +263,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Facturas_simpl_cabecera Facturas_simpl_cabecera
+        {
+            get { return _facturas_simpl_cabecera; }
+            set
+            {
+                if (!ReferenceEquals(_facturas_simpl_cabecera, value))
+                {
+                    var previousValue = _facturas_simpl_cabecera;
+                    _facturas_simpl_cabecera = value;
+                    FixupFacturas_simpl_cabecera(previousValue);
+                    OnNavigationPropertyChanged("Facturas_simpl_cabecera");
+                }
+            }
+        }
+        private Facturas_simpl_cabecera _facturas_simpl_cabecera;
+
+        [DataMember]
+        [XmlIgnore]
         public TrackableCollection<Facturas_simpl_lineas_repartos> Facturas_simpl_lineas_repartos
         {
             get
@@ -282,7 +301,27 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Facturas_simpl_cabecera = null;
             Facturas_simpl_lineas_repartos.Clear();
+        }
+
+        private void FixupFacturas_simpl_cabecera(Facturas_simpl_cabecera previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_simpl_lineas.Contains(this))
+            {
+                previousValue.Facturas_simpl_lineas.Remove(this);
+            }
+            if (Facturas_simpl_cabecera != null)
+            {
+                Facturas_simpl_cabecera.Facturas_simpl_lineas.Add(this);
+                Serie = Facturas_simpl_cabecera.Serie;
+                Numero = Facturas_simpl_cabecera.Numero;
+            }
+            RecordReferenceChange("Facturas_simpl_cabecera", previousValue, Facturas_simpl_cabecera);
         }
 
         private void FixupFacturas_simpl_lineas_repartos(object sender, NotifyCollectionChangedEventArgs e)
@@ -290,6 +329,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_simpl_lineas_repartos item in e.NewItems)
+                {
+                    item.Facturas_simpl_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_simpl_lineas_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_simpl_lineas, this))
+                    {
+                        item.Facturas_simpl_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Facturas_simpl_lineas_repartos", e);
         }

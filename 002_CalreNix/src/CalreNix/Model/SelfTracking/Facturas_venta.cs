@@ -569,6 +569,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_ivas item in e.NewItems)
+                {
+                    item.Facturas_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta, this))
+                    {
+                        item.Facturas_venta = null;
+                    }
+                }
+            }
             RecordCollectionChange("Facturas_venta_ivas", e);
         }
 
@@ -577,6 +594,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_lineas item in e.NewItems)
+                {
+                    item.Facturas_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta, this))
+                    {
+                        item.Facturas_venta = null;
+                    }
+                }
             }
             RecordCollectionChange("Facturas_venta_lineas", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Facturas_venta))]
     [KnownType(typeof(Iva))]
     public partial class Facturas_venta_ivas : SelfTrackingEntityBase
     {
@@ -76,6 +77,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Facturas_venta Facturas_venta
+        {
+            get { return _facturas_venta; }
+            set
+            {
+                if (!ReferenceEquals(_facturas_venta, value))
+                {
+                    var previousValue = _facturas_venta;
+                    _facturas_venta = value;
+                    FixupFacturas_venta(previousValue);
+                    OnNavigationPropertyChanged("Facturas_venta");
+                }
+            }
+        }
+        private Facturas_venta _facturas_venta;
+
+        [DataMember]
+        [XmlIgnore]
         public Iva Iva
         {
             get { return _iva; }
@@ -97,7 +116,27 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Facturas_venta = null;
             Iva = null;
+        }
+
+        private void FixupFacturas_venta(Facturas_venta previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_venta_ivas.Contains(this))
+            {
+                previousValue.Facturas_venta_ivas.Remove(this);
+            }
+            if (Facturas_venta != null)
+            {
+                Facturas_venta.Facturas_venta_ivas.Add(this);
+                Serie = Facturas_venta.Serie;
+                Numero = Facturas_venta.Numero;
+            }
+            RecordReferenceChange("Facturas_venta", previousValue, Facturas_venta);
         }
 
         private void FixupIva(Iva previousValue)

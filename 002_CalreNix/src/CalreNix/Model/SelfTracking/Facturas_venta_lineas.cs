@@ -398,6 +398,16 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Facturas_venta_lineas.Contains(this))
+            {
+                previousValue.Facturas_venta_lineas.Remove(this);
+            }
+            if (Facturas_venta != null)
+            {
+                Facturas_venta.Facturas_venta_lineas.Add(this);
+                Serie = Facturas_venta.Serie;
+                Numero = Facturas_venta.Numero;
+            }
             RecordReferenceChange("Facturas_venta", previousValue, Facturas_venta);
         }
 
@@ -406,6 +416,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_lineas_impuestos item in e.NewItems)
+                {
+                    item.Facturas_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_lineas_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta_lineas, this))
+                    {
+                        item.Facturas_venta_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Facturas_venta_lineas_impuestos", e);
         }
@@ -416,6 +443,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_lineas_lotes item in e.NewItems)
+                {
+                    item.Facturas_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta_lineas, this))
+                    {
+                        item.Facturas_venta_lineas = null;
+                    }
+                }
+            }
             RecordCollectionChange("Facturas_venta_lineas_lotes", e);
         }
 
@@ -424,6 +468,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_repartos item in e.NewItems)
+                {
+                    item.Facturas_venta_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta_lineas, this))
+                    {
+                        item.Facturas_venta_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Facturas_venta_repartos", e);
         }

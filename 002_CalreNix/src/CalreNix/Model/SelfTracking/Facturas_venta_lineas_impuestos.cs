@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Facturas_venta_lineas))]
     public partial class Facturas_venta_lineas_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -61,6 +62,57 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
         private string _fk_cuenta_contable;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Facturas_venta_lineas Facturas_venta_lineas
+        {
+            get { return _facturas_venta_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_facturas_venta_lineas, value))
+                {
+                    var previousValue = _facturas_venta_lineas;
+                    _facturas_venta_lineas = value;
+                    FixupFacturas_venta_lineas(previousValue);
+                    OnNavigationPropertyChanged("Facturas_venta_lineas");
+                }
+            }
+        }
+        private Facturas_venta_lineas _facturas_venta_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Facturas_venta_lineas = null;
+        }
+
+        private void FixupFacturas_venta_lineas(Facturas_venta_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_venta_lineas_impuestos.Contains(this))
+            {
+                previousValue.Facturas_venta_lineas_impuestos.Remove(this);
+            }
+            if (Facturas_venta_lineas != null)
+            {
+                Facturas_venta_lineas.Facturas_venta_lineas_impuestos.Add(this);
+                fk_Id_linea = Facturas_venta_lineas.Id;
+            }
+            else
+            {
+                fk_Id_linea = null;
+            }
+            RecordReferenceChange("Facturas_venta_lineas", previousValue, Facturas_venta_lineas);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Facturas_venta_lineas))]
     public partial class Facturas_venta_lineas_lotes : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -37,6 +38,57 @@ namespace CalreNix
         [DataMember]
         public decimal? Pmp_lote { get { return _pmp_lote; } set { if (_pmp_lote != value) { _pmp_lote = value; OnPropertyChanged("Pmp_lote"); } } }
         private decimal? _pmp_lote;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Facturas_venta_lineas Facturas_venta_lineas
+        {
+            get { return _facturas_venta_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_facturas_venta_lineas, value))
+                {
+                    var previousValue = _facturas_venta_lineas;
+                    _facturas_venta_lineas = value;
+                    FixupFacturas_venta_lineas(previousValue);
+                    OnNavigationPropertyChanged("Facturas_venta_lineas");
+                }
+            }
+        }
+        private Facturas_venta_lineas _facturas_venta_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Facturas_venta_lineas = null;
+        }
+
+        private void FixupFacturas_venta_lineas(Facturas_venta_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_venta_lineas_lotes.Contains(this))
+            {
+                previousValue.Facturas_venta_lineas_lotes.Remove(this);
+            }
+            if (Facturas_venta_lineas != null)
+            {
+                Facturas_venta_lineas.Facturas_venta_lineas_lotes.Add(this);
+                fk_Id_linea = Facturas_venta_lineas.Id;
+            }
+            else
+            {
+                fk_Id_linea = null;
+            }
+            RecordReferenceChange("Facturas_venta_lineas", previousValue, Facturas_venta_lineas);
+        }
+
         #endregion
     }
 }

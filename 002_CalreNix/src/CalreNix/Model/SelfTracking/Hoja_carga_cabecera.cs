@@ -197,6 +197,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Hoja_carga_linea item in e.NewItems)
+                {
+                    item.Hoja_carga_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Hoja_carga_linea item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Hoja_carga_cabecera, this))
+                    {
+                        item.Hoja_carga_cabecera = null;
+                    }
+                }
+            }
             RecordCollectionChange("Hoja_carga_linea", e);
         }
 

@@ -232,8 +232,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Hoja_carga_linea.Contains(this))
+            {
+                previousValue.Hoja_carga_linea.Remove(this);
+            }
             if (Hoja_carga_cabecera != null)
             {
+                Hoja_carga_cabecera.Hoja_carga_linea.Add(this);
                 Fk_cabecera = Hoja_carga_cabecera.Id;
             }
             else

@@ -572,6 +572,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_ivas item in e.NewItems)
+                {
+                    item.Liquidacione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidacione, this))
+                    {
+                        item.Liquidacione = null;
+                    }
+                }
+            }
             RecordCollectionChange("Liquidaciones_ivas", e);
         }
 
@@ -580,6 +597,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_lineas item in e.NewItems)
+                {
+                    item.Liquidacione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidacione, this))
+                    {
+                        item.Liquidacione = null;
+                    }
+                }
             }
             RecordCollectionChange("Liquidaciones_lineas", e);
         }
@@ -590,6 +624,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_pagos_asociados item in e.NewItems)
+                {
+                    item.Liquidacione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_pagos_asociados item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidacione, this))
+                    {
+                        item.Liquidacione = null;
+                    }
+                }
+            }
             RecordCollectionChange("Liquidaciones_pagos_asociados", e);
         }
 
@@ -598,6 +649,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_retenciones item in e.NewItems)
+                {
+                    item.Liquidacione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_retenciones item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidacione, this))
+                    {
+                        item.Liquidacione = null;
+                    }
+                }
             }
             RecordCollectionChange("Liquidaciones_retenciones", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidacione))]
     public partial class Liquidaciones_ivas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -67,6 +68,53 @@ namespace CalreNix
         [DataMember]
         public decimal? Importe_base_irpf { get { return _importe_base_irpf; } set { if (_importe_base_irpf != value) { _importe_base_irpf = value; OnPropertyChanged("Importe_base_irpf"); } } }
         private decimal? _importe_base_irpf;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidacione Liquidacione
+        {
+            get { return _liquidacione; }
+            set
+            {
+                if (!ReferenceEquals(_liquidacione, value))
+                {
+                    var previousValue = _liquidacione;
+                    _liquidacione = value;
+                    FixupLiquidacione(previousValue);
+                    OnNavigationPropertyChanged("Liquidacione");
+                }
+            }
+        }
+        private Liquidacione _liquidacione;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidacione = null;
+        }
+
+        private void FixupLiquidacione(Liquidacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_ivas.Contains(this))
+            {
+                previousValue.Liquidaciones_ivas.Remove(this);
+            }
+            if (Liquidacione != null)
+            {
+                Liquidacione.Liquidaciones_ivas.Add(this);
+                Fk_liquidacion = Liquidacione.Id;
+            }
+            RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
         #endregion
     }
 }

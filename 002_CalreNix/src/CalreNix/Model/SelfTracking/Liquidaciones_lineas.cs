@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Liquidacione))]
     [KnownType(typeof(Liquidaciones_parametros))]
     public partial class Liquidaciones_lineas : SelfTrackingEntityBase
     {
@@ -119,6 +120,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Liquidacione Liquidacione
+        {
+            get { return _liquidacione; }
+            set
+            {
+                if (!ReferenceEquals(_liquidacione, value))
+                {
+                    var previousValue = _liquidacione;
+                    _liquidacione = value;
+                    FixupLiquidacione(previousValue);
+                    OnNavigationPropertyChanged("Liquidacione");
+                }
+            }
+        }
+        private Liquidacione _liquidacione;
+
+        [DataMember]
+        [XmlIgnore]
         public TrackableCollection<Liquidaciones_parametros> Liquidaciones_parametros
         {
             get
@@ -140,6 +159,7 @@ namespace CalreNix
         protected override void ClearNavigationProperties()
         {
             Centro = null;
+            Liquidacione = null;
             Liquidaciones_parametros.Clear();
         }
 
@@ -161,11 +181,46 @@ namespace CalreNix
             RecordReferenceChange("Centro", previousValue, Centro);
         }
 
+        private void FixupLiquidacione(Liquidacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_lineas.Contains(this))
+            {
+                previousValue.Liquidaciones_lineas.Remove(this);
+            }
+            if (Liquidacione != null)
+            {
+                Liquidacione.Liquidaciones_lineas.Add(this);
+                Fk_liquidacion = Liquidacione.Id;
+            }
+            RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
         private void FixupLiquidaciones_parametros(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_parametros item in e.NewItems)
+                {
+                    item.Liquidaciones_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_parametros item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidaciones_lineas, this))
+                    {
+                        item.Liquidaciones_lineas = null;
+                    }
+                }
             }
             RecordCollectionChange("Liquidaciones_parametros", e);
         }

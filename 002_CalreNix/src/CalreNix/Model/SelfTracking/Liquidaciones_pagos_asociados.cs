@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidacione))]
     public partial class Liquidaciones_pagos_asociados : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -46,6 +47,57 @@ namespace CalreNix
         [DataMember]
         public decimal? Importe_iva { get { return _importe_iva; } set { if (_importe_iva != value) { _importe_iva = value; OnPropertyChanged("Importe_iva"); } } }
         private decimal? _importe_iva;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidacione Liquidacione
+        {
+            get { return _liquidacione; }
+            set
+            {
+                if (!ReferenceEquals(_liquidacione, value))
+                {
+                    var previousValue = _liquidacione;
+                    _liquidacione = value;
+                    FixupLiquidacione(previousValue);
+                    OnNavigationPropertyChanged("Liquidacione");
+                }
+            }
+        }
+        private Liquidacione _liquidacione;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidacione = null;
+        }
+
+        private void FixupLiquidacione(Liquidacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_pagos_asociados.Contains(this))
+            {
+                previousValue.Liquidaciones_pagos_asociados.Remove(this);
+            }
+            if (Liquidacione != null)
+            {
+                Liquidacione.Liquidaciones_pagos_asociados.Add(this);
+                Fk_liquidacion = Liquidacione.Id;
+            }
+            else
+            {
+                Fk_liquidacion = null;
+            }
+            RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidaciones_lineas))]
     [KnownType(typeof(Parametros_analisis))]
     public partial class Liquidaciones_parametros : SelfTrackingEntityBase
     {
@@ -70,6 +71,24 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public Liquidaciones_lineas Liquidaciones_lineas
+        {
+            get { return _liquidaciones_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_liquidaciones_lineas, value))
+                {
+                    var previousValue = _liquidaciones_lineas;
+                    _liquidaciones_lineas = value;
+                    FixupLiquidaciones_lineas(previousValue);
+                    OnNavigationPropertyChanged("Liquidaciones_lineas");
+                }
+            }
+        }
+        private Liquidaciones_lineas _liquidaciones_lineas;
+
+        [DataMember]
+        [XmlIgnore]
         public Parametros_analisis Parametros_analisis
         {
             get { return _parametros_analisis; }
@@ -91,7 +110,27 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Liquidaciones_lineas = null;
             Parametros_analisis = null;
+        }
+
+        private void FixupLiquidaciones_lineas(Liquidaciones_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_parametros.Contains(this))
+            {
+                previousValue.Liquidaciones_parametros.Remove(this);
+            }
+            if (Liquidaciones_lineas != null)
+            {
+                Liquidaciones_lineas.Liquidaciones_parametros.Add(this);
+                Fk_liquidacion = Liquidaciones_lineas.Fk_liquidacion;
+                Linea = Liquidaciones_lineas.Linea;
+            }
+            RecordReferenceChange("Liquidaciones_lineas", previousValue, Liquidaciones_lineas);
         }
 
         private void FixupParametros_analisis(Parametros_analisis previousValue)

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidacione))]
     public partial class Liquidaciones_retenciones : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -46,6 +47,53 @@ namespace CalreNix
         [DataMember]
         public DateTime? Fecha_contabilizacion { get { return _fecha_contabilizacion; } set { if (_fecha_contabilizacion != value) { _fecha_contabilizacion = value; OnPropertyChanged("Fecha_contabilizacion"); } } }
         private DateTime? _fecha_contabilizacion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidacione Liquidacione
+        {
+            get { return _liquidacione; }
+            set
+            {
+                if (!ReferenceEquals(_liquidacione, value))
+                {
+                    var previousValue = _liquidacione;
+                    _liquidacione = value;
+                    FixupLiquidacione(previousValue);
+                    OnNavigationPropertyChanged("Liquidacione");
+                }
+            }
+        }
+        private Liquidacione _liquidacione;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidacione = null;
+        }
+
+        private void FixupLiquidacione(Liquidacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_retenciones.Contains(this))
+            {
+                previousValue.Liquidaciones_retenciones.Remove(this);
+            }
+            if (Liquidacione != null)
+            {
+                Liquidacione.Liquidaciones_retenciones.Add(this);
+                Fk_liquidacion = Liquidacione.Id;
+            }
+            RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Lotes_añadas))]
     [KnownType(typeof(Lotes_variedades))]
     public partial class Lote : SelfTrackingEntityBase
     {
@@ -85,6 +86,23 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
+        public TrackableCollection<Lotes_añadas> Lotes_añadas
+        {
+            get
+            {
+                if (_lotes_añadas == null)
+                {
+                    _lotes_añadas = new TrackableCollection<Lotes_añadas>();
+                    _lotes_añadas.CollectionChanged += FixupLotes_añadas;
+                }
+                return _lotes_añadas;
+            }
+            set { SetCollection(ref _lotes_añadas, value, FixupLotes_añadas, "Lotes_añadas"); }
+        }
+        private TrackableCollection<Lotes_añadas> _lotes_añadas;
+
+        [DataMember]
+        [XmlIgnore]
         public TrackableCollection<Lotes_variedades> Lotes_variedades
         {
             get
@@ -105,7 +123,34 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
+            Lotes_añadas.Clear();
             Lotes_variedades.Clear();
+        }
+
+        private void FixupLotes_añadas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lotes_añadas item in e.NewItems)
+                {
+                    item.Lote = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lotes_añadas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Lote, this))
+                    {
+                        item.Lote = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes_añadas", e);
         }
 
         private void FixupLotes_variedades(object sender, NotifyCollectionChangedEventArgs e)
@@ -113,6 +158,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lotes_variedades item in e.NewItems)
+                {
+                    item.Lote = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lotes_variedades item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Lote, this))
+                    {
+                        item.Lote = null;
+                    }
+                }
             }
             RecordCollectionChange("Lotes_variedades", e);
         }

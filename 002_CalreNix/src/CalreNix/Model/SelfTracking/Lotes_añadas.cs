@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Lote))]
     public partial class Lotes_añadas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -22,6 +23,53 @@ namespace CalreNix
         [DataMember]
         public decimal? Proporcion { get { return _proporcion; } set { if (_proporcion != value) { _proporcion = value; OnPropertyChanged("Proporcion"); } } }
         private decimal? _proporcion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Lote Lote
+        {
+            get { return _lote; }
+            set
+            {
+                if (!ReferenceEquals(_lote, value))
+                {
+                    var previousValue = _lote;
+                    _lote = value;
+                    FixupLote(previousValue);
+                    OnNavigationPropertyChanged("Lote");
+                }
+            }
+        }
+        private Lote _lote;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Lote = null;
+        }
+
+        private void FixupLote(Lote previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes_añadas.Contains(this))
+            {
+                previousValue.Lotes_añadas.Remove(this);
+            }
+            if (Lote != null)
+            {
+                Lote.Lotes_añadas.Add(this);
+                Fk_id_lote = Lote.Id;
+            }
+            RecordReferenceChange("Lote", previousValue, Lote);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Lote))]
     public partial class Lotes_variedades : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -31,6 +32,53 @@ namespace CalreNix
         [DataMember]
         public long? Num_eti_hasta { get { return _num_eti_hasta; } set { if (_num_eti_hasta != value) { _num_eti_hasta = value; OnPropertyChanged("Num_eti_hasta"); } } }
         private long? _num_eti_hasta;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Lote Lote
+        {
+            get { return _lote; }
+            set
+            {
+                if (!ReferenceEquals(_lote, value))
+                {
+                    var previousValue = _lote;
+                    _lote = value;
+                    FixupLote(previousValue);
+                    OnNavigationPropertyChanged("Lote");
+                }
+            }
+        }
+        private Lote _lote;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Lote = null;
+        }
+
+        private void FixupLote(Lote previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes_variedades.Contains(this))
+            {
+                previousValue.Lotes_variedades.Remove(this);
+            }
+            if (Lote != null)
+            {
+                Lote.Lotes_variedades.Add(this);
+                Fk_id_lote = Lote.Id;
+            }
+            RecordReferenceChange("Lote", previousValue, Lote);
+        }
+
         #endregion
     }
 }

@@ -316,6 +316,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Op_Componentes item in e.NewItems)
+                {
+                    item.Op = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Op_Componentes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Op, this))
+                    {
+                        item.Op = null;
+                    }
+                }
+            }
             RecordCollectionChange("Op_Componentes", e);
         }
 
@@ -325,6 +342,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Op_cierres item in e.NewItems)
+                {
+                    item.Op = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Op_cierres item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Op, this))
+                    {
+                        item.Op = null;
+                    }
+                }
+            }
             RecordCollectionChange("Op_cierres", e);
         }
 
@@ -333,6 +367,23 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Op_componentes_lotes item in e.NewItems)
+                {
+                    item.Op = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Op_componentes_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Op, this))
+                    {
+                        item.Op = null;
+                    }
+                }
             }
             RecordCollectionChange("Op_componentes_lotes", e);
         }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Op))]
     public partial class Op_Componentes : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -43,6 +44,53 @@ namespace CalreNix
         [DataMember]
         public bool? Fuera_escandallo { get { return _fuera_escandallo; } set { if (_fuera_escandallo != value) { _fuera_escandallo = value; OnPropertyChanged("Fuera_escandallo"); } } }
         private bool? _fuera_escandallo;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Op Op
+        {
+            get { return _op; }
+            set
+            {
+                if (!ReferenceEquals(_op, value))
+                {
+                    var previousValue = _op;
+                    _op = value;
+                    FixupOp(previousValue);
+                    OnNavigationPropertyChanged("Op");
+                }
+            }
+        }
+        private Op _op;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Op = null;
+        }
+
+        private void FixupOp(Op previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Op_Componentes.Contains(this))
+            {
+                previousValue.Op_Componentes.Remove(this);
+            }
+            if (Op != null)
+            {
+                Op.Op_Componentes.Add(this);
+                Fk_op = Op.Id;
+            }
+            RecordReferenceChange("Op", previousValue, Op);
+        }
+
         #endregion
     }
 }

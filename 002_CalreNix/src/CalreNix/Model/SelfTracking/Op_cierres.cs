@@ -97,8 +97,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Op_cierres.Contains(this))
+            {
+                previousValue.Op_cierres.Remove(this);
+            }
             if (Op != null)
             {
+                Op.Op_cierres.Add(this);
                 Fk_op = Op.Id;
             }
             RecordReferenceChange("Op", previousValue, Op);

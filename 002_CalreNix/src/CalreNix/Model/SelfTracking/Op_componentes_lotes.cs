@@ -125,8 +125,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Op_componentes_lotes.Contains(this))
+            {
+                previousValue.Op_componentes_lotes.Remove(this);
+            }
             if (Op != null)
             {
+                Op.Op_componentes_lotes.Add(this);
                 Fk_op = Op.Id;
             }
             RecordReferenceChange("Op", previousValue, Op);

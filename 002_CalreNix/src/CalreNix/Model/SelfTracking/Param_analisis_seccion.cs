@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Parametros_analisis))]
     public partial class Param_analisis_seccion : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -46,6 +47,53 @@ namespace CalreNix
         [DataMember]
         public int? Fk_seccion { get { return _fk_seccion; } set { if (_fk_seccion != value) { ChangeTracker.RecordOriginalValue("Fk_seccion", _fk_seccion); _fk_seccion = value; OnPropertyChanged("Fk_seccion"); } } }
         private int? _fk_seccion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Parametros_analisis Parametros_analisis
+        {
+            get { return _parametros_analisis; }
+            set
+            {
+                if (!ReferenceEquals(_parametros_analisis, value))
+                {
+                    var previousValue = _parametros_analisis;
+                    _parametros_analisis = value;
+                    FixupParametros_analisis(previousValue);
+                    OnNavigationPropertyChanged("Parametros_analisis");
+                }
+            }
+        }
+        private Parametros_analisis _parametros_analisis;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Parametros_analisis = null;
+        }
+
+        private void FixupParametros_analisis(Parametros_analisis previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Param_analisis_seccion.Contains(this))
+            {
+                previousValue.Param_analisis_seccion.Remove(this);
+            }
+            if (Parametros_analisis != null)
+            {
+                Parametros_analisis.Param_analisis_seccion.Add(this);
+                Codigo_parametro = Parametros_analisis.Codigo;
+            }
+            RecordReferenceChange("Parametros_analisis", previousValue, Parametros_analisis);
+        }
+
         #endregion
     }
 }

@@ -105,6 +105,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Param_analisis_seccion item in e.NewItems)
+                {
+                    item.Parametros_analisis = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Param_analisis_seccion item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Parametros_analisis, this))
+                    {
+                        item.Parametros_analisis = null;
+                    }
+                }
+            }
             RecordCollectionChange("Param_analisis_seccion", e);
         }
 

@@ -1706,6 +1706,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Personas_direcciones item in e.NewItems)
+                {
+                    item.Persona = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Personas_direcciones item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona, this))
+                    {
+                        item.Persona = null;
+                    }
+                }
+            }
             RecordCollectionChange("Personas_direcciones", e);
         }
 

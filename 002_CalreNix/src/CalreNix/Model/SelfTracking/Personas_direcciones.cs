@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Pais))]
+    [KnownType(typeof(Persona))]
     public partial class Personas_direcciones : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -161,12 +162,31 @@ namespace CalreNix
         }
         private Pais _pais1;
 
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona
+        {
+            get { return _persona; }
+            set
+            {
+                if (!ReferenceEquals(_persona, value))
+                {
+                    var previousValue = _persona;
+                    _persona = value;
+                    FixupPersona(previousValue);
+                    OnNavigationPropertyChanged("Persona");
+                }
+            }
+        }
+        private Persona _persona;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Pais1 = null;
+            Persona = null;
         }
 
         private void FixupPais1(Pais previousValue)
@@ -184,6 +204,28 @@ namespace CalreNix
                 fk_pais = null;
             }
             RecordReferenceChange("Pais1", previousValue, Pais1);
+        }
+
+        private void FixupPersona(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Personas_direcciones.Contains(this))
+            {
+                previousValue.Personas_direcciones.Remove(this);
+            }
+            if (Persona != null)
+            {
+                Persona.Personas_direcciones.Add(this);
+                Codigo_persona = Persona.Codigo;
+            }
+            else
+            {
+                Codigo_persona = null;
+            }
+            RecordReferenceChange("Persona", previousValue, Persona);
         }
 
         #endregion

@@ -144,6 +144,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Plantilla_repartos_desglose item in e.NewItems)
+                {
+                    item.Plantilla_repartos = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Plantilla_repartos_desglose item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Plantilla_repartos, this))
+                    {
+                        item.Plantilla_repartos = null;
+                    }
+                }
+            }
             RecordCollectionChange("Plantilla_repartos_desglose", e);
         }
 

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Plantilla_repartos))]
     public partial class Plantilla_repartos_desglose : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -22,6 +23,53 @@ namespace CalreNix
         [DataMember]
         public short Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private short _porcentaje;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Plantilla_repartos Plantilla_repartos
+        {
+            get { return _plantilla_repartos; }
+            set
+            {
+                if (!ReferenceEquals(_plantilla_repartos, value))
+                {
+                    var previousValue = _plantilla_repartos;
+                    _plantilla_repartos = value;
+                    FixupPlantilla_repartos(previousValue);
+                    OnNavigationPropertyChanged("Plantilla_repartos");
+                }
+            }
+        }
+        private Plantilla_repartos _plantilla_repartos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Plantilla_repartos = null;
+        }
+
+        private void FixupPlantilla_repartos(Plantilla_repartos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Plantilla_repartos_desglose.Contains(this))
+            {
+                previousValue.Plantilla_repartos_desglose.Remove(this);
+            }
+            if (Plantilla_repartos != null)
+            {
+                Plantilla_repartos.Plantilla_repartos_desglose.Add(this);
+                Fk_plantilla = Plantilla_repartos.Codigo;
+            }
+            RecordReferenceChange("Plantilla_repartos", previousValue, Plantilla_repartos);
+        }
+
         #endregion
     }
 }

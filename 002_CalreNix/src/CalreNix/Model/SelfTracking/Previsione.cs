@@ -134,6 +134,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Previsiones_lineas item in e.NewItems)
+                {
+                    item.Previsione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsiones_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Previsione, this))
+                    {
+                        item.Previsione = null;
+                    }
+                }
+            }
             RecordCollectionChange("Previsiones_lineas", e);
         }
 

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Previsione))]
     public partial class Previsiones_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -70,6 +71,54 @@ namespace CalreNix
         [DataMember]
         public string Fk_persona { get { return _fk_persona; } set { if (_fk_persona != value) { ChangeTracker.RecordOriginalValue("Fk_persona", _fk_persona); _fk_persona = value; OnPropertyChanged("Fk_persona"); } } }
         private string _fk_persona;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Previsione Previsione
+        {
+            get { return _previsione; }
+            set
+            {
+                if (!ReferenceEquals(_previsione, value))
+                {
+                    var previousValue = _previsione;
+                    _previsione = value;
+                    FixupPrevisione(previousValue);
+                    OnNavigationPropertyChanged("Previsione");
+                }
+            }
+        }
+        private Previsione _previsione;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Previsione = null;
+        }
+
+        private void FixupPrevisione(Previsione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones_lineas.Contains(this))
+            {
+                previousValue.Previsiones_lineas.Remove(this);
+            }
+            if (Previsione != null)
+            {
+                Previsione.Previsiones_lineas.Add(this);
+                Serie = Previsione.Serie;
+                Numero = Previsione.Numero;
+            }
+            RecordReferenceChange("Previsione", previousValue, Previsione);
+        }
+
         #endregion
     }
 }

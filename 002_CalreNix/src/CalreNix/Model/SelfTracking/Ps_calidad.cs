@@ -144,6 +144,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Ps_calidad_albs item in e.NewItems)
+                {
+                    item.Ps_calidad = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Ps_calidad_albs item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Ps_calidad, this))
+                    {
+                        item.Ps_calidad = null;
+                    }
+                }
+            }
             RecordCollectionChange("Ps_calidad_albs", e);
         }
 

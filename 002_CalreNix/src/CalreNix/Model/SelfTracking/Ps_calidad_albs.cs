@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Ps_calidad))]
     public partial class Ps_calidad_albs : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -37,6 +38,57 @@ namespace CalreNix
         [DataMember]
         public string Copage { get { return _copage; } set { if (_copage != value) { _copage = value; OnPropertyChanged("Copage"); } } }
         private string _copage;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Ps_calidad Ps_calidad
+        {
+            get { return _ps_calidad; }
+            set
+            {
+                if (!ReferenceEquals(_ps_calidad, value))
+                {
+                    var previousValue = _ps_calidad;
+                    _ps_calidad = value;
+                    FixupPs_calidad(previousValue);
+                    OnNavigationPropertyChanged("Ps_calidad");
+                }
+            }
+        }
+        private Ps_calidad _ps_calidad;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Ps_calidad = null;
+        }
+
+        private void FixupPs_calidad(Ps_calidad previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Ps_calidad_albs.Contains(this))
+            {
+                previousValue.Ps_calidad_albs.Remove(this);
+            }
+            if (Ps_calidad != null)
+            {
+                Ps_calidad.Ps_calidad_albs.Add(this);
+                Fk_cabecera = Ps_calidad.Id;
+            }
+            else
+            {
+                Fk_cabecera = null;
+            }
+            RecordReferenceChange("Ps_calidad", previousValue, Ps_calidad);
+        }
+
         #endregion
     }
 }

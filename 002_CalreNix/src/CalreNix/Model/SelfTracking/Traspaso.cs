@@ -188,6 +188,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Traspasos_lineas item in e.NewItems)
+                {
+                    item.Traspaso = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Traspasos_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Traspaso, this))
+                    {
+                        item.Traspaso = null;
+                    }
+                }
+            }
             RecordCollectionChange("Traspasos_lineas", e);
         }
 

@@ -103,8 +103,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Traspasos_lineas.Contains(this))
+            {
+                previousValue.Traspasos_lineas.Remove(this);
+            }
             if (Traspaso != null)
             {
+                Traspaso.Traspasos_lineas.Add(this);
                 Fk_traspaso = Traspaso.Id;
             }
             else

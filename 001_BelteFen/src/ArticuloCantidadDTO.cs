@@ -1,0 +1,9 @@
+namespace BelteFen
+{
+    /// <summary>Quantity of an article.</summary>
+    public class ArticuloCantidadDTO
+    {
+        public string Articulo { get; set; }
+        public decimal Cantidad { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the Articulos_costes_conf entity: its scalar columns, same names and types.</summary>
+    public partial class Articulos_costes_confDto
+    {
+        public Guid Id { get; set; }
+        public string Fk_articulo { get; set; }
+        public int Fk_centro { get; set; }
+        public DateTime Fecha_desde { get; set; }
+        public decimal? Coste_estandard { get; set; }
+        public decimal? Coste_optimo { get; set; }
+        public decimal? Pc_desviacion_alerta { get; set; }
+        public short? Fk_plantilla_reparto_1 { get; set; }
+        public short? Fk_plantilla_reparto_2 { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the CRM_Intereses entity: its scalar columns, same names and types.</summary>
+    public partial class CRM_InteresesDto
+    {
+        public int Id { get; set; }
+        public string Nombre { get; set; }
+        public int? Fk_sector { get; set; }
+        public int Orden { get; set; }
+        public bool Activo { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace BelteFen
+{
+    /// <summary>Sales of an article to one shipping country: quantity, amount and average price.</summary>
+    public class PaisEnvArticuloImportesCantidadPrecioMedio
+    {
+        public string PaisEnv { get; set; }
+        public string Articulo { get; set; }
+        public string Nombre_articulo { get; set; }
+        public decimal? Cantidad { get; set; }
+        public decimal? Importe { get; set; }
+        public decimal? Precio_medio { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the Persona_socio entity: its scalar columns, same names and types.</summary>
+    public partial class Persona_socioDto
+    {
+        public Guid Id { get; set; }
+        public string Fk_persona { get; set; }
+        public string Fk_persona_relacionada { get; set; }
+        public string Num_socio { get; set; }
+        public int? Fk_seccion { get; set; }
+        public byte? Tipo_socio { get; set; }
+        public decimal? Importe_aportacion { get; set; }
+        public DateTime? Fecha_alta { get; set; }
+        public DateTime? Fecha_baja { get; set; }
+        public byte? Motivo_baja { get; set; }
+        public string Notas { get; set; }
+    }
+}

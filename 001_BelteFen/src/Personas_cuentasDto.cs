@@ -1,0 +1,23 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the Personas_cuentas entity: its scalar columns, same names and types.</summary>
+    public partial class Personas_cuentasDto
+    {
+        public long Codigo { get; set; }
+        public string Codigo_persona { get; set; }
+        public string Entidad { get; set; }
+        public string Oficina { get; set; }
+        public string Dc { get; set; }
+        public string Cuenta { get; set; }
+        public string Iban { get; set; }
+        public bool Predeterminada { get; set; }
+        public string Descripcion { get; set; }
+        public bool Sepa_19_adeudos { get; set; }
+        public bool Sepa_34_transferencias { get; set; }
+        public bool Sepa_58 { get; set; }
+        public string Cuenta_seccion_credito { get; set; }
+        public string Bic { get; set; }
+    }
+}

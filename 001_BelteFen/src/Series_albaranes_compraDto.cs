@@ -1,0 +1,19 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the Series_albaranes_compra entity: its scalar columns, same names and types.</summary>
+    public partial class Series_albaranes_compraDto
+    {
+        public string Serie { get; set; }
+        public string Descripcion { get; set; }
+        public long? Ultimo_numero { get; set; }
+        public bool No_calculo_pmp { get; set; }
+        public bool? Cerrada { get; set; }
+        public string Report_habitual { get; set; }
+        public bool? Proceso_act_tarifa_auto { get; set; }
+        public int? Fk_centro { get; set; }
+        public int? Fk_empresa_habitual { get; set; }
+        public bool? No_integrar { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the Series_documentos_sepa entity: its scalar columns, same names and types.</summary>
+    public partial class Series_documentos_sepaDto
+    {
+        public string Serie { get; set; }
+        public string Descripcion { get; set; }
+        public long? Ultimo_numero { get; set; }
+        public bool? Cerrada { get; set; }
+    }
+}

@@ -1,0 +1,98 @@
+namespace BelteFen
+{
+    /// <summary>
+    /// Kind of series (the series tables of each kind of document, the stock movements, payments…).
+    /// The files name some kinds in several ways; each other spelling is the same value as the name
+    /// it follows.
+    /// </summary>
+    public enum TipoSerie
+    {
+        Consultar = 0,
+        Venta = 1,
+
+        PresupuestosVenta = 10,
+        PresupuestoVenta = PresupuestosVenta,
+        ContratosVenta = 11,
+        PedidosVenta = 12,
+        PedidoVenta = PedidosVenta,
+        AlbaranesVenta = 13,
+        ALBARAN_VENTA = AlbaranesVenta,
+        AlbaranVenta = AlbaranesVenta,
+        FacturasVenta = 14,
+        FacturaVenta = FacturasVenta,
+        FacturasSimpli = 15,
+        FacturaVentaSimpl = FacturasSimpli,
+
+        PedidosCompra = 20,
+        PedidoCompra = PedidosCompra,
+        AlbaranesCompra = 21,
+        AlbaranCompra = AlbaranesCompra,
+        SERIE_ALB_COMPRA = AlbaranesCompra,
+        FacturasCompra = 22,
+        FacturaCompra = FacturasCompra,
+        Contrato = 23,
+
+        AlbaranesLiquidacion = 30,
+        AlbaranLiquidacion = AlbaranesLiquidacion,
+        AlbaranLiq = AlbaranesLiquidacion,
+        LiquidacionesCompraYFacturasCompra = 31,
+        LiquidacionesVenta = 32,
+        LiquidacionesATerceros = 33,
+        LiquidacionTerceros = LiquidacionesATerceros,
+
+        OrdenesProduccion = 40,
+        OP = OrdenesProduccion,
+        Op = OrdenesProduccion,
+        ProduccionOP = OrdenesProduccion,
+        MOVIMIENTO = 41,
+        SerieTraspasosMP = 42,
+        TraspasosStock = 43,
+        Inventap = 44,
+        HojasCarga = 45,
+        HojaCarga = HojasCarga,
+        CargasDescargas = 46,
+        CargasPesajes = CargasDescargas,
+        Copage = 47,
+        Dav = 48,
+        DAV = Dav,
+        Calidad = 49,
+        CalidadLlotCompra = 50,
+        Expedientes = 51,
+        Previsiones = 52,
+        PagosCuenta = 53,
+        SepaLotes = 54,
+        FicherosSEPA = SepaLotes,
+        Entrada_caja = 55,
+        OtrosDocumentos = 56,
+        Otros = OtrosDocumentos,
+
+        // Kinds that only program 1 names.
+        Desconocida = 100,
+        AlbaranCompraDefecto,
+        AlbaranLiquidacionDefecto,
+        AlbaranVentaDefecto,
+        ArbolProductosTerminadosPPT,
+        Componentes,
+        Comprobante,
+        ContratoCompraDefecto,
+        ContratoVentaDefecto,
+        ExpedienteDefecto,
+        FacturaCompraDefecto,
+        FacturaVentaDefecto,
+        FacturaVentaDefectoDAV,
+        InventarioDefecto,
+        LiquidacionCompraDefecto,
+        LiquidacionControlDefectoDAV,
+        OpsFicticios,
+        OrdenPago,
+        PagosDefecto,
+        PagosEntregasADelegado,
+        PedidoCompraDefecto,
+        PedidoVentaDefecto,
+        PresupuestoVentaDefecto,
+        RecibosSimplificadosEntrega,
+        SerieProvision,
+        SerieTipoBalance,
+        TicketRestaurante
+    }
+}

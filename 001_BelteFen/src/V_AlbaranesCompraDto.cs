@@ -1,0 +1,56 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Row of the view V_AlbaranesCompra, the purchase counterpart of V_AlbaranesVenta: the same columns
+    /// (the party column is the one the queries filter by).</summary>
+    public partial class V_AlbaranesCompraDto
+    {
+        public int Fk_centro { get; set; }
+        public string Serie { get; set; }
+        public long Numero { get; set; }
+        public DateTime? Fecha { get; set; }
+        public DateTime? Fecha_hora { get; set; }
+        public decimal? Total_factura { get; set; }
+        public bool? Tpv { get; set; }
+        public DateTime? Fecha_hora_real { get; set; }
+        public long? Fk_doc_transporte { get; set; }
+        public int? Fk_empresa { get; set; }
+        public string codigo_persona { get; set; }
+        public int? EstadoAsociado { get; set; }
+        public string Su_referencia { get; set; }
+        public string Notas_factura { get; set; }
+        public string Notas_internas { get; set; }
+        public string Codigo_transportista { get; set; }
+        public string Representante1 { get; set; }
+        public string Numero_EMCS { get; set; }
+        public string Representante2 { get; set; }
+        public string NombreCompleto { get; set; }
+        public string Hoja_carga_serie { get; set; }
+        public long? Hoja_carga_numero { get; set; }
+        public decimal Cantidad_asociada { get; set; }
+        public decimal? Cantidad_anulada { get; set; }
+        public string Id_filtro { get; set; }
+        public int? Forma_pago { get; set; }
+        public Guid? Fk_cierre_caja { get; set; }
+        public short? Terminal { get; set; }
+        public string Usuario { get; set; }
+        public Guid? Codigo_direccion_envio { get; set; }
+        public string Codigo_ropo { get; set; }
+        public string num_carnet_aplicador { get; set; }
+        public string Dni_propietario_carnet_aplicador { get; set; }
+        public string Alb_Nombre_cliente { get; set; }
+        public string Alb_Identificacion_cliente { get; set; }
+        public string Alb_Municipio { get; set; }
+        public string Alb_Codigo_postal { get; set; }
+        public string Alb_Provincia { get; set; }
+        public string Alb_Pais { get; set; }
+        public int? Num_firmas_realizadas { get; set; }
+        public byte? Num_firmas_necesarias { get; set; }
+        public int? Num_firmas_pendientes { get; set; }
+        public bool? Firma_completa { get; set; }
+        public DateTime? Fecha_integracion { get; set; }
+        public string Hora { get; set; }
+        public DateTime? Fecha_cierre_caja { get; set; }
+    }
+}

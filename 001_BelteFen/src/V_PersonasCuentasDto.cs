@@ -1,0 +1,21 @@
+namespace BelteFen
+{
+    /// <summary>Row of the view V_PersonasCuentas: a bank account of a person.</summary>
+    public class V_PersonasCuentasDto
+    {
+        public long Codigo { get; set; }
+        public string Codigo_persona { get; set; }
+        public string Entidad { get; set; }
+        public string Oficina { get; set; }
+        public string Dc { get; set; }
+        public string Cuenta { get; set; }
+        public string Iban { get; set; }
+        public bool Predeterminada { get; set; }
+        public string Descripcion { get; set; }
+        public bool Sepa_19_adeudos { get; set; }
+        public bool Sepa_34_transferencias { get; set; }
+        public bool Sepa_58 { get; set; }
+        public string Cuenta_seccion_credito { get; set; }
+        public string Bic { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace BelteFen
+{
+    /// <summary>Transfer copy of the buzon_documento entity: its scalar columns, same names and types.</summary>
+    public partial class buzon_documentoDto
+    {
+        public int id { get; set; }
+        public string nombre { get; set; }
+        public DateTime fecha { get; set; }
+        public string fk_persona { get; set; }
+        public string extension { get; set; }
+        public int fk_tipo_documento { get; set; }
+        public DateTime? Fecha_creacion { get; set; }
+        public DateTime? Fecha_ultima_descarga { get; set; }
+        public int? id_exportacion { get; set; }
+        public string Usuario_creacion { get; set; }
+        public string Usuario_descarga { get; set; }
+        public DateTime? Fecha_importacion { get; set; }
+        public string Identificacion { get; set; }
+    }
+}

@@ -1,0 +1,3 @@
+-- Script_Views.sql: lotes separados por GO (GO y salto de línea CRLF) que ejecuta ActualizarVistasyCamposFijos (BBDD.cs).
+-- Se entrega vacío: el contenido del script no forma parte del código.
+GO

@@ -1,0 +1,3 @@
+-- Script_indices3.sql: lotes separados por GO (GO y salto de línea CRLF) que ejecuta Actualizacion_2016_05_01 (BBDD.4.cs).
+-- Se entrega vacío: el contenido del script no forma parte del código.
+GO

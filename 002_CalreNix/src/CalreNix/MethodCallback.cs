@@ -1,0 +1,5 @@
+namespace CalreNix
+{
+    /// <summary>Signature of the dated update steps of BBDD.</summary>
+    public delegate void MethodCallback();
+}

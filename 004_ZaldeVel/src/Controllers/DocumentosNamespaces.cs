@@ -1,0 +1,20 @@
+// Namespaces that the document controllers and DM classes (issue 5) import with `using` and that
+// hold none of the types those files use: other versions of the program and outside libraries that
+// are not part of this build (XAdES signing, DevExpress reporting). Declared empty so that the
+// directives resolve; no type is declared here.
+namespace ZaldeVel.Auth { }
+namespace ZaldeVel.DataAccess { }
+namespace ZaldeVel.Helpers { }
+namespace ZaldeVel.Adaptadores { }
+namespace ZaldeVel.Models.DB { }
+namespace ZaldeVel.SoporteNetCore.DataModels { }
+namespace SolrelorNetCoreData.Entities { }
+namespace SolrelorNetCoreDataDTOs { }
+namespace SolrelorNetCoreDataDTOs.DTOModelsPropios { }
+namespace CALREREL_licencias { }
+namespace BelteFen.Common { }
+namespace FirmaXadesNetCore { }
+namespace FirmaXadesNetCore.Signature { }
+namespace FirmaXadesNetCore.Crypto { }
+namespace DevExpress.XtraPrinting { }
+namespace DevExpress.XtraReports.UI { }

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace ZaldeVel.DataModels;
+
+/// <summary>
+/// This is a catalogue of reasons for discarding a contact or an opportunity. Activo hides an entry without breaking the references to it.
+/// </summary>
+public class CRM_Motivos_Descarte
+{
+    [Key]
+    public int Id { get; set; }
+
+    [StringLength(100)]
+    public string Nombre { get; set; }
+
+    public int Orden { get; set; }
+
+    public bool Activo { get; set; }
+
+    [InverseProperty("Fk_motivo_descarteNavigation")]
+    public virtual ICollection<Contacto> Contacto { get; set; } = new List<Contacto>();
+
+    [InverseProperty("Fk_motivo_descarteNavigation")]
+    public virtual ICollection<CRM_Oportunidades> CRM_Oportunidades { get; set; } = new List<CRM_Oportunidades>();
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Globales
+{
+    /// <summary>
+    /// Conditions of the maximum-stock recalculation utility.
+    /// </summary>
+    [Serializable]
+    public class CondicionUtilidadEstocMax
+    {
+
+    }
+}

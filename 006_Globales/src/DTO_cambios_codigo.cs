@@ -1,0 +1,13 @@
+using System;
+
+namespace Globales
+{
+    /// <summary>
+    /// A code change (from one code to another).
+    /// </summary>
+    [Serializable]
+    public class DTO_cambios_codigo
+    {
+
+    }
+}

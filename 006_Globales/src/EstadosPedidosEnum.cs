@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace Globales
+{
+    public enum EstadosPedidosEnum
+    {
+        SERVIDO
+    }
+}

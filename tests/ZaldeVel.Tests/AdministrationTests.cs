@@ -1,0 +1,244 @@
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Xml.Linq;
+using BelteFen;
+using Microsoft.Extensions.Configuration;
+using Xunit;
+using ZaldeVel.DataModels;
+using ZaldeVel.DM;
+using ZaldeVel.Services;
+using ZaldeVel.Services.Licencias;
+using ZaldeVel.Services.Reto;
+
+namespace ZaldeVel.Tests;
+
+/// <summary>Starts the stand-ins of stubs/Integraciones (licence server, RETO, DeCA) on free loopback ports.</summary>
+public sealed class StandInsFixture : IDisposable
+{
+    private readonly Process proceso;
+    public string Licencias { get; }
+    public string Reto { get; }
+
+    public StandInsFixture()
+    {
+        Licencias = $"http://127.0.0.1:{Red.PuertoLibre()}";
+        Reto = $"http://127.0.0.1:{Red.PuertoLibre()}";
+        string deca = $"http://127.0.0.1:{Red.PuertoLibre()}";
+        string proyecto = Path.Combine(Red.RaizRepositorio(), "stubs", "Integraciones");
+        proceso = Process.Start(new ProcessStartInfo("dotnet", $"run --project \"{proyecto}\" --no-launch-profile -- {Licencias} {Reto} {deca}")
+        {
+            RedirectStandardOutput = true,
+            RedirectStandardError = true,
+        });
+        proceso.OutputDataReceived += (_, _) => { };
+        proceso.ErrorDataReceived += (_, _) => { };
+        proceso.BeginOutputReadLine();
+        proceso.BeginErrorReadLine();
+        Red.EsperarPuerto(new Uri(Reto).Port, proceso, TimeSpan.FromMinutes(3));
+    }
+
+    public void Dispose()
+    {
+        try { proceso.Kill(entireProcessTree: true); } catch (InvalidOperationException) { }
+        proceso.Dispose();
+    }
+}
+
+internal static class Red
+{
+    public static int PuertoLibre()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return puerto;
+    }
+
+    public static void EsperarPuerto(int puerto, Process proceso, TimeSpan limite)
+    {
+        var reloj = Stopwatch.StartNew();
+        while (reloj.Elapsed < limite)
+        {
+            if (proceso.HasExited) throw new InvalidOperationException($"{proceso.StartInfo.FileName} ended with {proceso.ExitCode}");
+            try { using var c = new TcpClient(); c.Connect(IPAddress.Loopback, puerto); return; }
+            catch (SocketException) { Thread.Sleep(200); }
+        }
+        throw new TimeoutException($"Nothing listens on 127.0.0.1:{puerto}");
+    }
+
+    public static string RaizRepositorio()
+    {
+        var dir = new DirectoryInfo(AppContext.BaseDirectory);
+        while (dir != null && !File.Exists(Path.Combine(dir.FullName, "BackEnd.sln"))) dir = dir.Parent;
+        return dir?.FullName ?? throw new DirectoryNotFoundException("BackEnd.sln");
+    }
+
+    public static string Ejecutar(string programa, string argumentos, string entrada = null)
+    {
+        using var p = Process.Start(new ProcessStartInfo(programa, argumentos)
+        {
+            RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = entrada != null,
+        });
+        if (entrada != null) { p.StandardInput.Write(entrada); p.StandardInput.Close(); }
+        string salida = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+        p.WaitForExit();
+        if (p.ExitCode != 0) throw new InvalidOperationException($"{programa} {argumentos}: {salida}");
+        return salida;
+    }
+}
+
+public class AdministrationTests : IClassFixture<StandInsFixture>
+{
+    private readonly StandInsFixture standIns;
+
+    public AdministrationTests(StandInsFixture standIns) => this.standIns = standIns;
+
+    // ---------- Licences ----------
+
+    [Fact]
+    public async Task Licence_renewal_is_refused_by_the_licence_server_stand_in()
+    {
+        IConfiguration config = new ConfigurationBuilder()
+            .AddInMemoryCollection(new Dictionary<string, string> { ["VersionSettings:UgServicioCoreBaseURL"] = standIns.Licencias + "/" })
+            .Build();
+        var cliente = new RaldaTiaLicenciasClient(new HttpClient(), config);
+        Guid instalacion = Guid.NewGuid();
+
+        var renovacion = await cliente.RenovarAsync(instalacion, "secreto", "HUELLA", "1.0");
+        var activacion = await cliente.ActivarAsync("CODIGO", "HUELLA", "maquina", "1.0");
+
+        Assert.False(renovacion.Ok);
+        Assert.Null(renovacion.Datos);
+        Assert.Equal("Rechazada", renovacion.Motivo);
+        Assert.Contains(instalacion.ToString(), renovacion.Mensaje);
+        Assert.False(activacion.Ok);
+        Assert.Equal("Rechazada", activacion.Motivo);
+    }
+
+    // ---------- RETO ----------
+
+    [Fact]
+    public async Task Reto_transaction_is_built_sent_and_the_stand_in_errors_come_back_translated()
+    {
+        var transaccion = new RetoTransaccionPreviewDto
+        {
+            Documentos = "AV A/7", Fecha_transaccion = new DateTime(2024, 3, 5), Operacion = DMReto.OperacionSalida,
+            Nif_destino = "B12345678", Nombre_destino = "Cliente",
+            Productos =
+            {
+                new RetoProductoDto { Num_registro = "ES-00123", Nombre = "Fungicida", Lote = "L1", Unidad = 3, Volumen = 12.5m },
+                new RetoProductoDto { Num_registro = null, Nombre = "Sin registro", Lote = "L2", Unidad = 9, Volumen = 1m },
+            },
+        };
+        string url = standIns.Reto + "/wsreto/services/wsreto.asmx";
+        var cliente = new RetoSoapClient("reto", "reto", url);
+
+        string datos = DMReto.DatosTransaccion(transaccion, "", "ROPO-1");
+        RetoWsRespuesta rechazo = await cliente.SaveTransaccionAsync(datos);
+        transaccion.Productos.RemoveAt(1);
+        RetoWsRespuesta aceptada = await cliente.SaveTransaccionAsync(DMReto.DatosTransaccion(transaccion, "A11111111", "ROPO-1"));
+        RetoWsRespuesta malaClave = await new RetoSoapClient("reto", "otra", url).GetItemsTransaccionAsync();
+
+        var enviado = XElement.Parse(datos);
+        Assert.Equal("05/03/2024", enviado.Element("Fecha").Value);
+        Assert.Equal("12", enviado.Element("Operacion").Value);
+        Assert.Equal(new[] { "12.5", "1" }, enviado.Descendants("Volumen").Select(v => v.Value));
+        Assert.Equal("ERROR", rechazo.Code);
+        Assert.Contains(rechazo.Errores, e => e.Causes == "Datos de la transacción" && e.Descripcion == "Falta el NIF de la empresa (A0003)");
+        Assert.Contains(rechazo.Errores, e => e.Causes == "Producto 2" && e.Descripcion.EndsWith("(A0018)"));
+        Assert.Contains(rechazo.Errores, e => e.Causes == "Producto 2" && e.Descripcion.StartsWith("El código de unidad RETO del artículo no es correcto"));
+        Assert.DoesNotContain(rechazo.Errores, e => e.Causes == "Producto 1");
+        Assert.Equal("OK", aceptada.Code);
+        Assert.True(int.TryParse(aceptada.Message, out _));
+        Assert.Equal("ERROR", malaClave.Code);
+        Assert.StartsWith("Usuario o contraseña del RETO incorrectos", malaClave.Message);
+    }
+
+    // ---------- Document storage (SFTP) ----------
+
+    [Fact]
+    public async Task Sftp_store_keeps_a_file_reads_it_back_and_deletes_it()
+    {
+        using var sshd = new SshdLoopback();
+        var parametros = new Parametros
+        {
+            FTP_protocolo = 1, FTP_host = "127.0.0.1", FTP_puerto = sshd.Puerto, FTP_usuario = SshdLoopback.Usuario,
+            FTP_password = sshd.Password, FTP_carpeta_base = "docs", FTP_huella_ssh = sshd.Huella,
+        };
+        IAlmacenDocumentacion almacen = AlmacenDocumentacion.Crear(parametros);
+        string ruta = AlmacenDocumentacion.ComponerRutaParcial("Empresa01", 1, "Facturación", "A/1");
+        byte[] contenido = Encoding.UTF8.GetBytes("factura A/1");
+
+        await almacen.SubirAsync(new MemoryStream(contenido), ruta, "a1.pdf");
+        using MemoryStream leido = await almacen.DescargarAsync(ruta, "a1.pdf");
+
+        Assert.IsType<SftpDocumentacion>(almacen);
+        Assert.Equal(contenido, leido.ToArray());
+        Assert.True(File.Exists(Path.Combine(sshd.Home, "docs", "Empresa01", "Facturacion", "A_$b_1", "a1.pdf")));
+        await almacen.BorrarAsync(ruta, "a1.pdf");
+        var noExiste = await Assert.ThrowsAsync<AlmacenDocumentacionException>(() => almacen.DescargarAsync(ruta, "a1.pdf"));
+        Assert.Equal(MotivoErrorAlmacen.NoExiste, noExiste.Motivo);
+
+        parametros.FTP_huella_ssh = "SHA256:" + Convert.ToBase64String(new byte[32]).TrimEnd('=');
+        var huella = await Assert.ThrowsAsync<AlmacenDocumentacionException>(() => AlmacenDocumentacion.Crear(parametros).DescargarAsync(ruta, "a1.pdf"));
+        Assert.Equal(MotivoErrorAlmacen.HuellaServidor, huella.Motivo);
+    }
+}
+
+/// <summary>
+/// Debian's openssh-server on a free loopback port, for one test: its own host key and config in a
+/// temporary folder, and a local account zaldevel-sftp (created when missing) with a fresh password.
+/// Needs /usr/sbin/sshd and root.
+/// </summary>
+internal sealed class SshdLoopback : IDisposable
+{
+    public const string Usuario = "zaldevel-sftp";
+    private readonly string carpeta = Directory.CreateTempSubdirectory("sshd-").FullName;
+    private readonly Process proceso;
+    public int Puerto { get; } = Red.PuertoLibre();
+    public string Password { get; } = "Pw" + Guid.NewGuid().ToString("N");
+    public string Huella { get; }
+    public string Home { get; }
+
+    public SshdLoopback()
+    {
+        if (!File.Exists("/usr/sbin/sshd"))
+            throw new InvalidOperationException("Needs Debian's openssh-server (/usr/sbin/sshd).");
+        string clave = Path.Combine(carpeta, "host_key");
+        Red.Ejecutar("ssh-keygen", $"-q -t ed25519 -N \"\" -f {clave}");
+        Huella = Red.Ejecutar("ssh-keygen", $"-l -E sha256 -f {clave}.pub").Split(' ')[1];
+        try { Red.Ejecutar("id", $"-u {Usuario}"); }
+        catch (InvalidOperationException) { Red.Ejecutar("useradd", $"-m -s /bin/sh {Usuario}"); }
+        Red.Ejecutar("chpasswd", "", $"{Usuario}:{Password}\n");
+        Home = Red.Ejecutar("sh", $"-c \"getent passwd {Usuario} | cut -d: -f6\"").Trim();
+        if (Directory.Exists(Path.Combine(Home, "docs"))) Directory.Delete(Path.Combine(Home, "docs"), true);
+        Directory.CreateDirectory("/run/sshd");
+        string config = Path.Combine(carpeta, "sshd_config");
+        File.WriteAllText(config, $"""
+            Port {Puerto}
+            ListenAddress 127.0.0.1
+            HostKey {clave}
+            PidFile {Path.Combine(carpeta, "sshd.pid")}
+            UsePAM no
+            PasswordAuthentication yes
+            KbdInteractiveAuthentication no
+            PermitRootLogin no
+            AllowUsers {Usuario}
+            Subsystem sftp internal-sftp
+            """);
+        proceso = Process.Start(new ProcessStartInfo("/usr/sbin/sshd", $"-D -e -f {config}") { RedirectStandardError = true });
+        proceso.ErrorDataReceived += (_, _) => { };
+        proceso.BeginErrorReadLine();
+        Red.EsperarPuerto(Puerto, proceso, TimeSpan.FromSeconds(20));
+    }
+
+    public void Dispose()
+    {
+        try { proceso.Kill(); } catch (InvalidOperationException) { }
+        proceso.Dispose();
+        Directory.Delete(carpeta, true);
+    }
+}

@@ -1,0 +1,261 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using BelteFen;
+using FuncionsControladorsNamespace;
+using Microsoft.EntityFrameworkCore;
+using Xunit;
+using ZaldeVel.Controllers;
+using ZaldeVel.DM;
+
+namespace ZaldeVel.Tests;
+
+// Documents (issue 5): a document's related data reloaded through IDocDatos and the totals
+// recalculated from it, as DocModel does on the server; due dates built from a payment method;
+// the SQL of the document queries (unified OData projections, filters by series, number, dates
+// and period).
+public class DocumentsTests
+{
+    /// <summary>In-memory IDocDatos: one currency, article A1 with one other tax, VAT by groups.</summary>
+    private sealed class Datos : IDocDatos
+    {
+        public ArticuloDocDto GetArticulo(string codigo) => GetArticulos(new[] { codigo }).TryGetValue(codigo, out var a) ? a : null;
+        public IDictionary<string, ArticuloDocDto> GetArticulos(IReadOnlyCollection<string> codigos) =>
+            codigos.Where(c => c == "A1").ToDictionary(c => c, c => new ArticuloDocDto { Codigo = "A1", Peso_bruto = 2.5m, Peso_neto = 2m });
+        public IReadOnlyList<ArticuloImpuestoDocDto> GetImpuestosArticulo(string codigo) => GetImpuestosArticulos(new[] { codigo })[codigo];
+        public IDictionary<string, IReadOnlyList<ArticuloImpuestoDocDto>> GetImpuestosArticulos(IReadOnlyCollection<string> codigos) =>
+            codigos.Where(c => c == "A1").ToDictionary(c => c, c => (IReadOnlyList<ArticuloImpuestoDocDto>)new List<ArticuloImpuestoDocDto>
+            {
+                new ArticuloImpuestoDocDto { Codigo_articulo = "A1", Codigo_impuesto = 7, Unidades = 2, ImpuestoEty = GetImpuesto(7) }
+            });
+        public ImpuestoDocDto GetImpuesto(short codigo) => codigo == 7
+            ? new ImpuestoDocDto { Codigo = 7, Valor_impuesto = 0.30m, Repercutir_total_documento = true, Fk_grupo_iva_ventas = 3, Fk_grupo_iva_compras = 4 }
+            : null;
+        public short? GetGrupoIvaPersona(string codigoPersona, bool compra) => codigoPersona == "C1" ? (compra ? (short)2 : (short)1) : null;
+        public IvasDto GetIvaByGrupos(short grupoPersona, short grupoArticulo) =>
+            (grupoPersona, grupoArticulo) switch
+            {
+                (1, 3) => new IvasDto { Codigo = 21, Pc_iva = 21 },
+                (2, 4) => new IvasDto { Codigo = 10, Pc_iva = 10 },
+                _ => null
+            };
+        public DivisasDto GetDivisa(short? codigo) => codigo == 1
+            ? new DivisasDto { Codigo = 1, Decimales_precio = 4, Decimales_importes = 2, Decimales_total_doc = 2, Decimales_pvp = 2 }
+            : null;
+    }
+
+    private static DocDM Documento(TipoDoc tipo, string articulo)
+    {
+        var doc = new DocDM { Tipo = tipo, Codigo_persona = "C1", Divisa = 1 };
+        doc.Docs_lineas.Add(new Doc_lineasDM { Id = Guid.NewGuid(), Fk_articulo = articulo, Codigo_iva = 1, Valor_iva = 21, Cantidad = 5, Precio_bruto = 10m, PVP = 10m });
+        return doc;
+    }
+
+    [Fact]
+    public void Reloaded_article_taxes_add_their_vat_to_the_sales_total()
+    {
+        var doc = Documento(TipoDoc.AlbaranVenta, "A1");
+
+        doc.RehidrataDesdeCero(new Datos());
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotales();
+
+        var linea = doc.Docs_lineas.Single();
+        Assert.Equal(2m, linea.ArticuloEty.Peso_neto);
+        var impuesto = Assert.Single(linea.Docs_lineas_impuestos);
+        Assert.Equal(10m, impuesto.Cantidad);          // 2 units a piece, 5 pieces
+        Assert.Equal(3.00m, impuesto.Importe_base);
+        Assert.Equal((short?)21, impuesto.Codigo_iva);
+        Assert.Equal(3.63m, impuesto.Importe_total);
+        Assert.Equal(3.63m, doc.Total_impuestos);
+        Assert.Equal(60.50m + 3.63m, doc.Total_factura);
+    }
+
+    [Fact]
+    public void Purchase_documents_take_the_purchase_vat_groups()
+    {
+        var doc = Documento(TipoDoc.AlbaranCompra, "A1");
+
+        doc.RehidrataDesdeCero(new Datos());
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotales();
+
+        var impuesto = Assert.Single(doc.Docs_lineas.Single().Docs_lineas_impuestos);
+        Assert.Equal((short?)10, impuesto.Codigo_iva);
+        Assert.Equal(3.30m, doc.Total_impuestos);
+    }
+
+    [Fact]
+    public void Unknown_articles_lose_what_they_held_and_carry_no_other_taxes()
+    {
+        var doc = Documento(TipoDoc.AlbaranVenta, "ZZ");
+        doc.Docs_lineas.Single().ArticuloEty = new ArticulosDto { Codigo = "ZZ", Peso_neto = 9m };
+
+        doc.RehidrataDesdeCero(new Datos());
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotales();
+
+        Assert.Null(doc.Docs_lineas.Single().ArticuloEty);
+        Assert.Empty(doc.Docs_impuestos);
+        Assert.Equal((byte?)2, doc.DivisaEty.Decimales_importes);
+        Assert.Equal(60.50m, doc.Total_factura);
+    }
+
+    [Fact]
+    public void DocModel_writes_the_header_discounts_and_the_currency_on_the_callers_document_before_the_totals()
+    {
+        using var contexto = new ZaldeVel.DataContext.SolrelorDbContext(
+            new DbContextOptionsBuilder<ZaldeVel.DataContext.SolrelorDbContext>().UseSqlServer("Server=127.0.0.1,1;Database=SinServidor").Options);
+        var doc = Documento(TipoDoc.FacturaVenta, "ZZ");
+        var divisa = new DivisasDto { Codigo = 1, Decimales_precio = 4, Decimales_importes = 2, Decimales_total_doc = 2 };
+        var modelo = new DocModel(contexto, null, null, doc);
+
+        modelo.ActualizaImportes(doc.Docs_lineas.Single(), 2, 5, divisa);
+        modelo.ActualizaSubTotalesYTotales();
+
+        Assert.Same(doc, modelo.doc);
+        Assert.Same(divisa, doc.DivisaEty);
+        Assert.Equal(2, doc.Dto_pp);
+        Assert.Equal(5, doc.Dto_esp);
+        Assert.Equal(46.55m, doc.Total_base);   // 50 less 5 % special (2.50), then 2 % prompt payment (0.95)
+        Assert.Equal(46.55m + doc.Total_iva, doc.Total_factura);
+    }
+
+    // ---- Due dates (DMCartera_vencimientos) ----
+
+    private static List<Doc_vencimientosDto> Vencimientos(decimal total, Formas_de_pagoDto fp, PersonasDto persona = null, bool cliente = true) =>
+        new DMCartera_vencimientos(null, null).GetVencimientosFromDTOSinServicio(new VencimientoGenerarNetCoreDto
+        {
+            Total_cobrar_pagar = total, FormaPagoEty = fp, Fk_forma_pago = fp.Codigo, Fecha_hora = new DateTime(2026, 1, 10, 17, 30, 0),
+            SerieTipoDoc = "FV", Serie_documento = "A", Numero_documento = 7, Fk_persona = "C1", PersonaEty = persona, IsCliente = cliente
+        }, "CTA1", null);
+
+    [Fact]
+    public void Due_dates_take_the_days_and_shares_of_the_payment_method_and_the_last_one_the_remainder()
+    {
+        var fp = new Formas_de_pagoDto { Codigo = 3, Numero_vencimientos = 3, Venc1 = 30, Venc1_pc = 50, Venc2 = 60, Venc2_pc = 25, Venc3 = 90, Venc3_pc = 25, Contrapartida_cobros = "5700" };
+
+        var v = Vencimientos(1000.01m, fp);
+
+        Assert.Equal(new decimal?[] { 500.00m, 250.00m, 250.01m }, v.Select(x => x.importe_vencimiento));
+        Assert.Equal(new DateTime?[] { new DateTime(2026, 2, 9), new DateTime(2026, 3, 11), new DateTime(2026, 4, 10) }, v.Select(x => x.fecha_vencimiento));
+        Assert.All(v, x => { Assert.Equal("CTA1", x.Fk_cuenta_banco_empresa); Assert.Equal("5700", x.Fk_cc_contrapartida); Assert.Equal(7, x.numero_documento); });
+    }
+
+    [Fact]
+    public void Due_dates_split_evenly_follow_the_cadence_the_month_end_and_the_partys_payment_days()
+    {
+        var fp = new Formas_de_pagoDto { Codigo = 4, Numero_vencimientos = 3, Importes_proporcionales = true, Venc1 = 30, Cadencia_vencimientos = 30, Venc_1_final_mes = true };
+        var persona = new PersonasDto { Codigo = "C1", Dia_pago1 = 5, Dia_pago2 = 20, Dia_pago_prov1 = 15 };
+
+        var cliente = Vencimientos(100m, fp, persona);
+        var proveedor = Vencimientos(100m, fp, persona, cliente: false);
+
+        Assert.Equal(new decimal?[] { 33.33m, 33.33m, 33.34m }, cliente.Select(x => x.importe_vencimiento));
+        // 9 February goes to the month end (28 February) and then to the next payment day, 5 March.
+        Assert.Equal(new DateTime?[] { new DateTime(2026, 3, 5), new DateTime(2026, 3, 20), new DateTime(2026, 4, 20) }, cliente.Select(x => x.fecha_vencimiento));
+        Assert.Equal(new DateTime?[] { new DateTime(2026, 3, 15), new DateTime(2026, 3, 15), new DateTime(2026, 4, 15) }, proveedor.Select(x => x.fecha_vencimiento));
+        Assert.Empty(Vencimientos(0m, fp, persona));
+    }
+
+    // ---- SQL of the document queries ----
+
+    [Fact]
+    public void Unified_document_queries_join_the_states_of_the_kinds_that_have_them()
+    {
+        string pedidos = DocsConsultaODataController.SqlCabeceras(TipoDoc.PedidoVenta);
+        Assert.Contains("FROM Ped_venta AS CAB", pedidos);
+        Assert.Contains("LEFT JOIN V_DocEstados AS EST ON EST.Tipo_doc = @tipoEstado", pedidos);
+        Assert.Contains("CAST(EST.Estado_carga AS int) AS Estado_secundario", pedidos);
+
+        string facturas = DocsConsultaODataController.SqlCabeceras(TipoDoc.FacturaCompra);
+        Assert.DoesNotContain("V_DocEstados", facturas);
+        Assert.Contains("CAB.SII_CSV AS SII_CSV", facturas);
+        Assert.Contains("CAB.Codigo_persona AS Codigo_persona", facturas);
+    }
+
+    [Fact]
+    public void Simplified_invoices_use_their_own_columns_and_keep_the_lot_on_the_line()
+    {
+        string cab = DocsConsultaODataController.SqlCabeceras(TipoDoc.FacturaVentaSimpl);
+        Assert.Contains("CAB.Fk_cliente AS Codigo_persona", cab);
+        Assert.Contains("CAB.Fk_divisa AS Divisa", cab);
+        Assert.Contains("NULL AS Total_cobrar_pagar", cab);
+        string lineas = DocsConsultaODataController.SqlLineas(TipoDoc.FacturaVentaSimpl);
+        Assert.Contains("CAST(LIN.Fk_codigo_iva AS smallint) AS Codigo_iva", lineas);
+        Assert.Contains("CAST(LIN.Bultos AS decimal(18, 4)) AS Bultos", lineas);
+
+        string lotes = DocsConsultaODataController.SqlLotes(TipoDoc.FacturaVentaSimpl);
+        Assert.Contains("FROM Facturas_simpl_lineas AS LIN", lotes);
+        Assert.Contains("WHERE ISNULL(LIN.Lote, '') <> ''", lotes);
+        Assert.Contains("INNER JOIN Alb_venta_lineas AS LIN ON LIN.Id = LOT.fk_Id_linea", DocsConsultaODataController.SqlLotes(TipoDoc.AlbaranVenta));
+        Assert.Null(DocsConsultaODataController.SqlLotes(TipoDoc.PresupuestoVenta));
+        Assert.Null(DocsConsultaODataController.SqlRepartos(TipoDoc.ContratoCompra));
+    }
+
+    private static string Filtro(object controlador, params object[] argumentos) =>
+        (string)controlador.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+            .Single(m => m.Name == "GetSqlFiltro" && m.GetParameters().Length == argumentos.Length)
+            .Invoke(controlador, argumentos);
+
+    [Fact]
+    public void Ticket_filters_take_series_number_and_terminal_ranges_and_whole_days()
+    {
+        var controlador = RuntimeHelpers.GetUninitializedObject(typeof(FacturasSimplificadasController));
+        var filtro = new FiltroBusquedaServicio
+        {
+            FechaInicio = new DateTime(2026, 3, 1, 10, 0, 0), FechaFin = new DateTime(2026, 3, 31),
+            NumeroDesde = 100, NumeroHasta = 200, TerminalDesde = 2, ListaSeries = new List<string> { "T1" }
+        };
+
+        string sql = Filtro(controlador, filtro);
+
+        Assert.Contains("AND (REGS.Serie_factura IS NULL AND REGS.Numero_factura IS NULL)", sql);
+        Assert.Contains("REGS.Fecha_hora>='20260301 00:00:00'", sql);
+        Assert.Contains("REGS.Fecha_hora<='20260331 23:59:59", sql);
+        Assert.Contains("REGS.Numero>=100", sql);
+        Assert.Contains("REGS.Numero<=200", sql);
+        Assert.Contains("REGS.Terminal>=2", sql);
+        Assert.DoesNotContain("REGS.Terminal<=", sql);
+        Assert.Contains("REGS.Serie IN @ListaSeries", sql);
+        Assert.DoesNotContain("Fk_cliente", sql);
+
+        filtro.RepetirYaFacturados = true;
+        Assert.DoesNotContain("Serie_factura", Filtro(controlador, filtro));
+    }
+
+    [Fact]
+    public void Period_filters_keep_to_the_chosen_period_inside_the_dates_asked()
+    {
+        var controlador = RuntimeHelpers.GetUninitializedObject(typeof(V_AlbaranesVentaController));
+        var filtro = new FiltroBusquedaServicio { FechaInicio = new DateTime(2026, 1, 15), FechaFin = new DateTime(2026, 3, 10), SerieAlbVenta = "AV" };
+
+        string enero = Filtro(controlador, FuncionsControladors.periodicityEnum.Mensual, 1, filtro);
+        string febrero = Filtro(controlador, FuncionsControladors.periodicityEnum.Mensual, 2, filtro);
+        string marzo = Filtro(controlador, FuncionsControladors.periodicityEnum.Mensual, 3, filtro);
+
+        Assert.Contains("REGS.Fecha_hora >= '20260115 00:00:00'", enero);
+        Assert.Contains("REGS.Fecha_hora >= '20260201 00:00:00'", febrero);
+        Assert.Contains("REGS.Fecha_hora <= '20260228 23:59:59", febrero);
+        Assert.Contains("REGS.Fecha_hora <= '20260310 23:59:59", marzo);
+        Assert.Contains("AND REGS.Serie=@SerieAlbVenta", febrero);
+    }
+
+    // ---- VeriFactu ----
+
+    [Fact]
+    public void VeriFactu_query_without_an_answer_from_the_proxy_comes_back_as_not_found()
+    {
+        // Nothing listens on this port of this machine, and the database is never reached.
+        OASGlobal.UrlTestVeriFactu = "http://127.0.0.1:9";
+        using var contexto = new ZaldeVel.DataContext.AgrocoopDbContext(
+            new DbContextOptionsBuilder<ZaldeVel.DataContext.AgrocoopDbContext>()
+                .UseSqlServer("Server=127.0.0.1,1;Database=SinServidor;Connect Timeout=1").Options);
+        var dms = new DMs(contexto, null, new ZalteLixParam());
+
+        var respuesta = dms.VeriFactuConsultaDocumento("u", new EmpresasDto { Verifactu_empresa_id = Guid.NewGuid() }, new DocDto { Serie = "A", Numero = 7 });
+
+        Assert.False(respuesta.Encontrado);
+        Assert.False(string.IsNullOrEmpty(respuesta.Mensaje));
+        Assert.Null(respuesta.CSV);
+    }
+}

@@ -1,0 +1,177 @@
+using System.Reflection;
+using AutoMapper;
+using BelteFen;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Controllers;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.Routing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.OData.Edm;
+using Xunit;
+using ZaldeVel.bases;
+using ZaldeVel.Funcions;
+
+namespace ZaldeVel.Tests;
+
+// The generic controllers: the SQL the table/view bases build from the query string, the
+// AutoMapper maps they use, the OData model and their routes in the running app.
+public class GenericControllersTests
+{
+	// The controllers of the bases (table CRUD, views, OData), found in the program's assembly.
+	private static readonly Type[] Controladores = typeof(BasesControladors<,>).Assembly.GetTypes()
+		.Where(t => !t.IsAbstract && !t.ContainsGenericParameters && typeof(ControllerBase).IsAssignableFrom(t) && BaseGenerica(t) != null)
+		.ToArray();
+
+	private static Type BaseGenerica(Type t)
+	{
+		for (var b = t.BaseType; b != null; b = b.BaseType)
+			if (b.IsGenericType && (b.GetGenericTypeDefinition() == typeof(BasesControladors<,>)
+				|| b.GetGenericTypeDefinition() == typeof(BasesODataController<,>)
+				|| b.GetGenericTypeDefinition() == typeof(BasesControladorsView<>)))
+				return b;
+		return null;
+	}
+
+	// Exposes the query-string filter pipeline of ControllerBaseBasics for one request.
+	private class Filtros : ControllerBaseBasics
+	{
+		public Filtros(string queryString)
+		{
+			ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() };
+			HttpContext.Request.QueryString = new QueryString(queryString);
+		}
+
+		public (string sql, Dictionary<string, string> valores) Sql(string taula, string[] columnes, bool count = false)
+		{
+			Dictionary<string, string> valores = null;
+			Dictionary<string, TipusComparacio> tipus = null;
+			SetParamsQuery(ref valores, ref tipus, GetParamsQuery(), columnes);
+			return (GetQuery(taula, valores, tipus, count).Result, valores);
+		}
+	}
+
+	private static readonly string[] Columnes = { "Codigo", "Descripcion", "Capacidad" };
+
+	[Fact]
+	public void Query_string_filters_become_parameters_on_the_tables_own_columns()
+	{
+		var (sql, valores) = new Filtros("?%Codigo%1=A1&%Descripcion%2=vino&%Descripcion%2_t=Like&%Capacidad%3=100&%Capacidad%3_t=MesGranIgual&%Inventada%4=x&Codigo=B")
+			.Sql("Almacenes", Columnes);
+
+		Assert.Equal(string.Join(Environment.NewLine,
+			"select * from Almacenes where 1=1",
+			" and Codigo = @p0",
+			" and Descripcion like '%' + @p1 + '%'",
+			" and Capacidad >= @p2", ""), sql);
+		Assert.DoesNotContain("A1", sql);
+
+		// The values are bound in the same order as the placeholders.
+		var p = Querys.GetQueryParameters(valores);
+		Assert.Equal(new[] { "A1", "vino", "100" }, new[] { "p0", "p1", "p2" }.Select(n => p.Get<string>(n)));
+		Assert.Equal(3, p.ParameterNames.Count());
+	}
+
+	[Fact]
+	public void Null_checks_take_no_value_and_count_replaces_the_select_list()
+	{
+		var (sql, valores) = new Filtros("?%Capacidad%1_t=EsNull&%Descripcion%2_t=EsNoNull").Sql("Almacenes", Columnes, count: true);
+
+		Assert.Empty(valores);
+		Assert.Equal(string.Join(Environment.NewLine,
+			"select count(*) from Almacenes where 1=1",
+			" and Capacidad is null",
+			" and Descripcion is not null", ""), sql);
+	}
+
+	[Theory]
+	[InlineData(TipusComparacio.Igual, "=")]
+	[InlineData(TipusComparacio.Diferent, "<>")]
+	[InlineData(TipusComparacio.Like, "like")]
+	[InlineData(TipusComparacio.MesGran, ">")]
+	[InlineData(TipusComparacio.MenysGran, "<")]
+	[InlineData(TipusComparacio.MesGranIgual, ">=")]
+	[InlineData(TipusComparacio.MenysGranIgual, "<=")]
+	[InlineData(TipusComparacio.EsNull, "is null")]
+	[InlineData(TipusComparacio.EsNoNull, "is not null")]
+	public void Each_comparison_type_has_its_operator(TipusComparacio tipus, string operador)
+		=> Assert.Equal(operador, new Filtros("").GetTipusComparacio(tipus));
+
+	[Fact]
+	public void An_unknown_comparison_type_fails_the_request()
+		=> Assert.Throws<ArgumentException>(() => new Filtros("?%Codigo%1=A&%Codigo%1_t=Parecido").Sql("Almacenes", Columnes));
+
+	// A table controller as the base leaves it after reading the table's columns and keys, for a
+	// request with the given query string (the catalog lookups need SQL Server).
+	private static ZaldeVel.Controllers.AccionController Accion(string queryString)
+	{
+		var c = (ZaldeVel.Controllers.AccionController)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(ZaldeVel.Controllers.AccionController));
+		var b = typeof(BasesControladors<AccionDto, ZaldeVel.DataModels.Accion>);
+		b.GetField("pks", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new[] { "Id" });
+		b.GetField("columns", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new[] { "Id", "Descripcion" });
+		b.GetField("fer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new MapperConfiguration(cfg => cfg.CreateMap<ZaldeVel.DataModels.Accion, AccionDto>().ReverseMap()).CreateMapper());
+		typeof(ControllerBaseBasics).GetField("regex_names_values", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new System.Text.RegularExpressions.Regex(@"%(\w+)%(\d+)"));
+		typeof(ControllerBaseBasics).GetField("regex_names_types_comp", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new System.Text.RegularExpressions.Regex(@"%(\w+)%(\d+)_t"));
+		c.ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() };
+		c.HttpContext.Request.QueryString = new QueryString(queryString);
+		return c;
+	}
+
+	[Fact]
+	public async Task An_update_names_every_key_of_the_table_and_the_keys_must_match_the_body()
+	{
+		var sinClave = await Accion("?%Descripcion%1=x").Update(new AccionDto { Id = 5 });
+		Assert.StartsWith("Para actualizar se tienen que enviar todas las claves primarias", Assert.IsType<BadRequestObjectResult>(sinClave).Value as string);
+
+		var otraClave = await Accion("?%Id%1=6").Update(new AccionDto { Id = 5 });
+		Assert.Equal("Las primary keys no concuerdan", Assert.IsType<BadRequestObjectResult>(otraClave).Value);
+	}
+
+	[Fact]
+	public void The_odata_model_holds_each_set_the_odata_controllers_serve_with_its_key()
+	{
+		IEdmModel model = ODataEdmModel.GetEdmModel();
+		var claves = model.EntityContainer.EntitySets().ToDictionary(s => s.Name, s => s.EntityType.Key().Select(k => k.Name).OrderBy(n => n).ToArray());
+
+		Assert.Equal(new[] { "Linea", "Numero", "Serie" }, claves["FacturasVentaLineasDynamic"]);
+		Assert.Equal(new[] { "Fk_contacto", "Fk_persona" }, claves["Personas_contactos"]);
+		Assert.Equal(new[] { "Codigo" }, claves["Almacenes"]);
+		Assert.Equal(new[] { "id" }, claves["V_Visitas"]);
+
+		// Every set an OData base controller routes under odata/ is in the model, keyed.
+		var sets = Controladores.Where(t => BaseGenerica(t).GetGenericTypeDefinition() == typeof(BasesODataController<,>))
+			.SelectMany(t => t.GetMethods().SelectMany(m => m.GetCustomAttributes<Microsoft.AspNetCore.Mvc.Routing.HttpMethodAttribute>()))
+			.Select(a => a.Template?.Split('/')[0]).Where(s => !string.IsNullOrEmpty(s)).Distinct().ToList();
+		Assert.NotEmpty(sets);
+		Assert.All(sets, s => Assert.True(claves.TryGetValue(s, out var k) && k.Length > 0, $"set {s}"));
+	}
+
+	[Fact]
+	public void Each_generic_controller_is_routed_in_the_running_app()
+	{
+		using var app = new WebApplicationFactory<Program>();
+		var rutas = app.Services.GetRequiredService<EndpointDataSource>().Endpoints.OfType<RouteEndpoint>()
+			.Select(e => e.Metadata.GetMetadata<ControllerActionDescriptor>()).Where(d => d != null)
+			.GroupBy(d => d.ControllerTypeInfo.AsType()).ToDictionary(g => g.Key, g => g.Select(d => d.AttributeRouteInfo?.Template).ToList());
+
+		Assert.All(Controladores, c => Assert.True(rutas.ContainsKey(c), $"{c.Name} has no route"));
+		// The inherited CRUD actions come with each table controller.
+		Assert.Contains("api/Accion/{size}/{n_pag}", rutas[typeof(ZaldeVel.Controllers.AccionController)]);
+		Assert.Contains("api/V_Visitas/view", rutas[typeof(ZaldeVel.Controllers.V_VisitasClasicoController)]);
+		Assert.Contains("odata/Almacenes", rutas[typeof(ZaldeVel.Controllers.AlmacenesODataController)]);
+	}
+
+	[Theory]
+	[InlineData("GET", "/api/Accion")]
+	[InlineData("POST", "/api/Accion")]
+	[InlineData("GET", "/api/V_Visitas/view")]
+	[InlineData("GET", "/odata/Almacenes")]
+	public async Task A_request_reaches_one_action_and_asks_for_a_token(string metodo, string ruta)
+	{
+		// One endpoint per route and verb (the bases' public helpers are no actions), so the
+		// request gets as far as the [Authorize] check.
+		using var app = new WebApplicationFactory<Program>();
+		var respuesta = await app.CreateClient().SendAsync(new HttpRequestMessage(new HttpMethod(metodo), ruta));
+		Assert.Equal(System.Net.HttpStatusCode.Unauthorized, respuesta.StatusCode);
+	}
+}
