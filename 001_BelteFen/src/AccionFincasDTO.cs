@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>An action on a farm plot for the mobile app: an incident (Incidencia) of the app's type on a project (the plot, whose description is Finca), with its dates, notes, resolution and flags.</summary>
+    /// <summary>
+    /// An action on a farm plot for the mobile app: an incident (Incidencia) of the app's type on a
+    /// project (the plot, whose description is Finca), with its dates, notes, resolution and flags.
+    /// </summary>
     public class AccionFincasDTO
     {
         public long Id { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A purchase delivery note as the mobile app shows it: series, number, date, supplier, reference and the article of its first line.</summary>
+    /// <summary>
+    /// A purchase delivery note as the mobile app shows it: series, number, date, supplier,
+    /// reference and the article of its first line.
+    /// </summary>
     public class AlbaranesCompraShortAppDto
     {
         public string Serie { get; set; }

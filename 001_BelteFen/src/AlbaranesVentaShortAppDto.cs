@@ -1,7 +1,11 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A sales delivery note as the mobile app shows it: series, number, date, customer, reference and the article of its first line.</summary>
+    /// <summary>
+    /// A sales delivery note as the mobile app shows it: series, number, date, customer, reference
+    /// and the article of its first line.
+    /// </summary>
     public class AlbaranesVentaShortAppDto
     {
         public string Serie { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>An article as the mobile app lists it: code, descriptions, sale unit, first rate, weight and capacity.</summary>
+    /// <summary>
+    /// An article as the mobile app lists it: code, descriptions, sale unit, first rate, weight and
+    /// capacity.
+    /// </summary>
     public class ArticulosShortAppDto
     {
         public string Codigo { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>An allocation code of the accounting entries in a selection list: code, description and whether it is active.</summary>
+    /// <summary>
+    /// An allocation code of the accounting entries in a selection list: code, description and
+    /// whether it is active.
+    /// </summary>
     public class AsientosCodigosRepartoShortDto
     {
         public short codigo { get; set; }

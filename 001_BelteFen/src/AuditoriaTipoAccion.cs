@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Action recorded in an audit row (Auditoria.Tipo_accion, stored as a byte); the files spell some actions in several ways, written here as members with the same value.</summary>
+    /// <summary>
+    /// Action recorded in an audit row (Auditoria.Tipo_accion, stored as a byte); the files spell
+    /// some actions in several ways, written here as members with the same value.
+    /// </summary>
     public enum AuditoriaTipoAccion
     {
         Insert = 1,

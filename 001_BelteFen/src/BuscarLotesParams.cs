@@ -3,7 +3,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Body of Lotes/Buscar: the document being validated, its associated documents, the line to find lots for and how to search.</summary>
+    /// <summary>
+    /// Body of Lotes/Buscar: the document being validated, its associated documents, the line to
+    /// find lots for and how to search.
+    /// </summary>
     public class BuscarLotesParams
     {
         public string SerieTipoDocAValidar { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A sales delivery note or simplified invoice line still to invoice: document, customer, article, quantity and amount pending.</summary>
+    /// <summary>
+    /// A sales delivery note or simplified invoice line still to invoice: document, customer,
+    /// article, quantity and amount pending.
+    /// </summary>
     public class DTO_AlbVentaPendienteFacturar
     {
         public string SerieTipoDoc { get; set; }

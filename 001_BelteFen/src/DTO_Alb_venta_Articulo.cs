@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article in a period with the stock, pending orders, the days of stock left, average price and amount.</summary>
+    /// <summary>
+    /// Sales of an article in a period with the stock, pending orders, the days of stock left,
+    /// average price and amount.
+    /// </summary>
     public class DTO_Alb_venta_Articulo
     {
         public string Fk_articulo { get; set; }

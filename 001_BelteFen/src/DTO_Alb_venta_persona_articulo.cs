@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article to a customer in a period with the stock, pending orders and the days of stock left.</summary>
+    /// <summary>
+    /// Sales of an article to a customer in a period with the stock, pending orders and the days of
+    /// stock left.
+    /// </summary>
     public class DTO_Alb_venta_persona_articulo
     {
         public string Codigo_cliente { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Result of an accounting account in a period against its forecast: real amount (sales minus purchases and settlements), forecast, forecast to date, differences and their percentages.</summary>
+    /// <summary>
+    /// Result of an accounting account in a period against its forecast: real amount (sales minus
+    /// purchases and settlements), forecast, forecast to date, differences and their percentages.
+    /// </summary>
     public class DTO_Compras_ventas_previsiones
     {
         public string Fk_cuenta_contable { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Real result of an accounting account over twelve months: the total and the amount of each month.</summary>
+    /// <summary>
+    /// Real result of an accounting account over twelve months: the total and the amount of each
+    /// month.
+    /// </summary>
     public class DTO_Compras_ventas_previsiones_meses
     {
         public string Fk_cuenta_contable { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A sales delivery note line against its order: centre, company, series, date, customer, article, quantity, amount, order and delivery dates and the days between.</summary>
+    /// <summary>
+    /// A sales delivery note line against its order: centre, company, series, date, customer,
+    /// article, quantity, amount, order and delivery dates and the days between.
+    /// </summary>
     public class DTO_DocumentoPersonaArticuloPedidoDiasDif
     {
         public int? Fk_centro { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A bottle line for the olive oil sales export (GestOli): place, lot, product, date, bottles, recipient, document and groups.</summary>
+    /// <summary>
+    /// A bottle line for the olive oil sales export (GestOli): place, lot, product, date, bottles,
+    /// recipient, document and groups.
+    /// </summary>
     public class DTO_ExportacionGestOli
     {
         public string Pais { get; set; }

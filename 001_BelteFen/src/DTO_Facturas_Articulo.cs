@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article in a period against the year before: quantities (units, kilos, litres), amounts, average prices, PMP, margins, differences and current stock.</summary>
+    /// <summary>
+    /// Sales of an article in a period against the year before: quantities (units, kilos, litres),
+    /// amounts, average prices, PMP, margins, differences and current stock.
+    /// </summary>
     public class DTO_Facturas_Articulo
     {
         public string Fk_articulo { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Body of the operations that copy harvest delivery notes and settlements into another company's database: destination database, filters and series.</summary>
+    /// <summary>
+    /// Body of the operations that copy harvest delivery notes and settlements into another
+    /// company's database: destination database, filters and series.
+    /// </summary>
     public class DTO_Generar_otra_empresa
     {
         public string BBDDest { get; set; }

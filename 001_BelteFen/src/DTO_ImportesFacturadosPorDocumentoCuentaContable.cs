@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Amounts of a sales delivery note by accounting account: its base, what was invoiced in and out of the period, the invoices' accounts and what is left to invoice.</summary>
+    /// <summary>
+    /// Amounts of a sales delivery note by accounting account: its base, what was invoiced in and
+    /// out of the period, the invoices' accounts and what is left to invoice.
+    /// </summary>
     public class DTO_ImportesFacturadosPorDocumentoCuentaContable
     {
         public DateTime? Fecha { get; set; }

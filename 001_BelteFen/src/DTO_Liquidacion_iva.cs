@@ -1,6 +1,10 @@
 namespace BelteFen
 {
-    /// <summary>A line of the VAT settlement listing: a heading (Orden 1, 3, 4) or a VAT code with its rates and, per month or quarter, the taxable base, VAT, surcharge, income tax base and quota and total.</summary>
+    /// <summary>
+    /// A line of the VAT settlement listing: a heading (Orden 1, 3, 4) or a VAT code with its rates
+    /// and, per month or quarter, the taxable base, VAT, surcharge, income tax base and quota and
+    /// total.
+    /// </summary>
     public class DTO_Liquidacion_iva
     {
         public int Orden { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Contracted against delivered harvest quantity of one member and product in a season (DisposicionesCosechas endpoints).</summary>
+    /// <summary>
+    /// Contracted against delivered harvest quantity of one member and product in a season
+    /// (DisposicionesCosechas endpoints).
+    /// </summary>
     public class DisposicionesCosechasDTO
     {
         public string Codigo_persona { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of Op_cierres: a closing (output) of a production order with its quantity, lot, price, costs and times.</summary>
+    /// <summary>
+    /// Row of Op_cierres: a closing (output) of a production order with its quantity, lot, price,
+    /// costs and times.
+    /// </summary>
     public class DocOp_cierreDto
     {
         public Guid Id { get; set; }

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Body of the inventory endpoints: period, centre, articles, warehouses, lots and groups to list, which articles to keep and how to value the stock.</summary>
+    /// <summary>
+    /// Body of the inventory endpoints: period, centre, articles, warehouses, lots and groups to
+    /// list, which articles to keep and how to value the stock.
+    /// </summary>
     public class FiltroInventario
     {
         public DateTime FechaDesde { get; set; }

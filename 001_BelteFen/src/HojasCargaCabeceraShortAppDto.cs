@@ -1,7 +1,11 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A load sheet as the mobile app shows it: series, number, centre, loading date, carrier, plates and state.</summary>
+    /// <summary>
+    /// A load sheet as the mobile app shows it: series, number, centre, loading date, carrier,
+    /// plates and state.
+    /// </summary>
     public class HojasCargaCabeceraShortAppDto
     {
         public Guid Id { get; set; }

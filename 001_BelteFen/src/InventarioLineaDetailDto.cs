@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Inventory line of an article in a centre, warehouse and lot: quantities and amounts of the period, and its valuation (PMP of the article and of the lot).</summary>
+    /// <summary>
+    /// Inventory line of an article in a centre, warehouse and lot: quantities and amounts of the
+    /// period, and its valuation (PMP of the article and of the lot).
+    /// </summary>
     public class InventarioLineaDetailDto
     {
         public string CodigoArticulo { get; set; }

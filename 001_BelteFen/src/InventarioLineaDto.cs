@@ -2,7 +2,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Inventory line of an article in a centre: quantities, amounts and valuation of the period, with its warehouse and lot lines when asked for.</summary>
+    /// <summary>
+    /// Inventory line of an article in a centre: quantities, amounts and valuation of the period,
+    /// with its warehouse and lot lines when asked for.
+    /// </summary>
     public class InventarioLineaDto
     {
         public string CodigoArticulo { get; set; }

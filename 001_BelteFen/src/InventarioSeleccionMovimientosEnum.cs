@@ -1,6 +1,8 @@
 namespace BelteFen
 {
-    /// <summary>Which articles an inventory listing keeps by their stock and their movements in the period.</summary>
+    /// <summary>
+    /// Which articles an inventory listing keeps by their stock and their movements in the period.
+    /// </summary>
     public enum InventarioSeleccionMovimientosEnum
     {
         Todos = 0,

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A line of an article in one warehouse and lot with its quantity: what the lot search proposes, and the line it searches for (article, centre, warehouse, quantity).</summary>
+    /// <summary>
+    /// A line of an article in one warehouse and lot with its quantity: what the lot search
+    /// proposes, and the line it searches for (article, centre, warehouse, quantity).
+    /// </summary>
     public class LineaLoteGenerica
     {
         public string Articulo { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the inventory queries (SQL_INVENTARIO*): stock of an article in a centre, warehouse and lot at the start and end of the period, with its entries and exits.</summary>
+    /// <summary>
+    /// Row of the inventory queries (SQL_INVENTARIO*): stock of an article in a centre, warehouse
+    /// and lot at the start and end of the period, with its entries and exits.
+    /// </summary>
     public class LineasInventario
     {
         public string Articulo { get; set; }

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Interest settlement of one member's contributions up to FechaFin: days, numbers, gross interest, withholding (IRC) and net total, with the entries it was computed from.</summary>
+    /// <summary>
+    /// Interest settlement of one member's contributions up to FechaFin: days, numbers, gross
+    /// interest, withholding (IRC) and net total, with the entries it was computed from.
+    /// </summary>
     public class LiqAportacionDto
     {
         public string Persona { get; set; }

@@ -2,7 +2,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Body of V_MovsAportacionesPendientes/SaveLiq: the settlements to save, the rates applied, the concept and the accounts of the interest expense and of the withholding.</summary>
+    /// <summary>
+    /// Body of V_MovsAportacionesPendientes/SaveLiq: the settlements to save, the rates applied,
+    /// the concept and the accounts of the interest expense and of the withholding.
+    /// </summary>
     public class LiqsToSaveDto
     {
         public List<LiqAportacionDto> listLiqs { get; set; } = new List<LiqAportacionDto>();

@@ -1,7 +1,10 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Dates, vintage and D.O. qualification of one lot of an article (Lotes/DatosByListLotes).</summary>
+    /// <summary>
+    /// Dates, vintage and D.O. qualification of one lot of an article (Lotes/DatosByListLotes).
+    /// </summary>
     public class LoteDatosDto
     {
         public string Fk_articulo { get; set; }

@@ -1,7 +1,10 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A lot as the mobile app shows it: article, lot, label, dates and the article's description.</summary>
+    /// <summary>
+    /// A lot as the mobile app shows it: article, lot, label, dates and the article's description.
+    /// </summary>
     public class LotesShortAppDto
     {
         public Guid Id { get; set; }

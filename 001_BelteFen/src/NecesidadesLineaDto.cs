@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A document line behind an article's needs: a production order component or a pending purchase order line.</summary>
+    /// <summary>
+    /// A document line behind an article's needs: a production order component or a pending
+    /// purchase order line.
+    /// </summary>
     public class NecesidadesLineaDto
     {
         public string Tipo_documento { get; set; }
@@ -17,5 +21,6 @@ namespace BelteFen
         public string Fk_persona { get; set; }
         public decimal? Cantidad { get; set; }
         public decimal? Cantidad_estoc { get; set; }
+        public string Observaciones_internas { get; set; }
     }
 }

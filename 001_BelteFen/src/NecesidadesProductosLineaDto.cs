@@ -2,7 +2,11 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>Needs of an article in a centre: stock, quantities reserved and pending for sales and production, ordered from suppliers, available and future, stock limits, with the document lines behind them.</summary>
+    /// <summary>
+    /// Needs of an article in a centre: stock, quantities reserved and pending for sales and
+    /// production, ordered from suppliers, available and future, stock limits, with the document
+    /// lines behind them.
+    /// </summary>
     public class NecesidadesProductosLineaDto
     {
         public int Fk_centro { get; set; }
@@ -28,5 +32,10 @@ namespace BelteFen
         public string Desc_unidad_medida { get; set; }
         public List<NecesidadesLineaDto> DetalleLineas { get; set; }
         public List<NecesidadesLineaDto> NecesidadesLinea { get; set; }
+        public IEnumerable<NecesidadesLineaDto> PedPendientes { get; set; }
+        public bool Warning_Observaciones_internas { get; set; }
+        public decimal? Cantidad_alm_excluidos_TC { get; set; }
+        public decimal Ficha_tecnica_Peso_neto { get; set; }
+        public string NombreUnidadSalida { get; set; }
     }
 }

@@ -1,7 +1,11 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A production order as the mobile app shows it: series, number, article, quantity, dates, state and centre.</summary>
+    /// <summary>
+    /// A production order as the mobile app shows it: series, number, article, quantity, dates,
+    /// state and centre.
+    /// </summary>
     public class OrdenesProduccionShortAppDto
     {
         public Guid Id { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A sales invoice line for Power BI: centre, document, date, customer, article, gross amount, quantity, whether the customer is a member and whether it is an invoice.</summary>
+    /// <summary>
+    /// A sales invoice line for Power BI: centre, document, date, customer, article, gross amount,
+    /// quantity, whether the customer is a member and whether it is an invoice.
+    /// </summary>
     public class PBIAlbVentaLineas
     {
         public int Fk_centro { get; set; }

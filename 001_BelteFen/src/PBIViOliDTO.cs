@@ -1,7 +1,12 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A sales invoice or point-of-sale delivery note line of an article with a Power BI statistic, by article group: document, country, date, amount, group, quantity, centre, member flag and whether it is an invoice.</summary>
+    /// <summary>
+    /// A sales invoice or point-of-sale delivery note line of an article with a Power BI statistic,
+    /// by article group: document, country, date, amount, group, quantity, centre, member flag and
+    /// whether it is an invoice.
+    /// </summary>
     public class PBIViOliDTO
     {
         public string Serie { get; set; }

@@ -1,6 +1,8 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article to one shipping country: quantity, amount and average price.</summary>
+    /// <summary>
+    /// Sales of an article to one shipping country: quantity, amount and average price.
+    /// </summary>
     public class PaisEnvArticuloImportesCantidadPrecioMedio
     {
         public string PaisEnv { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article to one customer and shipping country: quantity, amount and average price.</summary>
+    /// <summary>
+    /// Sales of an article to one customer and shipping country: quantity, amount and average
+    /// price.
+    /// </summary>
     public class PaisEnvPersonaArticuloImportesCantidadPrecioMedio
     {
         public string PaisEnv { get; set; }

@@ -1,7 +1,10 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A purchase order as the mobile app shows it: series, number, date, supplier and reference.</summary>
+    /// <summary>
+    /// A purchase order as the mobile app shows it: series, number, date, supplier and reference.
+    /// </summary>
     public class PedCompraShortAppDto
     {
         public string Serie { get; set; }

@@ -1,7 +1,10 @@
 using System;
+
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>A sales order as the mobile app shows it: series, number, date, customer and reference.</summary>
+    /// <summary>
+    /// A sales order as the mobile app shows it: series, number, date, customer and reference.
+    /// </summary>
     public class PedVentaShortAppDto
     {
         public string Serie { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales of an article to one customer with the customer's usual rate, place and the average price and margin.</summary>
+    /// <summary>
+    /// Sales of an article to one customer with the customer's usual rate, place and the average
+    /// price and margin.
+    /// </summary>
     public class PersonaArticuloImportesCantidadMargenes
     {
         public string Codigo_persona { get; set; }

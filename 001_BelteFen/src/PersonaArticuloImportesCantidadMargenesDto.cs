@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Sales margin of an article in a period: quantity, amount, average price, PMP and last purchase price, with the margins over sale and over cost.</summary>
+    /// <summary>
+    /// Sales margin of an article in a period: quantity, amount, average price, PMP and last
+    /// purchase price, with the margins over sale and over cost.
+    /// </summary>
     public class PersonaArticuloImportesCantidadMargenesDto
     {
         public string Articulo { get; set; }

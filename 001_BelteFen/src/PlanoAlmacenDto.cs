@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A warehouse drawn on a map: its shape, position, size, rotation, label, group and extra data.</summary>
+    /// <summary>
+    /// A warehouse drawn on a map: its shape, position, size, rotation, label, group and extra
+    /// data.
+    /// </summary>
     public class PlanoAlmacenDto
     {
         public Guid Id { get; set; }

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 
 namespace BelteFen
 {
-    /// <summary>A warehouse map (plano) of a centre: its canvas and decorations (JSON), state, audit data, groups and warehouses.</summary>
+    /// <summary>
+    /// A warehouse map (plano) of a centre: its canvas and decorations (JSON), state, audit data,
+    /// groups and warehouses.
+    /// </summary>
     public class PlanoDto
     {
         public int Id { get; set; }

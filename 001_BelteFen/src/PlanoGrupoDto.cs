@@ -1,7 +1,10 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A group of a warehouse map: name, the article and lot expected in it and its order.</summary>
+    /// <summary>
+    /// A group of a warehouse map: name, the article and lot expected in it and its order.
+    /// </summary>
     public class PlanoGrupoDto
     {
         public Guid Id { get; set; }

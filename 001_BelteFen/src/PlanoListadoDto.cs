@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A warehouse map in the paged list: centre, state, number of warehouses and groups and audit dates.</summary>
+    /// <summary>
+    /// A warehouse map in the paged list: centre, state, number of warehouses and groups and audit
+    /// dates.
+    /// </summary>
     public class PlanoListadoDto
     {
         public int Id { get; set; }

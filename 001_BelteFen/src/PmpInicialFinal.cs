@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Weighted average cost (PMP) of an article at the start and at the end of the inventory period.</summary>
+    /// <summary>
+    /// Weighted average cost (PMP) of an article at the start and at the end of the inventory
+    /// period.
+    /// </summary>
     public class PmpInicialFinal
     {
         public string Articulo { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Row of Relacion_Conceptos_propios_banco: a bank's own concept code related to a concept of the program.</summary>
+    /// <summary>
+    /// Row of Relacion_Conceptos_propios_banco: a bank's own concept code related to a concept of
+    /// the program.
+    /// </summary>
     public class Relacion_Conceptos_propios_bancoDto
     {
         public long Codigo { get; set; }

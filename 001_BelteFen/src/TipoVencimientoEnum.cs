@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>State of the due dates a listing keeps (FiltroBusquedaServicio.EstadoVencimientos); 0 keeps every state.</summary>
+    /// <summary>
+    /// State of the due dates a listing keeps (FiltroBusquedaServicio.EstadoVencimientos); 0 keeps
+    /// every state.
+    /// </summary>
     public enum TipoVencimientoEnum
     {
         Todos = 0,

@@ -1,6 +1,8 @@
 namespace BelteFen
 {
-    /// <summary>Body of Trazabilidad/DOCUMENTOS_POR_PERSONA: document series/type, person and state.</summary>
+    /// <summary>
+    /// Body of Trazabilidad/DOCUMENTOS_POR_PERSONA: document series/type, person and state.
+    /// </summary>
     public class TrazabilidadConsultaDto
     {
         public string SerieTipoDoc { get; set; }

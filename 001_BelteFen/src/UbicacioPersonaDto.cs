@@ -1,6 +1,8 @@
 namespace SolrelorNetCoreDataDTOs.DTOModelsPropios
 {
-    /// <summary>Position (latitude and longitude) of a person, read and written by Personas/Ubicacio.</summary>
+    /// <summary>
+    /// Position (latitude and longitude) of a person, read and written by Personas/Ubicacio.
+    /// </summary>
     public class UbicacioPersonaDto
     {
         public string Codigo { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Row of the view V_ArticulosOtrosImpuestos: another tax (besides VAT) an article carries, with its units and the tax's description.</summary>
+    /// <summary>
+    /// Row of the view V_ArticulosOtrosImpuestos: another tax (besides VAT) an article carries,
+    /// with its units and the tax's description.
+    /// </summary>
     public class V_ArticulosOtrosImpuestosDto
     {
         public string Codigo_articulo { get; set; }

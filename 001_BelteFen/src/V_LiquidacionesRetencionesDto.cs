@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_LiquidacionesRetenciones: a withholding applied in a settlement, with the settlement's date and member.</summary>
+    /// <summary>
+    /// Row of the view V_LiquidacionesRetenciones: a withholding applied in a settlement, with the
+    /// settlement's date and member.
+    /// </summary>
     public class V_LiquidacionesRetencionesDto
     {
         public Guid Id { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_MaquinasOperaciones: an operation a machine performs (Maquinas_operaciones) with its maintenance periods, duration, cost and crew.</summary>
+    /// <summary>
+    /// Row of the view V_MaquinasOperaciones: an operation a machine performs
+    /// (Maquinas_operaciones) with its maintenance periods, duration, cost and crew.
+    /// </summary>
     public class V_MaquinasOperacionesDto
     {
         public Guid Id { get; set; }

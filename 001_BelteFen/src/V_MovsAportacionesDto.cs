@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_MovsAportaciones: a movement of a member's contributions (capital) account.</summary>
+    /// <summary>
+    /// Row of the view V_MovsAportaciones: a movement of a member's contributions (capital)
+    /// account.
+    /// </summary>
     public class V_MovsAportacionesDto
     {
         public Guid Id { get; set; }

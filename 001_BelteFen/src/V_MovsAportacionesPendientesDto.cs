@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_MovsAportacionesPendientes: a movement of a member's contributions account not yet settled, with its section and season.</summary>
+    /// <summary>
+    /// Row of the view V_MovsAportacionesPendientes: a movement of a member's contributions account
+    /// not yet settled, with its section and season.
+    /// </summary>
     public class V_MovsAportacionesPendientesDto
     {
         public Guid Id { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Row of the view V_Necesidades: stock and reserved, pending and available quantities of an article in a centre.</summary>
+    /// <summary>
+    /// Row of the view V_Necesidades: stock and reserved, pending and available quantities of an
+    /// article in a centre.
+    /// </summary>
     public class V_NecesidadesDto
     {
         public int Fk_centro { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Row of the production needs query over V_Necesidades: quantities of an article in a centre, with the stock and future quantities of the transfer centres (TC).</summary>
+    /// <summary>
+    /// Row of the production needs query over V_Necesidades: quantities of an article in a centre,
+    /// with the stock and future quantities of the transfer centres (TC).
+    /// </summary>
     public class V_NecesidadesProdCompras
     {
         public int Fk_centro { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_PersonaSocio: a membership of a person in the members' book (number, section, type, contribution, dates).</summary>
+    /// <summary>
+    /// Row of the view V_PersonaSocio: a membership of a person in the members' book (number,
+    /// section, type, contribution, dates).
+    /// </summary>
     public class V_PersonaSocioDto
     {
         public Guid Id { get; set; }

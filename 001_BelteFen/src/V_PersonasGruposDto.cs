@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>Row of the view V_PersonasGrupos: a group a person (Codigo) belongs to, with the group's description.</summary>
+    /// <summary>
+    /// Row of the view V_PersonasGrupos: a group a person (Codigo) belongs to, with the group's
+    /// description.
+    /// </summary>
     public class V_PersonasGruposDto
     {
         public string Codigo { get; set; }

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>Row of the view V_PersonasTarjetas: a card of a person (Codigo) with its type, number, dates and expiry.</summary>
+    /// <summary>
+    /// Row of the view V_PersonasTarjetas: a card of a person (Codigo) with its type, number, dates
+    /// and expiry.
+    /// </summary>
     public class V_PersonasTarjetasDto
     {
         public Guid Id { get; set; }

@@ -1,6 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>How an inventory listing values stock (FiltroInventario.ValoracionInventario); 4 is the PMP of the lot.</summary>
+    /// <summary>
+    /// How an inventory listing values stock (FiltroInventario.ValoracionInventario); 4 is the PMP
+    /// of the lot.
+    /// </summary>
     public enum ValoracionInventarioEnum
     {
         ValoraCero = 0,

@@ -1,7 +1,11 @@
 using System;
+
 namespace BelteFen
 {
-    /// <summary>A due date (cobro or pago) listed for bank reconciliation: the columns of V_VencimientosDescripciones the reconciliation reads.</summary>
+    /// <summary>
+    /// A due date (cobro or pago) listed for bank reconciliation: the columns of
+    /// V_VencimientosDescripciones the reconciliation reads.
+    /// </summary>
     public class VencimientoPendienteDto
     {
         public Guid id { get; set; }

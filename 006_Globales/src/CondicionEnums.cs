@@ -31,7 +31,17 @@ namespace Globales
         Texto = 2,
         SiNo = 3,
         Opcion = 4,
-        Fecha = 5
+        Fecha = 5,
+        // Other names the callers use: the numeric kinds (Integer/Entero whole, Decimal and Moneda
+        // with decimals), Boolean for SiNo and List for Opcion; Rango and NEntero are kinds of their own.
+        Integer = Numerico,
+        Entero = Numerico,
+        Decimal = Porcentaje,
+        Moneda = Porcentaje,
+        Boolean = SiNo,
+        List = Opcion,
+        Rango = 6,
+        NEntero = 7
     }
 
     /// <summary>Sort order of the article report.</summary>

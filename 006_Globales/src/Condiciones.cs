@@ -215,7 +215,7 @@ public class PedidoCondicion : Condicion, IEquatable<PedidoCondicion>
 /// summaries render the selections as text.
 /// </summary>
 [Serializable]
-public class CosechasCondicion : Condicion, IEquatable<CosechasCondicion>
+public partial class CosechasCondicion : Condicion, IEquatable<CosechasCondicion>
 {
     private List<short> _ListDo;
     private List<string> _ListAlmacenes;

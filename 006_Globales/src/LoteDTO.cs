@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Globales
 {
-    public class LoteDTO
+    public partial class LoteDTO
     {
         public decimal? Cantidad { get; set; }
         public string Fk_articulo { get; set; }

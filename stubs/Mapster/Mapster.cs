@@ -16,6 +16,11 @@ namespace Mapster
         public static TypeAdapterConfig GlobalSettings { get; } = new TypeAdapterConfig();
     }
 
+    public static class TypeAdapter
+    {
+        public static TDestination Adapt<TDestination>(object source) => source.Adapt<TDestination>();
+    }
+
     public static class TypeAdapterExtensions
     {
         public static TDestination Adapt<TDestination>(this object source)

@@ -43,6 +43,20 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void ObjGlobal_carries_a_tracked_entity_with_its_state()
+        {
+            var opcion = new Accion_opciones { Id = 1, Descripcion = "Sí", Fk_accion = 3 };
+            opcion.AcceptChanges();
+            opcion.Descripcion = "No";
+
+            var recibido = ObjGlobal.DeSerializaObjeto<ObjGlobal>(ObjGlobal.SerializaObjeto(new ObjGlobal(opcion)));
+            var leida = recibido.DeSerializa<Accion_opciones>();
+
+            Assert.Equal("No", leida.Descripcion);
+            Assert.Equal(ObjectState.Modified, leida.ChangeTracker.State);
+        }
+
+        [Fact]
         public void ObjGlobal_errors_and_exceptions_make_the_call_fail()
         {
             var aviso = new ObjGlobal { Estado = true };

@@ -1,14 +1,24 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Xml.Linq;
 using BelteFen;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
+using ZaldeVel.BeldeDexDataContext;
+using ZaldeVel.CompiledModels;
+using ZaldeVel.Controllers;
+using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
 using ZaldeVel.DM;
 using ZaldeVel.Services;
+using ZaldeVel.Services.Actualizaciones;
 using ZaldeVel.Services.Licencias;
 using ZaldeVel.Services.Reto;
 
@@ -185,6 +195,94 @@ public class AdministrationTests : IClassFixture<StandInsFixture>
         parametros.FTP_huella_ssh = "SHA256:" + Convert.ToBase64String(new byte[32]).TrimEnd('=');
         var huella = await Assert.ThrowsAsync<AlmacenDocumentacionException>(() => AlmacenDocumentacion.Crear(parametros).DescargarAsync(ruta, "a1.pdf"));
         Assert.Equal(MotivoErrorAlmacen.HuellaServidor, huella.Motivo);
+    }
+}
+
+public class UpdateRunnerTests
+{
+    private static BBDD Runner()
+    {
+        var opciones = new DbContextOptionsBuilder<SolrelorDbContext>().UseSqlServer("Server=127.0.0.1,1;Database=Agrocoop01;Trusted_Connection=False;User Id=sa;Password=x;Encrypt=False").Options;
+        return new BBDD(new SolrelorDbContext(opciones), NullLogger<BBDD>.Instance);
+    }
+
+    [Fact]
+    public void Steps_after_the_stored_date_run_by_attribute_date_then_name_and_the_newest_date_is_written_back()
+    {
+        List<string> desde13Julio2012 = Runner().GetMethods(new DateTime(2012, 7, 13)).Select(m => m.Name).ToList();
+        List<string> desde14Julio2012 = Runner().GetMethods(new DateTime(2012, 7, 14)).Select(m => m.Name).ToList();
+        var desde22Agosto2023 = Runner().GetMethods(new DateTime(2023, 8, 22, 18, 30, 0)).ToList();
+
+        // The attribute date (14/07/2012), not the name, decides; same date: by name.
+        Assert.Equal(new[] { "Actualizacion13_07_2012", "Actualizacion19_07_2012", "Actualizacion22_07_2012", "Actualizacion22_07_2012_1" },
+            desde13Julio2012.Take(4));
+        Assert.Equal("Actualizacion19_07_2012", desde14Julio2012[0]);
+        Assert.Equal(desde13Julio2012.Count - 1, desde14Julio2012.Count);
+        Assert.Equal(14, desde22Agosto2023.Count);
+        Assert.Equal("Actualizacion_2023_08_23", desde22Agosto2023[0].Name);
+        Assert.Equal(desde22Agosto2023.Select(Fecha).OrderBy(f => f), desde22Agosto2023.Select(Fecha));
+        Assert.Empty(Runner().GetMethods(new DateTime(2023, 9, 5)));
+        Assert.Equal(new DateTime(2023, 9, 5), Runner().GetLastFechaActualizacion());
+    }
+
+    private static DateTime Fecha(MethodInfo m) => m.GetCustomAttribute<FechaActualizacionAttribute>().Date;
+}
+
+public class MaintenanceRouteTests
+{
+    private const string Secreto = "secreto-de-prueba";
+
+    private static MantenimientoBDController Controlador(string remoto, string backupPath = "", string bdPath = "")
+    {
+        var cadena = "Server=127.0.0.1,1;Database=Agrocoop01;User Id=sa;Password=x;Encrypt=False;Connect Timeout=1";
+        var agrocoop = new SolrelorDbContext(new DbContextOptionsBuilder<SolrelorDbContext>().UseSqlServer(cadena).UseModel(SolrelorDbContextModel.Instance).Options);
+        var beldeDex = new BeldeDexDbContext(new DbContextOptionsBuilder<BeldeDexDbContext>().UseSqlServer(cadena).Options);
+        IConfiguration config = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
+        {
+            ["Agente:SecretoMantenimiento"] = Secreto,
+            ["MantenimientoBD:BDPath"] = bdPath,
+            ["MantenimientoBD:BackupPath"] = backupPath,
+        }).Build();
+        var http = new DefaultHttpContext();
+        http.Connection.RemoteIpAddress = IPAddress.Parse(remoto);
+        return new MantenimientoBDController(agrocoop, beldeDex, config, NullLogger<MantenimientoBDController>.Instance)
+        {
+            ControllerContext = new ControllerContext { HttpContext = http },
+        };
+    }
+
+    private static MantenimientoBDResultDto Resultado(ActionResult<MantenimientoBDResultDto> r)
+        => (MantenimientoBDResultDto)Assert.IsType<OkObjectResult>(r.Result).Value;
+
+    [Fact]
+    public void Agent_routes_answer_only_on_loopback_with_the_maintenance_secret()
+    {
+        var peticion = new CrearEmpresaAgenteRequest { Numero = "1", Nombre = "Prueba" };
+
+        Assert.IsType<NotFoundResult>(Controlador("192.168.1.20").CrearEmpresaAgente(peticion, null, null, Secreto, "1").Result);
+        Assert.IsType<UnauthorizedResult>(Controlador("127.0.0.1").CrearEmpresaAgente(peticion, null, null, "otro", "1").Result);
+        Assert.IsType<UnauthorizedResult>(Controlador("::1").ActualizarEmpresaAgente(null, null, null).Result);
+        Assert.Contains("dos cifras", Resultado(Controlador("127.0.0.1").CrearEmpresaAgente(peticion, null, null, Secreto, "1")).Mensaje);
+        peticion.Numero = "07";
+        Assert.Contains("tenantId", Resultado(Controlador("127.0.0.1").CrearEmpresaAgente(peticion, null, null, Secreto, "08")).Mensaje);
+    }
+
+    [Fact]
+    public void Maintenance_routes_reject_bad_names_paths_and_missing_settings_before_the_database()
+    {
+        string backups = Directory.CreateTempSubdirectory("backups-").FullName;
+        MantenimientoBDController sinRutas = Controlador("127.0.0.1");
+        MantenimientoBDController conRutas = Controlador("127.0.0.1", backups, backups);
+
+        Assert.False(Resultado(sinRutas.Crear("Agrocoop01;DROP", null)).Estado);
+        Assert.Contains("Faltan plantillas", Resultado(conRutas.Crear("Agrocoop01", null)).Mensaje);
+        Assert.Equal("Nombre de fichero no válido", Resultado(conRutas.Backup("Agrocoop01", new BackupRequest { NombreFichero = "../x.bak" })).Mensaje);
+        Assert.Equal("SubPath fuera del directorio de backups", Resultado(conRutas.Backup("Agrocoop01", new BackupRequest { SubPath = "../otra" })).Mensaje);
+        Assert.Equal("RutaBackup requerida", Resultado(conRutas.Restore("Agrocoop01", new RestaurarBDRequest())).Mensaje);
+        Assert.Equal("Origen y destino no pueden ser la misma BD", Resultado(conRutas.Duplicar("Agrocoop01", "Agrocoop01")).Mensaje);
+        Assert.Empty(Assert.IsType<List<BackupInfoDto>>(Assert.IsType<OkObjectResult>(sinRutas.ListarBackups().Result).Value));
+        Assert.IsType<BadRequestObjectResult>(conRutas.ListarBackups("../..").Result);
+        Assert.Equal("Nombre de fichero no válido", Resultado(conRutas.BorrarBackup("../a.bak")).Mensaje);
     }
 }
 

@@ -1,5 +1,6 @@
 using System.Reflection;
 using AutoMapper;
+using AutoMapper.Internal;
 using BelteFen;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -11,6 +12,7 @@ using Microsoft.OData.Edm;
 using Xunit;
 using ZaldeVel.bases;
 using ZaldeVel.Funcions;
+using ZalteLix.Configurations;
 
 namespace ZaldeVel.Tests;
 
@@ -109,7 +111,7 @@ public class GenericControllersTests
 		var b = typeof(BasesControladors<AccionDto, ZaldeVel.DataModels.Accion>);
 		b.GetField("pks", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new[] { "Id" });
 		b.GetField("columns", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new[] { "Id", "Descripcion" });
-		b.GetField("fer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new MapperConfiguration(cfg => cfg.CreateMap<ZaldeVel.DataModels.Accion, AccionDto>().ReverseMap()).CreateMapper());
+		b.GetField("fer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new MapperConfiguration(cfg => cfg.AddProfile<MapperConfig>()).CreateMapper());
 		typeof(ControllerBaseBasics).GetField("regex_names_values", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new System.Text.RegularExpressions.Regex(@"%(\w+)%(\d+)"));
 		typeof(ControllerBaseBasics).GetField("regex_names_types_comp", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, new System.Text.RegularExpressions.Regex(@"%(\w+)%(\d+)_t"));
 		c.ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() };
@@ -128,6 +130,51 @@ public class GenericControllersTests
 	}
 
 	[Fact]
+	public void Every_map_the_bases_use_exists_and_fills_the_whole_dto()
+	{
+		// Entity to DTO for every base (reads, OData projections); back to the entity for the
+		// table bases, whose checks map both ways before any create, update or delete.
+		var config = new MapperConfiguration(cfg => cfg.AddProfile<MapperConfig>());
+		var pares = Controladores.Select(BaseGenerica).Where(b => b.GetGenericArguments().Length == 2)
+			.Select(b => (dto: b.GetGenericArguments()[0], entity: b.GetGenericArguments()[1],
+				vuelta: b.GetGenericTypeDefinition() == typeof(BasesControladors<,>))).Distinct().ToList();
+		Assert.NotEmpty(pares);
+
+		var fallos = new List<string>();
+		foreach (var (dto, entity, vuelta) in pares)
+		{
+			var alDto = config.Internal().FindTypeMapFor(entity, dto);
+			if (alDto == null || (vuelta && config.Internal().FindTypeMapFor(dto, entity) == null))
+			{
+				fallos.Add($"{entity.Name} <-> {dto.Name}: no map");
+				continue;
+			}
+			try { config.Internal().AssertConfigurationIsValid(alDto); }
+			catch (AutoMapperConfigurationException e) { fallos.Add($"{entity.Name} -> {dto.Name}: {e.Message}"); }
+		}
+		Assert.Empty(fallos);
+	}
+
+	[Fact]
+	public void A_full_lot_brings_its_children_into_a_new_lot_but_not_into_a_loaded_one()
+	{
+		var mapper = new MapperConfiguration(cfg => cfg.AddProfile<MapperConfig>()).CreateMapper();
+		var dto = new LotesFullDto { Id = Guid.NewGuid(), Lote = "L1" };
+		dto.Lotes_variedades.Add(new Lotes_variedadesDto { Id = Guid.NewGuid() });
+		dto.Lotes_variedades.Add(new Lotes_variedadesDto { Id = Guid.NewGuid() });
+
+		Assert.Equal(2, mapper.Map<ZaldeVel.DataModels.Lotes>(dto).Lotes_variedades.Count);
+
+		// A loaded lot keeps its tracked children: LotesController syncs them itself.
+		var cargado = new ZaldeVel.DataModels.Lotes { Id = dto.Id };
+		var hijo = new ZaldeVel.DataModels.Lotes_variedades { Id = Guid.NewGuid() };
+		cargado.Lotes_variedades.Add(hijo);
+		mapper.Map(dto, cargado);
+		Assert.Equal("L1", cargado.Lote);
+		Assert.Same(hijo, Assert.Single(cargado.Lotes_variedades));
+	}
+
+	[Fact]
 	public void The_odata_model_holds_each_set_the_odata_controllers_serve_with_its_key()
 	{
 		IEdmModel model = ODataEdmModel.GetEdmModel();
@@ -137,6 +184,7 @@ public class GenericControllersTests
 		Assert.Equal(new[] { "Fk_contacto", "Fk_persona" }, claves["Personas_contactos"]);
 		Assert.Equal(new[] { "Codigo" }, claves["Almacenes"]);
 		Assert.Equal(new[] { "id" }, claves["V_Visitas"]);
+		Assert.Equal(34, claves.Count);
 
 		// Every set an OData base controller routes under odata/ is in the model, keyed.
 		var sets = Controladores.Where(t => BaseGenerica(t).GetGenericTypeDefinition() == typeof(BasesODataController<,>))

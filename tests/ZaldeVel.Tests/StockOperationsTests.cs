@@ -6,8 +6,13 @@ using System.Reflection;
 using BelteFen;
 using Dapper;
 using FuncionsControladorsNamespace;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Controllers;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.Routing;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using ZaldeVel.Controllers;
 using ZaldeVel.DataContext;
@@ -362,6 +367,173 @@ public class StockOperationsTests
 		var r = await c.GrupoClientes(new CrmInformesController.GrupoClientesRequest { Representante = " ", Anno = 2024, YearMin = 2020 });
 		var bad = Assert.IsType<BadRequestObjectResult>(r.Result);
 		Assert.Equal("Indica un representante", bad.Value);
+	}
+
+	#endregion
+
+	#region Copages and scale exits
+
+	private static Copages_lineasDto LineaCopage(string es, string articulo, decimal? cantidad) =>
+		new() { E_S = es, Fk_articulo = articulo, Fk_almacen = "A1", Lote = "L1", Cantidad = cantidad };
+
+	[Fact]
+	public void Copage_without_series_or_with_incomplete_lines_is_refused_before_the_database()
+	{
+		var doc = new CopageDoc { Cabecera = new CopagesDto { Fk_serie = " " } };
+		doc.Lineas.Add(new Copages_lineasDto { E_S = "X" });
+		doc.Lineas.Add(LineaCopage("S", "ACE", 10));
+
+		Assert.Equal(new[] { "Falta la serie del copage.", "Línea 1: falta el artículo.", "Línea 1: falta el almacén.",
+			"Línea 1: el tipo debe ser E (entrada) o S (salida).", "Línea 1: falta la cantidad." }, ZaldeVel.DM.DMCopages.ValidaDocumento(doc));
+		Assert.Equal(new[] { "El copage no tiene cabecera." }, ZaldeVel.DM.DMCopages.ValidaDocumento(new CopageDoc { Cabecera = null }));
+
+		// Through the controller: the answer is a 400 carrying the messages.
+		var c = new CopagesController(Contexto(), null, null, new ZaldeVel.DM.DMCopages(Contexto()))
+		{ ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() } };
+		var resp = Assert.IsType<ApiResp<CopageDoc>>(Assert.IsType<BadRequestObjectResult>(c.Save(doc).Result).Value);
+		Assert.Equal(5, resp.LiteralList.Count);
+	}
+
+	[Fact]
+	public void Copage_line_writes_a_CP_movement_with_exits_negative_and_keeps_its_cost_shares()
+	{
+		var copage = new ZaldeVel.DataModels.Copages { Id = Guid.NewGuid(), Fk_serie = "CP1", Numero = 7, Fk_centro = 2, Fecha = new DateTime(2024, 3, 1) };
+		var salida = LineaCopage("S", "ACE", 10);
+		salida.Repartos.Add(new Copages_lineas_repartosDto { fk_codigo_reparto = 3, importe = 5 });
+
+		var s = ZaldeVel.DM.DMCopages.NuevaLinea(copage, salida, 1);
+		var e = ZaldeVel.DM.DMCopages.NuevaLinea(copage, LineaCopage("E", "ACE", 4), 2);
+
+		var mov = s.Fk_movimientoNavigation;
+		Assert.Equal(("CP", "CP1", 7L, 1, -10m, 2), (mov.SerieTipoDoc, mov.Tipo_movimiento, mov.Movimiento.Value, mov.Linea.Value, mov.Cantidad.Value, mov.Fk_centro));
+		Assert.Equal(copage.Fecha, mov.Fecha_hora);
+		Assert.Equal(mov.Id, s.Fk_movimiento);
+		Assert.Equal(4m, e.Fk_movimientoNavigation.Cantidad);
+		Assert.Equal(s.Id, Assert.Single(s.Copages_lineas_repartos).fk_linea);
+	}
+
+	[Fact]
+	public void Entry_articles_are_shared_among_the_exit_articles_of_each_copage_by_their_quantities()
+	{
+		Guid c1 = Guid.NewGuid(), c2 = Guid.NewGuid();
+		var lineas = new[]
+		{
+			new ZaldeVel.DM.DMCopages.LineaArticulo(c1, "S", "ACEITUNA", "Aceituna", 300),
+			new ZaldeVel.DM.DMCopages.LineaArticulo(c1, "S", "HOJA", "Hoja", 100),
+			new ZaldeVel.DM.DMCopages.LineaArticulo(c1, "E", "ACEITE", "Aceite", 80),
+			new ZaldeVel.DM.DMCopages.LineaArticulo(c2, "S", "ACEITUNA", "Aceituna", 100),
+			new ZaldeVel.DM.DMCopages.LineaArticulo(c2, "E", "ACEITE", "Aceite", 20),
+		};
+
+		var r = ZaldeVel.DM.DMCopages.ArticulosSalidaArticulosEntrada(lineas);
+
+		var aceituna = r.Single(x => x.Articulo_salida == "ACEITUNA");
+		Assert.Equal((400m, "ACEITE", 80m, 20m), (aceituna.Cantidad_salida, aceituna.Articulo_entrada, aceituna.Cantidad_entrada, aceituna.Porcentaje));
+		Assert.Equal(20m, r.Single(x => x.Articulo_salida == "HOJA").Cantidad_entrada);
+	}
+
+	[Fact]
+	public void Varieties_of_the_exit_lots_are_weighted_by_quantity_and_lots_without_varieties_do_not_count()
+	{
+		var reparto = ZaldeVel.DM.DMCopages.RepartoVariedades(new[]
+		{
+			(300m, new List<(string, decimal)> { ("PICUAL", 100m) }),
+			(100m, new List<(string, decimal)> { ("PICUAL", 50m), ("ARBEQUINA", 50m) }),
+			(500m, new List<(string, decimal)>()),
+		});
+		Assert.Equal(new[] { ("PICUAL", 87.5m), ("ARBEQUINA", 12.5m) }, reparto);
+		Assert.Empty(ZaldeVel.DM.DMCopages.RepartoVariedades(new[] { (10m, new List<(string, decimal)>()) }));
+	}
+
+	[Fact]
+	public void Processing_of_a_harvest_takes_its_entries_out_and_names_what_it_processes_when_it_is_one()
+	{
+		var cosecha = new CopageDoc { Cabecera = new CopagesDto { Fk_serie = "CO", Numero = 4, Fk_centro = 1 } };
+		cosecha.Lineas.Add(LineaCopage("E", "ACEITUNA", 100));
+		cosecha.Lineas.Add(LineaCopage("E", "ACEITUNA", 50));
+		cosecha.Lineas.Add(LineaCopage("S", "OTRO", 9));
+
+		var p = ZaldeVel.DM.DMCopages.ProcesadoDesdeCosecha(cosecha, 2);
+
+		Assert.All(p.Lineas, l => Assert.Equal("S", l.E_S));
+		Assert.Equal(new decimal?[] { 100, 50 }, p.Lineas.Select(x => x.Cantidad));
+		Assert.Equal(("CO", 0L, (byte?)2, "ACEITUNA", "L1", 150m), (p.Cabecera.Fk_serie, p.Cabecera.Numero, p.Cabecera.Estado, p.Cabecera.Fk_articulo_procesar, p.Cabecera.Lote_procesar, p.Cabecera.Cantidad_procesar.Value));
+	}
+
+	[Fact]
+	public void Scale_exit_needs_lines_with_a_positive_quantity_not_above_the_net_received_and_becomes_exit_lines()
+	{
+		Assert.Equal(new[] { "La salida de báscula no tiene líneas." }, ZaldeVel.DM.DMSalidasBascula.ValidaDocumento(new BasculaDoc()));
+
+		var id = Guid.NewGuid();
+		var doc = new BasculaDoc { Fk_centro = 1 };
+		doc.Lineas.Add(new LineaCosechaSalidaDto { Id = Guid.Empty, Cantidad = 0 });
+		doc.Lineas.Add(new LineaCosechaSalidaDto { Id = id, Cantidad = 120, Cantidad_neta = 100 });
+		Assert.Equal(new[] { "Línea 1: falta la línea de cosecha.", "Línea 1: la cantidad debe ser mayor que cero.",
+			"Línea 2: sale más cantidad (120) de la recibida (100)." }, ZaldeVel.DM.DMSalidasBascula.ValidaDocumento(doc));
+
+		var copage = ZaldeVel.DM.DMSalidasBascula.ToCopage(doc, "SB");
+		Assert.Equal("SB", copage.Cabecera.Fk_serie);
+		Assert.Equal(("S", (Guid?)id), (copage.Lineas[1].E_S, copage.Lineas[1].Fk_alb_liq_lin));
+	}
+
+	#endregion
+
+	#region Routing
+
+	private static readonly Type[] Controladores =
+	{
+		typeof(ZaldeVel.Controllers.ArticulosConsultaController), typeof(ZaldeVel.Controllers.ArticulosController), typeof(ZaldeVel.Controllers.ArticulosGruposConcatenadosController),
+		typeof(ZaldeVel.Controllers.ColComboController), typeof(ZaldeVel.Controllers.ConfProcesosMailsController), typeof(ZaldeVel.Controllers.CrmInformesController),
+		typeof(ZaldeVel.Controllers.Denom_origen_edicionesController), typeof(ZaldeVel.Controllers.DisposicionesCosechasController), typeof(ZaldeVel.Controllers.Hist_fpte_cabController),
+		typeof(ZaldeVel.Controllers.Hist_fpte_linController), typeof(ZaldeVel.Controllers.IncidenciasController), typeof(ZaldeVel.Controllers.InventarioController),
+		typeof(ZaldeVel.Controllers.MaquinasOperacionesController), typeof(ZaldeVel.Controllers.MensajesEdiController), typeof(ZaldeVel.Controllers.MiNegocioController),
+		typeof(ZaldeVel.Controllers.MovimientosController), typeof(ZaldeVel.Controllers.Movimientos_aportacionesController), typeof(ZaldeVel.Controllers.OpController),
+		typeof(ZaldeVel.Controllers.OperariosHIstoricoController), typeof(ZaldeVel.Controllers.PBIController), typeof(ZaldeVel.Controllers.ParametrosController),
+		typeof(ZaldeVel.Controllers.PersonasConsultaController), typeof(ZaldeVel.Controllers.PersonasGruposConcatenadosController), typeof(ZaldeVel.Controllers.PersonasNombreController),
+		typeof(ZaldeVel.Controllers.PlanosController), typeof(ZaldeVel.Controllers.PlantillaRepartosController), typeof(ZaldeVel.Controllers.Portal_WebLogController),
+		typeof(ZaldeVel.Controllers.RelacionConceptosPropiosBancoController), typeof(ZaldeVel.Controllers.TrazabilidadController), typeof(ZaldeVel.Controllers.V_ControlFechasRecepcionController),
+		typeof(ZaldeVel.Controllers.V_CopagesController), typeof(ZaldeVel.Controllers.V_CopagesLineasController), typeof(ZaldeVel.Controllers.V_DocTransporteController),
+		typeof(ZaldeVel.Controllers.V_ExpedientesController), typeof(ZaldeVel.Controllers.V_ExpedientesSinPreFactController), typeof(ZaldeVel.Controllers.V_FincasCultivosController),
+		typeof(ZaldeVel.Controllers.V_FincasMunicipiosController), typeof(ZaldeVel.Controllers.V_FincasPersonasTercerosEntidadAgrupadaController), typeof(ZaldeVel.Controllers.V_FincasPersonasTercerosEntidadController),
+		typeof(ZaldeVel.Controllers.V_Fincas_lecturas_contadorController), typeof(ZaldeVel.Controllers.V_LotesCentroAlmacenController), typeof(ZaldeVel.Controllers.V_LotesController),
+		typeof(ZaldeVel.Controllers.V_LotesVariedadesController), typeof(ZaldeVel.Controllers.V_MovimientosController), typeof(ZaldeVel.Controllers.V_MovsAportacionesController),
+		typeof(ZaldeVel.Controllers.V_MovsAportacionesPendientesController), typeof(ZaldeVel.Controllers.V_VencimientosDescripcionesController), typeof(ZalteLix.Controllers.ArticulosNombreController),
+		typeof(ZalteLix.Controllers.PersonasController), typeof(ZalteLix.Controllers.V_ArticulosEANController), typeof(ZalteLix.Controllers.V_LiquidacionesRetencionesController),
+		typeof(ZalteLix.Controllers.V_PersonasDireccionFiscalController), typeof(ZalteLix.Controllers.V_RetencionesComprasController),
+		typeof(ZaldeVel.Controllers.LotesController), typeof(ZaldeVel.Controllers.CopagesController), typeof(ZaldeVel.Controllers.SalidasBasculaController),
+	};
+
+	[Fact]
+	public void Each_controller_is_routed_in_the_running_app_and_no_route_is_claimed_twice()
+	{
+		using var app = new WebApplicationFactory<Program>();
+		var acciones = app.Services.GetRequiredService<EndpointDataSource>().Endpoints.OfType<RouteEndpoint>()
+			.Select(e => (e, d: e.Metadata.GetMetadata<ControllerActionDescriptor>())).Where(x => x.d != null).ToList();
+
+		var rutas = acciones.Select(x => x.d.ControllerTypeInfo.AsType()).ToHashSet();
+		Assert.All(Controladores, c => Assert.True(rutas.Contains(c), $"{c.FullName} has no route"));
+
+		// The copies of a controller left out of the build (ZalteLix/Controllers repeats) claim no
+		// route of their own, so each route and verb leads to one action.
+		var repetidas = acciones
+			.SelectMany(x => (x.e.Metadata.GetMetadata<HttpMethodMetadata>()?.HttpMethods ?? new[] { "*" })
+				.Select(m => (ruta: m + " " + x.e.RoutePattern.RawText?.ToLowerInvariant(), tipo: x.d.ControllerTypeInfo.AsType())))
+			.GroupBy(r => r.ruta).Where(g => g.Count() > 1 && g.Any(r => Controladores.Contains(r.tipo)))
+			.Select(g => g.Key).ToList();
+		Assert.Empty(repetidas);
+		Assert.Contains("api/Inventario/Inventario_GetInventarioLotes", acciones.Select(x => x.d.AttributeRouteInfo?.Template));
+	}
+
+	[Theory]
+	[InlineData("POST", "/api/Inventario/Inventario_GetInventarioLotes")]
+	[InlineData("POST", "/api/DisposicionesCosechas/GetAllPaged/20/1")]
+	[InlineData("GET", "/api/Planos/3")]
+	public async Task A_request_reaches_the_action_and_asks_for_a_token(string metodo, string ruta)
+	{
+		using var app = new WebApplicationFactory<Program>();
+		var respuesta = await app.CreateClient().SendAsync(new HttpRequestMessage(new HttpMethod(metodo), ruta));
+		Assert.Equal(System.Net.HttpStatusCode.Unauthorized, respuesta.StatusCode);
 	}
 
 	#endregion

@@ -294,7 +294,7 @@ namespace CalreNix
                             Usuario_cierra = item.Empleado,
                             Usuario_inicia = item.Empleado,
                             Fk_centro = cop.Codigo,
-                            Terminal = terminal.Codigo,
+                            Terminal = (short)terminal.Codigo,
                             Num_cierre_externo = item.CodigoEstablecimiento + "-" + item.Terminal + "-" + item.ArqueoNum,
                             Numero_remesa_externa = item.NumeroRemesaExterna
                         };

@@ -177,7 +177,7 @@ namespace CalreNix
                         if (regaña.Estado)
                         {
                             db.ExecuteStoreCommand(string.Format("DELETE FROM Lotes_añadas WHERE Fk_id_lote='{0}'", lot.Id));
-                            var reg = regla.DeSerializa<LoteDTO>();
+                            var reg = regaña.DeSerializa<LoteDTO>();
                             lot.Grado = reg.Grado;
                             foreach (var aux1 in reg.LotesAñadas)
                             {

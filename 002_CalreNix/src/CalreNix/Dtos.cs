@@ -202,6 +202,8 @@ namespace CalreNix
         public DateTime? Fecha { get; set; }
         public string Fk_articulo { get; set; }
         public string Fk_persona { get; set; }
+        public decimal Precio { get; set; }
+        public bool? TarifaIvaIncluido { get; set; }
         public decimal? Tipo_dto1 { get; set; }
         public decimal? Tipo_dto2 { get; set; }
         public decimal? Valor_irpf { get; set; }
@@ -870,7 +872,7 @@ namespace CalreNix
     public partial class InformeSegurosMes
     {
         public decimal AltasNetas { get; set; }
-        public decimal? Importe { get; set; }
+        public decimal Importe { get; set; }
         public decimal? ImportePreviousYear { get; set; }
         public decimal? ImporteTAM { get; set; }
         public decimal ImporteTotal { get; set; }
@@ -934,11 +936,27 @@ namespace CalreNix
 
     public partial class LineaPreciosImportesOperacionesViewModel
     {
-        public decimal? ActualizaPreciosImportes { get; set; }
         public LineaPreciosImportesViewModel DTO { get; set; }
+
+        /// <summary>
+        /// Recomputes the prices and amounts of DTO with the document's prompt-payment and special
+        /// discounts, to the decimals of its currency (none: those Doc_lineasDM falls back to).
+        /// </summary>
+        public void ActualizaPreciosImportes(decimal? Dto_pp, decimal? Dto_esp, Divisa divisa)
+        {
+            BelteFen.DivisasDto divisaDto = divisa == null ? null : new BelteFen.DivisasDto
+            {
+                Decimales_precio = divisa.Decimales_precio,
+                Decimales_importes = divisa.Decimales_importes,
+                Decimales_total_doc = divisa.Decimales_total_doc,
+                Decimales_pvp = divisa.Decimales_pvp
+            };
+            DTO.ActualizaPreciosImportes(DTO.Tarifa_iva_incluido, divisaDto, Dto_pp, Dto_esp);
+        }
     }
 
-    public partial class LineaPreciosImportesViewModel
+    /// <summary>The prices and amounts of a document line: BelteFen's line model under the name the TPV code uses.</summary>
+    public partial class LineaPreciosImportesViewModel : BelteFen.Doc_lineasDM
     {
     }
 
@@ -1224,7 +1242,7 @@ namespace CalreNix
 
     public partial class V_IncidenciaControl
     {
-        public DateTime? Fecha { get; set; }
+        public DateTime Fecha { get; set; }
         public string Fk_proyecto { get; set; }
         public string Fk_tipo_incidencia { get; set; }
         public long Id { get; set; }
@@ -1398,7 +1416,7 @@ namespace CalreNix
         public decimal? ImporteDto { get; set; }
         public decimal? ImporteDtoImpIncluidos { get; set; }
         public decimal? ImporteTotal { get; set; }
-        public int? LineasImpuestos { get; set; }
+        public List<FacturaImpuestoLinea_HiOffice> LineasImpuestos { get; set; }
         public long? NumeroLinea { get; set; }
         public decimal? PorcentajeDto { get; set; }
         public decimal? Precio { get; set; }

@@ -382,7 +382,7 @@ namespace CalreNix
         public override Boolean ExisteByIdGlobal(ObjGlobal aux)
         {
             V_LotesVariedades objV_LotesVariedades = aux.DeSerializa<V_LotesVariedades>();
-            return this.Existe(objV_LotesVariedades.Id);
+            return this.Existe(objV_LotesVariedades.Id.GetValueOrDefault());
         }
 
          

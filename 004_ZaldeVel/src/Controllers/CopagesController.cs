@@ -8,6 +8,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System.Data.Common;
 using System.Security;
+using Condicion = Globales.Condicion;
 
 namespace ZaldeVel.Controllers
 {

@@ -41,6 +41,10 @@ namespace ZaldeVel.bases
 			builder.EntitySet<Personas_direccionesDto>("Personas_direcciones").EntityType.HasKey(e => e.Codigo);
 			builder.EntitySet<UsersDto>("Users").EntityType.HasKey(e => e.Codigo);
 			builder.EntitySet<FacturasVentaLineasDto>("FacturasVentaLineasDynamic").EntityType.HasKey(e => new { e.Serie, e.Numero, e.Linea });
+			builder.EntitySet<DocConsultaCabeceraDto>("DocsCabeceras").EntityType.HasKey(e => e.Id);
+			builder.EntitySet<DocConsultaLineaDto>("DocsLineas").EntityType.HasKey(e => e.Id);
+			builder.EntitySet<DocConsultaLoteDto>("DocsLotes").EntityType.HasKey(e => e.Id);
+			builder.EntitySet<DocConsultaRepartoDto>("DocsRepartos").EntityType.HasKey(e => e.Id);
 
 			builder.EntitySet<V_CopagesDto>("V_Copages").EntityType.HasKey(e => e.Id);
 			builder.EntitySet<V_CopagesLineasDto>("V_CopagesLineas").EntityType.HasKey(e => e.Id);

@@ -56,6 +56,20 @@ public class LicenciaService
     /// </summary>
     public async Task<(string Licencia, string Motivo)> ProcesarCodigoDeConfiguracionAsync(CancellationToken ct)
     {
+        try
+        {
+            return await ProcesarCodigoAsync(ct);
+        }
+        catch (Exception ex) when (ex is not OperationCanceledException)
+        {
+            // Sin BD la API sigue sirviendo; el código queda pendiente para el próximo intento.
+            _logger.LogWarning(ex, "Licencias: no se ha podido procesar el código de configuración.");
+            return ("", "No se ha podido procesar la licencia: " + ex.Message);
+        }
+    }
+
+    private async Task<(string Licencia, string Motivo)> ProcesarCodigoAsync(CancellationToken ct)
+    {
         string codigo = _configuration[$"{SeccionAjustes}:{ClaveCodigo}"];
         using IServiceScope scope = _scopes.CreateScope();
         BeldeDexDbContext db = scope.ServiceProvider.GetRequiredService<BeldeDexDbContext>();
@@ -102,19 +116,23 @@ public class LicenciaService
     /// <summary>Renueva la licencia guardada y recalcula el estado y los módulos activos.</summary>
     public async Task RenovarAsync(CancellationToken ct)
     {
-        using IServiceScope scope = _scopes.CreateScope();
-        BeldeDexDbContext db = scope.ServiceProvider.GetRequiredService<BeldeDexDbContext>();
-        Licencia licencia;
         try
         {
-            licencia = await db.Licencia.OrderByDescending(l => l.Id).FirstOrDefaultAsync(ct);
+            await RenovarLicenciaAsync(ct);
         }
         catch (Exception ex) when (ex is not OperationCanceledException)
         {
-            _logger.LogWarning(ex, "Licencias: no se ha podido leer la licencia guardada.");
+            // Sin BD la API sigue sirviendo: la licencia queda sin módulos hasta la próxima renovación.
+            _logger.LogWarning(ex, "Licencias: no se ha podido renovar la licencia.");
             _estado = new EstadoLicencia { Estado = "SinLicencia", Origen = "Local" };
-            return;
         }
+    }
+
+    private async Task RenovarLicenciaAsync(CancellationToken ct)
+    {
+        using IServiceScope scope = _scopes.CreateScope();
+        BeldeDexDbContext db = scope.ServiceProvider.GetRequiredService<BeldeDexDbContext>();
+        Licencia licencia = await db.Licencia.OrderByDescending(l => l.Id).FirstOrDefaultAsync(ct);
         if (licencia == null)
         {
             _estado = new EstadoLicencia { Estado = "SinLicencia", Origen = "Local" };

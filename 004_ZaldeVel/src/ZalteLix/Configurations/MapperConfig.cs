@@ -798,6 +798,22 @@ namespace ZalteLix.Configurations
         CreateMap<Web_personas_socios, Web_personas_sociosDto>().ReverseMap();
         CreateMap<Zonas_reparto, Zonas_repartoDto>().ReverseMap();
         CreateMap<Zonas_vinicolas, Zonas_vinicolasDto>().ReverseMap();
+        // Users maps to UsersDto above; the table base also maps back.
+        CreateMap<UsersDto, Users>();
+        // Lots (LotesController): the whole lot with its child lists. Back to the entity the lists
+        // are mapped only into empty ones: a new lot takes its children from the DTO, while on an
+        // update of a loaded lot the controller syncs the children itself.
+        CreateMap<Lotes, LotesDto>().ReverseMap();
+        CreateMap<Lotes_variedades, Lotes_variedadesDto>().ReverseMap();
+        CreateMap<Lotes_añadas, Lotes_añadasDto>().ReverseMap();
+        CreateMap<Lotes_manipulaciones, Lotes_manipulacionesDto>().ReverseMap();
+        CreateMap<Lotes_analisis, Lotes_analisisDto>().ReverseMap();
+        CreateMap<Lotes, LotesFullDto>()
+            .ReverseMap()
+            .ForMember(dest => dest.Lotes_variedades, opt => opt.PreCondition((src, dest, context) => dest.Lotes_variedades == null || dest.Lotes_variedades.Count == 0))
+            .ForMember(dest => dest.Lotes_añadas, opt => opt.PreCondition((src, dest, context) => dest.Lotes_añadas == null || dest.Lotes_añadas.Count == 0))
+            .ForMember(dest => dest.Lotes_manipulaciones, opt => opt.PreCondition((src, dest, context) => dest.Lotes_manipulaciones == null || dest.Lotes_manipulaciones.Count == 0))
+            .ForMember(dest => dest.Lotes_analisis, opt => opt.PreCondition((src, dest, context) => dest.Lotes_analisis == null || dest.Lotes_analisis.Count == 0));
         CreateMap<Operarios_operaciones, Operarios_operacionesDto>().ReverseMap();
         CreateMap<Parametros_analisis, Parametros_analisisDto>().ReverseMap();
         CreateMap<Plantilla_conversion_linea, Plantilla_conversion_lineaDto>().ReverseMap();

@@ -287,20 +287,21 @@ namespace CalreNix
 
         [DataMember]
         [XmlIgnore]
-        public TrackableCollection<Asientos_cuentas_contables> Asientos_cuentas_contables
+        public Asientos_cuentas_contables Asientos_cuentas_contables
         {
-            get
+            get { return _asientos_cuentas_contables; }
+            set
             {
-                if (_asientos_cuentas_contables == null)
+                if (!ReferenceEquals(_asientos_cuentas_contables, value))
                 {
-                    _asientos_cuentas_contables = new TrackableCollection<Asientos_cuentas_contables>();
-                    _asientos_cuentas_contables.CollectionChanged += FixupAsientos_cuentas_contables;
+                    var previousValue = _asientos_cuentas_contables;
+                    _asientos_cuentas_contables = value;
+                    FixupAsientos_cuentas_contables(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables");
                 }
-                return _asientos_cuentas_contables;
             }
-            set { SetCollection(ref _asientos_cuentas_contables, value, FixupAsientos_cuentas_contables, "Asientos_cuentas_contables"); }
         }
-        private TrackableCollection<Asientos_cuentas_contables> _asientos_cuentas_contables;
+        private Asientos_cuentas_contables _asientos_cuentas_contables;
 
         [DataMember]
         [XmlIgnore]
@@ -376,20 +377,28 @@ namespace CalreNix
 
         protected override void ClearNavigationProperties()
         {
-            Asientos_cuentas_contables.Clear();
+            Asientos_cuentas_contables = null;
             Facturas_venta = null;
             Facturas_venta_lineas_impuestos.Clear();
             Facturas_venta_lineas_lotes.Clear();
             Facturas_venta_repartos.Clear();
         }
 
-        private void FixupAsientos_cuentas_contables(object sender, NotifyCollectionChangedEventArgs e)
+        private void FixupAsientos_cuentas_contables(Asientos_cuentas_contables previousValue)
         {
             if (IsDeserializing)
             {
                 return;
             }
-            RecordCollectionChange("Asientos_cuentas_contables", e);
+            if (Asientos_cuentas_contables != null)
+            {
+                Fk_cuenta_contable = Asientos_cuentas_contables.Codigo;
+            }
+            else
+            {
+                Fk_cuenta_contable = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables", previousValue, Asientos_cuentas_contables);
         }
 
         private void FixupFacturas_venta(Facturas_venta previousValue)

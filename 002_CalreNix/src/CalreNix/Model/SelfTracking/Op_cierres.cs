@@ -51,8 +51,8 @@ namespace CalreNix
         public TimeSpan? Hora_fin { get { return _hora_fin; } set { if (_hora_fin != value) { _hora_fin = value; OnPropertyChanged("Hora_fin"); } } }
         private TimeSpan? _hora_fin;
         [DataMember]
-        public string Aux_fecha { get { return _aux_fecha; } set { if (_aux_fecha != value) { _aux_fecha = value; OnPropertyChanged("Aux_fecha"); } } }
-        private string _aux_fecha;
+        public DateTime Aux_fecha { get { return _aux_fecha; } set { if (_aux_fecha != value) { _aux_fecha = value; OnPropertyChanged("Aux_fecha"); } } }
+        private DateTime _aux_fecha;
         [DataMember]
         public string Lote_etiqueta { get { return _lote_etiqueta; } set { if (_lote_etiqueta != value) { _lote_etiqueta = value; OnPropertyChanged("Lote_etiqueta"); } } }
         private string _lote_etiqueta;

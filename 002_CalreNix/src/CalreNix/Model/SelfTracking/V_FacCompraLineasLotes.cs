@@ -71,8 +71,8 @@ namespace CalreNix
         public string Tipo_identificacion { get { return _tipo_identificacion; } set { if (_tipo_identificacion != value) { _tipo_identificacion = value; OnPropertyChanged("Tipo_identificacion"); } } }
         private string _tipo_identificacion;
         [DataMember]
-        public string Id_lote_o_linea { get { return _id_lote_o_linea; } set { if (_id_lote_o_linea != value) { _id_lote_o_linea = value; OnPropertyChanged("Id_lote_o_linea"); } } }
-        private string _id_lote_o_linea;
+        public Guid Id_lote_o_linea { get { return _id_lote_o_linea; } set { if (_id_lote_o_linea != value) { _id_lote_o_linea = value; OnPropertyChanged("Id_lote_o_linea"); } } }
+        private Guid _id_lote_o_linea;
         [DataMember]
         public DateTime? Fecha { get { return _fecha; } set { if (_fecha != value) { _fecha = value; OnPropertyChanged("Fecha"); } } }
         private DateTime? _fecha;

@@ -29,8 +29,8 @@ namespace CalreNix
         public long Numero { get { return _numero; } set { if (_numero != value) { _numero = value; OnPropertyChanged("Numero"); } } }
         private long _numero;
         [DataMember]
-        public string Id_cierre { get { return _id_cierre; } set { if (_id_cierre != value) { _id_cierre = value; OnPropertyChanged("Id_cierre"); } } }
-        private string _id_cierre;
+        public Guid? Id_cierre { get { return _id_cierre; } set { if (_id_cierre != value) { _id_cierre = value; OnPropertyChanged("Id_cierre"); } } }
+        private Guid? _id_cierre;
         #endregion
     }
 }

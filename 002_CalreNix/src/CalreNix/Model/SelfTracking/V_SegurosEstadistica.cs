@@ -17,14 +17,14 @@ namespace CalreNix
         public int Month { get { return _month; } set { if (_month != value) { _month = value; OnPropertyChanged("Month"); } } }
         private int _month;
         [DataMember]
-        public string Seguros { get { return _seguros; } set { if (_seguros != value) { _seguros = value; OnPropertyChanged("Seguros"); } } }
-        private string _seguros;
+        public decimal Seguros { get { return _seguros; } set { if (_seguros != value) { _seguros = value; OnPropertyChanged("Seguros"); } } }
+        private decimal _seguros;
         [DataMember]
         public string SegurosPreviousYear { get { return _segurosPreviousYear; } set { if (_segurosPreviousYear != value) { _segurosPreviousYear = value; OnPropertyChanged("SegurosPreviousYear"); } } }
         private string _segurosPreviousYear;
         [DataMember]
-        public string SegurosTAM { get { return _segurosTAM; } set { if (_segurosTAM != value) { _segurosTAM = value; OnPropertyChanged("SegurosTAM"); } } }
-        private string _segurosTAM;
+        public decimal? SegurosTAM { get { return _segurosTAM; } set { if (_segurosTAM != value) { _segurosTAM = value; OnPropertyChanged("SegurosTAM"); } } }
+        private decimal? _segurosTAM;
         [DataMember]
         public decimal Importe { get { return _importe; } set { if (_importe != value) { _importe = value; OnPropertyChanged("Importe"); } } }
         private decimal _importe;
@@ -35,8 +35,8 @@ namespace CalreNix
         public decimal? ImporteTAM { get { return _importeTAM; } set { if (_importeTAM != value) { _importeTAM = value; OnPropertyChanged("ImporteTAM"); } } }
         private decimal? _importeTAM;
         [DataMember]
-        public string SegurosNoRenovados { get { return _segurosNoRenovados; } set { if (_segurosNoRenovados != value) { _segurosNoRenovados = value; OnPropertyChanged("SegurosNoRenovados"); } } }
-        private string _segurosNoRenovados;
+        public decimal SegurosNoRenovados { get { return _segurosNoRenovados; } set { if (_segurosNoRenovados != value) { _segurosNoRenovados = value; OnPropertyChanged("SegurosNoRenovados"); } } }
+        private decimal _segurosNoRenovados;
         [DataMember]
         public string SegurosNoRenovadosPreviousYear { get { return _segurosNoRenovadosPreviousYear; } set { if (_segurosNoRenovadosPreviousYear != value) { _segurosNoRenovadosPreviousYear = value; OnPropertyChanged("SegurosNoRenovadosPreviousYear"); } } }
         private string _segurosNoRenovadosPreviousYear;
@@ -47,8 +47,8 @@ namespace CalreNix
         public string VisitasPreviousYear { get { return _visitasPreviousYear; } set { if (_visitasPreviousYear != value) { _visitasPreviousYear = value; OnPropertyChanged("VisitasPreviousYear"); } } }
         private string _visitasPreviousYear;
         [DataMember]
-        public string VisitasTAM { get { return _visitasTAM; } set { if (_visitasTAM != value) { _visitasTAM = value; OnPropertyChanged("VisitasTAM"); } } }
-        private string _visitasTAM;
+        public int? VisitasTAM { get { return _visitasTAM; } set { if (_visitasTAM != value) { _visitasTAM = value; OnPropertyChanged("VisitasTAM"); } } }
+        private int? _visitasTAM;
         [DataMember]
         public string VisitasNetas { get { return _visitasNetas; } set { if (_visitasNetas != value) { _visitasNetas = value; OnPropertyChanged("VisitasNetas"); } } }
         private string _visitasNetas;

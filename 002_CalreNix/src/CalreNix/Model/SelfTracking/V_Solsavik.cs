@@ -14,8 +14,8 @@ namespace CalreNix
         public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
         private string _descripcion;
         [DataMember]
-        public string Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
-        private string _codigo;
+        public long Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private long _codigo;
         [DataMember]
         public bool? Solsavik { get { return _solsavik; } set { if (_solsavik != value) { _solsavik = value; OnPropertyChanged("Solsavik"); } } }
         private bool? _solsavik;

@@ -14,6 +14,6 @@ namespace CalreNix
         public decimal? Cantidad { get; set; }
         public decimal? Cantidad_disponible { get; set; }
         public decimal? Cantidad_reservada { get; set; }
-        public bool? Estoc_sin_fecha_fin { get; set; }
+        public decimal? Estoc_sin_fecha_fin { get; set; }
     }
 }
