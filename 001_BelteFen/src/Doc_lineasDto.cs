@@ -30,6 +30,9 @@ namespace BelteFen
         /// Line number as a short, so a document can have at most 32767 numbered lines.
         /// </summary>
         public virtual short Linea { get; set; }
+        /// <summary>Kind of line as the line tables store it; 1 is a text line, with no article or amounts.</summary>
+        public virtual byte Tipo_linea { get; set; }
+        public virtual bool EsTexto { get { return Tipo_linea == 1; } }
         public virtual string Fk_articulo { get; set; }
         public virtual string Articulo_descripcion { get; set; }
         public virtual bool No_inventariable { get; set; }

@@ -18,5 +18,19 @@ namespace Globales
             CERRADA_PARCIAL = 2,
             CERRADA = 3
         }
+
+        /// <summary>States of production orders (Op.Estado) under the names other files use; same values as ESTADOSOP.</summary>
+        public enum Estados_OP
+        {
+            PENDIENTE = ESTADOSOP.ABIERTA,
+            CONFIRMADA = ESTADOSOP.EN_CURSO,
+            CERRADA = ESTADOSOP.CERRADA
+        }
+
+        /// <summary>How an article is usually supplied (Articulos.Provisionamiento_habitual): 0 is bought.</summary>
+        public enum Tipo_abastecimiento_articulo : byte
+        {
+            COMPRA = 0
+        }
     }
 }

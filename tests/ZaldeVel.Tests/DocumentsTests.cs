@@ -258,4 +258,46 @@ public class DocumentsTests
         Assert.False(string.IsNullOrEmpty(respuesta.Mensaje));
         Assert.Null(respuesta.CSV);
     }
+    // ---- DMDocs: checks before the database, lots before a save ----
+
+    [Fact]
+    public void A_document_of_another_kind_or_without_series_party_or_article_is_refused_before_the_database()
+    {
+        // Nothing listens on this port: a check that reached the database would throw.
+        using var contexto = new ZaldeVel.DataContext.SolrelorDbContext(
+            new DbContextOptionsBuilder<ZaldeVel.DataContext.SolrelorDbContext>().UseSqlServer("Server=127.0.0.1,1;Database=SinServidor;Connect Timeout=1").Options);
+        var docs = new DMDocs(contexto, null, new DMs(contexto, null, new ZalteLixParam()));
+        DocDto Doc(TipoDoc tipo, string serie, string persona) => new DocDto
+        {
+            Tipo = tipo, Serie = serie, Numero = 1, Codigo_persona = persona,
+            Docs_lineas = new List<Doc_lineasDto> { new Doc_lineasDto { Linea = 1, Fk_articulo = null }, new Doc_lineasDto { Linea = 2, Tipo_linea = 1 } }
+        };
+
+        var otroTipo = docs.AlbVenta.CheckSaveDoc(Doc(TipoDoc.FacturaVenta, "A", "C1"));
+        var sinSerieNiPersona = docs.PedCompra.CheckSaveDoc(Doc(TipoDoc.PedidoCompra, " ", null), true);
+
+        Assert.True(otroTipo.Error);
+        Assert.Contains(otroTipo.LiteralList, l => l.LiteralMessage.Contains("no es del tipo Albarán"));
+        Assert.True(sinSerieNiPersona.Error);
+        Assert.Equal(3, sinSerieNiPersona.LiteralList.Count);   // series, party, and line 1 only: line 2 is a text line
+        Assert.Contains(sinSerieNiPersona.LiteralList, l => l.LiteralMessage.Contains("línea 1 no tiene artículo"));
+    }
+
+    [Fact]
+    public void Lots_are_trimmed_tied_to_their_line_and_rows_of_one_lot_joined_before_a_save()
+    {
+        var linea = new Doc_lineasDto { Id = Guid.NewGuid(), Fk_articulo = "A1" };
+        linea.Docs_lineas_lotes.Add(new Doc_lineas_lotesDto { Id = Guid.NewGuid(), Almacen = "01 ", Lote = " L1", Cantidad = 2 });
+        linea.Docs_lineas_lotes.Add(new Doc_lineas_lotesDto { Id = Guid.NewGuid(), Almacen = "01", Lote = "L1 ", Cantidad = 3 });
+        linea.Docs_lineas_lotes.Add(new Doc_lineas_lotesDto { Id = Guid.NewGuid(), Almacen = "01", Lote = "", Cantidad = 0 });
+        linea.Docs_lineas_lotes.Add(new Doc_lineas_lotesDto { Id = Guid.NewGuid(), Almacen = "02", Lote = "L1", Cantidad = 1 });
+        var doc = new DocDto { Docs_lineas = new List<Doc_lineasDto> { linea } };
+
+        doc.NormalizarLotes();
+
+        Assert.Equal(2, linea.Docs_lineas_lotes.Count);
+        var l1 = linea.Docs_lineas_lotes.Single(x => x.Almacen == "01");
+        Assert.Equal(("L1", 5m, linea.Id), (l1.Lote, l1.Cantidad, l1.fk_Id_linea));
+        Assert.Equal(1m, linea.Docs_lineas_lotes.Single(x => x.Almacen == "02").Cantidad);
+    }
 }

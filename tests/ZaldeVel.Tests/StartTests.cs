@@ -37,3 +37,23 @@ public class StartTests
         Assert.Equal(HttpStatusCode.Unauthorized, await Get(Token("otra-clave-de-firma-de-al-menos-32-bytes!!", config["Jwt:Issuer"])));
     }
 }
+
+public class ControllerActivationTests
+{
+    [Fact]
+    public void Every_routed_controller_takes_only_registered_services()
+    {
+        using var app = new WebApplicationFactory<Program>();
+        var controladores = app.Services.GetRequiredService<Microsoft.AspNetCore.Routing.EndpointDataSource>().Endpoints
+            .Select(e => e.Metadata.GetMetadata<Microsoft.AspNetCore.Mvc.Controllers.ControllerActionDescriptor>())
+            .Where(d => d != null).Select(d => d.ControllerTypeInfo.AsType()).Distinct().ToList();
+        var registrados = app.Services.GetRequiredService<IServiceProviderIsService>();
+
+        var faltan = controladores.SelectMany(c => c.GetConstructors().Single().GetParameters()
+                .Where(p => !p.HasDefaultValue && !registrados.IsService(p.ParameterType))
+                .Select(p => c.Name + "(" + p.ParameterType.Name + ")")).ToList();
+
+        Assert.True(controladores.Count > 200, controladores.Count.ToString());
+        Assert.Empty(faltan);
+    }
+}

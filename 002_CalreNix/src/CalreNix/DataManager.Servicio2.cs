@@ -76,7 +76,7 @@ INNER JOIN sys.columns rc ON rc.object_id = fkc.referenced_object_id AND rc.colu
 WHERE fkc.referenced_object_id = OBJECT_ID({0}) AND rc.name = {1}", tabla, campoCodigo).ToList();
 
                 int filas = 0;
-                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions() { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(30) }))
+                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions() { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(30) }))
                 {
                     foreach (TablaColumna referencia in referencias)
                     {
@@ -530,22 +530,12 @@ WHERE Fk_persona = {0} AND (Ref_articulo_persona = {1} OR Fk_articulo = {1})", d
 
         #region CONSULTAS
 
-        /// <summary>Municipalities with their province and comarca.</summary>
-        public ObjGlobal GetDataSetMunicipios()
+        /// <summary>The municipalities, by name.</summary>
+        public DataSet GetDataSetMunicipios()
         {
-            ObjGlobal resultado = new ObjGlobal();
-            try
-            {
-                DataSet ds = TornaDataSetConsultaParametros("SELECT * FROM Municipios ORDER BY Descripcion");
-                ds.Tables[0].TableName = "Municipios";
-                resultado.Serializa(ds);
-                resultado.Estado = true;
-            }
-            catch (Exception ex)
-            {
-                ErrorObjGlobal(resultado, ex);
-            }
-            return resultado;
+            DataSet ds = TornaDataSetConsultaParametros("SELECT * FROM Municipios ORDER BY Descripcion");
+            ds.Tables[0].TableName = "Municipios";
+            return ds;
         }
 
         /// <summary>A person's record with its addresses and cards.</summary>
@@ -662,6 +652,325 @@ ORDER BY MONTH(P.Fecha)",
                     new SqlParameter("@Articulo", string.IsNullOrEmpty(dto.Articulo) ? (object)DBNull.Value : dto.Articulo));
                 ds.Tables[0].TableName = "Presupuestos";
                 resultado.Serializa(ds);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        #endregion
+        #region UTILIDADES DOCUMENTOS
+
+        /// <summary>Documents tables and their currency column.</summary>
+        private static readonly string[,] TablasDocumentosDivisa =
+        {
+            { "Alb_venta", "Divisa" }, { "Alb_compra", "Divisa" }, { "Fac_compra", "Divisa" }, { "Facturas_venta", "Divisa" },
+            { "Facturas_simpl_cabecera", "Fk_divisa" }, { "Ped_venta", "Divisa" }, { "Ped_compra", "Divisa" }, { "Pres_venta", "Divisa" },
+            { "Contratos_venta", "Divisa" }, { "Contratos_compra", "Divisa" }, { "Liquidaciones", "Fk_divisa" },
+            { "AlbaranesVenta", "Divisa" }, { "AlbaranesCompra", "Divisa" }, { "FacturasVenta", "Divisa" }, { "FacturasCompra", "Divisa" },
+            { "PedidosVenta", "Divisa" }, { "PedidosCompra", "Divisa" }, { "PresupuestosVenta", "Divisa" }, { "ContratosVenta", "Divisa" }
+        };
+
+        /// <summary>
+        /// Documents of the company without a currency get the company's currency (Empresas.Divisa);
+        /// tables or columns the database lacks are passed over. Returns the documents changed.
+        /// </summary>
+        public ObjGlobal InsertaDivisaDocumentosDivisaNula(short codigoEmpresa)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                short? divisa = db.ExecuteStoreQuery<short?>("SELECT Divisa FROM Empresas WHERE Codigo = {0}", (int)codigoEmpresa).FirstOrDefault();
+                if (divisa == null)
+                {
+                    resultado.Estado = false;
+                    resultado.Mensaje = "La empresa " + codigoEmpresa + " no tiene divisa.";
+                    return resultado;
+                }
+                int filas = 0;
+                for (int i = 0; i < TablasDocumentosDivisa.GetLength(0); i++)
+                {
+                    string tabla = TablasDocumentosDivisa[i, 0];
+                    string columna = TablasDocumentosDivisa[i, 1];
+                    filas += db.ExecuteStoreQuery<int>(@"IF COL_LENGTH({0}, {1}) IS NOT NULL AND COL_LENGTH({0}, 'Fk_empresa') IS NOT NULL
+BEGIN
+    UPDATE [" + tabla + "] SET [" + columna + "] = {2} WHERE [" + columna + @"] IS NULL AND Fk_empresa = {3};
+    SELECT @@ROWCOUNT;
+END
+ELSE SELECT 0;", tabla, columna, divisa.Value, (int)codigoEmpresa).FirstOrDefault();
+                }
+                resultado.Serializa(filas);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        /// <summary>
+        /// Purchase invoices whose supplier reference (Su_referencia) has not been split yet: the
+        /// trailing digits become the supplier's invoice number and what goes before them, without
+        /// separators, its series.
+        /// </summary>
+        public ObjGlobal SeparaSuReferenciaFacturasCompra(Entities contexto)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                contexto = contexto ?? db;
+                List<ReferenciaFactura> facturas = contexto.ExecuteStoreQuery<ReferenciaFactura>(
+                    "SELECT Serie, Numero, Su_referencia FROM Fac_compra WHERE Numero_fac_proveedor IS NULL AND ISNULL(Su_referencia, '') <> ''").ToList();
+                int filas = 0;
+                foreach (ReferenciaFactura factura in facturas)
+                {
+                    string referencia = factura.Su_referencia.Trim();
+                    int inicio = referencia.Length;
+                    while (inicio > 0 && char.IsDigit(referencia[inicio - 1])) inicio--;
+                    string digitos = referencia.Substring(inicio);
+                    long numero;
+                    if (digitos.Length == 0 || digitos.Length > 18 || !long.TryParse(digitos, out numero)) continue;
+                    string serie = referencia.Substring(0, inicio).Trim().TrimEnd('-', '/', '_', '.', ' ').Trim();
+                    filas += contexto.ExecuteStoreCommand("UPDATE Fac_compra SET Serie_fac_proveedor = {0}, Numero_fac_proveedor = {1} WHERE Serie = {2} AND Numero = {3}",
+                        serie, numero, factura.Serie, factura.Numero);
+                }
+                resultado.Serializa(filas);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        private class ReferenciaFactura
+        {
+            public string Serie { get; set; }
+            public long Numero { get; set; }
+            public string Su_referencia { get; set; }
+        }
+
+        /// <summary>
+        /// Whether a document (its Id in the payload) has lines in the registry books
+        /// (Libros_movimientos), as origin or as associated document.
+        /// </summary>
+        public ObjGlobal Libros_HayLineasDocumentoAsociadas(ObjGlobal obj)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                Guid id = obj.DeSerializa<Guid>();
+                int lineas = db.ExecuteStoreQuery<int>("SELECT COUNT(*) FROM Libros_movimientos WHERE Id_doc_asociado = {0} OR Fk_id_origen = {0}", id).FirstOrDefault();
+                resultado.Serializa(lineas > 0);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        #endregion
+
+        #region GESTION COMERCIAL
+
+        /// <summary>Sales (invoice lines, base amount) by customer between the dates.</summary>
+        public ObjGlobal GetAnalisisGestionComercialCli(DateTime desde, DateTime hasta)
+        {
+            return AnalisisGestionComercial("C.Codigo_cliente", "P.NombreCompleto", desde, hasta, "Clientes");
+        }
+
+        /// <summary>Sales (invoice lines, base amount) by representative between the dates.</summary>
+        public ObjGlobal GetAnalisisGestionComercialRepre(DateTime desde, DateTime hasta)
+        {
+            return AnalisisGestionComercial("C.Representante1", "P.NombreCompleto", desde, hasta, "Representantes");
+        }
+
+        private ObjGlobal AnalisisGestionComercial(string campo, string nombre, DateTime desde, DateTime hasta, string tabla)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                DataSet ds = TornaDataSetConsultaParametros(@"
+SELECT " + campo + " AS Codigo, MAX(" + nombre + @") AS Nombre,
+       COUNT(DISTINCT C.Serie + '/' + CAST(C.Numero AS varchar(20))) AS Facturas,
+       SUM(ISNULL(L.Cantidad, 0)) AS Cantidad,
+       SUM(ISNULL(L.Importe_base, 0)) AS Importe_base
+FROM Facturas_venta C
+INNER JOIN Facturas_venta_lineas L ON L.Serie = C.Serie AND L.Numero = C.Numero
+LEFT OUTER JOIN V_PersonasSoloNombre P ON P.Codigo = " + campo + @"
+WHERE C.Fecha_hora >= @Desde AND C.Fecha_hora <= @Hasta
+GROUP BY " + campo + @"
+ORDER BY SUM(ISNULL(L.Importe_base, 0)) DESC",
+                    new SqlParameter("@Desde", Funciones.FechaConHoraMinima(desde)),
+                    new SqlParameter("@Hasta", Funciones.FechaConHoraMaxima(hasta)));
+                ds.Tables[0].TableName = tabla;
+                resultado.Serializa(ds);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        /// <summary>
+        /// Lines of sales delivery notes of the gas-oil articles for the bank file: dates,
+        /// customers, series and the warehouses given (their lots).
+        /// </summary>
+        public ObjGlobal Get_GasOil_AlbaranesVentaLineas_para_BBVA2(DatosGasOilCondicion cond)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                cond = cond ?? new DatosGasOilCondicion();
+                List<SqlParameter> parametros = new List<SqlParameter>();
+                string sql = @"SELECT C.Serie, C.Numero, C.Fecha_hora, C.Codigo_cliente, P.NombreCompleto, C.Matricula, C.Su_referencia,
+       L.Linea, L.Fk_articulo, L.Articulo_descripcion, L.Cantidad, L.Precio_neto, L.Importe_base
+FROM Alb_venta C
+INNER JOIN Alb_venta_lineas L ON L.Serie = C.Serie AND L.Numero = C.Numero
+LEFT OUTER JOIN V_PersonasSoloNombre P ON P.Codigo = C.Codigo_cliente
+WHERE 1 = 1";
+                if (cond.desdeFecha != null) { sql += " AND C.Fecha_hora >= @Desde"; parametros.Add(new SqlParameter("@Desde", Funciones.FechaConHoraMinima(cond.desdeFecha.Value))); }
+                if (cond.hastaFecha != null) { sql += " AND C.Fecha_hora <= @Hasta"; parametros.Add(new SqlParameter("@Hasta", Funciones.FechaConHoraMaxima(cond.hastaFecha.Value))); }
+                if (!string.IsNullOrEmpty(cond.serieAlbVenta)) { sql += " AND C.Serie = @Serie"; parametros.Add(new SqlParameter("@Serie", cond.serieAlbVenta)); }
+                if (cond.ListArticulos != null && cond.ListArticulos.Any()) sql += " AND L.Fk_articulo IN " + ParametrosListaSql(cond.ListArticulos, "articulo", parametros);
+                if (cond.ListClientes != null && cond.ListClientes.Any()) sql += " AND C.Codigo_cliente IN " + ParametrosListaSql(cond.ListClientes, "cliente", parametros);
+                List<string> almacenes = new[] { cond.almacen1, cond.almacen2 }.Where(x => !string.IsNullOrEmpty(x)).ToList();
+                if (almacenes.Any()) sql += " AND EXISTS (SELECT 1 FROM Alb_venta_lineas_lotes LOT WHERE LOT.fk_Id_linea = L.Id AND LOT.Almacen IN " + ParametrosListaSql(almacenes, "almacen", parametros) + ")";
+                sql += " ORDER BY C.Fecha_hora, C.Serie, C.Numero, L.Linea";
+                DataSet ds = TornaDataSetConsultaParametros(sql, parametros.ToArray());
+                ds.Tables[0].TableName = "AlbaranesVentaLineas";
+                resultado.Serializa(ds);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        #endregion
+
+        #region COPAGE SELECCION
+
+        /// <summary>The copages of the centre not finished yet, to choose one for a marking.</summary>
+        public ObjGlobal Get_V_CopagesParaSeleccionMarcaje(int centro)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                var lista = db.V_Copages.Where(x => x.Fk_centro == centro && x.Fecha_finalizacion == null)
+                    .OrderByDescending(x => x.Fecha).ThenByDescending(x => x.Numero).ToList();
+                resultado.Serializa(lista);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                ErrorObjGlobal(resultado, ex);
+            }
+            return resultado;
+        }
+
+        #endregion
+        #region AJUSTE INVENTARIO CON ESTOC EXTERNO
+
+        /// <summary>
+        /// Brings the stock of the centre at the date to the stock of the table sent (an export
+        /// of the other system): one adjustment movement (AI) of the movement type given, with a
+        /// line for each article, warehouse and lot whose stock differs.
+        /// </summary>
+        public ObjGlobal GeneraAjusteInventarioConEstocCDAgrocoop(int fkCentro, string tipoMov, DataTable tablaCDAgrocoop, DateTime fecha)
+        {
+            return GeneraAjusteInventarioConEstocTabla(fkCentro, tipoMov, tablaCDAgrocoop, fecha);
+        }
+
+        /// <summary>The same adjustment from the stock table of the other system (Unió).</summary>
+        public ObjGlobal GeneraAjusteInventarioConEstocCDUnio(int fkCentro, string tipoMov, DataTable tablaCDUnio, DateTime fecha)
+        {
+            return GeneraAjusteInventarioConEstocTabla(fkCentro, tipoMov, tablaCDUnio, fecha);
+        }
+
+        private static DataColumn ColumnaTabla(DataTable tabla, params string[] nombres)
+        {
+            foreach (string nombre in nombres)
+            {
+                DataColumn columna = tabla.Columns.Cast<DataColumn>().FirstOrDefault(c => string.Equals(c.ColumnName, nombre, StringComparison.OrdinalIgnoreCase));
+                if (columna != null) return columna;
+            }
+            return null;
+        }
+
+        private ObjGlobal GeneraAjusteInventarioConEstocTabla(int fkCentro, string tipoMov, DataTable tabla, DateTime fecha)
+        {
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                DataColumn colArticulo = tabla == null ? null : ColumnaTabla(tabla, "Articulo", "Fk_articulo", "Codigo_articulo", "Codigo");
+                DataColumn colCantidad = tabla == null ? null : ColumnaTabla(tabla, "Cantidad", "Estoc", "Existencias");
+                if (colArticulo == null || colCantidad == null || string.IsNullOrWhiteSpace(tipoMov))
+                {
+                    resultado.Estado = false;
+                    resultado.Mensaje = "Hay que indicar el tipo de movimiento y una tabla con las columnas Articulo y Cantidad.";
+                    return resultado;
+                }
+                DataColumn colAlmacen = ColumnaTabla(tabla, "Almacen", "Fk_almacen");
+                DataColumn colLote = ColumnaTabla(tabla, "Lote");
+
+                var objetivo = tabla.Rows.Cast<DataRow>()
+                    .Where(r => r[colArticulo] != DBNull.Value && r[colArticulo].ToString().Trim() != "")
+                    .GroupBy(r => new
+                    {
+                        Articulo = r[colArticulo].ToString().Trim(),
+                        Almacen = colAlmacen == null || r[colAlmacen] == DBNull.Value ? "" : r[colAlmacen].ToString().Trim(),
+                        Lote = colLote == null || r[colLote] == DBNull.Value ? "" : r[colLote].ToString().Trim()
+                    })
+                    .Select(g => new { g.Key.Articulo, g.Key.Almacen, g.Key.Lote, Cantidad = g.Sum(r => r[colCantidad].ToDecimal()) })
+                    .ToList();
+
+                DateTime fechaHora = Funciones.FechaConHoraMaxima(fecha);
+                List<string> articulos = objetivo.Select(x => x.Articulo).Distinct().ToList();
+                List<VEstocLote> estoc = articulos.Any()
+                    ? EstocAFecha(fkCentro, null, articulos, null, fecha, false, null, null, false)
+                    : new List<VEstocLote>();
+                Dictionary<string, string> descripciones = db.Articulos.Where(x => articulos.Contains(x.Codigo)).ToDictionary(x => x.Codigo, x => x.Descripcion);
+
+                int lineas = 0;
+                long numero = 0;
+                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions() { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(30) }))
+                {
+                    foreach (var fila in objetivo)
+                    {
+                        VEstocLote actual = estoc.FirstOrDefault(e => e.Articulo == fila.Articulo && (e.Almacen ?? "") == fila.Almacen && (e.Lote ?? "") == fila.Lote);
+                        decimal diferencia = fila.Cantidad - (actual?.Cantidad).ToDecimal();
+                        if (diferencia == 0) continue;
+                        if (numero == 0)
+                        {
+                            numero = db.ExecuteStoreQuery<long>("UPDATE Tipos_movimientos SET Ultimo_numero = ISNULL(Ultimo_numero, 0) + 1 OUTPUT inserted.Ultimo_numero WHERE Codigo = {0}", tipoMov).FirstOrDefault();
+                            if (numero == 0) throw new InvalidOperationException("No existe el tipo de movimiento " + tipoMov + ".");
+                        }
+                        lineas++;
+                        string descripcion;
+                        descripciones.TryGetValue(fila.Articulo, out descripcion);
+                        decimal precio = (actual?.Pmp).ToDecimal();
+                        decimal cantidad = Math.Abs(diferencia);
+                        db.ExecuteStoreCommand(@"INSERT INTO Movimientos (Id, SerieTipoDoc, Tipo_movimiento, Movimiento, Linea, Fecha_hora, Fecha_hora_real, Fk_centro, Articulo, Articulo_descripcion, Almacen, Lote, E_S_N, Cantidad, Precio, Importe_base, No_inventariable)
+VALUES ({0}, 'AI', {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}, {13}, {14}, 0)",
+                            Guid.NewGuid(), tipoMov, numero, lineas, fechaHora, DateTime.Now, fkCentro, fila.Articulo, (object)descripcion ?? DBNull.Value,
+                            fila.Almacen, fila.Lote, diferencia > 0 ? "E" : "S", cantidad, precio, Math.Round(cantidad * precio, 2));
+                    }
+                    scope.Complete();
+                }
+                resultado.Serializa(lineas);
+                resultado.Mensaje = lineas == 0 ? "El estoc ya coincide; no se ha generado ningún ajuste." : "Ajuste " + tipoMov + "/" + numero + " con " + lineas + " líneas.";
                 resultado.Estado = true;
             }
             catch (Exception ex)

@@ -26,7 +26,6 @@ using System.Linq;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
-using static ZaldeVel.Controllers.EFacturasController;
 
 
 namespace ZaldeVel.Controllers

@@ -9,8 +9,6 @@ using System.Text.Json;
 
 namespace ZaldeVel.Controllers
 {
-    [Route("api/[controller]")]
-    [ApiController]
     [Authorize]
     public partial class DocsController : ControllerBase
     {

@@ -18,3 +18,11 @@ namespace FirmaXadesNetCore.Signature { }
 namespace FirmaXadesNetCore.Crypto { }
 namespace DevExpress.XtraPrinting { }
 namespace DevExpress.XtraReports.UI { }
+// Imported by DocsController (.cs, .2) from other versions of the program; they hold none of its types.
+namespace SolrelorNetCoreDataDTOs.Vista { }
+namespace SolrelorAppNetCore { }
+namespace SolrelorAppNetCore.DataContext { }
+namespace BelteFen.Basicos { }
+namespace BelteFen.Documentos { }
+namespace BelteFen.Seguridad.Movil { }
+namespace ZaldeVel.Options { }

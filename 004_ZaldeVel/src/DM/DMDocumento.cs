@@ -7,7 +7,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
 using System.Data;
 using System.Data.Common;
-using System.Linq.Expressions;
 using System.Text.Json;
 
 namespace ZaldeVel.DM
@@ -20,7 +19,7 @@ namespace ZaldeVel.DM
     /// </summary>
     public class DMDocumento<TCab, TLin> where TCab : class where TLin : class
     {
-        protected readonly SolrelorDbContext _context;
+        protected readonly AgrocoopDbContext _context;
         protected readonly IMapper mapper;
         protected readonly DMs DMs;
 
@@ -34,10 +33,9 @@ namespace ZaldeVel.DM
         protected readonly string descripcion;
         /// <summary>View with the quantities associated, cancelled and pending of each line, or null.</summary>
         protected readonly string vistaEstados;
-        private readonly Expression<Func<TCab, IEnumerable<TLin>>> lineasCab;
 
-        public DMDocumento(SolrelorDbContext context, IMapper mapper, DMs dMs, TipoDoc tipo, string serieTipoDoc,
-            TipoSerie? tipoSerie, string descripcion, string vistaEstados, Expression<Func<TCab, IEnumerable<TLin>>> lineasCab)
+        public DMDocumento(AgrocoopDbContext context, IMapper mapper, DMs dMs, TipoDoc tipo, string serieTipoDoc,
+            TipoSerie? tipoSerie, string descripcion, string vistaEstados)
         {
             _context = context;
             this.mapper = mapper;
@@ -47,8 +45,13 @@ namespace ZaldeVel.DM
             this.tipoSerie = tipoSerie;
             this.descripcion = descripcion;
             this.vistaEstados = vistaEstados;
-            this.lineasCab = lineasCab;
         }
+
+        /// <summary>
+        /// The recalculations of DocModel on a document. The context registered for
+        /// AgrocoopDbContext is the SolrelorDbContext that DocModel takes.
+        /// </summary>
+        protected DocModel Modelo(DocDto Doc) => new DocModel((SolrelorDbContext)_context, mapper, DMs, Doc);
 
         #region consultas
         protected IQueryable<TCab> Cabeceras(string serie, long numero) =>
@@ -75,10 +78,92 @@ namespace ZaldeVel.DM
         /// <summary>Headers with the given Ids mapped to DocDto, lines included.</summary>
         public List<DocDto> GetDocsByIds(List<Guid> ids)
         {
-            var cabs = _context.Set<TCab>().AsNoTracking().Include(lineasCab)
-                .Where(x => ids.Contains(EF.Property<Guid>(x, "Id"))).ToList();
-            return mapper.Map<List<DocDto>>(cabs);
+            var cabs = Completos().Where(x => ids.Contains(EF.Property<Guid>(x, "Id"))).ToList();
+            return MapDocs(cabs);
         }
+
+        /// <summary>The stored document with all its children, as DocDto; null when it does not exist.</summary>
+        public async Task<DocDto> GetDocAsync(string serie, long numero)
+        {
+            var cab = await Completos().Where(x => EF.Property<string>(x, "Serie") == serie && EF.Property<long>(x, "Numero") == numero).FirstOrDefaultAsync();
+            return cab == null ? null : MapDocs(new List<TCab> { cab }).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Child collections of the document kinds that the DocDto maps of MapperConfig carry: what
+        /// a read returns and what a save writes back. Other collections (attachments, load-sheet
+        /// lines…) are not touched.
+        /// </summary>
+        private static readonly HashSet<string> HijosDoc = new()
+        {
+            "Contratos_venta_lineas", "Contratos_venta_ivas", "Contratos_venta_impuestos", "Contratos_venta_lineas_impuestos", "Contratos_venta_lineas_lotes",
+            "Pres_venta_lineas", "Pres_venta_ivas", "Pres_venta_impuestos", "Pres_venta_lineas_impuestos",
+            "Ped_venta_lineas", "Ped_venta_ivas", "Ped_venta_impuestos", "Ped_venta_lineas_impuestos", "Ped_venta_lineas_lotes",
+            "Alb_venta_lineas", "Alb_venta_ivas", "Alb_venta_impuestos", "Alb_venta_lineas_impuestos", "Alb_venta_lineas_lotes", "Alb_venta_repartos",
+            "Facturas_venta_lineas", "Facturas_venta_ivas", "Facturas_venta_impuestos", "Facturas_venta_fp", "Facturas_venta_lineas_impuestos", "Facturas_venta_lineas_lotes", "Facturas_venta_repartos",
+            "Facturas_simpl_lineas", "Facturas_simpl_ivas", "Facturas_simpl_formas_pago",
+            "Contratos_compra_lineas", "Contratos_compra_ivas", "Contratos_compra_impuestos", "Contratos_compra_lineas_impuestos", "Contratos_compra_lineas_lotes",
+            "Ped_compra_lineas", "Ped_compra_ivas", "Ped_compra_impuestos", "Ped_compra_lineas_impuestos", "Ped_compra_lineas_lotes",
+            "Alb_compra_lineas", "Alb_compra_ivas", "Alb_compra_impuestos", "Alb_compra_lineas_impuestos", "Alb_compra_lineas_lotes", "Alb_compra_repartos",
+            "Fac_compra_lineas", "Fac_compra_ivas", "Fac_compra_impuestos", "Fac_compra_lineas_impuestos", "Fac_compra_lineas_lotes", "Fac_compra_repartos",
+        };
+
+        /// <summary>Headers with the child collections of HijosDoc (two levels: lines and what hangs from them).</summary>
+        protected IQueryable<TCab> Completos(bool seguimiento = false)
+        {
+            IQueryable<TCab> q = _context.Set<TCab>();
+            if (!seguimiento)
+                q = q.AsNoTracking();
+            var et = _context.Model.FindEntityType(typeof(TCab));
+            foreach (var nav in et.GetNavigations().Where(n => n.IsCollection && HijosDoc.Contains(n.Name)))
+            {
+                q = q.Include(nav.Name);
+                foreach (var nav2 in nav.TargetEntityType.GetNavigations().Where(n => n.IsCollection && HijosDoc.Contains(n.Name)))
+                    q = q.Include(nav.Name + "." + nav2.Name);
+            }
+            return q.AsSplitQuery();
+        }
+
+        /// <summary>
+        /// Writes a document read from DocDto onto the stored one: its values, and in each loaded
+        /// child collection the rows kept (same key) updated, the new ones added and the ones no
+        /// longer there removed. Rows kept keep their key, so what points at them stays valid.
+        /// </summary>
+        protected void Sincroniza(object guardado, object nuevo)
+        {
+            _context.Entry(guardado).CurrentValues.SetValues(nuevo);
+            foreach (var col in _context.Entry(guardado).Collections.Where(c => c.IsLoaded && HijosDoc.Contains(c.Metadata.Name)).ToList())
+            {
+                var clave = col.Metadata.TargetEntityType.FindPrimaryKey().Properties;
+                object[] Clave(object e) => clave.Select(p => p.GetGetter().GetClrValue(e)).ToArray();
+                var nuevos = (col.Metadata.GetGetter().GetClrValue(nuevo) as System.Collections.IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
+                var actuales = ((System.Collections.IEnumerable)col.CurrentValue).Cast<object>().ToList();
+                foreach (var act in actuales.Where(a => !nuevos.Any(n => Clave(n).SequenceEqual(Clave(a)))))
+                    Elimina(act);
+                foreach (var n in nuevos)
+                {
+                    var act = actuales.FirstOrDefault(a => Clave(a).SequenceEqual(Clave(n)));
+                    if (act != null)
+                        Sincroniza(act, n);
+                    else
+                        _context.Add(n);
+                }
+            }
+        }
+
+        /// <summary>Removes a stored row after the rows of its loaded child collections.</summary>
+        protected void Elimina(object guardado)
+        {
+            foreach (var col in _context.Entry(guardado).Collections.Where(c => c.IsLoaded).ToList())
+                foreach (var hijo in ((System.Collections.IEnumerable)col.CurrentValue).Cast<object>().ToList())
+                    Elimina(hijo);
+            _context.Remove(guardado);
+        }
+
+        /// <summary>DocDto to header entity with its children (the DocDto maps of MapperConfig).</summary>
+        protected virtual TCab MapCabecera(DocDto Doc) => mapper.Map<TCab>(Doc);
+
+        protected virtual List<DocDto> MapDocs(List<TCab> cabs) => mapper.Map<List<DocDto>>(cabs);
 
         /// <summary>Lines with the given Ids mapped to Doc_lineasDto.</summary>
         public List<Doc_lineasDto> GetLineasByIds(List<Guid> ids)
@@ -112,8 +197,8 @@ namespace ZaldeVel.DM
 
         #region comprobaciones
         /// <summary>
-        /// Checks that need no database: the document is of this kind, has a series, a party and
-        /// lines with an article or a text.
+        /// Checks that need no database: the document is of this kind, has a series, a party, and
+        /// each line that is not a text line names an article.
         /// </summary>
         public virtual ApiResp CompruebaDatosDoc(DocDto Doc)
         {
@@ -233,7 +318,7 @@ namespace ZaldeVel.DM
             var resp = CheckSaveDoc(Doc, noValidarEstoc);
             if (resp.Error)
                 return resp;
-            var model = new DocModel(_context, mapper, DMs, Doc);
+            var model = Modelo(Doc);
             model.ActualizaPesosBrutosLineasYTotal();
             model.ActualizaImportesLineas();
             model.ActualizaSubTotalesYTotales();
@@ -273,13 +358,6 @@ namespace ZaldeVel.DM
                 {
                     Doc.Usuario_modificacion = Usuario;
                     Doc.Fecha_modificacion = DateTime.Now;
-                    var anterior = Cabeceras(Doc.Serie, Doc.Numero).Include(lineasCab).FirstOrDefault();
-                    if (anterior != null)
-                    {
-                        _context.Set<TLin>().RemoveRange(lineasCab.Compile()(anterior));
-                        _context.Set<TCab>().Remove(anterior);
-                        _context.SaveChanges();
-                    }
                 }
                 this.DMs.UpdateChildSerieNumero(ref Doc);
                 foreach (var lin in Doc.Docs_lineas.Where(l => l.Id == Guid.Empty))
@@ -287,8 +365,12 @@ namespace ZaldeVel.DM
 
                 AntesDeGuardar(Usuario, Doc);
 
-                var cab = mapper.Map<TCab>(Doc);
-                _context.Set<TCab>().Add(cab);
+                var cab = MapCabecera(Doc);
+                var anterior = Doc.MODIFICACION ? Completos(true).Where(x => EF.Property<string>(x, "Serie") == Doc.Serie && EF.Property<long>(x, "Numero") == Doc.Numero).FirstOrDefault() : null;
+                if (anterior != null)
+                    Sincroniza(anterior, cab);
+                else
+                    _context.Set<TCab>().Add(cab);
                 _context.SaveChanges();
 
                 if (!Doc.MODIFICACION)
@@ -348,9 +430,8 @@ namespace ZaldeVel.DM
             using var transaction = _context.Database.BeginTransaction();
             try
             {
-                var cab = Cabeceras(Doc.Serie, Doc.Numero).Include(lineasCab).First();
-                _context.Set<TLin>().RemoveRange(lineasCab.Compile()(cab));
-                _context.Set<TCab>().Remove(cab);
+                var cab = Completos(true).Where(x => EF.Property<string>(x, "Serie") == Doc.Serie && EF.Property<long>(x, "Numero") == Doc.Numero).First();
+                Elimina(cab);
                 var expPdf = _context.Exportaciones_pdf_docs.Find(SerieTipoDoc, Doc.Serie, Doc.Numero);
                 if (expPdf != null)
                     _context.Exportaciones_pdf_docs.Remove(expPdf);

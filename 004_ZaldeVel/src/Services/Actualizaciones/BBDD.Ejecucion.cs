@@ -70,9 +70,7 @@ namespace ZaldeVel.Services.Actualizaciones
         /// </summary>
         public void GeneraParametrosFijos()
         {
-            var parametrosFijos = new List<(int Codigo, string Descripcion, TipoValorEnum TipoValor, string[] Secciones, int? CodigoAnterior)>(ParametrosFijos);
-            ParametrosFijosMoneda(parametrosFijos);
-            foreach (var (codigo, descripcion, tipoValor, secciones, codigoAnterior) in parametrosFijos)
+            foreach (var (codigo, descripcion, tipoValor, secciones, codigoAnterior) in ParametrosFijos)
             {
                 if (_context.Parametros_analisis.Any(e => e.Codigo == codigo))
                     continue;
@@ -153,9 +151,6 @@ namespace ZaldeVel.Services.Actualizaciones
             }
         }
 
-        /// <summary>Añade los parámetros fijos de tipo moneda (BBDD.ParametrosFijosMoneda.cs).</summary>
-        static partial void ParametrosFijosMoneda(List<(int Codigo, string Descripcion, TipoValorEnum TipoValor, string[] Secciones, int? CodigoAnterior)> parametros);
-
         private static readonly (int Codigo, string Descripcion, TipoValorEnum TipoValor, string[] Secciones, int? CodigoAnterior)[] ParametrosFijos =
         {
             (1000, "Rendimiento", TipoValorEnum.Numerico, new[] { "AL", "FS" }, null),
@@ -175,6 +170,7 @@ namespace ZaldeVel.Services.Actualizaciones
             (1015, "Tamaño grande", TipoValorEnum.Numerico, new[] { "FS" }, null),
             (1016, "Tamaño pequeño", TipoValorEnum.Numerico, new[] { "FS" }, null),
             (1014, "Capas color", TipoValorEnum.Texto, new[] { "BO" }, null),
+            (1017, "Sucio", TipoValorEnum.Moneda, new[] { "FS" }, null),
             (1018, "Control Visual Calidad", TipoValorEnum.Texto, new[] { "FS" }, null),
             (1019, "Materias extrañas", TipoValorEnum.Numerico, new[] { "FS" }, null),
             (1020, "Rendimiento industrial", TipoValorEnum.Numerico, new[] { "AL" }, null),
@@ -209,6 +205,8 @@ namespace ZaldeVel.Services.Actualizaciones
             (1053, "Grado laboratorio", TipoValorEnum.Numerico, new[] { "BO" }, 5003),
             (1054, "ATS laboratorio", TipoValorEnum.Texto, new[] { "BO" }, 5006),
             (1055, "Glucónico laboratorio", TipoValorEnum.Texto, new[] { "BO" }, 5008),
+            (1056, "Gastos almacenaje", TipoValorEnum.Moneda, new[] { "BO" }, 5100),
+            (1057, "Bonificacion transporte", TipoValorEnum.Moneda, new[] { "FS" }, null),
             (1058, "Dias diferencia depósito", TipoValorEnum.Texto, new[] { "FS" }, null),
         };
     }

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+// Members of Alb_ventaRepository that the service (005) calls.
+namespace CalreNix
+{
+    public partial class Alb_ventaRepository
+    {
+        /// <summary>The document of the series and number with its lines; null when there is none.</summary>
+        public Alb_venta Alb_venta_GetByIdIncludeLineas(string serie, long numero)
+        {
+            return ObjectSet.Include("Alb_venta_lineas").FirstOrDefault(x => x.Serie == serie && x.Numero == numero);
+        }
+
+        /// <summary>The lines of Alb_venta with the ids of the list.</summary>
+        public List<Alb_venta_lineas> Alb_venta_lineas_GetByIds(List<Guid> ids)
+        {
+            ids = ids ?? new List<Guid>();
+            return ((Entities)Context).Alb_venta_lineas.Where(x => ids.Contains(x.Id)).ToList();
+        }
+
+        /// <summary>True when the document of the series and number exists.</summary>
+        public bool Existe(string serie, long numero)
+        {
+            return ObjectSet.Any(x => x.Serie == serie && x.Numero == numero);
+        }
+    }
+}

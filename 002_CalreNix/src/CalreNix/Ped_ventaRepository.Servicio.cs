@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+// Members of Ped_ventaRepository that the service (005) calls.
+namespace CalreNix
+{
+    public partial class Ped_ventaRepository
+    {
+        /// <summary>The lines of Ped_venta with the ids of the list.</summary>
+        public List<Ped_venta_lineas> Ped_venta_lineas_GetByIds(List<Guid> ids)
+        {
+            ids = ids ?? new List<Guid>();
+            return ((Entities)Context).Ped_venta_lineas.Where(x => ids.Contains(x.Id)).ToList();
+        }
+
+        /// <summary>True when the document of the series and number exists.</summary>
+        public bool Existe(string serie, long numero)
+        {
+            return ObjectSet.Any(x => x.Serie == serie && x.Numero == numero);
+        }
+    }
+}
