@@ -25,5 +25,15 @@ namespace CalreNix
         {
             return ObjectSet.Any(x => x.Serie == serie && x.Numero == numero);
         }
+
+        /// <summary>The lines of the document of the series and number with its person, date and line states.</summary>
+        public List<BelteFen.LineaDocumentoDTO> GetLineasFromSerieNumero(string serie, long numero)
+        {
+            Entities contexto = (Entities)Context;
+            var cabecera = contexto.Alb_compra.FirstOrDefault(x => x.Serie == serie && x.Numero == numero);
+            if (cabecera == null) return new List<BelteFen.LineaDocumentoDTO>();
+            var lineas = contexto.Alb_compra_lineas.Where(x => x.Serie == serie && x.Numero == numero).OrderBy(x => x.Linea).ToList();
+            return RepositorioServicio.LineasDocumento(contexto, "AC", lineas, x => x.Fk_articulo, cabecera.Codigo_persona, cabecera.Fecha_hora, cabecera.Fk_centro);
+        }
     }
 }

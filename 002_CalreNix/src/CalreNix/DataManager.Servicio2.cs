@@ -111,6 +111,15 @@ WHERE fkc.referenced_object_id = OBJECT_ID({0}) AND rc.name = {1}", tabla, campo
             return CambioCodigoEnReferencias("Centros", "Codigo", lista?.FirstOrDefault(), lista != null && lista.Count > 1 ? (object)lista[1] : null, "el centro");
         }
 
+        /// <summary>
+        /// Changes an account of the chart (Asientos_cuentas_contables) for another everywhere it is
+        /// referenced: lista holds the account of origin and the destination.
+        /// </summary>
+        public ObjGlobal CambioCuentaContable(List<string> lista)
+        {
+            return CambioCodigoEnReferencias("Asientos_cuentas_contables", "Codigo", lista?.FirstOrDefault(), lista != null && lista.Count > 1 ? lista[1] : null, "la cuenta contable");
+        }
+
         /// <summary>Changes a VAT code for another everywhere it is used: lista holds the code of origin and the destination.</summary>
         public ObjGlobal CambioIva(List<short> lista)
         {
@@ -371,7 +380,7 @@ WHERE Articulo = {0} AND Fecha_hora < {1} AND SerieTipoDoc = 'AC' AND E_S_N = 'E
         }
 
         /// <summary>
-        /// Inventory movements stored with line 0: each gets the next free line number of its
+        /// Inventory adjustment movements (AI) stored with line 0: each gets the next free line number of its
         /// movement.
         /// </summary>
         public ObjGlobal UTIL_ARREGLAR_LINEAS_CERO_MOVIMIENTOS_INVENTARIO()
@@ -385,7 +394,7 @@ WHERE Articulo = {0} AND Fecha_hora < {1} AND SerieTipoDoc = 'AC' AND E_S_N = 'E
            ISNULL((SELECT MAX(M2.Linea) FROM Movimientos M2 WHERE M2.SerieTipoDoc = M.SerieTipoDoc AND M2.Tipo_movimiento = M.Tipo_movimiento AND M2.Movimiento = M.Movimiento), 0)
            + ROW_NUMBER() OVER (PARTITION BY M.SerieTipoDoc, M.Tipo_movimiento, M.Movimiento ORDER BY M.Fecha_hora, M.Id) AS NuevaLinea
     FROM Movimientos M
-    WHERE M.SerieTipoDoc = 'IN' AND ISNULL(M.Linea, 0) = 0
+    WHERE M.SerieTipoDoc = 'AI' AND ISNULL(M.Linea, 0) = 0
 )
 UPDATE C SET Linea = NuevaLinea");
                 resultado.Serializa(filas);
@@ -695,12 +704,11 @@ ORDER BY MONTH(P.Fecha)",
                 {
                     string tabla = TablasDocumentosDivisa[i, 0];
                     string columna = TablasDocumentosDivisa[i, 1];
-                    filas += db.ExecuteStoreQuery<int>(@"IF COL_LENGTH({0}, {1}) IS NOT NULL AND COL_LENGTH({0}, 'Fk_empresa') IS NOT NULL
-BEGIN
-    UPDATE [" + tabla + "] SET [" + columna + "] = {2} WHERE [" + columna + @"] IS NULL AND Fk_empresa = {3};
-    SELECT @@ROWCOUNT;
-END
-ELSE SELECT 0;", tabla, columna, divisa.Value, (int)codigoEmpresa).FirstOrDefault();
+                    bool existe = db.ExecuteStoreQuery<int>("SELECT CASE WHEN COL_LENGTH({0}, {1}) IS NOT NULL AND COL_LENGTH({0}, 'Fk_empresa') IS NOT NULL THEN 1 ELSE 0 END",
+                        tabla, columna).FirstOrDefault() == 1;
+                    if (!existe) continue;
+                    filas += db.ExecuteStoreCommand("UPDATE [" + tabla + "] SET [" + columna + "] = {0} WHERE [" + columna + "] IS NULL AND Fk_empresa = {1}",
+                        divisa.Value, (int)codigoEmpresa);
                 }
                 resultado.Serializa(filas);
                 resultado.Estado = true;

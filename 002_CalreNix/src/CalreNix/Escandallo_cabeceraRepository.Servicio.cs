@@ -34,5 +34,20 @@ namespace CalreNix
             }
             return escandallos.OrderByDescending(x => x.Fecha_revision).FirstOrDefault();
         }
+
+        /// <summary>
+        /// True when the article (obj.string1) has a bill of materials for the technical sheet
+        /// (obj.string2), the payload the service sends as for GetDatosParaEtiquetaPorArticuloOFichaTecnica.
+        /// </summary>
+        public bool Escandallo_ExistsEscandalloByArticuloYFichaTecnica(ObjGlobal obj)
+        {
+            return ObjectSet.Any(x => x.Fk_articulo == obj.string1 && x.Fk_ficha_tecnica == obj.string2);
+        }
+
+        /// <summary>The bill of materials of the article (obj.string1) for the technical sheet (obj.string2), with its lines.</summary>
+        public Escandallo_cabecera Escandallo_cabecera_getByArticuloYFichaTecnicaIncludes(ObjGlobal obj)
+        {
+            return Escandallo_cabecera_getByArticuloYFichaTecnicaIncludes(obj.string1, obj.string2);
+        }
     }
 }

@@ -25,5 +25,11 @@ namespace CalreNix
         {
             return ((Entities)Context).V_Expedientes.FirstOrDefault(x => x.Id == id);
         }
+
+        /// <summary>True when a case file of the designation of origin has the alternative id.</summary>
+        public bool Expediente_existsByIdAlternativoDo(string idAlternativo, short? fkDo)
+        {
+            return ObjectSet.Any(x => x.Id_alternativo == idAlternativo && x.Fk_do == fkDo);
+        }
     }
 }

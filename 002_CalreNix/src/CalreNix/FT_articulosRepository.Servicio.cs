@@ -13,5 +13,11 @@ namespace CalreNix
         {
             return ObjectSet.FirstOrDefault(x => x.Codigo_FT == codigoFT);
         }
+
+        /// <summary>The technical sheet of the code; null when there is none.</summary>
+        public FT_articulos FT_Articulos_GetByIdIncludesBasic(string codigoFT)
+        {
+            return ObjectSet.FirstOrDefault(x => x.Codigo_FT == codigoFT);
+        }
     }
 }

@@ -19,5 +19,25 @@ namespace CalreNix
         {
             return ObjectSet.FirstOrDefault(x => x.Id == id);
         }
+
+        /// <summary>The order line of the id while it has quantity pending (V_DocLinEstados); null otherwise.</summary>
+        public Ped_venta_lineas Ped_venta_lineas_GetLineaPedidoPendiente(Guid id)
+        {
+            Entities contexto = (Entities)Context;
+            bool pendiente = contexto.V_DocLinEstados.Any(x => x.Id == id && x.Cantidad_pendiente > 0);
+            return pendiente ? ObjectSet.FirstOrDefault(x => x.Id == id) : null;
+        }
+
+        /// <summary>The lines of the centre's sales orders that have quantity pending, by order and line.</summary>
+        public List<Ped_venta_lineas> Ped_venta_lineas_GetLineasPedidosPendientes(int centro)
+        {
+            Entities contexto = (Entities)Context;
+            List<Guid> pendientes = contexto.V_DocLinEstados.Where(x => x.Fk_centro == centro && x.Cantidad_pendiente > 0).Select(x => x.Id).ToList();
+            return (from l in ObjectSet
+                    join c in contexto.Ped_venta on new { l.Serie, l.Numero } equals new { c.Serie, c.Numero }
+                    where c.Fk_centro == centro && pendientes.Contains(l.Id)
+                    orderby l.Serie, l.Numero, l.Linea
+                    select l).ToList();
+        }
     }
 }

@@ -51,6 +51,39 @@ namespace CalreNix
             }
             return ds;
         }
+
+        /// <summary>
+        /// The lines of a document as LineaDocumentoDTO (the lines' own fields, the header's
+        /// person, date and centre, the person's name and the line states of V_DocLinEstados).
+        /// </summary>
+        public static List<BelteFen.LineaDocumentoDTO> LineasDocumento<TLinea>(Entities db, string serieTipoDoc, List<TLinea> lineas,
+            Func<TLinea, string> articulo, string persona, DateTime? fecha, int? centro)
+        {
+            string nombre = db.V_Personas.Where(x => x.Codigo == persona).Select(x => x.NombreCompleto).FirstOrDefault();
+            List<BelteFen.LineaDocumentoDTO> resultado = new List<BelteFen.LineaDocumentoDTO>();
+            foreach (TLinea linea in lineas)
+            {
+                BelteFen.LineaDocumentoDTO dto = Mapster.TypeAdapter.Adapt<BelteFen.LineaDocumentoDTO>(linea);
+                dto.SerieTipoDoc = serieTipoDoc;
+                dto.Fk_articulo = dto.Fk_articulo ?? articulo(linea);
+                dto.Fk_persona = persona;
+                dto.NombreCompleto = nombre;
+                dto.Fecha_hora = fecha;
+                dto.Fk_centro = centro;
+                resultado.Add(dto);
+            }
+            List<Guid> ids = resultado.Select(x => x.Id).ToList();
+            var estados = db.V_DocLinEstados.Where(x => ids.Contains(x.Id)).ToList();
+            foreach (BelteFen.LineaDocumentoDTO dto in resultado)
+            {
+                var estado = estados.FirstOrDefault(x => x.Id == dto.Id);
+                if (estado == null) continue;
+                dto.Cantidad_asociada = estado.Cantidad_asociada;
+                dto.Cantidad_anulada = estado.Cantidad_anulada;
+                dto.Cantidad_pendiente = estado.Cantidad_pendiente;
+            }
+            return resultado;
+        }
     }
 
     public partial class PersonaRepository
