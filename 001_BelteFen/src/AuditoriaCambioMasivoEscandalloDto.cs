@@ -9,7 +9,7 @@ namespace BelteFen
     public class AuditoriaCambioMasivoEscandalloDto
     {
         public string TipoCambio { get; set; }
-        public Guid IdLinea { get; set; }
+        public Guid? IdLinea { get; set; }
         public Guid IdCabecera { get; set; }
         public string ArticuloEscandallo { get; set; }
         public string DescripcionEscandallo { get; set; }

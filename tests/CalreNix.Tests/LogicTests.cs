@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Objects;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using BelteFen;
 using CalreNix;
 using Globales;
@@ -10,8 +13,8 @@ using Xunit;
 namespace CalreNix.Tests
 {
     /// <summary>
-    /// The envelope of the service calls (ObjGlobal) and the SQL the repositories build from their
-    /// filters. Nothing here opens the connection.
+    /// The envelope of the service calls (ObjGlobal), the SQL the repositories build from their
+    /// filters, the choice of the update steps and the ALRALIA export. Nothing here opens the connection.
     /// </summary>
     public class LogicTests
     {
@@ -92,6 +95,71 @@ namespace CalreNix.Tests
                 Assert.Contains("LIKE", sql);
                 Assert.Contains("o''k", sql);
             }
+        }
+
+        [Fact]
+        public void The_update_runner_takes_the_steps_dated_after_the_stored_date_oldest_first()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            // The steps are dated dd/MM/yyyy in the culture of the servers (Spanish).
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                List<string> desde13 = PasosDeActualizacion(new DateTime(2012, 7, 13));
+                // The attribute's date decides (the step named 13_07 is dated 14/07); a day's steps go by name.
+                Assert.Equal(new[] { "Actualizacion13_07_2012", "Actualizacion19_07_2012", "Actualizacion22_07_2012", "Actualizacion22_07_2012_1", "Actualizacion22_07_2012_2" },
+                    desde13.Take(5));
+                // The steps of the stored day are done, whatever its hour.
+                Assert.Equal(desde13.Skip(1), PasosDeActualizacion(new DateTime(2012, 7, 14, 18, 0, 0)));
+                Assert.Equal(new[] { "Actualizacion_2023_03_17" }, PasosDeActualizacion(new DateTime(2023, 3, 16)));
+                Assert.Empty(PasosDeActualizacion(new DateTime(2023, 3, 17)));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        private static List<string> PasosDeActualizacion(DateTime fechaActualizacionBD)
+        {
+            var actualizador = new BBDD(new VariablesServicio());
+            MethodInfo getMethods = typeof(BBDD).GetMethod("GetMethods", BindingFlags.NonPublic | BindingFlags.Instance);
+            return ((IEnumerable<MethodInfo>)getMethods.Invoke(actualizador, new object[] { fechaActualizacionBD })).Select(x => x.Name).ToList();
+        }
+
+        [Fact]
+        public void The_ALRALIA_export_writes_the_accounts_and_the_squared_records_of_a_purchase_invoice()
+        {
+            var compras = new Asientos_cuentas_contables { Codigo = "6000000001", Descripcion = "Compras" };
+            var transportes = new Asientos_cuentas_contables { Codigo = "6240000001", Descripcion = "Transportes" };
+            var factura = new Fac_compra
+            {
+                Serie = "FC", Numero = 15, Total_factura = 181.5m, Fecha_recepcion = new DateTime(2024, 3, 5), Fecha_hora = new DateTime(2024, 3, 1),
+                Serie_fac_proveedor = "A", Numero_fac_proveedor = 77, Forma_pago = 3,
+                Persona = new Persona { Codigo = "P1", Cuenta_contable_proveedor = "4000000001" },
+                Series_facturas_compra = new Series_facturas_compra { Serie = "FC", Serie_alralia = "07" }
+            };
+            // The lines of VAT 1 add up to 99.99 against the VAT base of 100: the cent goes to the larger line.
+            factura.Fac_compra_lineas.Add(new Fac_compra_lineas { Linea = 1, Codigo_iva = 1, Importe_base = 60m, Asientos_cuentas_contables = compras });
+            factura.Fac_compra_lineas.Add(new Fac_compra_lineas { Linea = 2, Codigo_iva = 1, Importe_base = 39.99m, Asientos_cuentas_contables = compras });
+            factura.Fac_compra_lineas.Add(new Fac_compra_lineas { Linea = 3, Codigo_iva = 2, Importe_base = 50m, Asientos_cuentas_contables = transportes });
+            factura.Fac_compra_ivas.Add(new Fac_compra_ivas { Codigo_iva = 1, Importe_base = 100m, Valor_iva = 21m, Importe_iva = 21m,
+                Iva = new Iva { Codigo = 1, Clase_iva = 1, Subclase_iva = 0, Cuenta_iva = "4720000021" } });
+            factura.Fac_compra_ivas.Add(new Fac_compra_ivas { Codigo_iva = 2, Importe_base = 50m, Valor_iva = 21m, Importe_iva = 10.5m,
+                Iva = new Iva { Codigo = 2, Clase_iva = 1, Subclase_iva = 0, Cuenta_iva = "4720000021" } });
+
+            var exportacion = new ALRALIA_Integracion.ASCIIFacturaCompraBehavior { DataSource = new List<Fac_compra> { factura } };
+            List<string> registros = exportacion.GetFileLines().ToList();
+
+            Assert.Equal(new[] { "003000", "003000", "102011", "102020", "102020", "102060", "102060", "102080" }, registros.Select(x => x.Substring(0, 6)));
+            Assert.Equal("0030006000000001Compras                         ", registros[0]);
+            // Header: the accounting series, the number, the net amount and the reception date.
+            Assert.StartsWith("10201107" + "15      " + "000000018150" + "05032024" + "1 " + "4000000001" + "0001" + "A 77      ", registros[2]);
+            // One account record per account, the squared bases added up.
+            Assert.Equal("10202007" + "15      " + "000000010000" + "6000000001" + new string(' ', 10), registros[3]);
+            Assert.Equal("10202007" + "15      " + "000000005000" + "6240000001" + new string(' ', 10), registros[4]);
+            Assert.Equal("10206007" + "15      " + "000000002100" + "I10" + "2100" + "000000010000" + "4720000021" + new string(' ', 10), registros[5]);
+            Assert.Equal(60.01m, factura.Fac_compra_lineas.First().Importe_base);
         }
     }
 }

@@ -340,3 +340,38 @@ internal sealed class SshdLoopback : IDisposable
         Directory.Delete(carpeta, true);
     }
 }
+
+public class UsersAndNotesTests
+{
+    private static readonly AutoMapper.IMapper Mapper =
+        new AutoMapper.MapperConfiguration(cfg => cfg.AddProfile<ZalteLix.Configurations.MapperConfig>()).CreateMapper();
+
+    private static BeldeDexDbContext BeldeDex() => new BeldeDexDbContext(new DbContextOptionsBuilder<BeldeDexDbContext>()
+        .UseSqlServer("Server=127.0.0.1,1;Database=BeldeDex;User Id=sa;Password=x;Encrypt=False;Connect Timeout=1").Options);
+
+    [Fact]
+    public void A_users_groups_travel_in_its_dto_to_the_client_and_back_to_the_entity()
+    {
+        var usuario = new ZaldeVel.BeldeDexDataModels.Usuarios { Id_usuario = "ana" };
+        usuario.Grupos_usuariosId_usuarioNavigation.Add(new ZaldeVel.BeldeDexDataModels.Grupos_usuarios { Id_usuario = "ana", Id_grupo = "ALMACEN" });
+
+        UsuariosDto dto = Mapper.Map<UsuariosDto>(usuario);
+        Assert.Equal("ALMACEN", Assert.Single(dto.Grupos_usuarios).Id_grupo);
+        Assert.Equal("ALMACEN", Assert.Single(Mapper.Map<ZaldeVel.BeldeDexDataModels.Usuarios>(dto).Grupos_usuariosId_usuarioNavigation).Id_grupo);
+    }
+
+    [Fact]
+    public async Task Requests_without_password_application_or_matching_user_are_refused_before_the_database()
+    {
+        var usuarios = new UsuariosController(BeldeDex(), null, Mapper);
+        Assert.Equal("Password requerida", Assert.IsType<BadRequestObjectResult>(await usuarios.CambiaPassword("ana", new CambioPasswordRequest())).Value);
+        Assert.IsType<NotFoundResult>(await usuarios.PutUsuario("ana", new UsuariosDto { Id_usuario = "luis", Password = "x" }));
+
+        Assert.IsType<BadRequestObjectResult>((await new LogActualizacionesController(BeldeDex(), Mapper).Create(new LogActualizacionesDto())).Result);
+        Assert.IsType<BadRequestObjectResult>((await new BloqueoActualizacionBDController(BeldeDex(), Mapper).Upsert(new BloqueoActualizacionBDDto { Aplicacion = " " })).Result);
+        var notas = Assert.IsType<OkObjectResult>((await new NotasController(BeldeDex(), Mapper).GetNotas("Agrocoop", "ana", null)).Result);
+        Assert.Empty((IEnumerable<NotasDto>)notas.Value);
+        var paneles = Assert.IsType<OkObjectResult>((await new GridsPanelesController(BeldeDex(), Mapper).GetConfiguracionesGridPanel("Agrocoop", "")).Result);
+        Assert.Empty((IEnumerable<GridsPanelesDto>)paneles.Value);
+    }
+}

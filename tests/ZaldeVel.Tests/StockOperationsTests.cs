@@ -479,6 +479,22 @@ public class StockOperationsTests
 
 	#endregion
 
+	#region Special operations
+
+	[Fact]
+	public void A_mass_update_of_bill_of_materials_lines_without_lines_selected_is_refused_before_the_database()
+	{
+		var c = new OperacionesEspecialesController(Contexto(), null, null, null);
+		foreach (var cond in new[] { null, new Globales.EscandalloComponenteUpdateCondicionDto { ListGuids = new List<Guid>() } })
+		{
+			var resp = Assert.IsType<ApiResp>(Assert.IsType<OkObjectResult>(c.UpdateEscandallosLineasComponente(cond).Result).Value);
+			Assert.True(resp.Error);
+			Assert.Equal("No hay registros seleccionados.", Assert.Single(resp.LiteralList).LiteralMessage);
+		}
+	}
+
+	#endregion
+
 	#region Routing
 
 	private static readonly Type[] Controladores =
@@ -502,6 +518,7 @@ public class StockOperationsTests
 		typeof(ZalteLix.Controllers.PersonasController), typeof(ZalteLix.Controllers.V_ArticulosEANController), typeof(ZalteLix.Controllers.V_LiquidacionesRetencionesController),
 		typeof(ZalteLix.Controllers.V_PersonasDireccionFiscalController), typeof(ZalteLix.Controllers.V_RetencionesComprasController),
 		typeof(ZaldeVel.Controllers.LotesController), typeof(ZaldeVel.Controllers.CopagesController), typeof(ZaldeVel.Controllers.SalidasBasculaController),
+		typeof(ZaldeVel.Controllers.OperacionesEspecialesController),
 	};
 
 	[Fact]

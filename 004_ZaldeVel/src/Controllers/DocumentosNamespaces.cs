@@ -5,6 +5,7 @@
 namespace ZaldeVel.Auth { }
 namespace ZaldeVel.DataAccess { }
 namespace ZaldeVel.Helpers { }
+namespace ZaldeVel.Helpers.Funciones { }
 namespace ZaldeVel.Adaptadores { }
 namespace ZaldeVel.Models.DB { }
 namespace ZaldeVel.SoporteNetCore.DataModels { }

@@ -1,4 +1,5 @@
 using BelteFen;
+using Globales;
 using ZaldeVel.DataContext;
 using ZaldeVel.DataModels;
 using Microsoft.AspNetCore.Authorization;

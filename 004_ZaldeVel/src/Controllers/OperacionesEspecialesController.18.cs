@@ -1,5 +1,6 @@
 using SolrelorExceptionsLibrary;
 using BelteFen;
+using Constantes = Globales.Constantes;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

@@ -29,7 +29,7 @@ namespace ZaldeVel.Controllers
 
 				// The 300 argument is the command timeout in seconds.
 				var necesidades = await dapperConn.QueryAsync<V_NecesidadesDto>(
-					sb.ToString(), null, null, 300);
+					sb.ToString(), (object)null, null, 300);
 
 				lista = necesidades.Select(x => new NecesidadesProductosLineaDto { 
 					Fk_centro = x.Fk_centro, 

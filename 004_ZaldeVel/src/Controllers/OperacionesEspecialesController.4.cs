@@ -8,7 +8,7 @@ namespace ZaldeVel.Controllers
     using System.Data;
     using System.Data.Common;
     using System.Text.RegularExpressions;
-    using static BelteFen.Constantes;
+    using static Globales.Constantes;
 
     public partial class OperacionesEspecialesController : ControllerBase
     {

@@ -239,6 +239,80 @@ namespace ZaldeVel.Controllers
             {
                 return Problem("Error en el controlador: " + ex.Message);
             }
+
+            // The query over V_AlbLiqLinTotal for one chunk of clients (null: no client filter),
+            // with the filters of cond that are set, as parameters. Lines already invoiced to
+            // their client (an "AL" document of a sale invoice or delivery note) are left out.
+            (string, DynamicParameters) BuildV_AlbLiqLinTotalSql(IEnumerable<string> clientes)
+            {
+                var sql = new StringBuilder("SELECT DISTINCT * FROM V_AlbLiqLinTotal WHERE 1=1");
+                var p = new DynamicParameters();
+                if (cond.FechaInicio.HasValue)
+                {
+                    sql.Append(" AND Fecha >= @fechaInicio");
+                    p.Add("fechaInicio", cond.FechaInicio.Value.Date);
+                }
+                if (cond.FechaFin.HasValue)
+                {
+                    sql.Append(" AND Fecha <= @fechaFin");
+                    p.Add("fechaFin", cond.FechaFin.Value.Date.AddDays(1).AddMilliseconds(-3));
+                }
+                if (cond.NumeroDesde is not null and not 0)
+                {
+                    sql.Append(" AND Numero >= @numeroDesde");
+                    p.Add("numeroDesde", cond.NumeroDesde.Value);
+                }
+                if (cond.NumeroHasta is not null and not 0)
+                {
+                    sql.Append(" AND Numero <= @numeroHasta");
+                    p.Add("numeroHasta", cond.NumeroHasta.Value);
+                }
+                if (cond.seccion.HasValue)
+                {
+                    sql.Append(" AND Fk_seccion = @seccion");
+                    p.Add("seccion", cond.seccion.Value);
+                }
+                if (cond.campaña.HasValue)
+                {
+                    sql.Append(" AND Fk_campana = @campana");
+                    p.Add("campana", cond.campaña.Value);
+                }
+                if (cond.TipoLiquidacion.HasValue)
+                {
+                    sql.Append(" AND Tipo_liq = @tipoLiq");
+                    p.Add("tipoLiq", cond.TipoLiquidacion.Value);
+                }
+                if (cond.ListSeries.Any())
+                {
+                    sql.Append(" AND Serie IN @series");
+                    p.Add("series", cond.ListSeries);
+                }
+                if (clientes != null)
+                {
+                    sql.Append(" AND Persona IN @personas");
+                    p.Add("personas", clientes);
+                }
+                if (cond.ListArticulos.Any())
+                {
+                    sql.Append(" AND Articulo IN @articulos");
+                    p.Add("articulos", cond.ListArticulos);
+                }
+                if (!string.IsNullOrWhiteSpace(cond.Id_Filtro))
+                {
+                    sql.Append(" AND Id_filtro = @idFiltro");
+                    p.Add("idFiltro", cond.Id_Filtro);
+                }
+                sql.Append(@" AND NOT EXISTS (SELECT 1 FROM Facturas_venta_lineas fvl
+                                INNER JOIN Facturas_venta fv ON fv.Serie = fvl.Serie AND fv.Numero = fvl.Numero
+                                WHERE fvl.Tipo_doc_asociado = @tipoAlbCosecha AND fvl.Id_doc_asociado = V_AlbLiqLinTotal.Id_alb_liq_lin
+                                AND fv.Codigo_cliente = V_AlbLiqLinTotal.Persona)");
+                sql.Append(@" AND NOT EXISTS (SELECT 1 FROM Alb_venta_lineas avl
+                                INNER JOIN Alb_venta av ON av.Serie = avl.Serie AND av.Numero = avl.Numero
+                                WHERE avl.Tipo_doc_asociado = @tipoAlbCosecha AND avl.Id_doc_asociado = V_AlbLiqLinTotal.Id_alb_liq_lin
+                                AND av.Codigo_cliente = V_AlbLiqLinTotal.Persona)");
+                p.Add("tipoAlbCosecha", "AL");
+                return (sql.ToString(), p);
+            }
         }
 
 

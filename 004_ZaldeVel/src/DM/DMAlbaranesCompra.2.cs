@@ -44,7 +44,7 @@ namespace ZaldeVel.DM
                     foreach (var dl in l.Docs_lineas_lotes.Where(x => !string.IsNullOrEmpty(x.Lote) && !string.IsNullOrEmpty(x.Almacen)))
                     {
                         var errorLote = dmAlbaranesCosecha.ValidarLoteAlmacen(dl.Almacen, l.Fk_articulo, dl.Lote, Doc.Fecha_hora);
-                        if (errorLote != null && !ap.LiteralList.Any(x => x.Tipo == MensajeTipo.Error))  //Meter sólo un mensaje de error
+                        if (errorLote != null && !ap.LiteralList.Any(x => x.Type == TypeLiteralEnum.Error))  //Meter sólo un mensaje de error
                         {
                             ap.AddError(errorLote);
                         }

@@ -28,9 +28,7 @@ namespace ZaldeVel.DM
         public DMFacturasSimplificadas FacSimpl { get; }
         public DMContratosCompra ContCompra { get; }
         public DMPedidosCompra PedCompra { get; }
-        // AlbCompra, the purchase delivery notes (DMAlbaranesCompra), joins when that class compiles;
-        // until then their queries go through albCompra.
-        private readonly DMDocumento<Alb_compra, Alb_compra_lineas> albCompra;
+        public DMAlbaranesCompra AlbCompra { get; }
         public DMFacturasCompra FacCompra { get; }
 
         public DMDocs(SolrelorDbContext context, IMapper mapper, DMs dMs)
@@ -46,7 +44,7 @@ namespace ZaldeVel.DM
             FacSimpl = new DMFacturasSimplificadas(context, mapper, dMs);
             ContCompra = new DMContratosCompra(context, mapper, dMs);
             PedCompra = new DMPedidosCompra(context, mapper, dMs);
-            albCompra = new DMDocumento<Alb_compra, Alb_compra_lineas>(context, mapper, dMs, TipoDoc.Albaranes_compra, "AC", TipoSerie.AlbaranCompra, "Albarán de compra", "V_DocLinEstadosAlbCompra");
+            AlbCompra = new DMAlbaranesCompra(context, mapper, dMs);
             FacCompra = new DMFacturasCompra(context, mapper, dMs);
         }
 
@@ -90,7 +88,7 @@ namespace ZaldeVel.DM
                 case TipoDoc.Factura_simplificada: return FacSimpl.GetDocAsync(serie, numero);
                 case TipoDoc.ContratosCompra: return ContCompra.GetDocAsync(serie, numero);
                 case TipoDoc.Pedidos_compra: return PedCompra.GetDocAsync(serie, numero);
-                case TipoDoc.Albaranes_compra: return albCompra.GetDocAsync(serie, numero);
+                case TipoDoc.Albaranes_compra: return AlbCompra.GetDocAsync(serie, numero);
                 case TipoDoc.Facturas_compra: return FacCompra.GetDocAsync(serie, numero);
                 default: return Task.FromResult<DocDto>(null);
             }
@@ -109,7 +107,7 @@ namespace ZaldeVel.DM
                 case TipoDoc.Factura_simplificada: return FacSimpl.GetDataset(ids);
                 case TipoDoc.ContratosCompra: return ContCompra.GetDataset(ids);
                 case TipoDoc.Pedidos_compra: return PedCompra.GetDataset(ids);
-                case TipoDoc.Albaranes_compra: return albCompra.GetDataset(ids);
+                case TipoDoc.Albaranes_compra: return AlbCompra.GetDataset(ids);
                 case TipoDoc.Facturas_compra: return FacCompra.GetDataset(ids);
                 default: throw new ArgumentException($"Tipo de documento {tipo} no soportado.");
             }

@@ -20,7 +20,7 @@ namespace ZalteLix.Configurations
         /// </summary>
         public MapperConfig()
         {
-            CreateMap<Usuarios, UsuariosDto>().ReverseMap();
+            CreateMap<Usuarios, UsuariosDto>().ForMember(d => d.Grupos_usuarios, o => o.MapFrom(s => s.Grupos_usuariosId_usuarioNavigation)).ReverseMap();
             CreateMap<App_Usuarios, App_UsuariosDto>().ReverseMap();
             CreateMap<App_Empresas, App_EmpresasDto>().ReverseMap();
             CreateMap<App_Us_Empresas, App_Us_EmpresasDto>().ReverseMap();
@@ -825,6 +825,61 @@ namespace ZalteLix.Configurations
         CreateMap<Zonas_vinicolas_campanyas, Zonas_vinicolas_campanyasDto>().ReverseMap();
         CreateMap<Zonas_vinicolas, Zonas_vinicolasFullDto>()
             .ReverseMap().ForMember(dest => dest.Zonas_vinicolas_campanyas, opt => opt.Ignore());
+
+        // Assets (DMActivos): the asset with its sections and movements. Back to the entity the
+        // collections are left alone: DMActivos.Save syncs each section itself.
+        CreateMap<Activos_repartos, Activos_repartosDto>().ReverseMap();
+        CreateMap<Activos_amort_cotiz, Activos_amort_cotizDto>().ReverseMap();
+        CreateMap<Activos_imagenes, Activos_imagenesDto>().ReverseMap();
+        CreateMap<Movs_inmovilizado, Movs_inmovilizadoDto>().ReverseMap();
+        CreateMap<Activos, ActivosFullDto>()
+            .ReverseMap()
+            .ForMember(dest => dest.Activos_repartos, opt => opt.Ignore())
+            .ForMember(dest => dest.Activos_amort_cotiz, opt => opt.Ignore())
+            .ForMember(dest => dest.Activos_imagenes, opt => opt.Ignore());
+        CreateMap<Activos, ActivosFullConMovimientosDto>();
+        CreateMap<V_Activos, V_ActivosDto>();
+        CreateMap<V_ActivosRepartos, V_ActivosRepartosDto>();
+
+        // Maps the callers use and nothing registered: simplified invoices with their DTOs (the
+        // header DTO carries no child lists, so back to the entity they are left alone), load
+        // sheets (DocsController), the short incident types (IncidenciasController), the views of
+        // lots, transport documents, meter readings and due dates, EDI messages, the discount
+        // rows read by ArticulosController, the app's previous orders (PedVentaPrevioController
+        // fills lines, names and address after mapping) and the pending delivery-note lines that
+        // LineasAlbDocEstadoPendienteController reads straight into their DTO.
+        CreateMap<Facturas_simpl_cabecera, Facturas_simpl_cabeceraDto>().ReverseMap();
+        CreateMap<Facturas_simpl_lineas, Facturas_simpl_lineasDto>().ReverseMap();
+        CreateMap<Facturas_simpl_ivas, Facturas_simpl_ivasDto>().ReverseMap();
+        CreateMap<Facturas_simpl_formas_pago, Facturas_simpl_formas_pagoDto>().ReverseMap();
+        CreateMap<Hoja_carga_linea, Hoja_carga_lineaDto>().ReverseMap();
+        CreateMap<Hoja_carga_cabecera, HojaCargaDto>()
+            .ForMember(dest => dest.MODIFICACION, opt => opt.Ignore())
+            .ReverseMap();
+        CreateMap<Tipo_incidencia, TipoIncidenciaShortDto>();
+        CreateMap<V_Lotes, V_LotesDto>();
+        CreateMap<V_LotesCentroAlmacen, V_LotesCentroAlmacenDto>();
+        CreateMap<V_LotesVariedades, V_LotesVariedadesDto>();
+        CreateMap<V_DocTransporte, V_DocTransporteDto>();
+        CreateMap<V_Fincas_lecturas_contador, V_Fincas_lecturas_contadorDto>();
+        CreateMap<V_VencimientosDescripciones, V_VencimientosDescripcionesDto>();
+        CreateMap<Mensajes_edi, Mensajes_ediDto>().ReverseMap();
+        CreateMap<Dtos_articulo_persona, Globales.DescuentosDTO>();
+        CreateMap<Dtos_grupos_articulo_persona, Globales.DescuentosDTO>();
+        CreateMap<Ped_venta_previo, PedVentaPrevSelteVelApp>()
+            .ForMember(dest => dest.Lineas, opt => opt.Ignore())
+            .ForMember(dest => dest.Nombre_cliente, opt => opt.Ignore())
+            .ForMember(dest => dest.Nombre_transportista, opt => opt.Ignore())
+            .ForMember(dest => dest.Direccion, opt => opt.Ignore());
+        CreateMap<LineaAlbDocEstadoPendienteDto, LineaAlbDocEstadoPendienteDto>();
+        // issue 7: BeldeDex administration (UsuariosController: a user's groups, which the Usuarios
+        // map above reads from Grupos_usuariosId_usuarioNavigation; GridsPaneles, Notas,
+        // LogActualizaciones and BloqueoActualizacionBD controllers).
+        CreateMap<Grupos_usuarios, Grupos_usuariosDto>().ReverseMap();
+        CreateMap<GridsPaneles, GridsPanelesDto>().ReverseMap();
+        CreateMap<Notas, NotasDto>().ReverseMap();
+        CreateMap<LogActualizaciones, LogActualizacionesDto>().ReverseMap();
+        CreateMap<BloqueoActualizacionBD, BloqueoActualizacionBDDto>().ReverseMap();
 
     }
 
