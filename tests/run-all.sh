@@ -6,4 +6,4 @@ cd "$(dirname "$0")/.."
 dotnet build BackEnd.sln -nologo -v:q
 dotnet test tests/ZaldeVel.Tests/ZaldeVel.Tests.csproj --no-build -nologo
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-MONO_IOMAP=all mono "$runner" tests/CalreNix.Tests/bin/Debug/net48/CalreNix.Tests.dll
+MONO_IOMAP=all mono "$runner" tests/CalreNix.Tests/bin/Debug/net48/CalreNix.Tests.dll -parallel none

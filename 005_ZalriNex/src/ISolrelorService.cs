@@ -403,7 +403,7 @@ namespace ZalriNex
         #region [CalreNix.V_VentasInforme]
 
         [OperationContract]
-        List<Globales.VentasInforme> VentasInforme_GetByMes(int month);
+        List<VentasInforme> VentasInforme_GetByMes(int month);
 
         #endregion
 

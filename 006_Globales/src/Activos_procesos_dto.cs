@@ -8,6 +8,8 @@ namespace Globales
     [Serializable]
     public class Activos_procesos_dto
     {
-
+        public string Codigo_activo { get; set; }
+        public string Codigo_activo_origen { get; set; }
+        public DateTime? Fecha { get; set; }
     }
 }

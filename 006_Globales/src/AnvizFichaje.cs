@@ -8,6 +8,9 @@ namespace Globales
     [Serializable]
     public class AnvizFichaje
     {
-
+        public string Fk_operario { get; set; }
+        public DateTime Fecha { get; set; }
+        public int? Fk_centro { get; set; }
+        public string Maquina { get; set; }
     }
 }

@@ -22,9 +22,9 @@ namespace Globales
 
         public bool MostrarCeros { get; set; }
 
-        public bool FechaMovsDesdeEstoc0 { get; set; }
+        public DateTime? FechaMovsDesdeEstoc0 { get; set; }
 
-        public List<string> ListaGruposArticulos { get; set; }
+        public List<int> ListaGruposArticulos { get; set; }
 
         public bool NoIncluirPmps { get; set; }
     }

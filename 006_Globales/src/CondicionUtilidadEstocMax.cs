@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Globales
 {
@@ -8,6 +9,11 @@ namespace Globales
     [Serializable]
     public class CondicionUtilidadEstocMax
     {
-
+        /// <summary>Period whose exits give the daily consumption.</summary>
+        public DateTime FechaDesde { get; set; }
+        public DateTime FechaHasta { get; set; }
+        public int? Centro { get; set; }
+        /// <summary>Articles to recalculate; all with coverage days when empty.</summary>
+        public List<string> ListArticulos { get; set; } = new List<string>();
     }
 }

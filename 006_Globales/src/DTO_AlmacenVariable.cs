@@ -8,6 +8,6 @@ namespace Globales
     [Serializable]
     public class DTO_AlmacenVariable
     {
-
+        public int? Fk_centro { get; set; }
     }
 }

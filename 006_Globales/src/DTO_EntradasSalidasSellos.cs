@@ -8,6 +8,9 @@ namespace Globales
     [Serializable]
     public class DTO_EntradasSalidasSellos
     {
-
+        public short? Fk_Do { get; set; }
+        public string Serie { get; set; }
+        public int? Numero_desde { get; set; }
+        public int? Numero_hasta { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Globales
     [Serializable]
     public class DTO_cambios_codigo
     {
-
+        public string CodigoOrigen { get; set; }
+        public string CodigoDestino { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Globales
 {
@@ -8,6 +9,10 @@ namespace Globales
     [Serializable]
     public class EscandalloLineaViewModel
     {
+        public string Articulo { get; set; }
+        public string Descripcion { get; set; }
+        public decimal? Cantidad { get; set; }
+        public List<EscandalloLineaViewModel> Lineas { get; set; } = new List<EscandalloLineaViewModel>();
 
     }
 }

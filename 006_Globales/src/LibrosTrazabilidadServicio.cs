@@ -11,5 +11,6 @@ namespace Globales
         public long Id { get; set; }
 
         public int MaxNiveles { get; set; }
+        public string Lote { get; set; }
     }
 }

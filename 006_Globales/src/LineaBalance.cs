@@ -8,6 +8,14 @@ namespace Globales
     [Serializable]
     public class LineaBalance
     {
-
+        public string Cuenta { get; set; }
+        public string Descripcion { get; set; }
+        /// <summary>Debit and credit of the account in the detail period.</summary>
+        public decimal Debe { get; set; }
+        public decimal Haber { get; set; }
+        /// <summary>Debit minus credit in the detail period.</summary>
+        public decimal SaldoDetalle { get; set; }
+        /// <summary>Debit minus credit in the accumulated period.</summary>
+        public decimal SaldoAcumulado { get; set; }
     }
 }

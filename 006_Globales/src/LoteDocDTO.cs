@@ -8,6 +8,8 @@ namespace Globales
     [Serializable]
     public class LoteDocDTO
     {
-
+        public string Fk_articulo { get; set; }
+        public string Lote { get; set; }
+        public BelteFen.SerieNumero SerieNumeroDoc { get; set; }
     }
 }

@@ -8,6 +8,8 @@ namespace Globales
     [Serializable]
     public class ProduccionesMesArticulo
     {
-
+        public string Articulo { get; set; }
+        public int Mes { get; set; }
+        public decimal? Cantidad { get; set; }
     }
 }

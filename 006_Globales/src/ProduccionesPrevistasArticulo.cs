@@ -8,6 +8,8 @@ namespace Globales
     [Serializable]
     public class ProduccionesPrevistasArticulo
     {
-
+        public string Articulo { get; set; }
+        public decimal? Cantidad { get; set; }
+        public decimal? Cantidad_real { get; set; }
     }
 }

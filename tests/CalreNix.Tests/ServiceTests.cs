@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.ServiceModel;
+using System.Threading;
 using Globales;
 using UpdateServer;
 using Xunit;
@@ -9,23 +11,43 @@ using ZalriNex;
 namespace CalreNix.Tests
 {
     /// <summary>
-    /// Program 2 opened by its start (ServiceHost, basicHttp on 127.0.0.1) and called through a real
-    /// client channel. The update server is the stand-in of stubs/UpdateServer on the address of the
-    /// setting MelnoRelServiceVersionURL (App.config of this project).
+    /// Program 2 started as its own process (mono ZalriNex.exe ADDRESS, settings from ZalriNex.exe.config)
+    /// and called through a real client channel.
     /// </summary>
-    public class ServiceTests : IDisposable
+    public sealed class ProgramaDos : IDisposable
     {
-        private static readonly Uri Address = new Uri("http://127.0.0.1:18733/SolrelorService");
-        private const string UpdatePrefix = "http://127.0.0.1:18734/";
-
-        private readonly ServiceHost host = Program.OpenService(Address);
-        private readonly ChannelFactory<ISolrelorService> factory =
+        public static readonly Uri Address = new Uri("http://127.0.0.1:18733/SolrelorService");
+        private readonly Process proceso;
+        public readonly ChannelFactory<ISolrelorService> Factory =
             new ChannelFactory<ISolrelorService>(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, new EndpointAddress(Address));
+
+        public ProgramaDos()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZalriNex.exe");
+            proceso = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Address) { UseShellExecute = false });
+            for (int intento = 0; ; intento++)
+            {
+                try { Factory.CreateChannel().GetVersion(); return; }
+                catch (CommunicationException) when (intento < 60) { Thread.Sleep(500); }
+            }
+        }
 
         public void Dispose()
         {
-            factory.Abort();
-            host.Close();
+            Factory.Abort();
+            if (!proceso.HasExited) proceso.Kill();
+        }
+    }
+
+    public class ServiceTests : IClassFixture<ProgramaDos>
+    {
+        // MelnoRelServiceVersionURL of ZalriNex.exe.config points at this address.
+        private const string UpdatePrefix = "http://127.0.0.1:8734/";
+        private readonly ChannelFactory<ISolrelorService> factory;
+
+        public ServiceTests(ProgramaDos programa)
+        {
+            factory = programa.Factory;
         }
 
         [Fact]

@@ -19,6 +19,7 @@ namespace CalreNix
 
     public partial class AbcVentasParametros
     {
+        public VentaCompraEnum CompraVenta { get; set; }
         public int? NumPeriodos { get; set; }
         public TipoOrdenAbc OrdenAbc { get; set; }
         public TipoAbcAlbaranesOFacturas TipoAbcFacturasOAlbaranes { get; set; }

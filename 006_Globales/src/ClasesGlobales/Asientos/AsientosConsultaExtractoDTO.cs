@@ -8,6 +8,8 @@ namespace Globales.ClasesGlobales.Asientos
     [Serializable]
     public class AsientosConsultaExtractoDTO
     {
-
+        public string Cuenta { get; set; }
+        public DateTime? FechaInicio { get; set; }
+        public DateTime? FechaFin { get; set; }
     }
 }

@@ -3,8 +3,12 @@ using System.Collections.Generic;
 
 namespace Globales.ClasesGlobales.Vencimientos
 {
+    /// <summary>The document whose due dates are asked for.</summary>
     public class VencimientoDTO
     {
+        public string SerieTipoDoc { get; set; }
+        public string Serie { get; set; }
+        public long Numero { get; set; }
     }
 
     public class VencimientoAgrupadoDTO
