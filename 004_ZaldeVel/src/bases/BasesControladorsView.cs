@@ -95,7 +95,7 @@ namespace ZaldeVel.bases
 			query.AppendLine(await GetQuery(nom_vista, parametres, tipus_comparacio));
 			// Paging in SQL Server requires an order by before offset/fetch. Ordering by every
 			// view column keeps pages stable between calls.
-			query.AppendLine(@$"order by {AppFunciones.Funciones.GetAggregateListSql(columns_view.ToList())}");
+			query.AppendLine(@$"order by {String.Join(", ", columns_view)}");
 			// Page numbers start at 1. For example, size 20 and page 3 give offset 40 and rows 41
 			// to 60. Page 0 gives a negative offset.
 			query.AppendLine(@$"offset {(n_pag - 1) * size} rows fetch next {size} rows only");
@@ -251,7 +251,7 @@ namespace ZaldeVel.bases
 			SetParamsQuery(ref parametres, ref tipus_comparacio, GetParamsQuery(), columns_view);
 			StringBuilder query = new StringBuilder();
 			query.AppendLine(await GetQuery(nom_vista, parametres, tipus_comparacio));
-			query.AppendLine(@$"order by {AppFunciones.Funciones.GetAggregateListSql(columns_view.ToList())}");
+			query.AppendLine(@$"order by {String.Join(", ", columns_view)}");
 			query.AppendLine(@$"offset {(n_pag - 1) * size} rows fetch next {size} rows only");
 			var r = await dapper.QueryAsync<T_view>(
 				sql: query.ToString(),
