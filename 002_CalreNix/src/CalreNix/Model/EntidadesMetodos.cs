@@ -423,33 +423,23 @@ namespace CalreNix
             DateTime fechaDocumento, V_PersonasNombreDto tercero, Action<cartera_vencimientos> datosDocumento)
         {
             var res = new List<cartera_vencimientos>();
-            if (total == 0)
-            {
-                return res;
-            }
-            byte numero = fp?.Numero_vencimientos > 0 ? fp.Numero_vencimientos.Value : (byte)1;
-            decimal sumaPc = 0;
-            for (byte i = 1; i <= numero; i++)
-            {
-                sumaPc += fp == null ? 0 : Porcentaje(fp, i);
-            }
-            bool repartoIgual = fp == null || fp.Importes_proporcionales == true || sumaPc == 0;
+            Formas_de_pagoDto fpDto = fp?.Adapt<Formas_de_pagoDto>();
+            List<decimal> importes = VencimientosFormaPago.Importes(total, fpDto);
+            byte?[] diasPago = persona == null ? null : esCliente
+                ? new[] { persona.Dia_pago1, persona.Dia_pago2, persona.Dia_pago3 }
+                : new[] { persona.Dia_pago_prov1, persona.Dia_pago_prov2, persona.Dia_pago_prov3 };
             long? cuentaTercero = tercero?.Adapt<PersonasNombre>().Fk_cuenta_cliente;
 
-            decimal acumulado = 0;
-            for (byte i = 1; i <= numero; i++)
+            for (byte i = 1; i <= importes.Count; i++)
             {
-                decimal importe = i == numero
-                    ? total - acumulado
-                    : Math.Round(repartoIgual ? total / numero : total * Porcentaje(fp, i) / 100m, 2);
-                acumulado += importe;
+                decimal importe = importes[i - 1];
                 bool cobrado = fp != null && fp.Cobrado;
                 var v = new cartera_vencimientos
                 {
                     id = Guid.NewGuid(),
                     cobro_pago = esCliente ? 0 : 1,
                     fecha_documento = fechaDocumento,
-                    fecha_vencimiento = FechaVencimiento(fechaDocumento, fp, persona, esCliente, i),
+                    fecha_vencimiento = VencimientosFormaPago.Fecha(fechaDocumento, fpDto, diasPago, i),
                     Importe_original = importe,
                     importe_vencimiento = importe,
                     importe_cobrado = cobrado ? importe : 0,
@@ -467,100 +457,6 @@ namespace CalreNix
                 res.Add(v);
             }
             return res;
-        }
-
-        private static DateTime FechaVencimiento(DateTime fechaDocumento, Formas_de_pago fp, Persona persona, bool esCliente, byte numero)
-        {
-            DateTime fecha = fechaDocumento.Date;
-            if (fp == null)
-            {
-                return fecha;
-            }
-            int dias = Dias(fp, numero) ?? (fp.Venc1 ?? 0) + (int)Math.Round((fp.Cadencia_vencimientos ?? 0) * (numero - 1));
-            fecha = fp.Dias_meses == 1 ? fecha.AddMonths(dias) : fecha.AddDays(dias);
-            if (fp.Vencimientos_final_mes == true || (numero == 1 && fp.Venc_1_final_mes == true))
-            {
-                fecha = new DateTime(fecha.Year, fecha.Month, DateTime.DaysInMonth(fecha.Year, fecha.Month));
-            }
-            if (fp.No_dias_cli_prov != true && persona != null)
-            {
-                var diasPago = esCliente
-                    ? new[] { persona.Dia_pago1, persona.Dia_pago2, persona.Dia_pago3 }
-                    : new[] { persona.Dia_pago_prov1, persona.Dia_pago_prov2, persona.Dia_pago_prov3 };
-                fecha = SiguienteDiaPago(fecha, diasPago);
-            }
-            return fecha;
-        }
-
-        /// <summary>First date on or after fecha on one of the payment days (a day past the end of a month is its last day).</summary>
-        private static DateTime SiguienteDiaPago(DateTime fecha, byte?[] diasPago)
-        {
-            var dias = diasPago.Where(d => d >= 1 && d <= 31).Select(d => (int)d.Value).ToList();
-            if (dias.Count == 0)
-            {
-                return fecha;
-            }
-            for (int mes = 0; mes < 2; mes++)
-            {
-                DateTime primero = new DateTime(fecha.Year, fecha.Month, 1).AddMonths(mes);
-                int ultimo = DateTime.DaysInMonth(primero.Year, primero.Month);
-                DateTime? mejor = null;
-                foreach (int d in dias)
-                {
-                    DateTime candidato = primero.AddDays(Math.Min(d, ultimo) - 1);
-                    if (candidato >= fecha && (mejor == null || candidato < mejor))
-                    {
-                        mejor = candidato;
-                    }
-                }
-                if (mejor != null)
-                {
-                    return mejor.Value;
-                }
-            }
-            return fecha;
-        }
-
-        private static short? Dias(Formas_de_pago fp, byte n)
-        {
-            switch (n)
-            {
-                case 1: return fp.Venc1;
-                case 2: return fp.Venc2;
-                case 3: return fp.Venc3;
-                case 4: return fp.Venc4;
-                case 5: return fp.Venc5;
-                case 6: return fp.Venc6;
-                case 7: return fp.Venc7;
-                case 8: return fp.Venc8;
-                case 9: return fp.Venc9;
-                case 10: return fp.Venc10;
-                case 11: return fp.Venc11;
-                case 12: return fp.Venc12;
-                default: return null;
-            }
-        }
-
-        private static decimal Porcentaje(Formas_de_pago fp, byte n)
-        {
-            decimal? pc;
-            switch (n)
-            {
-                case 1: pc = fp.Venc1_pc; break;
-                case 2: pc = fp.Venc2_pc; break;
-                case 3: pc = fp.Venc3_pc; break;
-                case 4: pc = fp.Venc4_pc; break;
-                case 5: pc = fp.Venc5_pc; break;
-                case 6: pc = fp.Venc6_pc; break;
-                case 7: pc = fp.Venc7_pc; break;
-                case 8: pc = fp.Venc8_pc; break;
-                case 9: pc = fp.Venc9_pc; break;
-                case 10: pc = fp.Venc10_pc; break;
-                case 11: pc = fp.Venc11_pc; break;
-                case 12: pc = fp.Venc12_pc; break;
-                default: pc = null; break;
-            }
-            return pc ?? 0;
         }
     }
 
