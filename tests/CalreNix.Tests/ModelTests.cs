@@ -53,6 +53,23 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void Database_functions_are_queried_through_the_model_and_the_stock_procedure_is_mapped()
+        {
+            using (var db = new Entities(ConnectionString))
+            {
+                var query = (ObjectQuery)db.fn_UltimosPreciosEntradaCompraAFecha(new DateTime(2026, 1, 31)).Where(p => p.Articulo == "A1");
+                string sql = query.ToTraceString();
+                Assert.Contains("FROM [dbo].[fn_UltimosPreciosEntradaCompraAFecha](@AFecha) AS [Extent1]", sql);
+                Assert.Contains("[Extent1].[Precio_ultima_compra]", sql);
+                Assert.Contains("N'A1' = [Extent1].[Articulo]", sql);
+
+                var container = db.MetadataWorkspace.GetEntityContainer(db.DefaultContainerName, DataSpace.CSpace);
+                Assert.True(container.FunctionImports.Single(f => f.Name == "sp_Get_EstocParaValidar").Parameters.Select(p => p.Name)
+                    .SequenceEqual(new[] { "stringDocAValidar", "stringDocsAsociados", "fechaConsolidacion", "fechaHasta", "stringListaArticulos" }));
+            }
+        }
+
+        [Fact]
         public void A_tracked_entity_records_its_changes()
         {
             var opcion = new Accion_opciones { Id = 1, Descripcion = "Sí", Fk_accion = 3 };
