@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.ServiceModel;
 using System.Threading;
 
@@ -13,6 +14,9 @@ namespace ZalriNex
     {
         public static int Main(string[] args)
         {
+            // The code reads and writes dates as the servers it ran on did (Spanish: dd/MM/yyyy, e.g. the update steps' dates).
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.GetCultureInfo("es-ES");
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
             Uri address = new Uri(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["ServiceAddress"]);
             using (ServiceHost host = OpenService(address))
             {
