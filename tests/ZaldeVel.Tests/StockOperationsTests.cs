@@ -369,6 +369,29 @@ public class StockOperationsTests
 		Assert.Equal("Indica un representante", bad.Value);
 	}
 
+	[Fact]
+	public async Task Needs_take_the_components_of_the_technical_sheets_and_the_pending_orders_of_the_dates_and_articles()
+	{
+		var sinArticulos = await new NecesidadesController(Contexto()).FichaTecnica(new NecesidadesFichaTecnicaRequest { Articulos = new() });
+		Assert.IsType<BadRequestObjectResult>(sinArticulos.Result);
+
+		var fichas = new[]
+		{
+			new ZaldeVel.DataModels.FT_articulos { Fk_articulo = "VINO75", Fk_articulo_envase = "BOT75", Fk_articulo_tapon = "TAP", Fk_articulo_caja = "" },
+			new ZaldeVel.DataModels.FT_articulos { Fk_articulo = "VINO150", Fk_articulo_envase = "BOT150", Fk_articulo_tapon = "TAP" },
+		};
+		Assert.Equal(new[] { "BOT75", "TAP", "BOT150" }, ZaldeVel.DM.DMNecesidades.ComponentesFichas(fichas));
+
+		var dm = new ZaldeVel.DM.DMNecesidades(Contexto());
+		string sql = dm.OrdenesPendientes(new RequestGeneral { FechaInicio = new DateTime(2024, 3, 1, 10, 0, 0), FechaFin = new DateTime(2024, 3, 31), Articulos = new() { "VINO75" } }).ToQueryString();
+		Assert.Contains("[v].[Estado] = CAST(0 AS tinyint)", sql);
+		Assert.Contains("'2024-03-01T00:00:00.000'", sql);
+		Assert.Contains("[v].[Fecha] < @", sql);
+		Assert.Contains("'2024-04-01T00:00:00.000'", sql);
+		Assert.Contains("N'[\"VINO75\"]'", sql);
+		Assert.DoesNotContain("[v].[Fecha] >=", dm.OrdenesPendientes(new RequestGeneral()).ToQueryString());
+	}
+
 	#endregion
 
 	#region Copages and scale exits
@@ -518,7 +541,7 @@ public class StockOperationsTests
 		typeof(ZalteLix.Controllers.PersonasController), typeof(ZalteLix.Controllers.V_ArticulosEANController), typeof(ZalteLix.Controllers.V_LiquidacionesRetencionesController),
 		typeof(ZalteLix.Controllers.V_PersonasDireccionFiscalController), typeof(ZalteLix.Controllers.V_RetencionesComprasController),
 		typeof(ZaldeVel.Controllers.LotesController), typeof(ZaldeVel.Controllers.CopagesController), typeof(ZaldeVel.Controllers.SalidasBasculaController),
-		typeof(ZaldeVel.Controllers.OperacionesEspecialesController),
+		typeof(ZaldeVel.Controllers.OperacionesEspecialesController), typeof(ZaldeVel.Controllers.NecesidadesController),
 	};
 
 	[Fact]
