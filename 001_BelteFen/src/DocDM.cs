@@ -1506,6 +1506,7 @@ namespace BelteFen
                                     ivabase.Importe_irpf = ((ivabase.Importe_base * ivabase.Valor_irpf) / centtotal).Round(Extensores.ToInt(DivisaEty.Decimales_importes));
                                 else
                                     ivabase.Importe_irpf = (((ivabase.Importe_base + ivabase.Importe_iva) * ivabase.Valor_irpf) / centtotal).Round(Extensores.ToInt(DivisaEty.Decimales_importes));
+                                ivabase.Importe_base_irpf = item.Aplicacion_irpf == 1 ? ivabase.Importe_base : ivabase.Importe_base + ivabase.Importe_iva;
                                 ivabase.Importe_recargo = ((ivabase.Importe_base * ivabase.Valor_recargo) / centtotal).Round(Extensores.ToInt(DivisaEty.Decimales_importes));
                                 // ToDecimal is applied to each part so that a null component
                                 // counts as zero instead of nulling the total.

@@ -752,7 +752,7 @@ namespace ZalriNex
                     return new ObjGlobal(new MovimientoRepository(db, dataManager.Variables).GetPMPAFecha(articulo_cantidad.Articulo, articulo_cantidad.Fecha_hora ?? DateTime.Now));
                 case OperacionEspecial.MOV_GET_PMP_De_Lote:
                     var articulo_cantidad2 = obj.DeSerializa<ArticuloLoteCantidadDTO>();
-                    return new ObjGlobal(new MovimientoRepository(db, dataManager.Variables).GetPMPLoteAFecha(articulo_cantidad2.Articulo, articulo_cantidad2.Almacen, articulo_cantidad2.Fecha_hora ?? DateTime.Now));
+                    return new ObjGlobal(new MovimientoRepository(db, dataManager.Variables).GetPMPLoteAFecha(articulo_cantidad2.Articulo, articulo_cantidad2.Lote, articulo_cantidad2.Fecha_hora ?? DateTime.Now));
                 case OperacionEspecial.MOV_CrearMovimientosConstantes:
                     break;
                 case OperacionEspecial.MOV_PONER_PRECIO_A_ULTIMO_PMP_VALIDO:

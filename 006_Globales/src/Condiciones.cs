@@ -368,14 +368,14 @@ public partial class CosechasCondicion : Condicion, IEquatable<CosechasCondicion
     public short? Clase_liquidacion { get; set; }
 
     /// <summary>
-    /// Only the dates, the number range, Articulos, Clientes, the analysis parameter list and
+    /// Only the dates, the number range, Articulos, Clientes, the analysis parameter summary and
     /// Series are compared. The other selections in this class do not affect equality.
     /// </summary>
     public bool Equals(CosechasCondicion other)
     {
         return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
                NumeroHasta == other.NumeroHasta && Articulos == other.Articulos && Clientes == other.Clientes &&
-               ListParametrosAnalisisCondiciones == other.ListParametrosAnalisisCondiciones &&
+               ParametrosAnalisisCondiciones == other.ParametrosAnalisisCondiciones &&
                Series == other.Series;
     }
 }

@@ -18,12 +18,11 @@ namespace Globales
         public short? NumeroEtiquetasPorPersona { get; set; }
 
         /// <summary>
-        /// ListPersonas is an IEnumerable, so == compares references. Only the same instance counts
-        /// as equal; two separately filled lists with the same codes do not.
+        /// Compares the sorted person summaries, so the same codes picked in another order are equal.
         /// </summary>
         public bool Equals(PersonasCondicion? other)
         {
-            return ListPersonas == other.ListPersonas;
+            return Personas == other.Personas;
         }
 
         private IEnumerable<string>? _ListPersonas;

@@ -375,3 +375,13 @@ public class UsersAndNotesTests
         Assert.Empty((IEnumerable<GridsPanelesDto>)paneles.Value);
     }
 }
+
+public class DocumentFolderTests
+{
+    [Fact]
+    public void A_documents_folder_is_company_then_type_then_secondary_folder_except_for_clients()
+    {
+        Assert.Equal(@"Empresa01\Facturacion\A_$b_1", AlmacenDocumentacion.ComponerRutaParcial("Empresa01", 1, "Facturación", "A/1"));
+        Assert.Equal(@"Empresa01\Clientes", AlmacenDocumentacion.ComponerRutaParcial("Empresa01", AlmacenDocumentacion.TipoClientes, "Clientes", "C001"));
+    }
+}

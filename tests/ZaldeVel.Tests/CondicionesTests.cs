@@ -18,4 +18,18 @@ public class CondicionesTests
         b.ListPersonas = new[] { "P1" };
         Assert.False(a.Equals(b));
     }
+
+    [Fact]
+    public void Filters_with_the_same_selections_built_apart_are_equal()
+    {
+        var personas = new PersonasCondicion { ListPersonas = new List<string> { "P2", "P1" } };
+        Assert.True(personas.Equals(new PersonasCondicion { ListPersonas = new List<string> { "P1", "P2" } }));
+        Assert.False(personas.Equals(new PersonasCondicion { ListPersonas = new List<string> { "P1" } }));
+
+        static List<ParametroAnalisisCondicion> Parametros(decimal maximo) =>
+            new() { new ParametroAnalisisCondicion { Codigo = 3, Desc_parametro = "Grado", TipoValor = TipoValorEnum.Numerico, minimo = 1, maximo = maximo } };
+        var cosechas = new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(12) };
+        Assert.True(cosechas.Equals(new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(12) }));
+        Assert.False(cosechas.Equals(new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(14) }));
+    }
 }

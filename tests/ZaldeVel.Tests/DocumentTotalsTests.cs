@@ -44,6 +44,30 @@ public class DocumentTotalsTests
     }
 
     [Fact]
+    public void Net_prices_record_the_withholding_base_each_vat_row_used()
+    {
+        var doc = new DocDM();
+        var sobreBase = Linea(1, 21, 1, 100m);
+        sobreBase.Valor_irpf = 15;
+        sobreBase.Aplicacion_irpf = 1;
+        var sobreTotal = Linea(2, 10, 1, 1000m);
+        sobreTotal.Valor_irpf = 2;
+        sobreTotal.Aplicacion_irpf = 0;
+        doc.Docs_lineas.Add(sobreBase);
+        doc.Docs_lineas.Add(sobreTotal);
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        var iva1 = doc.Docs_ivas.Single(x => x.Codigo_iva == 1);
+        var iva2 = doc.Docs_ivas.Single(x => x.Codigo_iva == 2);
+        Assert.Equal(15m, iva1.Importe_irpf);
+        Assert.Equal(100m, iva1.Importe_base_irpf);
+        Assert.Equal(22m, iva2.Importe_irpf);
+        Assert.Equal(1100m, iva2.Importe_base_irpf);
+    }
+
+    [Fact]
     public void Vat_included_prices_split_the_gross_into_base_and_vat()
     {
         var doc = new DocDM { Tarifa_iva_incluido = true, Dto_esp = 0, Dto_pp = 0 };

@@ -1,6 +1,9 @@
+using System.Data;
+using System.Data.Common;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using BelteFen;
+using Dapper;
 using FuncionsControladorsNamespace;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
@@ -238,6 +241,111 @@ public class DocumentsTests
         Assert.Contains("REGS.Fecha_hora <= '20260228 23:59:59", febrero);
         Assert.Contains("REGS.Fecha_hora <= '20260310 23:59:59", marzo);
         Assert.Contains("AND REGS.Serie=@SerieAlbVenta", febrero);
+    }
+
+    [Fact]
+    public void Purchase_document_filters_by_article_read_the_article_of_the_joined_lines()
+    {
+        var filtro = new FiltroBusquedaServicio { Articulo = "A1", FechaInicio = new DateTime(2026, 1, 1), FechaFin = new DateTime(2026, 3, 31) };
+        string Sql(Type controlador, bool porPeriodo)
+        {
+            object c = RuntimeHelpers.GetUninitializedObject(controlador);
+            return porPeriodo
+                ? Filtro(c, FuncionsControladors.periodicityEnum.Mensual, 1, filtro, new DynamicParameters())
+                : Filtro(c, filtro, new DynamicParameters());
+        }
+
+        foreach (bool porPeriodo in new[] { false, true })
+        {
+            // The header (REGS, FV) has no article; the lines joined for this filter do, as Fk_articulo.
+            Assert.Contains("AND Alb_compra_lineas.Fk_articulo=@Articulo", Sql(typeof(V_AlbaranesCompraController), porPeriodo));
+            Assert.Contains("AND FVL.Fk_articulo=@Articulo", Sql(typeof(AlbaranesCompraController), porPeriodo));
+            Assert.Contains("AND REGS.Fk_articulo=@Articulo", Sql(typeof(FacturasCompraLineasController), porPeriodo));
+        }
+    }
+
+    /// <summary>A connection that keeps the SQL sent to it and answers every command with no rows.</summary>
+    private sealed class ConexionGrabadora : DbConnection
+    {
+        public readonly List<string> Sql = new();
+        private ConnectionState estado = ConnectionState.Closed;
+        public override string ConnectionString { get; set; } = "";
+        public override string Database => "";
+        public override string DataSource => "";
+        public override string ServerVersion => "16.0";
+        public override ConnectionState State => estado;
+        public override void ChangeDatabase(string databaseName) { }
+        public override void Open() => estado = ConnectionState.Open;
+        public override void Close() => estado = ConnectionState.Closed;
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
+        protected override DbCommand CreateDbCommand() => new Comando(this);
+
+        private sealed class Comando(ConexionGrabadora conexion) : DbCommand
+        {
+            private readonly Microsoft.Data.SqlClient.SqlCommand parametros = new();
+            public override string CommandText { get; set; }
+            public override int CommandTimeout { get; set; }
+            public override CommandType CommandType { get; set; }
+            public override bool DesignTimeVisible { get; set; }
+            public override UpdateRowSource UpdatedRowSource { get; set; }
+            protected override DbConnection DbConnection { get => conexion; set { } }
+            protected override DbParameterCollection DbParameterCollection => parametros.Parameters;
+            protected override DbTransaction DbTransaction { get; set; }
+            public override void Cancel() { }
+            public override void Prepare() { }
+            protected override DbParameter CreateDbParameter() => parametros.CreateParameter();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { conexion.Sql.Add(CommandText); return new DataTable().CreateDataReader(); }
+            public override int ExecuteNonQuery() { conexion.Sql.Add(CommandText); return 0; }
+            public override object ExecuteScalar() { conexion.Sql.Add(CommandText); return null; }
+        }
+    }
+
+    private static ZaldeVel.DataContext.SolrelorDbContext Contexto(DbConnection conexion) =>
+        new(new DbContextOptionsBuilder<ZaldeVel.DataContext.SolrelorDbContext>().UseSqlServer(conexion).Options);
+
+    [Fact]
+    public async Task Sales_order_line_pages_filter_the_article_on_the_lines_they_page()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = Contexto(conexion);
+
+        await new PedidosVentaLineasController(contexto, null).GetAllPaged(20, 2, new FiltroBusquedaServicio { Articulo = "A1" });
+
+        string sql = Assert.Single(conexion.Sql);
+        Assert.Contains("AND REGS.Fk_articulo=@Articulo", sql);
+        Assert.Matches(@"FROM Ped_venta_lineas (AS )?REGS\b", sql);   // the alias the filter names is the lines it pages
+    }
+
+    [Fact]
+    public async Task Header_pages_filtered_by_article_name_the_header_id_they_page_on()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = Contexto(conexion);
+        var filtro = new FiltroBusquedaServicio { Articulo = "A1" };
+
+        await new PedidosVentaController(contexto, null).GetAllPaged(20, 1, filtro);
+        await new ZalteLix.Controllers.FacturasCompraController(contexto, null).GetAllPaged(20, 1, filtro);
+
+        // The article joins the lines, which have an Id of their own: a bare Id would be ambiguous.
+        Assert.Equal(2, conexion.Sql.Count);
+        Assert.Contains("SELECT Ped_venta.Id", conexion.Sql[0]);
+        Assert.Contains("ORDER BY Ped_venta.Id", conexion.Sql[0]);
+        Assert.Contains("SELECT FC.Id", conexion.Sql[1]);
+        Assert.Contains("ORDER BY FC.Id", conexion.Sql[1]);
+    }
+
+    [Fact]
+    public void Invoice_line_filters_look_for_the_representative_on_the_invoice_header()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = Contexto(conexion);
+        var controlador = new ZalteLix.Controllers.FacturasVentaLineasController(contexto, null);
+
+        string sql = Filtro(controlador, new FiltroBusquedaServicio { Fk_representante1 = "R1" }, new DynamicParameters());
+
+        // The customer and the representative are columns of Facturas_venta (CAB), not of its lines.
+        Assert.Contains("Codigo=CAB.Codigo_cliente)='R1' OR CAB.Representante1='R1'", sql);
+        Assert.DoesNotContain("REGS.", sql);
     }
 
     // ---- VeriFactu ----

@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Mvc.Controllers;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.Routing;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using ZaldeVel.Controllers;
@@ -27,6 +28,25 @@ public class StockOperationsTests
 	private static SolrelorDbContext Contexto() =>
 		new(new DbContextOptionsBuilder<SolrelorDbContext>()
 			.UseSqlServer("Server=127.0.0.1;Database=SinServidor;Integrated Security=false").Options);
+
+	// A context whose commands never reach a server: opening the connection is skipped and each
+	// query answers no rows; the text of each one is kept.
+	private static SolrelorDbContext ContextoSinServidor(List<string> textos) =>
+		new(new DbContextOptionsBuilder<SolrelorDbContext>()
+			.UseSqlServer("Server=127.0.0.1;Database=SinServidor;Integrated Security=false")
+			.AddInterceptors(new SinServidor(textos)).Options);
+
+	private sealed class SinServidor(List<string> textos) : IDbConnectionInterceptor, IDbCommandInterceptor
+	{
+		public InterceptionResult ConnectionOpening(DbConnection c, ConnectionEventData d, InterceptionResult r) => InterceptionResult.Suppress();
+		public ValueTask<InterceptionResult> ConnectionOpeningAsync(DbConnection c, ConnectionEventData d, InterceptionResult r, CancellationToken t = default) => new(InterceptionResult.Suppress());
+		public InterceptionResult<DbDataReader> ReaderExecuting(DbCommand c, CommandEventData d, InterceptionResult<DbDataReader> r)
+		{
+			textos.Add(c.CommandText);
+			return InterceptionResult<DbDataReader>.SuppressWithResult(new DataTable().CreateDataReader());
+		}
+		public ValueTask<InterceptionResult<DbDataReader>> ReaderExecutingAsync(DbCommand c, CommandEventData d, InterceptionResult<DbDataReader> r, CancellationToken t = default) => new(ReaderExecuting(c, d, r));
+	}
 
 	private static object Invoca(object controlador, string metodo, params object[] args)
 	{
@@ -123,9 +143,12 @@ public class StockOperationsTests
 
 	#region Inventory: grouping of stock lines by lot label
 
-	// Rows the inventory query returns, served by a connection that answers every command with them.
-	private sealed class ConexionFilas(DataTable filas) : DbConnection
+	// Rows the inventory query returns, served by a connection that answers every command with them
+	// (or with the rows chosen for its text) and keeps the text of each command it runs.
+	private sealed class ConexionFilas(Func<string, DataTable> filas) : DbConnection
 	{
+		public ConexionFilas(DataTable filas) : this(_ => filas) { }
+		public List<string> Textos { get; } = new();
 		public override string ConnectionString { get; set; } = "";
 		public override string Database => "";
 		public override string DataSource => "";
@@ -135,9 +158,9 @@ public class StockOperationsTests
 		public override void Close() { }
 		public override void Open() { }
 		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
-		protected override DbCommand CreateDbCommand() => new Comando(filas);
+		protected override DbCommand CreateDbCommand() => new Comando(filas, Textos);
 
-		private sealed class Comando(DataTable filas) : DbCommand
+		private sealed class Comando(Func<string, DataTable> filas, List<string> textos) : DbCommand
 		{
 			public override string CommandText { get; set; }
 			public override int CommandTimeout { get; set; }
@@ -152,7 +175,11 @@ public class StockOperationsTests
 			public override object ExecuteScalar() => null;
 			public override void Prepare() { }
 			protected override DbParameter CreateDbParameter() => throw new NotSupportedException();
-			protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => filas.CreateDataReader();
+			protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+			{
+				textos.Add(CommandText);
+				return filas(CommandText).CreateDataReader();
+			}
 		}
 
 		private sealed class Parametros : DbParameterCollection
@@ -275,6 +302,34 @@ public class StockOperationsTests
 			"AND REGS.Fk_centro=4",
 			"AND REGS.articulo=@Articulo", ""), sql);
 		Assert.Equal(new[] { "Articulo" }, p.ParameterNames);
+	}
+
+	[Fact]
+	public void Plots_are_flagged_for_a_polygon_their_municipality_excludes()
+	{
+		var textos = new List<string>();
+		var c = new V_FincasPersonasTercerosEntidadController(ContextoSinServidor(textos),
+			new AutoMapper.MapperConfiguration(cfg => cfg.AddProfile<ZalteLix.Configurations.MapperConfig>()).CreateMapper());
+
+		Assert.Empty(c.GetFincasErrores(new List<int> { 7 }).Value);
+		var poligono = Assert.Single(textos, t => t.Contains("[Poligonos_excluidos]"));
+		Assert.Contains("[p].[Poligono] = [v].[Poligono]", poligono);
+		Assert.DoesNotContain("<>", poligono);
+	}
+
+	[Fact]
+	public async Task Articles_without_movements_take_the_whole_last_day_of_the_range()
+	{
+		var c = (V_ArticulosNombreController)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(V_ArticulosNombreController));
+		var conexion = new ConexionFilas(new DataTable());
+		typeof(ZaldeVel.bases.BasesControladorsView<V_ArticulosNombreDto>).GetField("dapper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
+
+		// With movements (2) and with only adjustments or none (1).
+		foreach (byte tipo in new byte[] { 2, 1 })
+			await c.GetSinMovimientos(new FiltroBusquedaServicio { FechaInicio = new DateTime(2024, 3, 1), FechaFin = new DateTime(2024, 3, 31), Tipo = tipo });
+
+		Assert.Equal(2, conexion.Textos.Count);
+		Assert.All(conexion.Textos, t => Assert.Contains("AND Fecha_hora >= '20240301 00:00:00' AND Fecha_hora <= '20240331 23:59:59.997'", t));
 	}
 
 	#endregion
@@ -502,6 +557,44 @@ public class StockOperationsTests
 
 	#endregion
 
+	#region Business reports
+
+	private static (MiNegocioController c, ConexionFilas conexion) MiNegocio()
+	{
+		var c = new MiNegocioController(Contexto(), null);
+		var conexion = new ConexionFilas(new DataTable());
+		typeof(MiNegocioController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
+		return (c, conexion);
+	}
+
+	[Fact]
+	public async Task Sales_per_customer_and_article_return_kilos_and_litres_like_the_sales_per_article()
+	{
+		var (c, conexion) = MiNegocio();
+		var filtro = new FiltroBusquedaServicio { FechaInicio = new DateTime(2024, 1, 1), FechaFin = new DateTime(2024, 1, 31) };
+
+		await c.AlbVentaGetPersonaArticuloCantidadByCondicion(filtro);
+		await c.AlbVentaGetArticuloCantidadByCondicion(filtro);
+
+		Assert.Equal(2, conexion.Textos.Count);
+		Assert.All(conexion.Textos, t => Assert.Contains("as Dias_estoc,L.Cantidad_salidas_kg,L.Cantidad_salidas_litros,Formulado", t));
+	}
+
+	[Fact]
+	public async Task Forecast_to_date_is_the_forecast_of_the_range_prorated_to_the_days_gone_by()
+	{
+		var (c, conexion) = MiNegocio();
+
+		// 1 to 31 January, on 10 January: 10 of 31 days.
+		await c.SituacionEmpresaGetVentasPrevisiones(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), new DateTime(2024, 1, 10), new List<string>());
+
+		var sql = Assert.Single(conexion.Textos);
+		Assert.Contains(",((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/31)*10 as Importe_prevision_fecha", sql);
+		Assert.Contains("-(((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/31)*10) as Diferencia_fecha", sql);
+	}
+
+	#endregion
+
 	#region Special operations
 
 	[Fact]
@@ -514,6 +607,29 @@ public class StockOperationsTests
 			Assert.True(resp.Error);
 			Assert.Equal("No hay registros seleccionados.", Assert.Single(resp.LiteralList).LiteralMessage);
 		}
+	}
+
+	[Fact]
+	public async Task The_needs_report_warns_of_the_products_whose_pending_order_lines_carry_internal_notes()
+	{
+		static DataTable Tabla(string[] columnas, params object[][] filas)
+		{
+			var t = new DataTable();
+			foreach (var col in columnas) t.Columns.Add(col, col == "Fk_centro" ? typeof(int) : typeof(string));
+			foreach (var f in filas) t.Rows.Add(f);
+			return t;
+		}
+		var productos = Tabla(new[] { "Fk_centro", "Fk_articulo" }, new object[] { 1, "A1" }, new object[] { 1, "A2" });
+		var pendientes = Tabla(new[] { "Fk_articulo", "Observaciones_internas" }, new object[] { "A1", "urgente" }, new object[] { "A2", "" });
+		var c = new OperacionesEspecialesController(ContextoSinServidor(new List<string>()), null, null, null);
+		typeof(OperacionesEspecialesController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c,
+			new ConexionFilas(t => t.Contains("V_DocLinEstadosPedVenta") ? pendientes : t.Contains("V_Movimientos_estoc") ? new DataTable() : productos));
+
+		var r = await c.GetInformeNecesidades();
+
+		var lineas = Assert.IsAssignableFrom<IEnumerable<NecesidadesProductosLineaDto>>(Assert.IsType<OkObjectResult>(r.Result).Value).ToList();
+		Assert.Equal(new[] { ("A1", true), ("A2", false) }, lineas.Select(x => (x.Fk_articulo, x.Warning_Observaciones_internas)));
+		Assert.Equal("urgente", Assert.Single(lineas[0].PedPendientes).Observaciones_internas);
 	}
 
 	#endregion

@@ -294,7 +294,7 @@ namespace CalreNix
             foreach (CosechasCondicion CondicionCosecha in ListCondiciones)
             {
                  SelectObtenerListaAlbaranes += " OR (1=1";
-                 SelectObtenerListaAlbaranes += CondicionCosecha.ListaSerieNumero.Count > 0 ? GenerateSqlFilter(CondicionCosecha.ListaSerieNumero, "V_AlbLiq") : string.Empty;
+                 SelectObtenerListaAlbaranes += CondicionCosecha.ListaSerieNumero.Count > 0 ? GenerateSqlFilter(CondicionCosecha.ListaSerieNumero, "V_AlbLiq").Replace(" WHERE ", " AND (") + ")" : string.Empty;
                 if (CondicionCosecha.OpcionLiquidados == OpcionLiquidadosEnum.Liquidado)
                 {
 

@@ -114,10 +114,8 @@ namespace CalreNix
                     {
                         if (cond.ListSeriesTipos.Any(x => x.SerieTipoDoc == "AV"))
                         {
-                            // This assignment replaces sqlcliente, so the client filter built
-                            // above for sales notes is dropped whenever AV series are given. The
-                            // client values stay in parametros and their indexes go unused.
-                            sqlcliente = " AND C.Serie in (" + ListaParametrosSql(cond.ListSeriesTipos.Where(x => x.SerieTipoDoc == "AV").Select(x => x.Serie).ToList(), parametros) + ")";
+                            // The AV series are added to the client filter of the sales notes.
+                            sqlcliente += " AND C.Serie in (" + ListaParametrosSql(cond.ListSeriesTipos.Where(x => x.SerieTipoDoc == "AV").Select(x => x.Serie).ToList(), parametros) + ")";
                         }
                     }
 
@@ -126,9 +124,8 @@ namespace CalreNix
                     {
                         if (cond.ListSeriesTipos.Any(x => x.SerieTipoDoc == "FS"))
                         {
-                            // This assignment replaces sqlfs in the same way, dropping the
-                            // Fk_cliente filter for simplified invoices when FS series are given.
-                            sqlfs = " AND C.Serie in (" + ListaParametrosSql(cond.ListSeriesTipos.Where(x => x.SerieTipoDoc == "FS").Select(x => x.Serie).ToList(), parametros) + ")";
+                            // The FS series are added to the client filter of the simplified invoices.
+                            sqlfs += " AND C.Serie in (" + ListaParametrosSql(cond.ListSeriesTipos.Where(x => x.SerieTipoDoc == "FS").Select(x => x.Serie).ToList(), parametros) + ")";
                         }
                     }
 

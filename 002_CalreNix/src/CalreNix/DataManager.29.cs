@@ -348,8 +348,8 @@ namespace CalreNix
  
                                             select 'Liquidación' as  TipoComprasLiq
                                             ,C.Fk_centro
-                                            ,C.Serie AS Libro
-                                            ,C.Numero AS Libro_orden
+                                            ,C.Fk_libro AS Libro
+                                            ,C.Libro_orden AS Libro_orden
                                             ,CAST(C.Fecha as date) as Fecha_doc
                                             ,CAST(C.fecha_recepcion as date) as Fecha_recepcion
                                             ,C.Fk_persona as Persona
@@ -364,7 +364,7 @@ namespace CalreNix
                                 {(cond.Aux_int.HasValue ? $" AND C.Fk_centro={cond.Aux_int}" : "")}
 								 GROUP BY C.Fk_centro
                                             ,C.Serie
-                                            ,C.Numero
+                                            ,C.Numero,C.Fk_libro,C.Libro_orden
                                             ,CAST(C.Fecha as date) 
                                             ,CAST(C.fecha_recepcion as date) 
                                             ,C.Fk_persona

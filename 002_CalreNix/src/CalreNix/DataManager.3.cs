@@ -326,7 +326,7 @@ AND Fecha_hora<=convert(datetime, '{1}', 103)   GROUP BY SErie_tipo_mov,num_movi
             WHERE (A.Tipo_articulo_libros=0 OR A.Tipo_articulo_libros=4)
             AND Almacenes.Tipo_almacen=1 AND Centros.Tipo_centro=1  AND A.Tipo_formato=" + (byte)TiposFormatos.ACEITE + @"
              AND Fecha_consolidacion_inventario IS NULL";
-            cadenaSQL += " AND M.Fecha_hora<=convert(datetime, '" + fechaFin.AddDays(-1).FechaConHoraMaxima() + "', 103)";
+            cadenaSQL += " AND M.Fecha_hora<=convert(datetime, '" + fechaFin.FechaConHoraMaxima() + "', 103)";
             anexo.Alm_exis_fin_mes_terceros = db.ExecuteStoreQuery<decimal?>(cadenaSQL).FirstOrDefault() * factorMultiplicador;
 
 
@@ -608,7 +608,7 @@ AND Fecha_hora<=convert(datetime, '{1}', 103)   GROUP BY SErie_tipo_mov,num_movi
             anexo.Env_ajustes_entradas_v_envasado = db.ExecuteStoreQuery<decimal?>(cadenaSQL).FirstOrDefault();
 
             anexo.Env_total_entradas_mes_v = new decimal?(anexo.Env_entrada_almazara_v.ToDecimal() + anexo.Env_ajustes_entradas_v_granel.ToDecimal() + anexo.Env_ajustes_entradas_v_envasado.ToDecimal() 
-                + anexo.Env_ajustes_entradas_ve_granel.ToDecimal());
+                + anexo.Env_aceite_adquirido_v_granel.ToDecimal());
 
             //VERDE-VENTAS INTERNAS
             cadenaSQL = string.Format(@"SELECT SerieTipoDoc,Serie_tipo_mov as Serie,Num_movimiento as Numero

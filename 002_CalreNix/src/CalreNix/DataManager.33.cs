@@ -45,10 +45,8 @@ namespace CalreNix
             //la llamada, por lo menos se devolverá el objeto correcto
             ObjGlobal ret=new ObjGlobal() { Estado = false };
             try {
-                // The optional pieces are spliced into a single statement, so their order matters:
-                // the LEFT OUTER JOIN subquery opens here and is only closed by the AG.Fk_clase
-                // filter and GROUP BY added after the WHERE. Adding or moving one piece without
-                // the other leaves the SQL unbalanced.
+                // The optional pieces are spliced into a single statement: the grouping subquery
+                // is joined whole before the WHERE, which filters the persons.
                 string query = @"select Codigo as Cliente,Identificacion as Nif
                             ,NombreCompleto as NombreComercial
                             ,Fis_direccion as Direccion
@@ -63,10 +61,9 @@ namespace CalreNix
                             " + ((made_clases_persona_iva==null)? "":string.Format(",CAST(CASE WHEN Grupo_iva_emitido={0} THEN 1 ELSE 0 END as bit) AS RecargoEquivalencia",
                                                 made_clases_persona_iva) ) + @"
                             FROM V_Personas 
-" + (added_clases_persona_iva != null ? "LEFT OUTER JOIN (select AGRUP.Codigo_persona, max(AG.Descripcion) as grupo FROM Personas_agrupaciones AGRUP LEFT OUTER JOIN Personas_grupos AG ON AGRUP.Codigo_grupo=AG.Codigo" : "") + @"
+" + (added_clases_persona_iva != null ? "LEFT OUTER JOIN (select AGRUP.Codigo_persona, max(AG.Descripcion) as grupo FROM Personas_agrupaciones AGRUP LEFT OUTER JOIN Personas_grupos AG ON AGRUP.Codigo_grupo=AG.Codigo WHERE AG.Fk_clase='"+ added_clases_persona_iva.Replace("'", "''") + "'  GROUP BY Codigo_persona) AUX_FAM ON V_Personas.Codigo=AUX_FAM.Codigo_persona" : "") + @"
 WHERE (cliente=1 OR socio=1)
 " + (FechaActualizacion==null?"":" AND (CAST(Fecha_alta as date)>='" + FechaActualizacion.ToDateTime().ToString("dd/MM/yyyy")+ "' OR Fecha_modificacion>='" + FechaActualizacion.ToDateTime().ToString("dd/MM/yyyy")+ "')") + @"
-" + (added_clases_persona_iva != null ? " AND  AG.Fk_clase='"+ added_clases_persona_iva.Replace("'", "''") + "'  GROUP BY Codigo_persona) AUX_FAM ON V_Personas.Codigo=AUX_FAM.Codigo_persona" : "") + @"
                         ";
                 // ExecuteStoreQuery maps result columns to JSonCliente_HiOffice by name, so each
                 // alias in the select list must match a property of that type.

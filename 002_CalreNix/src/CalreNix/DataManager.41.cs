@@ -309,7 +309,7 @@ dto.FechaHasta.HasValue ? "AND CAST(Fecha as date) <= '" + dto.FechaHasta.ToDate
 
                 if (listaSerieNumero.Any())
                 {
-                    sql += Funciones.GetAggregateListSql(list: listaSerieNumero, isOneString: true, nombre1: "Serie", nombre2: "Numero");
+                    sql += Funciones.GetAggregateListSql(list: listaSerieNumero, isOneString: true, nombre1: "a.Serie", nombre2: "a.Numero");
                 }
 
                 var dtoFacturaVentasSii = db.ExecuteStoreQuery<DTO_FACTURA_VENTAS_SII>(sql).ToList();

@@ -295,6 +295,10 @@ namespace CalreNix
                         miObjGlobal.LiteralList.AddError("Estoc insuficiente." + "La cantidad disponible de este lote es " + estoc.ToString() + ", pero tiene " + cantidadReservada.ToString() + " de cantidad reservada. " + informacionAñadidaAError);
                     }
                 }
+                else
+                {
+                    miObjGlobal.Estado = true;
+                }
 
             }
             else

@@ -64,8 +64,8 @@ namespace CalreNix
                     sqlFilter += " OR (";
                 }
                 bool selectTodas = cond.EstadoFactura == EstadoFacturasVentaEnum.Todas;
-                // Any state other than Dudosas maps to P. The letter is appended without quotes.
-                string estadoFactura = cond.EstadoFactura == EstadoFacturasVentaEnum.Dudosas ? "C" : "P";
+                // Any state other than Contabilizada maps to P.
+                string estadoFactura = cond.EstadoFactura == EstadoFacturasVentaEnum.Contabilizada ? "C" : "P";
 
                 bool hasClientes = cond.ListClientes != null && cond.ListClientes.Any();
                 bool hasFormasPago = cond.ListFormasPago != null && cond.ListFormasPago.Any();
@@ -190,7 +190,7 @@ namespace CalreNix
 
                 if (!selectTodas)
                 {
-                    sqlFilter = sqlFilter + " AND Estado=" + estadoFactura;
+                    sqlFilter = sqlFilter + " AND Estado='" + estadoFactura + "'";
                 }
 
                 sqlFilter += ")";

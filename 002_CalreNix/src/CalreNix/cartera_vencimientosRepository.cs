@@ -354,6 +354,7 @@ namespace CalreNix
                 bool hasClientes = cond.ListClientes != null && cond.ListClientes.Any();
                 bool hasRepresentantes = cond.ListRepresentantes != null && cond.ListRepresentantes.Any();
                 bool hasFormasPago = cond.ListFormasPago != null && cond.ListFormasPago.Any();
+                bool hasSeriesDoc = cond.ListSeriesDoc != null && cond.ListSeriesDoc.Any();
 
                 var listclientes = cond.ListClientes;
                 var listrepresentantes = cond.ListRepresentantes;
@@ -389,7 +390,7 @@ namespace CalreNix
                                 && (!hasRepresentantes || listrepresentantes.Contains(x.Fk_representante3))
                                 && (!hasRepresentantes || listrepresentantes.Contains(x.Fk_representante4))
                                 && (!hasRepresentantes || listrepresentantes.Contains(x.Fk_representante5))
-                                && (!hasRepresentantes || listSeriesDoc.Contains(x.serie_documento))
+                                && (!hasSeriesDoc || listSeriesDoc.Contains(x.serie_documento))
                                 && (!hasFormasPago || (x.fk_forma_pago.HasValue && listFormasPago.Contains(x.fk_forma_pago.Value)))
                                 && (!hasTipoCobroPago || x.cobro_pago == tipo)
                                 && (!hasEstado || !x.Cerrado));

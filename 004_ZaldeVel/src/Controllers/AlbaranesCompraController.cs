@@ -165,7 +165,7 @@ namespace ZaldeVel.Controllers
             {
                 // This condition relies on the FVL join that the caller adds whenever Articulo is
                 // set.
-                sqlFiltro.AppendLine("AND FVL.articulo=@Articulo");
+                sqlFiltro.AppendLine("AND FVL.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))
@@ -218,7 +218,7 @@ namespace ZaldeVel.Controllers
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                sqlFiltro.AppendLine("AND FVL.articulo=@Articulo");
+                sqlFiltro.AppendLine("AND FVL.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))

@@ -164,7 +164,7 @@ namespace ZaldeVel.Controllers
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                reccompsb.AppendLine("AND REGS.articulo=@Articulo");
+                reccompsb.AppendLine("AND REGS.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))
@@ -218,7 +218,7 @@ namespace ZaldeVel.Controllers
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                reccompsb.AppendLine("AND REGS.articulo=@Articulo");
+                reccompsb.AppendLine("AND REGS.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))

@@ -219,7 +219,7 @@ namespace ZaldeVel.Controllers
                 // each customer row of the same item repeats the same stock figures.
                 string sql = $@"SELECT L.Codigo_cliente,L.NombreCompleto, L.Fk_Articulo,L.Desc_articulo,ESTOC.Cantidad as Estoc,E.C_pend_ped_venta,L.Cantidad_salidas,L.Desc_unidad_breve,L.Capacidad_unitaria,L.Peso_neto_unitario,
  CAST(CASE WHEN L.Cantidad_salidas <> 0 THEN
- ((ESTOC.Cantidad - ISNULL(E.C_pend_ped_venta,0)) / (L.Cantidad_salidas ))* {diferenciaDias} ELSE 0 END as decimal(15,2)) as Dias_estoc,L.Cantidad_salidas_kg,L.Cantidad_salidas_kg,Formulado
+ ((ESTOC.Cantidad - ISNULL(E.C_pend_ped_venta,0)) / (L.Cantidad_salidas ))* {diferenciaDias} ELSE 0 END as decimal(15,2)) as Dias_estoc,L.Cantidad_salidas_kg,L.Cantidad_salidas_litros,Formulado
 FROM(
     SELECT             L.Codigo_cliente,L.NombreCompleto, L.Fk_articulo as Fk_articulo, L.Desc_articulo_original AS Desc_articulo, SUM(ISNULL(L.Cantidad, 0)) as Cantidad_salidas, SUM(ISNULL(L.Importe_base, 0)) AS Importe,L.Desc_unidad_breve,L.Capacidad as Capacidad_unitaria,L.Articulo_peso_neto as Peso_neto_unitario,
                     CASE WHEN SUM(ISNULL(L.Cantidad, 0)) <> 0 THEN SUM(ISNULL(L.Importe_base, 0)) / SUM(ISNULL(L.Cantidad, 0)) ELSE 0 END as Precio_medio

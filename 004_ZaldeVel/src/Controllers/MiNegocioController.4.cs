@@ -52,7 +52,8 @@ namespace ZaldeVel.Controllers
                 string campo_fecha = fecha_recepcion ? "Fecha_recepcion" : "Fecha";
                 // Real amount = sales − purchases − settlements, and the forecast is budgeted
                 // sales minus budgeted purchases. Importe_prevision_fecha is the forecast divided
-                // by 365 and multiplied by 300, so a forecast of 36500 gives 30000. Both
+                // by the days of the range and multiplied by the days gone by, so a forecast of
+                // 31000 for 1 to 31 January on 10 January gives 10000. Both
                 // percentages return 100 when their forecast is zero, which avoids dividing by
                 // zero. The differences are real minus forecast, so a real amount of 8000 against
                 // a forecast of 10000 gives −2000 and −20.00. The final WHERE keeps only accounts
@@ -67,9 +68,9 @@ namespace ZaldeVel.Controllers
                     SELECT CC.Fk_cuenta_contable, CC.Desc_cuenta_contable,{dias_calculo} as Dias_calculo,{dias_calculo_reales} as Dias_reales
                     , ISNULL(Importe_venta,0)-ISNULL(Importe_compra,0)-ISNULL(Importe_liq,0) as Importe_real  
                     ,ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0) as Importe_prevision
-                    ,((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/365)*300 as Importe_prevision_fecha
+                    ,((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/{dias_calculo})*{dias_calculo_reales} as Importe_prevision_fecha
                     ,(ISNULL(Importe_venta,0)-ISNULL(Importe_compra,0)-ISNULL(Importe_liq,0))-(ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0)) as Diferencia_real
-                    ,(ISNULL(Importe_venta,0)-ISNULL(Importe_compra,0)-ISNULL(Importe_liq,0))-(((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/365)*300) as Diferencia_fecha
+                    ,(ISNULL(Importe_venta,0)-ISNULL(Importe_compra,0)-ISNULL(Importe_liq,0))-(((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/{dias_calculo})*{dias_calculo_reales}) as Diferencia_fecha
                     FROM
                     (
                     SELECT Codigo as Fk_cuenta_contable, Descripcion as Desc_cuenta_contable FROM Asientos_Cuentas_Contables

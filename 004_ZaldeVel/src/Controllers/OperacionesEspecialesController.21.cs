@@ -79,8 +79,8 @@ namespace ZaldeVel.Controllers
                 Parallel.ForEach(listaProductos, x =>
                 {
                     // This runs after the pending lines are attached. The flag is true when any
-                    // detail line carries internal notes.
-                    x.Warning_Observaciones_internas = x.DetalleLineas.Any(y => y.Observaciones_internas.HasValue());
+                    // pending line carries internal notes.
+                    x.Warning_Observaciones_internas = x.PedPendientes.Any(y => y.Observaciones_internas.HasValue());
                 });
 
                 // Totals for articles not in the product list are ignored. A product with no

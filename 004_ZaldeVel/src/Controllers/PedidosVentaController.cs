@@ -122,7 +122,7 @@ namespace ZaldeVel.Controllers
                 sb.AppendLine("FROM PedidosVenta AS REGS");
                 sb.AppendLine("WHERE Id IN");
                 sb.AppendLine("(");
-                sb.AppendLine("SELECT Id");
+                sb.AppendLine("SELECT Ped_venta.Id");
                 sb.AppendLine("FROM Ped_venta");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
@@ -131,7 +131,7 @@ namespace ZaldeVel.Controllers
                     sb.AppendLine("AND Ped_venta.numero = Ped_venta_lineas.numero");
                 }
                 sb.AppendLine(this.GetSqlFiltro(filtro, parametros));
-                sb.AppendLine("ORDER BY Id");
+                sb.AppendLine("ORDER BY Ped_venta.Id");
                 sb.AppendLine($"OFFSET({nPage} - 1) * {pageSize} ROWS");
                 sb.AppendLine($"FETCH NEXT {pageSize} ROWS ONLY");
                 sb.AppendLine(")");

@@ -123,13 +123,13 @@ namespace ZaldeVel.Controllers
                 var parametros = new DynamicParameters();
                 var sqlPortesString = $@"WITH Filtro AS (
 		                    SELECT DISTINCT
-			                    P.Serie,
-			                    P.Numero,
-			                    P.Linea
-		                    FROM Ped_venta_lineas P
+			                    REGS.Serie,
+			                    REGS.Numero,
+			                    REGS.Linea
+		                    FROM Ped_venta_lineas REGS
 		                    INNER JOIN Ped_venta CAB
-			                    ON P.Serie  = CAB.Serie
-		                        AND P.Numero = CAB.Numero
+			                    ON REGS.Serie  = CAB.Serie
+		                        AND REGS.Numero = CAB.Numero
 		                        {GetSqlFiltro(filtro, parametros)}
 
                             )

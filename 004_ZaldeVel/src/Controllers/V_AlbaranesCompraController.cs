@@ -171,7 +171,7 @@ namespace ZaldeVel.Controllers
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                b.AppendLine("AND REGS.Fk_articulo=@Articulo");
+                b.AppendLine("AND Alb_compra_lineas.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))
@@ -233,7 +233,7 @@ namespace ZaldeVel.Controllers
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                b.AppendLine("AND REGS.Fk_articulo=@Articulo");
+                b.AppendLine("AND Alb_compra_lineas.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
             if (!string.IsNullOrEmpty(filtro.Persona))

@@ -63,7 +63,7 @@ namespace ZaldeVel.Controllers
                 }
                 if (fechaFin.HasValue)
                 {
-                    sql.Append($" AND Fecha_hora <= {Funciones.DTSqlServerHoraMin(fechaFin.Value)}");
+                    sql.Append($" AND Fecha_hora <= {Funciones.DTSqlServerHoraMax(fechaFin.Value)}");
                 }
 
                 if (tipo == 3)
@@ -85,7 +85,7 @@ namespace ZaldeVel.Controllers
                 }
                 if (fechaFin.HasValue)
                 {
-                    sqlAux.Append($" AND Fecha_hora <= {Funciones.DTSqlServerHoraMin(fechaFin.Value)}");
+                    sqlAux.Append($" AND Fecha_hora <= {Funciones.DTSqlServerHoraMax(fechaFin.Value)}");
                 }
 
                 // Together the two WHERE clauses keep every article with no non-AI movement in the

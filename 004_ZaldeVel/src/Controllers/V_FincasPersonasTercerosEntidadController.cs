@@ -185,10 +185,8 @@ namespace ZaldeVel.Controllers
             var originalTimeout = _context.Database.GetCommandTimeout();
             _context.Database.SetCommandTimeout(600);
 
-            // A plot is flagged when any excluded-polygon row for its municipality has a different
-            // polygon. For example, rows for polygons 3 and 5 in one municipality flag plots in
-            // polygons 3 and 5 alike, because each differs from the other row.
-            var erroresPoligono = _context.V_FincasPersonasTercerosEntidad.AsNoTracking().Where(x => _context.Poligonos_excluidos.Any(y => y.Id_municipio == x.Codigo_municipio && y.Poligono != x.Poligono) 
+            // A plot is flagged when its polygon is one of those excluded for its municipality.
+            var erroresPoligono = _context.V_FincasPersonasTercerosEntidad.AsNoTracking().Where(x => _context.Poligonos_excluidos.Any(y => y.Id_municipio == x.Codigo_municipio && y.Poligono == x.Poligono) 
                                                                                         && ids.Contains(x.Codigo)).ToList();
 
             _context.Database.SetCommandTimeout(originalTimeout);

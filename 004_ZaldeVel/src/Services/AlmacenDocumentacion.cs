@@ -75,17 +75,13 @@ namespace ZaldeVel.Services
             StringBuilder ruta = new StringBuilder();
             ruta.Append(carpetaEmpresa);
 
-            // Client documents go straight under the company folder, so the type description level
-            // is skipped only for this type.
-            if (tipoDocumento != TipoClientes)
-            {
-                ruta.Append('\\');
-                // Only the type description is stripped of accents here; the company folder is
-                // appended untouched and the secondary folder only gets character substitution.
-                ruta.Append(NormalizarUnicode(descripcionTipo));
-            }
+            ruta.Append('\\');
+            // Only the type description is stripped of accents here; the company folder is
+            // appended untouched and the secondary folder only gets character substitution.
+            ruta.Append(NormalizarUnicode(descripcionTipo));
 
-            if (!string.IsNullOrWhiteSpace(carpetaSecundaria))
+            // Client documents get no secondary folder level.
+            if (tipoDocumento != TipoClientes && !string.IsNullOrWhiteSpace(carpetaSecundaria))
             {
                 ruta.Append('\\');
                 // Separators inside the secondary folder are replaced, so it always stays a single

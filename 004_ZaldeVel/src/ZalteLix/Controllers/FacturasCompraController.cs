@@ -95,7 +95,7 @@ namespace ZalteLix.Controllers
                 // ids from FacturasCompra.
                 sb.AppendLine("WHERE Id IN");
                 sb.AppendLine("(");
-                sb.AppendLine("SELECT Id");
+                sb.AppendLine("SELECT FC.Id");
                 sb.AppendLine("FROM Fac_compra AS FC");
                 if (!String.IsNullOrEmpty(filtro.Articulo))
                 {
@@ -105,7 +105,7 @@ namespace ZalteLix.Controllers
                 }
                 sb.AppendLine(GetSqlFiltro(filtro, parametros));
                 // SQL Server only accepts OFFSET/FETCH after an ORDER BY.
-                sb.AppendLine("ORDER BY Id");
+                sb.AppendLine("ORDER BY FC.Id");
                 // nPage is 1-based: page 3 with a page size of 15 skips 30 rows. nPage 0 gives a
                 // negative offset, which SQL Server rejects, and the catch turns that into a
                 // problem response.

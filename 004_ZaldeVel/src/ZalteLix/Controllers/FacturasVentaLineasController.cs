@@ -248,7 +248,7 @@ namespace ZalteLix.Controllers
          }
          if (!string.IsNullOrEmpty(filtro.Fk_representante1))
          {
-            q.AppendLine(_context.GetFiltreRepresentant("REGS", filtro.Fk_representante1));  
+            q.AppendLine(_context.GetFiltreRepresentant("CAB", filtro.Fk_representante1));  
          }
          return q.ToString();
       }
