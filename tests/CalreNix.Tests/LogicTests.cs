@@ -1,13 +1,7 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
-using System.Data.Common.CommandTrees;
-using System.Data.EntityClient;
-using System.Data.Metadata.Edm;
 using System.Data.Objects;
-using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -188,7 +182,7 @@ namespace CalreNix.Tests
                 Assert.Equal(7m, anexo["Env_aceite_adquirido_v_granel"]);
                 Assert.Equal(7m, anexo["Env_total_entradas_mes_v"]);
                 // Third parties' stock opens on the last day of February and closes on the last day of March.
-                List<string> terceros = grabadora.Textos.Where(x => x.Contains("Centros.Tipo_centro=1")).ToList();
+                List<string> terceros = grabadora.Consultas.Where(x => x.Contains("Centros.Tipo_centro=1")).ToList();
                 Assert.Equal(2, terceros.Count);
                 Assert.Contains("'29/02/2024 23:59:59'", terceros[0]);
                 Assert.Contains("'31/03/2024 23:59:59'", terceros[1]);
@@ -208,7 +202,7 @@ namespace CalreNix.Tests
 
             Assert.True(datos.HIOFFICE_GET_JSON_CLIENTES(peticion).Estado);
 
-            string sql = grabadora.Textos.Single();
+            string sql = grabadora.Consultas.Single();
             int join = sql.IndexOf("AG.Fk_clase='FA''M'  GROUP BY Codigo_persona) AUX_FAM ON V_Personas.Codigo=AUX_FAM.Codigo_persona", StringComparison.Ordinal);
             Assert.True(join > 0 && join < sql.IndexOf("WHERE (cliente=1 OR socio=1)", StringComparison.Ordinal), sql);
             Assert.EndsWith("WHERE (cliente=1 OR socio=1)", sql.Trim());
@@ -221,7 +215,7 @@ namespace CalreNix.Tests
 
             Assert.True(datos.FAC_COMPRA_GET_LIST_COMPRAS_LIQUIDACIONES_DOC_PERSONA_IMPORTES_LINEAS(new Condicion()).Estado);
 
-            string liquidaciones = grabadora.Textos.Single();
+            string liquidaciones = grabadora.Consultas.Single();
             liquidaciones = liquidaciones.Substring(liquidaciones.IndexOf("select 'Liquidación'", StringComparison.Ordinal));
             Assert.Contains(",C.Fk_libro AS Libro\n", liquidaciones);
             Assert.Contains(",C.Libro_orden AS Libro_orden\n", liquidaciones);
@@ -238,14 +232,14 @@ namespace CalreNix.Tests
             Assert.True(datos.GET_DTO_LISTADO_FACTURAS_SII(facturas).Estado);
 
             // The invoice and its VAT rows both have Serie and Numero: the filter names the invoice's.
-            Assert.EndsWith(" WHERE a.Serie + '-' + CAST(a.Numero AS nvarchar(20)) IN ('F-3')", grabadora.Textos.Single());
+            Assert.EndsWith(" WHERE a.Serie + '-' + CAST(a.Numero AS nvarchar(20)) IN ('F-3')", grabadora.Consultas.Single());
         }
 
         [Fact]
         public void A_stock_check_without_reservations_passes_with_enough_stock_and_fails_short_of_it()
         {
             // The settings row read by the check: reservations are not validated.
-            DataManager datos = DataManagerGrabado(out _, sql => Lector.FilaPorDefecto);
+            DataManager datos = DataManagerGrabado(out _, sql => Grabadora.Lector.FilaPorDefecto);
 
             ObjGlobal suficiente = datos.ValidaEstocMensajes(5m, 4m, 3m, 8m);
             Assert.True(suficiente.Estado);
@@ -264,147 +258,7 @@ namespace CalreNix.Tests
         private static DataManager DataManagerGrabado(out Grabadora grabadora, Func<string, object> responde)
         {
             grabadora = new Grabadora { Responde = responde };
-            return new DataManager(new VariablesServicio { Database = Grabadora.BaseDatos }, new Entities(new EntityConnection(EspacioGrabado.Value, grabadora)));
-        }
-
-        private static readonly Lazy<MetadataWorkspace> EspacioGrabado = new Lazy<MetadataWorkspace>(() =>
-        {
-            // A context built the usual way hooks the model's resources; this workspace is a separate
-            // copy whose store commands are made by the recorder, so other contexts are left alone.
-            new Entities(ConnectionString).Dispose();
-            var espacio = new MetadataWorkspace(new[] { "res://*/SolrelorModel.csdl", "res://*/SolrelorModel.ssdl", "res://*/SolrelorModel.msl" }, new[] { typeof(Entities).Assembly });
-            var almacen = (StoreItemCollection)espacio.GetItemCollection(DataSpace.SSpace);
-            FieldInfo fabrica = typeof(StoreItemCollection).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).First(x => x.FieldType == typeof(DbProviderFactory));
-            var sqlServer = (DbProviderServices)typeof(DbProviderServices).GetMethod("GetProviderServices", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(DbProviderFactory) }, null)
-                .Invoke(null, new[] { fabrica.GetValue(almacen) });
-            fabrica.SetValue(almacen, new FabricaGrabadora(sqlServer));
-            return espacio;
-        });
-
-        internal sealed class Grabadora : DbConnection
-        {
-            public const string BaseDatos = "Solrelor";
-            public readonly List<string> Textos = new List<string>();
-            public Func<string, object> Responde;
-            private ConnectionState estado = ConnectionState.Closed;
-            public override string ConnectionString { get; set; } = "";
-            public override string Database => BaseDatos;
-            public override string DataSource => "";
-            public override string ServerVersion => "10.00.1600";
-            public override ConnectionState State => estado;
-            public override void ChangeDatabase(string databaseName) { }
-            public override void Close() { estado = ConnectionState.Closed; }
-            public override void Open() { estado = ConnectionState.Open; }
-            protected override DbProviderFactory DbProviderFactory => SqlClientFactory.Instance;
-            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
-            protected override DbCommand CreateDbCommand() => new Orden { Connection = this };
-        }
-
-        internal sealed class Orden : DbCommand, ICloneable
-        {
-            private readonly SqlCommand parametros = new SqlCommand();
-            public override string CommandText { get; set; }
-            public override int CommandTimeout { get; set; }
-            public override CommandType CommandType { get; set; }
-            public override bool DesignTimeVisible { get; set; }
-            public override UpdateRowSource UpdatedRowSource { get; set; }
-            protected override DbConnection DbConnection { get; set; }
-            protected override DbParameterCollection DbParameterCollection => parametros.Parameters;
-            protected override DbTransaction DbTransaction { get; set; }
-            public override void Cancel() { }
-            public override int ExecuteNonQuery() { Graba(); return 1; }
-            public override object ExecuteScalar() => Graba();
-            public override void Prepare() { }
-            protected override DbParameter CreateDbParameter() => new SqlParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Lector(Graba());
-
-            private object Graba()
-            {
-                var grabadora = (Grabadora)Connection;
-                grabadora.Textos.Add(CommandText);
-                return grabadora.Responde(CommandText);
-            }
-
-            public object Clone()
-            {
-                var copia = new Orden { CommandText = CommandText, Connection = Connection };
-                foreach (ICloneable parametro in parametros.Parameters) copia.Parameters.Add(parametro.Clone());
-                return copia;
-            }
-        }
-
-        /// <summary>No row, or one row whose every column holds the value (FilaPorDefecto: the type's default).</summary>
-        internal sealed class Lector : DbDataReader
-        {
-            public static readonly object FilaPorDefecto = new object();
-            private readonly object valor;
-            private int fila = -1;
-            public Lector(object valor) { this.valor = valor; }
-            private bool PorDefecto => ReferenceEquals(valor, FilaPorDefecto);
-            private T Valor<T>() => PorDefecto ? default(T) : (T)Convert.ChangeType(valor, typeof(T), CultureInfo.InvariantCulture);
-            public override bool Read() => valor != null && ++fila == 0;
-            public override int FieldCount => 1;
-            public override int GetOrdinal(string name) => name == "Valor" ? 0 : throw new IndexOutOfRangeException(name);
-            public override string GetName(int ordinal) => "Valor";
-            public override object GetValue(int ordinal) => PorDefecto ? null : valor;
-            public override bool IsDBNull(int ordinal) => valor == null;
-            public override Type GetFieldType(int ordinal) => PorDefecto ? typeof(object) : valor.GetType();
-            public override int Depth => 0;
-            public override bool HasRows => valor != null;
-            public override bool IsClosed => false;
-            public override int RecordsAffected => 0;
-            public override object this[int ordinal] => GetValue(ordinal);
-            public override object this[string name] => GetValue(0);
-            public override bool NextResult() => false;
-            public override int GetValues(object[] values) { values[0] = GetValue(0); return 1; }
-            public override bool GetBoolean(int ordinal) => Valor<bool>();
-            public override byte GetByte(int ordinal) => Valor<byte>();
-            public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) => 0;
-            public override char GetChar(int ordinal) => Valor<char>();
-            public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) => 0;
-            public override string GetDataTypeName(int ordinal) => GetFieldType(ordinal).Name;
-            public override DateTime GetDateTime(int ordinal) => Valor<DateTime>();
-            public override decimal GetDecimal(int ordinal) => Valor<decimal>();
-            public override double GetDouble(int ordinal) => Valor<double>();
-            public override float GetFloat(int ordinal) => Valor<float>();
-            public override Guid GetGuid(int ordinal) => PorDefecto ? Guid.Empty : (Guid)valor;
-            public override short GetInt16(int ordinal) => Valor<short>();
-            public override int GetInt32(int ordinal) => Valor<int>();
-            public override long GetInt64(int ordinal) => Valor<long>();
-            public override string GetString(int ordinal) => PorDefecto ? null : Convert.ToString(valor, CultureInfo.InvariantCulture);
-            public override IEnumerator GetEnumerator() { yield break; }
-        }
-
-        internal sealed class FabricaGrabadora : DbProviderFactory, IServiceProvider
-        {
-            private readonly ServiciosGrabados servicios;
-            public FabricaGrabadora(DbProviderServices sqlServer) { servicios = new ServiciosGrabados(sqlServer); }
-            public object GetService(Type serviceType) => serviceType == typeof(DbProviderServices) ? servicios : null;
-            public override DbCommand CreateCommand() => new Orden();
-            public override DbParameter CreateParameter() => new SqlParameter();
-        }
-
-        /// <summary>SQL Server's provider writes the SQL of the model's queries; the recorder runs it.</summary>
-        internal sealed class ServiciosGrabados : DbProviderServices
-        {
-            private readonly DbProviderServices sqlServer;
-            public ServiciosGrabados(DbProviderServices sqlServer) { this.sqlServer = sqlServer; }
-
-            protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
-            {
-                DbCommand sql = sqlServer.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
-                var orden = new Orden { CommandText = sql.CommandText };
-                foreach (ICloneable parametro in sql.Parameters) orden.Parameters.Add(parametro.Clone());
-                return new DefinicionGrabada(orden);
-            }
-
-            protected override string GetDbProviderManifestToken(DbConnection connection) => "2008";
-            protected override DbProviderManifest GetDbProviderManifest(string manifestToken) => sqlServer.GetProviderManifest(manifestToken);
-        }
-
-        internal sealed class DefinicionGrabada : DbCommandDefinition
-        {
-            public DefinicionGrabada(DbCommand prototipo) : base(prototipo) { }
+            return new DataManager(new VariablesServicio { Database = Grabadora.BaseDatos }, grabadora.Entidades());
         }
     }
 }

@@ -1,16 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.Common;
-using System.Data.Common.CommandTrees;
-using System.Data.EntityClient;
-using System.Data.Mapping;
-using System.Data.Metadata.Edm;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Xml;
 using BelteFen;
 using CalreNix;
 using Globales;
@@ -28,7 +19,7 @@ namespace CalreNix.Tests
         [Fact]
         public void The_purchase_ABC_takes_the_posted_invoices_by_their_quoted_state()
         {
-            var conexion = new ConexionGrabadora { Respuesta = x => ConexionGrabadora.Columnas<AbcVentasGenerico>() };
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<AbcVentasGenerico>() };
             var repositorio = new Fac_compraRepository(conexion.Entidades(), new VariablesServicio());
             var condicion = new FacturacionCondicion
             {
@@ -49,7 +40,7 @@ namespace CalreNix.Tests
         [Fact]
         public void The_RETO_file_keeps_the_customer_filter_of_notes_and_tickets_when_their_series_are_chosen()
         {
-            var conexion = new ConexionGrabadora { Respuesta = x => ConexionGrabadora.Columnas<Dto_fichero_reto>() };
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<Dto_fichero_reto>() };
             var repositorio = new Alb_ventaRepository(conexion.Entidades(), new VariablesServicio());
             var condicion = new FacturacionCondicion
             {
@@ -84,7 +75,7 @@ namespace CalreNix.Tests
         [Fact]
         public void The_harvest_notes_of_a_condition_are_limited_to_its_series_and_numbers()
         {
-            var conexion = new ConexionGrabadora { Respuesta = x => ConexionGrabadora.Columnas<SerieNumero>() };
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<SerieNumero>() };
             var entidades = conexion.Entidades();
             var repositorio = new Alb_liqRepository(entidades, new VariablesServicio()) { db = entidades };
             var condicion = new CosechasCondicion { ListaSerieNumero = new List<SerieNumero> { new SerieNumero { Serie = "C1", Numero = 5 }, new SerieNumero { Serie = "C1", Numero = 6 } } };
@@ -100,7 +91,7 @@ namespace CalreNix.Tests
         [Fact]
         public void The_due_dates_of_a_condition_are_limited_to_its_document_series()
         {
-            var conexion = new ConexionGrabadora();
+            var conexion = new Grabadora();
             var entidades = conexion.Entidades();
             var repositorio = new cartera_vencimientosRepository(entidades, new VariablesServicio()) { db = entidades };
             var condicion = new VencimientosCondicion
@@ -121,7 +112,7 @@ namespace CalreNix.Tests
         [Fact]
         public void The_average_cost_of_a_lot_is_asked_for_the_lot_sent()
         {
-            var conexion = new ConexionGrabadora();
+            var conexion = new Grabadora();
             var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
             servicio.Variables.CadenaConexio = "grabadora";
             var lote = new ArticuloLoteCantidadDTO { Articulo = "ACE1", Almacen = "DEP2", Lote = "L-24", Fecha_hora = new DateTime(2024, 5, 6) };
@@ -131,144 +122,6 @@ namespace CalreNix.Tests
             SqlParameter[] valores = conexion.Parametros.Single();
             Assert.Contains("[Lote] = @p__linq__1", conexion.Consultas.Single());
             Assert.Equal("L-24", valores.Single(x => x.ParameterName.TrimStart('@') == "p__linq__1").Value);
-        }
-    }
-
-    /// <summary>
-    /// A store connection that keeps the text and parameters of every command and answers it with
-    /// no rows, in the columns the test gives for the row type read. Its provider is the SQL Server
-    /// one of EF4 under another name, so that LINQ queries come to it too.
-    /// </summary>
-    public sealed class ConexionGrabadora : DbConnection
-    {
-        public readonly List<string> Consultas = new List<string>();
-        public readonly List<SqlParameter[]> Parametros = new List<SqlParameter[]>();
-        public Func<string, DataTable> Respuesta = sql => new DataTable();
-        private ConnectionState estado = ConnectionState.Closed;
-
-        public Entities Entidades() => new Entities(new EntityConnection(Modelo.Value, this));
-
-        /// <summary>The Entities model, its store schema under the recording provider.</summary>
-        private static readonly Lazy<MetadataWorkspace> Modelo = new Lazy<MetadataWorkspace>(() =>
-        {
-            // CalreNix's module initializer supplies the schema resources Mono lacks.
-            System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor(typeof(Entities).Module.ModuleHandle);
-            FabricaGrabadora.Registra();
-            var modelo = typeof(Entities).Assembly;
-            Func<string, XmlReader> lee = nombre => XmlReader.Create(new StringReader(new StreamReader(modelo.GetManifestResourceStream(nombre)).ReadToEnd()
-                .Replace("Provider=\"System.Data.SqlClient\"", "Provider=\"" + FabricaGrabadora.Nombre + "\"")));
-            var conceptual = new EdmItemCollection(new[] { lee("SolrelorModel.csdl") });
-            var almacen = new StoreItemCollection(new[] { lee("SolrelorModel.ssdl") });
-            var espacio = new MetadataWorkspace();
-            espacio.RegisterItemCollection(conceptual);
-            espacio.RegisterItemCollection(almacen);
-            espacio.RegisterItemCollection(new StorageMappingItemCollection(conceptual, almacen, new[] { lee("SolrelorModel.msl") }));
-            return espacio;
-        });
-
-        /// <summary>Rows of no data in the columns of the scalar properties of T.</summary>
-        public static DataTable Columnas<T>()
-        {
-            var tabla = new DataTable();
-            foreach (var propiedad in typeof(T).GetProperties())
-            {
-                Type tipo = Nullable.GetUnderlyingType(propiedad.PropertyType) ?? propiedad.PropertyType;
-                if (tipo.IsValueType || tipo == typeof(string))
-                    tabla.Columns.Add(propiedad.Name, tipo);
-            }
-            return tabla;
-        }
-
-        protected override DbProviderFactory DbProviderFactory => FabricaGrabadora.Instance;
-        public override string ConnectionString { get; set; } = "Data Source=grabadora";
-        public override string Database => "Solrelor";
-        public override string DataSource => "grabadora";
-        public override string ServerVersion => "10.00.0000";
-        public override ConnectionState State => estado;
-        public override void ChangeDatabase(string databaseName) { }
-        public override void Open() { estado = ConnectionState.Open; }
-        public override void Close() { estado = ConnectionState.Closed; }
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
-        protected override DbCommand CreateDbCommand() => new Orden { Connection = this };
-
-        private sealed class Orden : DbCommand
-        {
-            private ConexionGrabadora conexion;
-            private readonly SqlCommand parametros = new SqlCommand();
-
-            public override string CommandText { get; set; }
-            public override int CommandTimeout { get; set; }
-            public override CommandType CommandType { get; set; }
-            public override bool DesignTimeVisible { get; set; }
-            public override UpdateRowSource UpdatedRowSource { get; set; }
-            protected override DbConnection DbConnection { get => conexion; set => conexion = (ConexionGrabadora)value; }
-            protected override DbParameterCollection DbParameterCollection => parametros.Parameters;
-            protected override DbTransaction DbTransaction { get; set; }
-            public override void Cancel() { }
-            public override void Prepare() { }
-            protected override DbParameter CreateDbParameter() => new SqlParameter();
-
-            private void Graba()
-            {
-                conexion.Consultas.Add(CommandText);
-                conexion.Parametros.Add(parametros.Parameters.Cast<SqlParameter>().ToArray());
-            }
-
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-            {
-                Graba();
-                return conexion.Respuesta(CommandText).CreateDataReader();
-            }
-
-            public override int ExecuteNonQuery() { Graba(); return 0; }
-            public override object ExecuteScalar() { Graba(); return null; }
-
-            /// <summary>A command of the SQL Server provider turned into one of the recording connection.</summary>
-            public static Orden De(DbCommand sql)
-            {
-                var orden = new Orden { CommandText = sql.CommandText, CommandType = sql.CommandType };
-                foreach (ICloneable parametro in sql.Parameters)
-                    orden.Parameters.Add(parametro.Clone());
-                return orden;
-            }
-        }
-
-        /// <summary>The provider of the recording connection: SQL Server's, whose commands it records.</summary>
-        public sealed class FabricaGrabadora : DbProviderFactory, IServiceProvider
-        {
-            public const string Nombre = "CalreNix.Tests.Grabadora";
-            public static readonly FabricaGrabadora Instance = new FabricaGrabadora();
-            private static readonly DbProviderServices Sql = (DbProviderServices)typeof(DbProviderServices).Assembly
-                .GetType("System.Data.SqlClient.SqlProviderServices").GetField("Instance", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
-
-            public static void Registra()
-            {
-                DataTable proveedores = DbProviderFactories.GetFactoryClasses();
-                if (proveedores.Rows.Cast<DataRow>().Any(x => (string)x["InvariantName"] == Nombre))
-                    return;
-                var tabla = (DataTable)typeof(DbProviderFactories).GetField("_providerTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-                tabla.Rows.Add("Grabadora", "Grabadora", Nombre, typeof(FabricaGrabadora).AssemblyQualifiedName);
-            }
-
-            public override DbParameter CreateParameter() => new SqlParameter();
-            public object GetService(Type serviceType) => serviceType == typeof(DbProviderServices) ? Servicios.Instance : null;
-
-            private sealed class Servicios : DbProviderServices
-            {
-                public static readonly Servicios Instance = new Servicios();
-
-                protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
-                    => new Definicion(Sql.CreateCommandDefinition(providerManifest, commandTree));
-                protected override DbProviderManifest GetDbProviderManifest(string manifestToken) => Sql.GetProviderManifest(manifestToken);
-                protected override string GetDbProviderManifestToken(DbConnection connection) => "2008";
-            }
-
-            private sealed class Definicion : DbCommandDefinition
-            {
-                private readonly DbCommandDefinition sql;
-                public Definicion(DbCommandDefinition sql) { this.sql = sql; }
-                public override DbCommand CreateCommand() => Orden.De(sql.CreateCommand());
-            }
         }
     }
 }

@@ -1,5 +1,3 @@
-using System.Data;
-using System.Data.Common;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using BelteFen;
@@ -264,50 +262,11 @@ public class DocumentsTests
         }
     }
 
-    /// <summary>A connection that keeps the SQL sent to it and answers every command with no rows.</summary>
-    private sealed class ConexionGrabadora : DbConnection
-    {
-        public readonly List<string> Sql = new();
-        private ConnectionState estado = ConnectionState.Closed;
-        public override string ConnectionString { get; set; } = "";
-        public override string Database => "";
-        public override string DataSource => "";
-        public override string ServerVersion => "16.0";
-        public override ConnectionState State => estado;
-        public override void ChangeDatabase(string databaseName) { }
-        public override void Open() => estado = ConnectionState.Open;
-        public override void Close() => estado = ConnectionState.Closed;
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
-        protected override DbCommand CreateDbCommand() => new Comando(this);
-
-        private sealed class Comando(ConexionGrabadora conexion) : DbCommand
-        {
-            private readonly Microsoft.Data.SqlClient.SqlCommand parametros = new();
-            public override string CommandText { get; set; }
-            public override int CommandTimeout { get; set; }
-            public override CommandType CommandType { get; set; }
-            public override bool DesignTimeVisible { get; set; }
-            public override UpdateRowSource UpdatedRowSource { get; set; }
-            protected override DbConnection DbConnection { get => conexion; set { } }
-            protected override DbParameterCollection DbParameterCollection => parametros.Parameters;
-            protected override DbTransaction DbTransaction { get; set; }
-            public override void Cancel() { }
-            public override void Prepare() { }
-            protected override DbParameter CreateDbParameter() => parametros.CreateParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { conexion.Sql.Add(CommandText); return new DataTable().CreateDataReader(); }
-            public override int ExecuteNonQuery() { conexion.Sql.Add(CommandText); return 0; }
-            public override object ExecuteScalar() { conexion.Sql.Add(CommandText); return null; }
-        }
-    }
-
-    private static ZaldeVel.DataContext.SolrelorDbContext Contexto(DbConnection conexion) =>
-        new(new DbContextOptionsBuilder<ZaldeVel.DataContext.SolrelorDbContext>().UseSqlServer(conexion).Options);
-
     [Fact]
     public async Task Sales_order_line_pages_filter_the_article_on_the_lines_they_page()
     {
         var conexion = new ConexionGrabadora();
-        using var contexto = Contexto(conexion);
+        using var contexto = conexion.Contexto();
 
         await new PedidosVentaLineasController(contexto, null).GetAllPaged(20, 2, new FiltroBusquedaServicio { Articulo = "A1" });
 
@@ -320,7 +279,7 @@ public class DocumentsTests
     public async Task Header_pages_filtered_by_article_name_the_header_id_they_page_on()
     {
         var conexion = new ConexionGrabadora();
-        using var contexto = Contexto(conexion);
+        using var contexto = conexion.Contexto();
         var filtro = new FiltroBusquedaServicio { Articulo = "A1" };
 
         await new PedidosVentaController(contexto, null).GetAllPaged(20, 1, filtro);
@@ -338,7 +297,7 @@ public class DocumentsTests
     public void Invoice_line_filters_look_for_the_representative_on_the_invoice_header()
     {
         var conexion = new ConexionGrabadora();
-        using var contexto = Contexto(conexion);
+        using var contexto = conexion.Contexto();
         var controlador = new ZalteLix.Controllers.FacturasVentaLineasController(contexto, null);
 
         string sql = Filtro(controlador, new FiltroBusquedaServicio { Fk_representante1 = "R1" }, new DynamicParameters());

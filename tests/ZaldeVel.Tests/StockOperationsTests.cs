@@ -1,6 +1,4 @@
-using System.Collections;
 using System.Data;
-using System.Data.Common;
 using System.Globalization;
 using System.Reflection;
 using BelteFen;
@@ -12,7 +10,6 @@ using Microsoft.AspNetCore.Mvc.Controllers;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.Routing;
 using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using ZaldeVel.Controllers;
@@ -28,25 +25,6 @@ public class StockOperationsTests
 	private static SolrelorDbContext Contexto() =>
 		new(new DbContextOptionsBuilder<SolrelorDbContext>()
 			.UseSqlServer("Server=127.0.0.1;Database=SinServidor;Integrated Security=false").Options);
-
-	// A context whose commands never reach a server: opening the connection is skipped and each
-	// query answers no rows; the text of each one is kept.
-	private static SolrelorDbContext ContextoSinServidor(List<string> textos) =>
-		new(new DbContextOptionsBuilder<SolrelorDbContext>()
-			.UseSqlServer("Server=127.0.0.1;Database=SinServidor;Integrated Security=false")
-			.AddInterceptors(new SinServidor(textos)).Options);
-
-	private sealed class SinServidor(List<string> textos) : IDbConnectionInterceptor, IDbCommandInterceptor
-	{
-		public InterceptionResult ConnectionOpening(DbConnection c, ConnectionEventData d, InterceptionResult r) => InterceptionResult.Suppress();
-		public ValueTask<InterceptionResult> ConnectionOpeningAsync(DbConnection c, ConnectionEventData d, InterceptionResult r, CancellationToken t = default) => new(InterceptionResult.Suppress());
-		public InterceptionResult<DbDataReader> ReaderExecuting(DbCommand c, CommandEventData d, InterceptionResult<DbDataReader> r)
-		{
-			textos.Add(c.CommandText);
-			return InterceptionResult<DbDataReader>.SuppressWithResult(new DataTable().CreateDataReader());
-		}
-		public ValueTask<InterceptionResult<DbDataReader>> ReaderExecutingAsync(DbCommand c, CommandEventData d, InterceptionResult<DbDataReader> r, CancellationToken t = default) => new(ReaderExecuting(c, d, r));
-	}
 
 	private static object Invoca(object controlador, string metodo, params object[] args)
 	{
@@ -143,70 +121,6 @@ public class StockOperationsTests
 
 	#region Inventory: grouping of stock lines by lot label
 
-	// Rows the inventory query returns, served by a connection that answers every command with them
-	// (or with the rows chosen for its text) and keeps the text of each command it runs.
-	private sealed class ConexionFilas(Func<string, DataTable> filas) : DbConnection
-	{
-		public ConexionFilas(DataTable filas) : this(_ => filas) { }
-		public List<string> Textos { get; } = new();
-		public override string ConnectionString { get; set; } = "";
-		public override string Database => "";
-		public override string DataSource => "";
-		public override string ServerVersion => "";
-		public override ConnectionState State => ConnectionState.Open;
-		public override void ChangeDatabase(string databaseName) { }
-		public override void Close() { }
-		public override void Open() { }
-		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
-		protected override DbCommand CreateDbCommand() => new Comando(filas, Textos);
-
-		private sealed class Comando(Func<string, DataTable> filas, List<string> textos) : DbCommand
-		{
-			public override string CommandText { get; set; }
-			public override int CommandTimeout { get; set; }
-			public override CommandType CommandType { get; set; }
-			public override bool DesignTimeVisible { get; set; }
-			public override UpdateRowSource UpdatedRowSource { get; set; }
-			protected override DbConnection DbConnection { get; set; }
-			protected override DbParameterCollection DbParameterCollection { get; } = new Parametros();
-			protected override DbTransaction DbTransaction { get; set; }
-			public override void Cancel() { }
-			public override int ExecuteNonQuery() => 0;
-			public override object ExecuteScalar() => null;
-			public override void Prepare() { }
-			protected override DbParameter CreateDbParameter() => throw new NotSupportedException();
-			protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-			{
-				textos.Add(CommandText);
-				return filas(CommandText).CreateDataReader();
-			}
-		}
-
-		private sealed class Parametros : DbParameterCollection
-		{
-			private readonly List<object> lista = new();
-			public override int Count => lista.Count;
-			public override object SyncRoot => lista;
-			public override int Add(object value) { lista.Add(value); return lista.Count - 1; }
-			public override void AddRange(Array values) { foreach (var v in values) lista.Add(v); }
-			public override void Clear() => lista.Clear();
-			public override bool Contains(object value) => lista.Contains(value);
-			public override bool Contains(string value) => false;
-			public override void CopyTo(Array array, int index) { }
-			public override IEnumerator GetEnumerator() => lista.GetEnumerator();
-			public override int IndexOf(object value) => lista.IndexOf(value);
-			public override int IndexOf(string parameterName) => -1;
-			public override void Insert(int index, object value) => lista.Insert(index, value);
-			public override void Remove(object value) => lista.Remove(value);
-			public override void RemoveAt(int index) => lista.RemoveAt(index);
-			public override void RemoveAt(string parameterName) { }
-			protected override DbParameter GetParameter(int index) => (DbParameter)lista[index];
-			protected override DbParameter GetParameter(string parameterName) => null;
-			protected override void SetParameter(int index, DbParameter value) => lista[index] = value;
-			protected override void SetParameter(string parameterName, DbParameter value) { }
-		}
-	}
-
 	private static DataTable FilasInventario(params (string articulo, string almacen, string lote, string etiqueta, decimal inicial, decimal entradas, decimal final)[] filas)
 	{
 		var t = new DataTable();
@@ -226,7 +140,7 @@ public class StockOperationsTests
 	{
 		var c = new InventarioController(Contexto(), null);
 		typeof(InventarioController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic)
-			.SetValue(c, new ConexionFilas(filas));
+			.SetValue(c, new ConexionGrabadora(filas));
 		return (List<InventarioLineaDetailDto>)Invoca(c, "GetLineasInventario", "SELECT", new FiltroInventario { AgruparLoteEtiqueta = porEtiqueta });
 	}
 
@@ -307,12 +221,12 @@ public class StockOperationsTests
 	[Fact]
 	public void Plots_are_flagged_for_a_polygon_their_municipality_excludes()
 	{
-		var textos = new List<string>();
-		var c = new V_FincasPersonasTercerosEntidadController(ContextoSinServidor(textos),
+		var conexion = new ConexionGrabadora();
+		var c = new V_FincasPersonasTercerosEntidadController(conexion.Contexto(),
 			new AutoMapper.MapperConfiguration(cfg => cfg.AddProfile<ZalteLix.Configurations.MapperConfig>()).CreateMapper());
 
 		Assert.Empty(c.GetFincasErrores(new List<int> { 7 }).Value);
-		var poligono = Assert.Single(textos, t => t.Contains("[Poligonos_excluidos]"));
+		var poligono = Assert.Single(conexion.Sql, t => t.Contains("[Poligonos_excluidos]"));
 		Assert.Contains("[p].[Poligono] = [v].[Poligono]", poligono);
 		Assert.DoesNotContain("<>", poligono);
 	}
@@ -321,15 +235,15 @@ public class StockOperationsTests
 	public async Task Articles_without_movements_take_the_whole_last_day_of_the_range()
 	{
 		var c = (V_ArticulosNombreController)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(V_ArticulosNombreController));
-		var conexion = new ConexionFilas(new DataTable());
+		var conexion = new ConexionGrabadora(new DataTable());
 		typeof(ZaldeVel.bases.BasesControladorsView<V_ArticulosNombreDto>).GetField("dapper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
 
 		// With movements (2) and with only adjustments or none (1).
 		foreach (byte tipo in new byte[] { 2, 1 })
 			await c.GetSinMovimientos(new FiltroBusquedaServicio { FechaInicio = new DateTime(2024, 3, 1), FechaFin = new DateTime(2024, 3, 31), Tipo = tipo });
 
-		Assert.Equal(2, conexion.Textos.Count);
-		Assert.All(conexion.Textos, t => Assert.Contains("AND Fecha_hora >= '20240301 00:00:00' AND Fecha_hora <= '20240331 23:59:59.997'", t));
+		Assert.Equal(2, conexion.Sql.Count);
+		Assert.All(conexion.Sql, t => Assert.Contains("AND Fecha_hora >= '20240301 00:00:00' AND Fecha_hora <= '20240331 23:59:59.997'", t));
 	}
 
 	#endregion
@@ -559,10 +473,10 @@ public class StockOperationsTests
 
 	#region Business reports
 
-	private static (MiNegocioController c, ConexionFilas conexion) MiNegocio()
+	private static (MiNegocioController c, ConexionGrabadora conexion) MiNegocio()
 	{
 		var c = new MiNegocioController(Contexto(), null);
-		var conexion = new ConexionFilas(new DataTable());
+		var conexion = new ConexionGrabadora(new DataTable());
 		typeof(MiNegocioController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
 		return (c, conexion);
 	}
@@ -576,8 +490,8 @@ public class StockOperationsTests
 		await c.AlbVentaGetPersonaArticuloCantidadByCondicion(filtro);
 		await c.AlbVentaGetArticuloCantidadByCondicion(filtro);
 
-		Assert.Equal(2, conexion.Textos.Count);
-		Assert.All(conexion.Textos, t => Assert.Contains("as Dias_estoc,L.Cantidad_salidas_kg,L.Cantidad_salidas_litros,Formulado", t));
+		Assert.Equal(2, conexion.Sql.Count);
+		Assert.All(conexion.Sql, t => Assert.Contains("as Dias_estoc,L.Cantidad_salidas_kg,L.Cantidad_salidas_litros,Formulado", t));
 	}
 
 	[Fact]
@@ -588,7 +502,7 @@ public class StockOperationsTests
 		// 1 to 31 January, on 10 January: 10 of 31 days.
 		await c.SituacionEmpresaGetVentasPrevisiones(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), new DateTime(2024, 1, 10), new List<string>());
 
-		var sql = Assert.Single(conexion.Textos);
+		var sql = Assert.Single(conexion.Sql);
 		Assert.Contains(",((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/31)*10 as Importe_prevision_fecha", sql);
 		Assert.Contains("-(((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/31)*10) as Diferencia_fecha", sql);
 	}
@@ -621,9 +535,9 @@ public class StockOperationsTests
 		}
 		var productos = Tabla(new[] { "Fk_centro", "Fk_articulo" }, new object[] { 1, "A1" }, new object[] { 1, "A2" });
 		var pendientes = Tabla(new[] { "Fk_articulo", "Observaciones_internas" }, new object[] { "A1", "urgente" }, new object[] { "A2", "" });
-		var c = new OperacionesEspecialesController(ContextoSinServidor(new List<string>()), null, null, null);
+		var c = new OperacionesEspecialesController(new ConexionGrabadora().Contexto(), null, null, null);
 		typeof(OperacionesEspecialesController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c,
-			new ConexionFilas(t => t.Contains("V_DocLinEstadosPedVenta") ? pendientes : t.Contains("V_Movimientos_estoc") ? new DataTable() : productos));
+			new ConexionGrabadora(t => t.Contains("V_DocLinEstadosPedVenta") ? pendientes : t.Contains("V_Movimientos_estoc") ? new DataTable() : productos));
 
 		var r = await c.GetInformeNecesidades();
 
