@@ -10,8 +10,6 @@ namespace Globales
         ActaDeMuestrasCargaDescargaVenta,
         ActaDeMuestrasPedidosDeCompra,
         ActaDeMuestrasPedidosDeVenta,
-        AlbVentaCompPersDirEnvio,
-        AlbVentaCompleto,
         Alb_compraConsulta,
         Alb_compra_diario,
         Alb_ven_diario,
@@ -45,7 +43,6 @@ namespace Globales
         ExpedientesGeneral,
         ExtractosColumnasConfiguradas,
         Fac_compra_diario,
-        FacturaSimplificada,
         FacturasCompra,
         FacturasSimplificadas,
         FacturasVenta,
@@ -68,12 +65,9 @@ namespace Globales
         LibroSocios,
         Libro_listadoLibros,
         LinAlbaranCompra,
-        LinAlbaranVenta,
         LinAlbaranVentaConsultas,
         LinContratosVenta,
         LinFacturasCompra,
-        LinFacturasVentaSimpl,
-        LinFacturlaSimplificada,
         LinPedidosVenta,
         LinPresupuestosVenta,
         ListadoAlbaranesCosechaEstado,
@@ -121,6 +115,15 @@ namespace Globales
         VOp,
         VPersonas,
         VPrevisionesLineas,
-        VentasInventarioAnalitico
+        VentasInventarioAnalitico,
+
+        // The journals pass one value to the builders of the header, VAT, line and total queries
+        // (Facturas_ventaRepository.GetSQLConsulta*): these names are the same listing.
+        FacturaSimplificada = FacturasSimplificadas,
+        LinFacturlaSimplificada = FacturasSimplificadas,
+        LinFacturasVentaSimpl = FacturasVenta,
+        AlbVentaCompleto = AlbaranesVenta,
+        AlbVentaCompPersDirEnvio = AlbaranesVenta,
+        LinAlbaranVenta = AlbaranesVenta
     }
 }

@@ -5,10 +5,12 @@ using System.Data.Objects;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using BelteFen;
 using CalreNix;
 using Globales;
+using Globales.ClasesGlobales.Vencimientos;
 using Xunit;
 
 namespace CalreNix.Tests
@@ -250,6 +252,102 @@ namespace CalreNix.Tests
             Assert.True(corto.LiteralList.HasErrors());
         }
 
+        [Fact]
+        public void Splitting_a_settlement_note_creates_the_missing_lot_of_the_article_of_the_new_line()
+        {
+            var nota = new Alb_liq { Serie = "L", Numero = 3, Fecha = new DateTime(2024, 10, 2) };
+            var linea = new Alb_liq_lin { Serie = "L", Numero = 3, Linea = 1, Articulo = "UVA", Lote = "L24", Cantidad_bruta = 1000m, Id = Guid.NewGuid() };
+            var cambio = new Articulo { Codigo = "UVA-B", Descripcion = "Uva blanca" };
+            // The note and its line, the article changed to, and no lot of it yet.
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql =>
+                sql.Contains("[dbo].[Alb_liq_lin] AS") ? FilaDe(sql, ("Alb_liq", nota), ("Alb_liq_lin", linea))
+                : sql.Contains("[dbo].[Articulos] AS") ? FilaDe(sql, ("Articulos", cambio))
+                : sql.Contains("[dbo].[Lotes] AS") ? (object)false : null);
+            var reparto = new ObjGlobal(new List<DTO_Repartir_albaran>
+            {
+                new DTO_Repartir_albaran { Serie = "L", Numero = 3, Linea = 1, Articulo = "UVA", Articulo_cambio = "UVA-B", Cantidad = 400m }
+            }) { string1 = ((byte)TipoRepartoCantidadesEnum.Repartir).ToString() };
+
+            ObjGlobal respuesta = datos.ALB_LIQ_REPARTIR_CANTIDADES_MODIFICAR_PRECIOS(reparto);
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            int alta = grabadora.Consultas.FindIndex(x => x.StartsWith("insert [dbo].[Lotes]", StringComparison.OrdinalIgnoreCase));
+            Assert.True(alta >= 0, string.Join("\n", grabadora.Consultas));
+            // The lot created is the one looked for: that of the new line, its article and its lot.
+            var lote = grabadora.Parametros[alta];
+            Assert.Contains(lote, x => "UVA-B".Equals(x.Value));
+            Assert.Contains(lote, x => "L24".Equals(x.Value));
+            Assert.DoesNotContain(lote, x => "UVA".Equals(x.Value));
+        }
+
+        [Fact]
+        public void The_planning_update_clears_empty_notes_instead_of_writing_the_word_NULL()
+        {
+            var orden = new Op { Id = Guid.NewGuid(), Fk_serie = "OP", Numero = 4, Cantidad = 100m };
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => sql.Contains("[dbo].[Op] AS") ? FilaDe(sql, ("Op", orden)) : null);
+            var planificacion = new DTO_Op_planificacion { Serie_op = "OP", Numero_op = 4, Cantidad_original_op = 100m, Fk_centro = 1, Fecha_inicio = new DateTime(2024, 5, 6), Orden = 2 };
+
+            ObjGlobal respuesta = datos.OP_ACTUALIZA_OPS_CON_PLANIFICACION(new List<DTO_Op_planificacion> { planificacion });
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            int actualizacion = grabadora.Consultas.FindIndex(x => x.StartsWith("UPDATE Op SET", StringComparison.Ordinal));
+            string sql = Regex.Replace(grabadora.Consultas[actualizacion], @"\s+", " ");
+            Assert.Contains(",Observaciones=NULL ,Notas_planificacion=NULL ,Situacion_anterior=NULL ", sql);
+            Assert.DoesNotContain(grabadora.Parametros[actualizacion], x => "NULL".Equals(x.Value));
+        }
+
+        [Fact]
+        public void The_due_dates_of_representatives_are_those_with_any_of_them_in_any_of_the_five_places()
+        {
+            var conexion = new Grabadora();
+            var entidades = conexion.Entidades();
+            var repositorio = new cartera_vencimientosRepository(entidades, new VariablesServicio()) { db = entidades };
+            var condicion = new VencimientosCondicion
+            {
+                FechaInicio = new DateTime(2024, 1, 1), FechaFin = new DateTime(2024, 12, 31), ListRepresentantes = new List<string> { "R7" },
+                Tipo = (byte)tipoVencimiento.FactAmbos, Estado = (byte)EstadoVencimiento.Ambos
+            };
+
+            repositorio.GetIdsByCondiciones(new List<VencimientosCondicion> { condicion });
+
+            // One guarded group: the representative in the first place, or in the second, ... or in the fifth.
+            string sql = Regex.Replace(conexion.Consultas.Single(), @"\s+", " ");
+            Assert.Contains(" OR (N'R7' = [Extent1].[Fk_representante]) OR (N'R7' = [Extent1].[Fk_representante2]) OR (N'R7' = [Extent1].[Fk_representante3])"
+                + " OR (N'R7' = [Extent1].[Fk_representante4]) OR (N'R7' = [Extent1].[Fk_representante5]))", sql);
+            Assert.Single(Regex.Matches(sql, @"\[Fk_representante5\]").Cast<Match>());
+        }
+
+        [Fact]
+        public void The_moving_annual_total_of_new_customers_adds_up_twelve_months_whatever_the_months_shown()
+        {
+            // One new customer a month.
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => 1);
+            MethodInfo nuevos = typeof(DataManager).GetMethod("GetTAM_NuevosClientes", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            var periodos = (List<PeriodicidadClientes>)nuevos.Invoke(datos, new object[] { grabadora.Entidades(), 3, (byte)2 });
+
+            Assert.Equal(new[] { 3, 2 }, periodos.Select(x => x.Mes));
+            Assert.All(periodos, x => Assert.Equal(1m, x.ClientesNuevos));
+            Assert.Equal(new decimal?[] { 12m, 12m }, periodos.Select(x => x.ClientesTAM));
+        }
+
+        [Fact]
+        public void Renaming_a_lot_without_a_start_date_renames_it_in_every_table_whatever_the_date()
+        {
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => null);
+
+            ObjGlobal sinFecha = datos.UTILIDADES_CAMBIO_LOTE_TOTAL(new ArticuloLoteCantidadDTO { Articulo = "ACE1", Lote = "L-25", Lote_etiqueta = "L-24" });
+            ObjGlobal conFecha = datos.UTILIDADES_CAMBIO_LOTE_TOTAL(new ArticuloLoteCantidadDTO { Articulo = "ACE1", Lote = "L-25", Lote_etiqueta = "L-24", Fecha_hora = new DateTime(2024, 5, 6) });
+
+            Assert.True(sinFecha.Estado && conFecha.Estado);
+            List<string> renombres = grabadora.Consultas.Where(x => x.StartsWith("UPDATE Movimientos", StringComparison.Ordinal)).ToList();
+            Assert.Equal(2, renombres.Count);
+            // The production closures' components, as every other table: no date limit without a date.
+            Assert.DoesNotContain("Op_cierres.Fecha>=", renombres[0]);
+            Assert.DoesNotContain(">='00010101", renombres[0]);
+            Assert.Contains("AND Op_cierres.Fecha>='20240506 00:00:00.000'", renombres[1]);
+        }
+
         /// <summary>
         /// A DataManager whose context runs on a connection that records the SQL it is given instead of
         /// reaching SQL Server; <paramref name="responde"/> answers each command with a single value, or
@@ -259,6 +357,72 @@ namespace CalreNix.Tests
         {
             grabadora = new Grabadora { Responde = responde };
             return new DataManager(new VariablesServicio { Database = Grabadora.BaseDatos }, grabadora.Entidades());
+        }
+
+        /// <summary>
+        /// The one row an entity query of the model reads: each column of its SELECT list followed down
+        /// its subqueries to the table it comes from, and valued from the entity given for that table
+        /// (the property of the column's name); tables with no entity given have no row (nulls).
+        /// </summary>
+        private static DataTable FilaDe(string sql, params (string tabla, object entidad)[] entidades)
+        {
+            var tabla = new DataTable();
+            var valores = new List<object>();
+            foreach (string[] columna in ColumnasDe(sql))
+            {
+                tabla.Columns.Add(columna[1], typeof(object));
+                valores.Add(ValorDe(sql, columna[0], entidades) ?? DBNull.Value);
+            }
+            tabla.Rows.Add(valores.ToArray());
+            return tabla;
+        }
+
+        /// <summary>The expressions and aliases of the SELECT list of a query (its first branch).</summary>
+        private static IEnumerable<string[]> ColumnasDe(string consulta)
+        {
+            int inicio = consulta.IndexOf("SELECT", StringComparison.Ordinal) + 6, nivel = 0, desde = inicio;
+            for (int i = inicio; i < consulta.Length; i++)
+            {
+                char c = consulta[i];
+                nivel += c == '(' ? 1 : c == ')' ? -1 : 0;
+                bool fin = nivel == 0 && string.CompareOrdinal(consulta, i, "FROM ", 0, 5) == 0;
+                if (nivel == 0 && (c == ',' || fin))
+                {
+                    string item = consulta.Substring(desde, i - desde).Trim();
+                    int alias = item.LastIndexOf(" AS [", StringComparison.Ordinal);
+                    yield return new[] { item.Substring(0, alias).Replace("TOP (1)", "").Trim(), item.Substring(alias + 5).TrimEnd(']') };
+                    desde = i + 1;
+                }
+                if (fin)
+                    yield break;
+            }
+        }
+
+        /// <summary>The value of a SELECT expression: a column (followed to its table), a constant, or a CASE on a column being null.</summary>
+        private static object ValorDe(string sql, string expresion, (string tabla, object entidad)[] entidades)
+        {
+            var columna = Regex.Match(expresion, @"^\[(\w+)\]\.\[([^\]]+)\]$");
+            if (columna.Success)
+            {
+                var extension = Regex.Match(sql, @"\[dbo\]\.\[(\w+)\] AS \[" + columna.Groups[1].Value + @"\]");
+                if (extension.Success)
+                {
+                    object entidad = entidades.FirstOrDefault(x => x.tabla == extension.Groups[1].Value).entidad;
+                    return entidad?.GetType().GetProperty(columna.Groups[2].Value)?.GetValue(entidad);
+                }
+                // A subquery: the expression under that alias in its SELECT list.
+                int cierre = Regex.Match(sql, @"\)\s*AS \[" + columna.Groups[1].Value + @"\]").Index, nivel = 0, apertura = cierre;
+                do { nivel += sql[apertura] == ')' ? 1 : sql[apertura] == '(' ? -1 : 0; apertura--; } while (nivel > 0);
+                string subconsulta = sql.Substring(apertura + 2, cierre - apertura - 2);
+                return ValorDe(sql, ColumnasDe(subconsulta).First(x => x[1] == columna.Groups[2].Value)[0], entidades);
+            }
+            var siNulo = Regex.Match(expresion, @"^CASE WHEN \((.+) IS NULL\) THEN CAST\(NULL AS int\) ELSE 1 END$");
+            if (siNulo.Success)
+                return ValorDe(sql, siNulo.Groups[1].Value, entidades) == null ? (object)null : 1;
+            if (int.TryParse(expresion, out int literal))
+                return literal;
+            Assert.StartsWith("CAST(NULL AS", expresion);
+            return null;
         }
     }
 }

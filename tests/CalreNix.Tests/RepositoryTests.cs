@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using BelteFen;
@@ -35,6 +36,43 @@ namespace CalreNix.Tests
             Assert.Contains("FROM FacturasCompra C", sql);
             // Posted ('C') invoices, the state as a string, as the sales listings filter them.
             Assert.EndsWith(" AND Estado='C') GROUP BY C.Codigo_persona, L.Fk_articulo", sql);
+        }
+
+        [Fact]
+        public void The_journals_of_invoices_tickets_and_notes_have_a_query_for_each_part()
+        {
+            // Each journal passes its one listing to the header, VAT, line and total builders.
+            foreach (var (listado, vista) in new[] { (ListadosEnum.FacturaSimplificada, "V_FacturasSimplLineas"), (ListadosEnum.FacturasVenta, "FacturasVentaLineas"), (ListadosEnum.AlbVentaCompleto, "AlbaranesVentaLineas") })
+            {
+                Assert.StartsWith("SELECT", Facturas_ventaRepository.GetSQLConsultaDiario(listado).Trim(), StringComparison.OrdinalIgnoreCase);
+                Assert.NotEqual(string.Empty, Facturas_ventaRepository.GetSQLConsultaLineasIvasDiario(listado).Trim());
+                Assert.Contains(vista, Facturas_ventaRepository.GetSQLConsultaLineasDiario(listado));
+                Assert.NotEqual(string.Empty, Facturas_ventaRepository.GetSQLConsultaResumenImportes(listado).Trim());
+            }
+        }
+
+        [Fact]
+        public void The_first_page_of_purchase_note_lots_ends_at_the_last_purchase_note()
+        {
+            var conexion = new Grabadora { Responde = x => x.Contains("MAX(") ? UnaFilaSinFecha() : Grabadora.Columnas<V_AlbCompraLineasLotes>() };
+            var entidades = conexion.Entidades();
+            var repositorio = new V_AlbCompraLineasLotesRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            repositorio.GetPagFiltrado(new FiltroBusquedaServicio());
+
+            // The window of the first page is measured on the purchase notes, not on the sales notes.
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.Contains("[Alb_compra]", conexion.Consultas[0]);
+            Assert.DoesNotContain("[Alb_venta]", conexion.Consultas[0]);
+        }
+
+        /// <summary>The answer of an aggregate over no rows: one row holding NULL.</summary>
+        private static DataTable UnaFilaSinFecha()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("A1", typeof(DateTime));
+            tabla.Rows.Add(DBNull.Value);
+            return tabla;
         }
 
         [Fact]
@@ -86,6 +124,37 @@ namespace CalreNix.Tests
             Assert.Equal(1, sql.Split(new[] { "WHERE" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("WHERE 1 = 0 OR (1=1 AND ((V_AlbLiq.SERIE = 'C1' AND V_AlbLiq.NUMERO = 5) OR (V_AlbLiq.SERIE = 'C1' AND V_AlbLiq.NUMERO = 6))", sql);
             Assert.EndsWith(")", sql);
+        }
+
+        [Fact]
+        public void The_harvest_note_pages_and_their_count_filter_the_campaign_of_the_note()
+        {
+            var notas = Grabadora.Columnas<Alb_liq>();
+            notas.Columns.Add("Bloqueo", typeof(byte[]));
+            var conexion = new Grabadora { Responde = x => x.StartsWith("SELECT COUNT") ? null : notas };
+            var entidades = conexion.Entidades();
+            var repositorio = new Alb_liqRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            repositorio.GetWPagesFiltro(null, null, null, 7, null, null, null, null, null);
+            repositorio.GetWPagFiltro(0, null, null, null, 7, null, null, null, null, null);
+
+            // The campaign is the note's Fk_campaña, in the count as in the pages it counts.
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.All(conexion.Consultas, sql => Assert.Contains(" AND Alb_liq.Fk_campaña=7", sql));
+        }
+
+        [Fact]
+        public void The_member_quantities_with_the_previous_ones_are_limited_to_the_chosen_sections()
+        {
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<DTO_Alb_Liq_Persona_Variedad>() };
+            var entidades = conexion.Entidades();
+            var repositorio = new Alb_liqRepository(entidades, new VariablesServicio()) { db = entidades };
+            var condicion = new CosechasCondicion { ListSecciones = new List<int?> { 1, 2 } };
+
+            ObjGlobal respuesta = repositorio.ALB_LIQ_GET_DTO_CANTIDAD_Y_ACUM_ANTERIOR(condicion);
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Assert.Contains(" AND C.Fk_seccion IN (1,2) ", conexion.Consultas.Single());
         }
 
         [Fact]

@@ -25,11 +25,20 @@ internal sealed class ConexionGrabadora(Func<string, DataTable> filas) : DbConne
     public override void ChangeDatabase(string databaseName) { }
     public override void Open() => estado = ConnectionState.Open;
     public override void Close() => estado = ConnectionState.Closed;
-    protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => throw new NotSupportedException();
+    protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaccion(this, isolationLevel);
     protected override DbCommand CreateDbCommand() => new Comando(this);
 
     /// <summary>A context on SQL Server whose commands all go to this connection.</summary>
     public SolrelorDbContext Contexto() => new(new DbContextOptionsBuilder<SolrelorDbContext>().UseSqlServer(this).Options);
+
+    /// <summary>A transaction that keeps nothing: commit and rollback leave the recorded SQL as it is.</summary>
+    private sealed class Transaccion(ConexionGrabadora conexion, IsolationLevel nivel) : DbTransaction
+    {
+        public override IsolationLevel IsolationLevel => nivel;
+        protected override DbConnection DbConnection => conexion;
+        public override void Commit() { }
+        public override void Rollback() { }
+    }
 
     private sealed class Comando(ConexionGrabadora conexion) : DbCommand
     {

@@ -263,6 +263,45 @@ public class DocumentsTests
     }
 
     [Fact]
+    public void Purchase_note_filters_read_the_purchase_note_series_and_ask_no_point_of_sale_column()
+    {
+        var filtro = new FiltroBusquedaServicio { SerieAlbCompra = "AC", SerieAlbVenta = "AV", SerieFacVenta = "FV", Tpv = true, FechaInicio = new DateTime(2026, 1, 1), FechaFin = new DateTime(2026, 3, 31) };
+        foreach (bool porPeriodo in new[] { false, true })
+        {
+            string Sql(Type controlador)
+            {
+                object c = RuntimeHelpers.GetUninitializedObject(controlador);
+                var p = new DynamicParameters();
+                string sql = porPeriodo ? Filtro(c, FuncionsControladors.periodicityEnum.Mensual, 1, filtro, p) : Filtro(c, filtro, p);
+                Assert.Equal("AC", p.Get<string>("SerieAlbCompra"));
+                return sql;
+            }
+
+            Assert.Contains("AND FV.Serie=@SerieAlbCompra", Sql(typeof(AlbaranesCompraController)));
+            string vista = Sql(typeof(V_AlbaranesCompraController));
+            Assert.Contains("AND REGS.Serie=@SerieAlbCompra", vista);
+            Assert.DoesNotContain("Tpv", vista);   // Alb_compra has no such column
+        }
+    }
+
+    [Fact]
+    public async Task Payments_on_account_without_series_chosen_are_not_filtered_by_series()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = conexion.Contexto();
+        var c = new Pagos_cuentaController(contexto, null);
+
+        await c.GetListSerieNumeroByCondicion(new FiltroGetListSerieNumeroByCondicionDto { FechaInicio = new DateTime(2026, 1, 1), FechaFin = new DateTime(2026, 1, 31) });
+        await c.GetListSerieNumeroByCondicion(new FiltroGetListSerieNumeroByCondicionDto { ListSeries = new List<string> { "P1" } });
+
+        // Each request reads the payments and then their series and numbers. An empty list is no
+        // filter, as in the other documents' GetListSerieNumeroByCondicion.
+        Assert.Equal(4, conexion.Sql.Count);
+        Assert.All(conexion.Sql.Take(2), t => Assert.DoesNotContain("[Fk_serie] IN", t));
+        Assert.All(conexion.Sql.Skip(2), t => Assert.Contains("WHERE [p].[Fk_serie] IN", t));
+    }
+
+    [Fact]
     public async Task Sales_order_line_pages_filter_the_article_on_the_lines_they_page()
     {
         var conexion = new ConexionGrabadora();

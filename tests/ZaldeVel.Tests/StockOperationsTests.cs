@@ -548,6 +548,87 @@ public class StockOperationsTests
 
 	#endregion
 
+	#region Stock check and interest settlement on a context that answers chosen rows
+
+	// The row EF reads for a query of one entity: the columns its SELECT names, in that order and of
+	// the model's types, holding the values given and the defaults of the required ones.
+	private static DataTable FilaEntidad<T>(SolrelorDbContext contexto, string sql, Dictionary<string, object> valores)
+	{
+		var propiedades = contexto.Model.FindEntityType(typeof(T)).GetProperties().ToList();
+		var tabla = new DataTable();
+		var fila = new List<object>();
+		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql[..sql.IndexOf("FROM")], @"\[\w+\]\.\[(\w+)\]"))
+		{
+			var p = propiedades.Single(x => x.GetColumnName() == m.Groups[1].Value);
+			var tipo = p.GetTypeMapping().Converter?.ProviderClrType ?? p.ClrType;
+			tipo = Nullable.GetUnderlyingType(tipo) ?? tipo;
+			tabla.Columns.Add("c" + tabla.Columns.Count, tipo);
+			fila.Add(valores.TryGetValue(p.Name, out var v) ? v : p.IsNullable ? DBNull.Value : tipo == typeof(string) ? "" : Activator.CreateInstance(tipo));
+		}
+		tabla.Rows.Add(fila.ToArray());
+		return tabla;
+	}
+
+	private static bool Filtra(string sql, string columna) => sql.Contains("WHERE") && sql[sql.IndexOf("WHERE")..].Contains(columna);
+
+	[Fact]
+	public void Stock_check_finds_the_stock_of_lines_without_a_lot()
+	{
+		SolrelorDbContext contexto = null;
+		var estoc = new DataTable();
+		foreach (var (columna, tipo) in new[] { ("Articulo", typeof(string)), ("Centro", typeof(int)), ("Almacen", typeof(string)), ("Lote", typeof(string)),
+			("Cantidad", typeof(decimal)), ("Cantidad_sin_fecha", typeof(decimal)), ("Cantidad_disponible", typeof(decimal)) })
+			estoc.Columns.Add(columna, tipo);
+		estoc.Rows.Add("A1", 1, "01", DBNull.Value, 3m, 3m, 3m);
+		estoc.Rows.Add("A1", 1, "02", DBNull.Value, 4m, 4m, 4m);
+		var sinConsolidacion = new DataTable();
+		sinConsolidacion.Columns.Add("Fecha", typeof(DateTime));
+		sinConsolidacion.Rows.Add(DBNull.Value);
+		var conexion = new ConexionGrabadora(sql =>
+			sql.Contains("v_Movimientos_estoc") ? estoc :
+			sql.Contains("[Consolidacion_inventario]") ? sinConsolidacion :
+			sql.Contains("[Parametros]") ? FilaEntidad<ZaldeVel.DataModels.Parametros>(contexto, sql, new()) :
+			sql.Contains("[Articulos]") ? FilaEntidad<ZaldeVel.DataModels.Articulos>(contexto, sql, new() { ["Codigo"] = "A1", ["Descripcion"] = "Aceite", ["Estado_inventario"] = (byte)0 }) :
+			new DataTable());
+		contexto = conexion.Contexto();
+
+		string r = contexto.ValidaEstocCualquierDocumento("AV-A/1", null, new DateTime(2026, 3, 1), new List<ArticuloLoteCantidadDTO>
+		{
+			new() { Articulo = "A1", Almacen = "01", Cantidad = 2 },
+			new() { Articulo = "A1", Almacen = "02", Cantidad = 5 },
+		});
+
+		// The stock rows without a lot are the ones of these lines: 3 covers 2, 4 falls short of 5.
+		Assert.Equal(" Artículo A1 - Aceite  Almacén 02  Lote .Estoc insuficiente.La cantidad disponible de este lote es 4", r.Trim('\r', '\n'));
+	}
+
+	[Fact]
+	public async Task Interest_settlement_of_a_member_without_a_default_account_is_paid_to_the_first_one()
+	{
+		SolrelorDbContext contexto = null;
+		var existe = new DataTable();
+		existe.Columns.Add("Existe", typeof(bool));
+		existe.Rows.Add(true);
+		var conexion = new ConexionGrabadora(sql =>
+			sql.Contains("[Asientos_ejercicio_contable]") ? FilaEntidad<ZaldeVel.DataModels.Asientos_ejercicio_contable>(contexto, sql, new() { ["codigo"] = (short)26 }) :
+			sql.Contains("[Parametros]") ? FilaEntidad<ZaldeVel.DataModels.Parametros>(contexto, sql, new()) :
+			sql.Contains("[Asientos_cuentas_contables]") ? existe :
+			sql.Contains("[Personas_cuentas]") && !Filtra(sql, "Predeterminada") ? FilaEntidad<ZaldeVel.DataModels.Personas_cuentas>(contexto, sql, new() { ["Codigo"] = 42L, ["Codigo_persona"] = "S1" }) :
+			sql.Contains("[Personas]") ? FilaEntidad<ZaldeVel.DataModels.Personas>(contexto, sql, new() { ["Codigo"] = "S1", ["Fk_cc_intereses"] = "6620" }) :
+			new DataTable());
+		contexto = conexion.Contexto();
+		var c = new V_MovsAportacionesPendientesController(contexto, null) { ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext() } };
+		var liq = new LiqAportacionDto { Persona = "S1", FechaFin = new DateTime(2026, 3, 31), TotalLiquidacion = 10m, IntCreditores_importe = 10m };
+		liq.Apuntes.Add(new LiqAportacionApunteDto { Concepto = "S.anterior", Saldo = 1000m });
+
+		await c.SaveLiq(new LiqsToSaveDto { listLiqs = { liq }, Fk_cc_gastos_int_aportaciones = "6620", Fk_cc_irpf = "4751" });
+
+		var vencimiento = Assert.Single(contexto.ChangeTracker.Entries<ZaldeVel.DataModels.cartera_vencimientos>()).Entity;
+		Assert.Equal(("S1", 42L), (vencimiento.fk_persona, vencimiento.Fk_cuenta_cliente));
+	}
+
+	#endregion
+
 	#region Routing
 
 	private static readonly Type[] Controladores =

@@ -33,7 +33,7 @@ namespace CalreNix
                             " LEFT OUTER JOIN Alb_liq_lin L ON P.Serie=L.Serie AND P.Numero=L.Numero AND P.Linea=L.Linea" +
                             " LEFT OUTER JOIN Alb_liq C ON L.Serie=C.Serie AND L.Numero= C.Numero" +
                             " WHERE 1=1 " +
-                            ((filtro.ListSecciones.Any())?" AND C.Fk_seccion IN "+ Globales.Funciones.GetAggregateListSql(filtro.ListSecciones, false) :"") +
+                            ((filtro.ListSecciones.Any())?" AND C.Fk_seccion IN ("+ Globales.Funciones.GetAggregateListSql(filtro.ListSecciones, false) + ")" :"") +
                             ((filtro.campaña.HasValue) ? $" AND C.Fk_campaña={filtro.campaña}":"") +
                             ((filtro.FechaInicio.EsFechaValida()) ? $" AND C.Fecha>=" + Globales.Funciones.DTSqlServerHoraMin(filtro.FechaInicio.ToDateTime()) :"")+
                             ((filtro.FechaFin.EsFechaValida()) ? $" AND C.Fecha<=" + Globales.Funciones.DTSqlServerHoraMax(filtro.FechaFin.ToDateTime()) : "") +                            

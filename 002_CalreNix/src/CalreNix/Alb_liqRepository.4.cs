@@ -521,7 +521,7 @@ namespace CalreNix
                 }
                 if (campaña != null)
                 {
-                    consulta += " AND Alb_liq_lin.Campaña=" + campaña.ToString();
+                    consulta += " AND Alb_liq.Fk_campaña=" + campaña.ToString();
                 }
 
                 if (serie != null)
@@ -610,7 +610,7 @@ namespace CalreNix
                 }
                 if (campaña != null)
                 {
-                    consulta += " AND Alb_liq.Campaña=" + campaña.ToString();
+                    consulta += " AND Alb_liq.Fk_campaña=" + campaña.ToString();
                 }
 
                 if (serie != null)

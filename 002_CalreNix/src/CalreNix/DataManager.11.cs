@@ -359,7 +359,7 @@ namespace CalreNix
             if (Extensores.HasValue(db.Parametros.First().Fk_arti_bonif_gobierno_gasoil))
                 sql += ",SUM(CASE WHEN Facturas_venta_lineas.Articulo='" + EscaparComillasSql(db.Parametros.First().Fk_arti_bonif_gobierno_gasoil) + "' THEN 0 ELSE  ISNULL(Facturas_venta_lineas_lotes.Cantidad,Facturas_venta_lineas.Cantidad)END) As Cantidad";
             else
-                sql += ",SUM(ISNULL(Facturas_venta_lineas_lotes.Cantidad,Facturas_venta_lineas_lotes.Cantidad)) As Cantidad";
+                sql += ",SUM(ISNULL(Facturas_venta_lineas_lotes.Cantidad,Facturas_venta_lineas.Cantidad)) As Cantidad";
 
             sql += @",SUM(ISNULL(Facturas_venta_lineas.Importe_total_linea,0)) as Importe_total_linea
                 FROM Facturas_venta

@@ -58,7 +58,7 @@ namespace CalreNix
                 tb = TornaDataTableConsulta(sql);
                 tb.TableName = "OpsSupervision"; ds.Tables.Add(tb);
 
-                sql = "SELECT * FROM V_Op WHERE Estado=1 or Estado=2";
+                sql = "SELECT * FROM V_Op WHERE (Estado=1 or Estado=2)";
                 if (cond.FechaFin.EsFechaValida())
                 {
                     sql += " AND Fecha_lanzada<=" + Funciones.DTSqlServerHoraMax(cond.FechaFin.ToDateTime());

@@ -128,7 +128,7 @@ namespace CalreNix
                                 Lote lote = new Lote();
                                 lote.Id = Guid.NewGuid();
                                 lote.Fecha_lote = setPantalla_alb.Fecha;
-                                lote.Fk_articulo = liqRepartidaXArt.Articulo;
+                                lote.Fk_articulo = nuevaLinea.Articulo;
                                 lote.Lote1 = nuevaLinea.Lote;
                                 lote.Grado = nuevaLinea.Alb_liq_lin_param.FirstOrDefault(x => x.Parametro == (short)TipoParametroEnum.Grado)?.Valor.ToDecimalNullable();
                                 lote.Km0 = nuevaLinea.Km0;

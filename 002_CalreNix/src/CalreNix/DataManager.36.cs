@@ -226,9 +226,9 @@ namespace CalreNix
                                     ,Orden=" + AgregarParametroSql(parametros, item.Orden) + @"
                                     ,Fecha_entrega=" + (item.Fecha_entrega == null ? "NULL" : AgregarParametroSql(parametros, item.Fecha_entrega.ToDateTime())) + @"
                                     ,Cantidad=" + AgregarParametroSql(parametros, item.Cantidad_original_op) + @"
-                                    ,Observaciones=" + AgregarParametroSql(parametros, item.Observaciones ?? "NULL") + @"
+                                    ,Observaciones=" + AgregarParametroSql(parametros, item.Observaciones) + @"
                                     ,Notas_planificacion=" + AgregarParametroSql(parametros, item.Notas_planificacion) + @"
-                                    ,Situacion_anterior=" + AgregarParametroSql(parametros, item.Aux_anterior ?? "NULL") + @"
+                                    ,Situacion_anterior=" + AgregarParametroSql(parametros, item.Aux_anterior) + @"
                                     ,Fecha_modificacion=" + AgregarParametroSql(parametros, DateTime.Now) + @"                                    
                                     WHERE Fk_serie=" + AgregarParametroSql(parametros, item.Serie_op ?? "") + " AND Numero=" + AgregarParametroSql(parametros, item.Numero_op);
 

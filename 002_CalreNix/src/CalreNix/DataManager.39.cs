@@ -385,10 +385,9 @@ namespace CalreNix
                 Globales.ObjGlobal oGlobal = new Globales.ObjGlobal() { Estado = false };
                 try
                 {
-                    // The date filter is appended only when Fecha_hora is valid, except in the
-                    // Op_componentes_lotes_real statement, which always compares against the
-                    // converted date. Each UPDATE renames the old lot (@lote_etiqueta) to @lote
-                    // for the same article in one document table. The statements are independent,
+                    // The date filter is appended only when Fecha_hora is valid. Each UPDATE
+                    // renames the old lot (@lote_etiqueta) to @lote for the same article in one
+                    // document table. The statements are independent,
                     // so their order does not change which rows match.
                     string sql = $@"UPDATE Movimientos SET Lote=@lote WHERE Articulo=@articulo AND Lote=@lote_etiqueta  { (dto.Fecha_hora.EsFechaValida() ? $" AND Fecha_hora>=" + dto.Fecha_hora.ToDateTime().DTSqlServer() : "")}
                                 ;
@@ -400,7 +399,7 @@ namespace CalreNix
                                 UPDATE C
                                 SET C.Lote=@lote 
                                 FROM Op_componentes_lotes_real C INNER JOIN Op_cierres ON C.Fk_cierre=Op_cierres.Id
-                                WHERE  Fk_articulo_componente=@articulo AND C.Lote=@lote_etiqueta AND Op_cierres.Fecha>={dto.Fecha_hora.ToDateTime().DTSqlServer()}
+                                WHERE  Fk_articulo_componente=@articulo AND C.Lote=@lote_etiqueta  { (dto.Fecha_hora.EsFechaValida() ? $" AND Op_cierres.Fecha>=" + dto.Fecha_hora.ToDateTime().DTSqlServer() : "")}
                                 ;
                                 UPDATE L
                                 SET L.Lote=@lote

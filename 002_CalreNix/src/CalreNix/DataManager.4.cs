@@ -395,7 +395,7 @@ namespace CalreNix
                     .Distinct()
                     .Count();
 
-                PeriodicidadClientes periodo = new PeriodicidadClientes() { Year = year, Mes = month, ClientesNuevos = nuevos };
+                PeriodicidadClientes periodo = new PeriodicidadClientes() { Year = year, Mes = month, Fecha = Fecha, ClientesNuevos = nuevos };
                 periodos.Add(periodo);
             }
 
@@ -406,9 +406,8 @@ namespace CalreNix
             {
                 PeriodicidadClientes cliente = periodos[n];
                 // The window covers months after dtInicio and before this one, plus the month
-                // itself. With numMeses 12 that is the 11 previous months plus the current month,
-                // so 12 in total.
-                DateTime dtInicio = cliente.Fecha.AddMonths(-numMeses);
+                // itself: the 11 previous months plus the current month, so 12 in total.
+                DateTime dtInicio = cliente.Fecha.AddMonths(-12);
                 decimal anteriores = periodos.Where(x => x.Fecha > dtInicio && x.Fecha < cliente.Fecha).Sum(x => x.ClientesNuevos);
                 cliente.ClientesTAM = anteriores + cliente.ClientesNuevos;
             }

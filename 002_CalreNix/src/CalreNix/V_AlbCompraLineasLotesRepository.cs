@@ -51,7 +51,7 @@ namespace CalreNix
                     // the end of FechaFin. When FechaFin is not a date it ends at the latest one
                     // overall. Max over no rows gives null, and the current time is used instead.
                     DateTime? fechaAux = Globales.Extensores.ToDateTimeNullable(Globales.Funciones.FechaConHoraMaxima(filtro.FechaFin));
-                    fechaAux = (Globales.Funciones.IsDate(filtro.FechaFin)) ? db.Alb_venta.Select(x => x.Fecha_hora).Where(fecha => fecha <= fechaAux).Max(x => x) : db.Alb_venta.Select(x => x.Fecha_hora).Max(x => x);                   
+                    fechaAux = (Globales.Funciones.IsDate(filtro.FechaFin)) ? db.Alb_compra.Select(x => x.Fecha_hora).Where(fecha => fecha <= fechaAux).Max(x => x) : db.Alb_compra.Select(x => x.Fecha_hora).Max(x => x);                   
                     fechahasta = fechaAux?? DateTime.Now; 
                 }
                 // The window end never goes past FechaFin.

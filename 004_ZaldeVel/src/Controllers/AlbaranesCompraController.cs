@@ -156,10 +156,10 @@ namespace ZaldeVel.Controllers
             // The centre is added only when it has a value, since null means no centre filter.
             if (filtro.Centro != null)
                 sqlFiltro.AppendLine($"AND FV.Fk_centro = {filtro.Centro}");
-            if (!string.IsNullOrWhiteSpace(filtro.SerieFacVenta))
+            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbCompra))
             {
-                sqlFiltro.AppendLine("AND FV.Serie=@SerieFacVenta");
-                parametros.Add("SerieFacVenta", filtro.SerieFacVenta);
+                sqlFiltro.AppendLine("AND FV.Serie=@SerieAlbCompra");
+                parametros.Add("SerieAlbCompra", filtro.SerieAlbCompra);
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
@@ -211,10 +211,10 @@ namespace ZaldeVel.Controllers
 
             if (filtro.Centro != null)
                 sqlFiltro.AppendLine($"AND FV.Fk_centro = {filtro.Centro}");
-            if (!string.IsNullOrWhiteSpace(filtro.SerieFacVenta))
+            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbCompra))
             {
-                sqlFiltro.AppendLine("AND FV.Serie=@SerieFacVenta");
-                parametros.Add("SerieFacVenta", filtro.SerieFacVenta);
+                sqlFiltro.AppendLine("AND FV.Serie=@SerieAlbCompra");
+                parametros.Add("SerieAlbCompra", filtro.SerieAlbCompra);
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {

@@ -43,12 +43,12 @@ namespace ZaldeVel.Controllers
             condiciones.FechaFin = Funciones.FechaConHoraMaxima(condiciones.FechaFin);
 
 
-            // Only payments whose series is in ListSeries are returned, so an empty list yields no
-            // rows. Rows already linked to a document mailbox are kept only when Sobreescribir is
-            // set.
+            // An empty series list means no series filter. Rows already linked to a document
+            // mailbox are kept only when Sobreescribir is set.
+            bool hasListaSeries = condiciones.ListSeries.Any();
             var query = _context.Pagos_cuenta
                 .Include(x => x.Fk_personaNavigation)
-                .Where(x => condiciones.ListSeries.Any(y => y == x.Fk_serie) &&
+                .Where(x => (!hasListaSeries || condiciones.ListSeries.Any(y => y == x.Fk_serie)) &&
                             (condiciones.NumeroDesde == null || x.Numero >= condiciones.NumeroDesde) &&
                             (condiciones.NumeroHasta == null || x.Numero <= condiciones.NumeroHasta) &&
                             (x.Fk_buzon_documentos == null || (x.Fk_buzon_documentos != null && condiciones.Sobreescribir)));

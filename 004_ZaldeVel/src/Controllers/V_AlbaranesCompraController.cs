@@ -164,10 +164,10 @@ namespace ZaldeVel.Controllers
                 b.AppendLine($"AND REGS.Fk_centro = {filtro.Centro}");
             }
             // A blank or whitespace-only series is ignored, not matched.
-            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbVenta))
+            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbCompra))
             {
-                b.AppendLine("AND REGS.Serie=@SerieAlbVenta");
-                parametros.Add("SerieAlbVenta", filtro.SerieAlbVenta);
+                b.AppendLine("AND REGS.Serie=@SerieAlbCompra");
+                parametros.Add("SerieAlbCompra", filtro.SerieAlbCompra);
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
@@ -184,12 +184,6 @@ namespace ZaldeVel.Controllers
                 // The representative condition is built by the context from the REGS alias, so the
                 // main table must keep that alias.
                 b.AppendLine(_context.GetFiltreRepresentant("REGS", filtro.Fk_representante1));
-            }
-            // A null Tpv is treated as false, so only point-of-sale notes are restricted. No
-            // filter is ever applied to exclude them.
-            if (filtro.Tpv.GetValueOrDefault())
-            {
-                b.AppendLine($"AND REGS.Tpv=1");
             }
             return b.ToString();
         }
@@ -226,10 +220,10 @@ namespace ZaldeVel.Controllers
             {
                 b.AppendLine($"AND REGS.Fk_centro = {filtro.Centro}");
             }
-            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbVenta))
+            if (!string.IsNullOrWhiteSpace(filtro.SerieAlbCompra))
             {
-                b.AppendLine("AND REGS.Serie=@SerieAlbVenta");
-                parametros.Add("SerieAlbVenta", filtro.SerieAlbVenta);
+                b.AppendLine("AND REGS.Serie=@SerieAlbCompra");
+                parametros.Add("SerieAlbCompra", filtro.SerieAlbCompra);
             }
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
@@ -244,10 +238,6 @@ namespace ZaldeVel.Controllers
             if (!string.IsNullOrEmpty(filtro.Fk_representante1))
             {
                 b.AppendLine(_context.GetFiltreRepresentant("REGS", filtro.Fk_representante1));
-            }
-            if (filtro.Tpv.GetValueOrDefault())
-            {
-                b.AppendLine($"AND REGS.Tpv=1");
             }
             return b.ToString();
         }

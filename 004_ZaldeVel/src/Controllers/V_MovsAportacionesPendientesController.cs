@@ -233,8 +233,8 @@ namespace ZaldeVel.Controllers
 
                 foreach (LiqAportacionDto liq in liqsToSave.listLiqs)
                 {
-                    // Only the default bank account is recorded; the fallback to the first account
-                    // is read but never assigned, so without a default the payable has no account.
+                    // The default bank account is recorded; without a default, the person's first
+                    // account.
                     long? fk_cueta_cliente = null;
                     if (liq.Persona != null)
                     {
@@ -245,6 +245,7 @@ namespace ZaldeVel.Controllers
                             if (cuentaPredeterminada == null)
                             {
                                 cuentaPredeterminada = cuentas.FirstOrDefault();
+                                fk_cueta_cliente = cuentaPredeterminada?.Codigo;
                             }
                             else
                             {

@@ -105,8 +105,8 @@ namespace ZaldeVel.DataContext
                 // IncluirNegativos is true so keys with negative stock still come back as rows and
                 // are compared, rather than being treated as absent.
                 List<EstocDisponibleDto> estocsDisponibles = EstocDisponible(new EstocDisponibleParams { Articulos = listaArticulosLotesAValidar.Select(x=>x.Articulo).Distinct().ToList(), FechaHasta = fechaHoraDocumento, DocAValidar = ParseSerieTipoDocSerieNumero(stringDocAValidar), DocsAsociados = listDocsAsociados ?? new List<SerieNumero>(), IncluirNegativos=true });
-                // A null warehouse or lot becomes an empty string, so these rows are compared
-                // against line values by plain equality.
+                // A null warehouse or lot becomes an empty string, on the rows here and on the
+                // lines when they are compared.
                 List<sp_Get_EstocParaValidarResult> estocsDisponiblesSP = estocsDisponibles.Select(e => new sp_Get_EstocParaValidarResult
                 {
                     Articulo = e.Articulo,
@@ -136,7 +136,7 @@ namespace ZaldeVel.DataContext
 
                             // When no stock row matches the key, the line is reported as having
                             // zero available.
-                            sp_Get_EstocParaValidarResult? estocDisponibleParaLinea = estocsDisponiblesSP.FirstOrDefault(x => x.Articulo == linea.Articulo && x.Almacen == linea.Almacen && x.Lote == linea.Lote);
+                            sp_Get_EstocParaValidarResult? estocDisponibleParaLinea = estocsDisponiblesSP.FirstOrDefault(x => x.Articulo == linea.Articulo && x.Almacen == (linea.Almacen ?? "") && x.Lote == (linea.Lote ?? ""));
                             if (estocDisponibleParaLinea == null)
                             {
                                 resultado.AppendLine($"{stringLinea}."
