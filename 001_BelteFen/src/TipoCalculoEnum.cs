@@ -1,9 +1,9 @@
 namespace BelteFen
 {
-    /// <summary>How a line discount is given (Tipo_calculo_dto*): a percentage or an amount per quantity.</summary>
+    /// <summary>How a line discount is given (Tipo_calculo_dto*): 0 an amount, 1 a percentage, as the lines work them out.</summary>
     public enum TipoCalculoEnum
     {
-        PORCENTAJE = 0,
-        CANTIDAD = 1
+        CANTIDAD = 0,
+        PORCENTAJE = 1
     }
 }

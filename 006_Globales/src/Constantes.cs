@@ -19,12 +19,15 @@ namespace Globales
             CERRADA = 3
         }
 
-        /// <summary>States of production orders (Op.Estado) under the names other files use; same values as ESTADOSOP.</summary>
+        /// <summary>
+        /// States of production orders (Op.Estado) under the names other files use; same values as
+        /// ESTADOSOP. CERRADA is an order with closures that still lacks part of its components.
+        /// </summary>
         public enum Estados_OP
         {
             PENDIENTE = ESTADOSOP.ABIERTA,
             CONFIRMADA = ESTADOSOP.EN_CURSO,
-            CERRADA = ESTADOSOP.CERRADA
+            CERRADA = ESTADOSOP.CERRADA_PARCIAL
         }
 
         /// <summary>How an article is usually supplied (Articulos.Provisionamiento_habitual): 0 is bought.</summary>

@@ -6,8 +6,8 @@ namespace Globales
         /// <summary>Articulos.Tipo_formato.</summary>
         public enum TiposDeFormato : byte { NORMAL = 0, ACEITE = 1, ENVASADO = 2 }
 
-        /// <summary>Articulos.Tipo_libro_laboratorio.</summary>
-        public enum TiposLibroLaboratorio : byte { ACEITUNAS = 0, ACEITUNA_VIRGEN = 1, ACEITUNA_VIRGEN_EXTRA = 2 }
+        /// <summary>Articulos.Tipo_articulo_libros: 1 olives, 4 virgin oil, 0 extra virgin oil.</summary>
+        public enum TiposLibroLaboratorio : byte { ACEITUNAS = 1, ACEITUNA_VIRGEN = 4, ACEITUNA_VIRGEN_EXTRA = 0 }
     }
 
     /// <summary>Kinds stored in the lot columns.</summary>
@@ -29,8 +29,8 @@ namespace Globales
     {
         public static class Series
         {
-            /// <summary>Tipo_proceso of the production series.</summary>
-            public enum TiposDeProceso : byte { EXTRACCION = 0 }
+            /// <summary>Tipo_proceso of the copage series.</summary>
+            public enum TiposDeProceso : byte { EXTRACCION = 1 }
         }
     }
 }

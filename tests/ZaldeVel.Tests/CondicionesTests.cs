@@ -1,5 +1,7 @@
 using Globales;
+using Microsoft.AspNetCore.Mvc;
 using Xunit;
+using ZaldeVel.Controllers;
 
 namespace ZaldeVel.Tests;
 
@@ -31,5 +33,20 @@ public class CondicionesTests
         var cosechas = new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(12) };
         Assert.True(cosechas.Equals(new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(12) }));
         Assert.False(cosechas.Equals(new CosechasCondicion { ListParametrosAnalisisCondiciones = Parametros(14) }));
+    }
+
+    [Fact]
+    public async Task Production_needs_take_what_partially_closed_orders_still_lack_and_nothing_from_closed_ones()
+    {
+        var conexion = new ConexionGrabadora();
+        var c = new OperacionesEspecialesController(conexion.Contexto(), null, null, null);
+
+        Assert.IsType<OkObjectResult>((await c.Get_V_Lineas_Necesidades_productivas_CT_Vista()).Result);
+
+        // Orders pending (0), confirmed (1) and partially closed (2), the last less what their closures
+        // consumed, as program 2 reserves the lots of production orders; a closed order (3) needs nothing.
+        string componentes = Assert.Single(conexion.Sql, x => x.Contains("[Op_Componentes]"));
+        Assert.Contains("WHERE [o0].[Estado] IN (CAST(0 AS tinyint), CAST(1 AS tinyint), CAST(2 AS tinyint))", componentes);
+        Assert.Contains("WHEN [o0].[Estado] = CAST(2 AS tinyint) THEN [o].[Cantidad] - (", componentes);
     }
 }

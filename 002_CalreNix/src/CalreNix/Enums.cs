@@ -2,11 +2,11 @@ namespace CalreNix
 {
     // Enumerations of the data layer; where a value is stored, it is the number of the column named.
 
-    /// <summary>Tipo_formato of the article (oil books and bottling).</summary>
-    public enum TiposFormatos : byte { NORMAL = 0, ACEITE = 1, ENVASADO = 2 }
+    /// <summary>Tipo_formato of the article (oil books and bottling): 0 bulk, 1 packed.</summary>
+    public enum TiposFormatos : byte { NORMAL = 0, ACEITE = NORMAL, ENVASADO = 1 }
 
-    /// <summary>Tipo_articulo_libros of the article.</summary>
-    public enum TiposArticulosLibros : byte { ACEITE = 4 }
+    /// <summary>Tipo_articulo_libros of the article: the extra virgin oil (4 is the virgin one).</summary>
+    public enum TiposArticulosLibros : byte { ACEITE = 0 }
 
     /// <summary>Tipo_lote of the lot.</summary>
     public enum TiposLotes : byte { COMPRA = 1 }
@@ -47,11 +47,11 @@ namespace CalreNix
     /// <summary>Grouping of the ABC sales analysis by agent.</summary>
     public enum TipoAbcVentas { RepresentantePersona, RepresentanteArticulo }
 
-    /// <summary>How the purchase price of a line is recovered.</summary>
+    /// <summary>How the price of a line is recovered (Articulos.Tipo_recuperacion_precio and _ventas): 0 from the tariffs.</summary>
     public enum TipoRecuperacionPrecioEnum
     {
-        NoRecuperarDePrecioConocido,
         DesdePrecioCompraArticuloYTarifa,
+        NoRecuperarDePrecioConocido,
         DeUltimaFactura,
         DeUltimoAlbaran,
         DeUltimaFacturaAlbaranMenorPrecio
@@ -80,8 +80,8 @@ namespace CalreNix
         /// <summary>Tipo_lote of the lots.</summary>
         public enum TipoLote : byte { Aceituna = 0 }
 
-        /// <summary>Tipo_proceso of the Copage series.</summary>
-        public enum TipoSerieCopage : byte { Entradas = 0 }
+        /// <summary>Tipo_proceso of the Copage series: 1 the extraction (olives in, oil and pomace out).</summary>
+        public enum TipoSerieCopage : byte { Entradas = 1 }
 
         /// <summary>Parametros.Aceite_granel_kilos_litros.</summary>
         public enum HandlingAceiteFactura : byte { FacturarAceiteEnKilos = 0, FacturarAceiteEnLitros = 1 }

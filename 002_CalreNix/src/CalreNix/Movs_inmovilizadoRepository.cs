@@ -403,19 +403,19 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                                 PERIOD = 1;
                                 break;
                             case PeriodicidadPatronEnum.MENSUAL:
-                                PERIOD = 2;
+                                PERIOD = 1;
                                 break;
                             case PeriodicidadPatronEnum.ANUAL:
-                                PERIOD = 3;
+                                PERIOD = 12;
                                 break;
                             case PeriodicidadPatronEnum.SEMESTRAL:
-                                PERIOD = 4;
-                                break;
-                            case PeriodicidadPatronEnum.TRIMESTRAL:
                                 PERIOD = 6;
                                 break;
+                            case PeriodicidadPatronEnum.TRIMESTRAL:
+                                PERIOD = 3;
+                                break;
                             case PeriodicidadPatronEnum.BIMESTRAL:
-                                PERIOD = 12;
+                                PERIOD = 2;
                                 break;
                             default:
                                 throw new ArgumentOutOfRangeException();
@@ -467,7 +467,7 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                         while (numerovencimientos <= activo.Numero_vencimientos)
                         {
                             newDate = newDate.Value.AddMonths(PERIOD);
-                            newAmorCotiz = new Activos_amort_cotiz { Id = Guid.NewGuid(), Fk_activo = activo.Codigo, Fecha = activo.Fecha_alta, Importe_base = activo.Valor_nominal };
+                            newAmorCotiz = new Activos_amort_cotiz { Id = Guid.NewGuid(), Fk_activo = activo.Codigo, Fecha = newDate, Importe_base = activo.Valor_nominal };
                             int numeroDias = (activo.Fecha_primera_amortizacion - activo.Fecha_alta).Value.Days;
                             newAmorCotiz.Importe = Extensores.TruncateDecimal(numeroDias * newTasaDiaria, 2);
                             newAmorCotiz.Importe_intereses = 0;
@@ -476,10 +476,10 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                             numerovencimientos++;
                             newAmorCotiz.Importe_base = activo.Valor_nominal;
                         }
-                        // Complete is called before SaveChanges. The scope commits only when it is
-                        // disposed, so a save that throws still rolls back.
-                        scope.Complete();
+                        // The scope commits when it is disposed after Complete, so a save that throws
+                        // still rolls back.
                         db.SaveChanges();
+                        scope.Complete();
                         objRetorno.Estado = true;
                         objRetorno.Mensaje = "Cuadro de amortización realizado correctamente";
                         return objRetorno;

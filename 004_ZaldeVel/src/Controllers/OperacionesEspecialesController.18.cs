@@ -80,8 +80,8 @@ namespace ZaldeVel.Controllers
                   ).ToList();
 
 
-                // Component lines of orders in the pending, confirmed or closed states. Closed
-                // orders contribute only what remains after subtracting the quantities already
+                // Component lines of orders in the pending, confirmed or partially closed states.
+                // Partially closed orders contribute only what remains after subtracting the quantities already
                 // recorded in their real lots, e.g. 100 planned minus 60 consumed leaves 40.
                 var Pendientes = _context.Op_Componentes.AsNoTracking()
                     .Include(x=>x.Fk_opNavigation)
