@@ -192,5 +192,20 @@ namespace CalreNix.Tests
             Assert.Contains("[Lote] = @p__linq__1", conexion.Consultas.Single());
             Assert.Equal("L-24", valores.Single(x => x.ParameterName.TrimStart('@') == "p__linq__1").Value);
         }
+
+        [Fact]
+        public void The_next_journal_entry_number_of_a_company_is_not_looked_for_in_a_financial_year_of_its_code()
+        {
+            var conexion = new Grabadora { Responde = x => x.Contains("[Asientos_ejercicio_contable]") ? 50 : 41 };
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+            servicio.Variables.CadenaConexio = "grabadora";
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.GetCodigoAsientoSiguienteOLastByCodigoEmpresa, new ObjGlobal((short)3));
+
+            // The service sends the company's code: the entries and years have none, so none is filtered.
+            Assert.Equal(51, respuesta.DeSerializa<int>());
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.All(conexion.Consultas, sql => Assert.DoesNotContain("WHERE", sql));
+        }
     }
 }

@@ -222,4 +222,75 @@ public class GenericControllersTests
 		var respuesta = await app.CreateClient().SendAsync(new HttpRequestMessage(new HttpMethod(metodo), ruta));
 		Assert.Equal(System.Net.HttpStatusCode.Unauthorized, respuesta.StatusCode);
 	}
+
+	// ---- Documents converted by DMDocs: the numbering kinds of the context ----
+
+	[Fact]
+	public void An_order_turned_into_a_note_and_a_note_into_an_invoice_take_the_counter_of_their_series()
+	{
+		var conexion = new ConexionGrabadora();
+		using var contexto = conexion.Contexto();
+		var mapper = new MapperConfiguration(cfg => cfg.AddProfile<MapperConfig>()).CreateMapper();
+		var docs = new ZaldeVel.DM.DMDocs(contexto, mapper, new ZaldeVel.DM.DMs(contexto, mapper, new ZalteLixParam()));
+
+		var alb = docs.PedVenta.ConvertExistingPedVentaToNewAlbVenta(new DocDto { Tipo = TipoDoc.Pedidos_venta, Serie = "P", Numero = 5, Fecha_hora = new DateTime(2026, 1, 2) });
+		var fac = docs.PedVenta.ConvertNewAlbVentaToNewFacVenta("F", new DocDto { Tipo = TipoDoc.Albaranes_venta, Serie = "A", Numero = 7, Fecha_hora = new DateTime(2026, 1, 2) });
+
+		// No counter stored yet: each is number 1 of its series, read from the series' own table.
+		Assert.Equal(1, alb.Numero);
+		Assert.Equal(1, fac.Numero);
+		Assert.Contains(conexion.Sql, s => s.Contains("FROM [Series_albaranes_venta]"));
+		Assert.Contains(conexion.Sql, s => s.Contains("FROM [Series_facturas_venta]"));
+	}
+
+	[Fact]
+	public void Delivery_notes_listed_by_agent_take_the_customers_agent_as_the_notes_page_filter_does()
+	{
+		var conexion = new ConexionGrabadora();
+		using var contexto = conexion.Contexto();
+
+		new ZaldeVel.DM.DMAlbaranesVenta(contexto, null, null, null).GetListaSerieNumeroFiltrado(new FiltroBusquedaServicio { Fk_representante1 = "R1" });
+
+		// As GetFiltreRepresentant: the agent of the note's customer, or the note's own agent.
+		string sql = conexion.Sql.Last();
+		Assert.Contains("[Fk_representante1] = @", sql);
+		Assert.Contains("[Representante1] = @", sql);
+	}
+
+	[Fact]
+	public void A_new_quality_record_takes_the_next_number_of_its_series()
+	{
+		ZaldeVel.DataContext.SolrelorDbContext contexto = null;
+		// The parameters row (quality series Q) and an empty Calidad table.
+		System.Data.DataTable Responde(string sql)
+		{
+			var t = new System.Data.DataTable();
+			if (sql.Contains("FROM [Parametros]"))
+			{
+				var fila = new List<object>();
+				foreach (var p in contexto.Model.FindEntityType(typeof(ZaldeVel.DataModels.Parametros)).GetProperties())
+				{
+					var tipo = Nullable.GetUnderlyingType(p.ClrType) ?? p.ClrType;
+					t.Columns.Add(p.Name, tipo);
+					fila.Add(p.Name == "Serie_calidad" ? "Q" : tipo == typeof(string) ? "" : tipo == typeof(byte[]) ? Array.Empty<byte>() : Activator.CreateInstance(tipo));
+				}
+				t.Rows.Add(fila.ToArray());
+			}
+			else if (sql.Contains("EXISTS"))
+			{
+				t.Columns.Add("Value", typeof(bool));
+				t.Rows.Add(false);
+			}
+			return t;
+		}
+		var conexion = new ConexionGrabadora(Responde);
+		contexto = conexion.Contexto();
+		var calidad = new Doc_CalidadDto();
+		calidad.Docs_Calidad_lineas.Add(new Doc_CalidadlineasDto());
+
+		contexto.UpdataCamposCalidad("u", "AC", calidad, new DateTime(2026, 1, 2), "A", 7, 1);
+
+		Assert.Equal("Q", calidad.Fk_serie);
+		Assert.Equal(1, calidad.Numero);
+	}
 }

@@ -36,14 +36,15 @@ namespace CalreNix
         }
 
         /// <summary>
-        /// The next entry number of the financial year: one more than the highest of its entries
-        /// and of the last number the year records (ultimo_asiento).
+        /// The next entry number of the company (the service sends its code; the entries and the
+        /// financial years of the model have no company, the database is the company's): one more
+        /// than the highest of the entries and of the last numbers the years record (ultimo_asiento).
         /// </summary>
-        public int Asientos_cabeceraNextLastCodigoAsiento(short codigoEjercicio)
+        public int Asientos_cabeceraNextLastCodigoAsiento(short codigoEmpresa)
         {
             Entities contexto = (Entities)Context;
-            int ultimo = ObjectSet.Where(x => x.fk_ejercicio_contable == codigoEjercicio).Select(x => (int?)x.numero_asiento).Max() ?? 0;
-            int ultimoEjercicio = contexto.Asientos_ejercicio_contable.Where(x => x.codigo == codigoEjercicio).Select(x => x.ultimo_asiento).FirstOrDefault() ?? 0;
+            int ultimo = ObjectSet.Select(x => (int?)x.numero_asiento).Max() ?? 0;
+            int ultimoEjercicio = contexto.Asientos_ejercicio_contable.Select(x => (int?)x.ultimo_asiento).Max() ?? 0;
             return Math.Max(ultimo, ultimoEjercicio) + 1;
         }
 

@@ -109,7 +109,13 @@ namespace ZaldeVel.DM
             if (!string.IsNullOrEmpty(filtro.Articulo))
                 q = q.Where(x => x.Alb_venta_lineas.Any(l => l.Fk_articulo == filtro.Articulo));
             if (!string.IsNullOrEmpty(filtro.Fk_representante1))
-                q = q.Where(x => x.Representante1 == filtro.Fk_representante1);
+            {
+                // The rule of GetFiltreRepresentant: the customer's agent, or also the note's own
+                // unless No_ver_docs_de_otro_repre.
+                bool soloDelCliente = _context.GetParametrosAsNoTracking()?.No_ver_docs_de_otro_repre == true;
+                q = q.Where(x => _context.Personas.Any(p => p.Codigo == x.Codigo_cliente && p.Fk_representante1 == filtro.Fk_representante1)
+                    || (!soloDelCliente && x.Representante1 == filtro.Fk_representante1));
+            }
             if (filtro.Tpv == true)
                 q = q.Where(x => x.Tpv == true);
             if (!string.IsNullOrEmpty(filtro.su_referencia))

@@ -141,7 +141,7 @@ namespace ZaldeVel.DM
             string serie = _context.Series_pedidos_venta.AsNoTracking().FirstOrDefault(x => x.Serie == ped.Serie)?.Fk_serie_alb_venta;
             if (string.IsNullOrWhiteSpace(serie))
                 serie = ped.Serie;
-            var alb = DMDocConversion.NuevoDesde(_context, mapper, DMs, ped, TipoDoc.Albaranes_venta, serie, TipoSerie.AlbaranVenta, SerieTipoDoc);
+            var alb = DMDocConversion.NuevoDesde(_context, mapper, DMs, ped, TipoDoc.Albaranes_venta, serie, TipoSerie.AlbaranVentaDefecto, SerieTipoDoc);
             return mapper.Map<Alb_venta>(alb);
         }
 
@@ -155,7 +155,7 @@ namespace ZaldeVel.DM
             string serie = !string.IsNullOrWhiteSpace(serieFactura) ? serieFactura : serieAlb?.Fk_serie_fac_venta;
             if (string.IsNullOrWhiteSpace(serie))
                 serie = alb.Serie;
-            var fac = DMDocConversion.NuevoDesde(_context, mapper, DMs, alb, TipoDoc.Facturas_venta, serie, TipoSerie.FacturaVenta, "AV");
+            var fac = DMDocConversion.NuevoDesde(_context, mapper, DMs, alb, TipoDoc.Facturas_venta, serie, TipoSerie.FacturaVentaDefecto, "AV");
             if (serieAlb?.Num_fac_igual_num_alb == true)
             {
                 fac.Numero = alb.Numero;

@@ -164,7 +164,8 @@ public partial class AgrocoopDbContext : DbContext
         if (calidad.Docs_Calidad_lineas != null && calidad.Docs_Calidad_lineas.Count > 0 && calidad.Fk_serie == null)
         {
             calidad.Fk_serie = GetParametrosAsNoTracking().Serie_calidad;
-            calidad.Numero = GetNumeroLibreSeries(calidad.Fk_serie, TipoSerie.Calidad);
+            // GetNumeroLibreSeries numbers the Calidad table under the kind FacturaVentaDefectoDAV.
+            calidad.Numero = GetNumeroLibreSeries(calidad.Fk_serie, TipoSerie.FacturaVentaDefectoDAV);
             while (Calidad.Any(x => x.Fk_serie == calidad.Fk_serie && x.Numero == calidad.Numero))
             {
                 calidad.Numero = calidad.Numero + 1;
