@@ -1456,10 +1456,10 @@ namespace BelteFen
                             iva1.Importe_impuestos_incluidos = iva1.Importe_impuestos_incluidos + importebaselinea + ivabaselinea + importerecargolinea;
                             iva1.Importe_total_linea = iva1.Importe_total_linea + importebaselinea + ivabaselinea + importerecargolinea;
 
-                            // The largest distribution entry takes the whole adjusted line base,
-                            // not a delta. Any other entries are left unchanged.
+                            // The largest distribution entry takes the same base delta, so the
+                            // entries still add up to the line base. The others are left unchanged.
                             if (iva1.Docs_repartos.Any())
-                                iva1.Docs_repartos.OrderByDescending(x => x.importe).FirstOrDefault().importe = iva1.Importe_base.ToDecimal();
+                                iva1.Docs_repartos.OrderByDescending(x => x.importe).FirstOrDefault().importe += importebaselinea.ToDecimal();
                         }
                     }
                     else

@@ -49,6 +49,8 @@ namespace CalreNix.Tests
                 // A navigation of the model joins the related table.
                 string include = db.Accions.Include("Accion_opciones").ToTraceString();
                 Assert.Contains("LEFT OUTER JOIN [dbo].[Accion_opciones] AS [Extent2] ON [Extent1].[Id] = [Extent2].[Fk_accion]", include);
+                // An article's kit lines are the rows whose kit is the article.
+                Assert.Contains("ON [Extent1].[Codigo] = [Extent2].[Articulo_kit]", db.Articulos.Include("Articulos_kits").ToTraceString());
             }
         }
 

@@ -96,4 +96,26 @@ public class DocumentTotalsTests
         Assert.Equal(4.5m, doc.Peso_neto);
         Assert.Equal(6m, doc.Peso_bruto);
     }
+
+    [Fact]
+    public void Vat_included_rounding_difference_keeps_the_cost_splits_adding_up_to_each_line_base()
+    {
+        var doc = new DocDM { Tarifa_iva_incluido = true };
+        foreach (var _ in new[] { 1, 2 })
+        {
+            var linea = Linea(1, 21, 1, 1m);
+            linea.Docs_repartos.Add(new Doc_repartosDM { fk_codigo_reparto = 1, Porcentaje = 60 });
+            linea.Docs_repartos.Add(new Doc_repartosDM { fk_codigo_reparto = 2, Porcentaje = 40 });
+            doc.Docs_lineas.Add(linea);
+        }
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        // 2.00 at 21% gives a base of 1.65 against 0.83 + 0.83 on the lines: one line takes -0.01.
+        Assert.Equal(1.65m, doc.Total_base);
+        Assert.Equal(1.65m, doc.Docs_lineas.Sum(x => x.Importe_base));
+        Assert.All(doc.Docs_lineas, l => Assert.Equal(l.Importe_base, l.Docs_repartos.Sum(r => r.importe)));
+        Assert.All(doc.Docs_lineas, l => Assert.Equal(0.332m, l.Docs_repartos.Single(r => r.fk_codigo_reparto == 2).importe));
+    }
 }

@@ -629,6 +629,33 @@ public class StockOperationsTests
 
 	#endregion
 
+	#region Incidents: the closing date of the parameters
+
+	[Fact]
+	public async Task Incident_list_hides_like_the_single_read_the_incidents_that_end_before_the_closing_date()
+	{
+		foreach (var (fin, visible) in new[] { ((DateTime?)new DateTime(2023, 12, 15), false), ((DateTime?)null, true) })
+		{
+			SolrelorDbContext contexto = null;
+			var conexion = new ConexionGrabadora(sql =>
+				sql.Contains("[Parametros]") ? FilaEntidad<ZaldeVel.DataModels.Parametros>(contexto, sql, new() { ["Fecha_cierre_incidencias"] = new DateTime(2024, 1, 1) }) :
+				sql.Contains("[V_IncidenciasDescripciones]") ? FilaEntidad<ZaldeVel.DataModels.V_IncidenciasDescripciones>(contexto, sql,
+					new() { ["Id"] = 7L, ["Fk_cliente"] = "C1", ["Fecha_inicio"] = new DateTime(2024, 2, 1), ["Fecha_fin"] = (object)fin ?? DBNull.Value }) :
+				new DataTable());
+			contexto = conexion.Contexto();
+			var c = new IncidenciasController(contexto,
+				new AutoMapper.MapperConfiguration(cfg => cfg.AddProfile<ZalteLix.Configurations.MapperConfig>()).CreateMapper());
+
+			var lista = (IEnumerable<V_IncidenciasDescripcionesDto>)Assert.IsType<OkObjectResult>((await c.GetAll()).Result).Value;
+			var una = (await c.Get(7)).Result;
+
+			Assert.Equal(visible, lista.Any());
+			Assert.Equal(visible, una is OkObjectResult);
+		}
+	}
+
+	#endregion
+
 	#region Routing
 
 	private static readonly Type[] Controladores =

@@ -1056,7 +1056,7 @@ namespace CalreNix
 
     public enum Liquidaciones_retenciones_tipo
     {
-        DespuesImpuestos
+        DespuesImpuestos = 1
     }
 
     public partial class MovimientoCajaCabecera_HiOffice

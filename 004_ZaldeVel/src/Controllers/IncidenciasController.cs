@@ -49,7 +49,7 @@ namespace ZaldeVel.Controllers
             }
             else
             {
-                result_fechas = result_fechas.Where(e => e.Fecha_inicio >= PARAMS.Fecha_cierre_incidencias && e.Fecha_inicio >= PARAMS.Fecha_cierre_incidencias).ToList();
+                result_fechas = result_fechas.Where(e => e.Fecha_inicio >= PARAMS.Fecha_cierre_incidencias && !(e.Fecha_fin < PARAMS.Fecha_cierre_incidencias)).ToList();
             }
             return Ok(_mapper.Map<IEnumerable<V_IncidenciasDescripcionesDto>>(result_fechas));
         }
