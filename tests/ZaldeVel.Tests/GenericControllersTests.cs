@@ -214,6 +214,9 @@ public class GenericControllersTests
 	[InlineData("POST", "/api/Accion")]
 	[InlineData("GET", "/api/V_Visitas/view")]
 	[InlineData("GET", "/odata/Almacenes")]
+	[InlineData("POST", "/api/Inventario/Inventario_GetInventarioLotes")]
+	[InlineData("POST", "/api/DisposicionesCosechas/GetAllPaged/20/1")]
+	[InlineData("GET", "/api/Planos/3")]
 	public async Task A_request_reaches_one_action_and_asks_for_a_token(string metodo, string ruta)
 	{
 		// One endpoint per route and verb (the bases' public helpers are no actions), so the

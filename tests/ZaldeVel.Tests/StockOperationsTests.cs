@@ -703,16 +703,5 @@ public class StockOperationsTests
 		Assert.Contains("api/Inventario/Inventario_GetInventarioLotes", acciones.Select(x => x.d.AttributeRouteInfo?.Template));
 	}
 
-	[Theory]
-	[InlineData("POST", "/api/Inventario/Inventario_GetInventarioLotes")]
-	[InlineData("POST", "/api/DisposicionesCosechas/GetAllPaged/20/1")]
-	[InlineData("GET", "/api/Planos/3")]
-	public async Task A_request_reaches_the_action_and_asks_for_a_token(string metodo, string ruta)
-	{
-		using var app = new WebApplicationFactory<Program>();
-		var respuesta = await app.CreateClient().SendAsync(new HttpRequestMessage(new HttpMethod(metodo), ruta));
-		Assert.Equal(System.Net.HttpStatusCode.Unauthorized, respuesta.StatusCode);
-	}
-
 	#endregion
 }
