@@ -66,6 +66,19 @@ public class DataLayerTests
     }
 
     [Fact]
+    public void Queries_on_the_compiled_model_load_no_navigation_unless_asked()
+    {
+        using var compilado = new SolrelorDbContext(new DbContextOptionsBuilder<SolrelorDbContext>()
+            .UseSqlServer(Conexion).UseModel(SolrelorDbContextModel.Instance).Options);
+
+        // An article query reads the article alone: no kit rows, no cycle through them.
+        string articulos = compilado.Articulos.ToQueryString();
+        Assert.Contains("FROM [Articulos]", articulos);
+        Assert.DoesNotContain("JOIN", articulos);
+        Assert.Empty(compilado.Model.GetEntityTypes().SelectMany(e => e.GetNavigations()).Where(n => n.IsEagerLoaded));
+    }
+
+    [Fact]
     public void Controller_queries_name_the_right_tables_and_columns()
     {
         using var db = Contexto();

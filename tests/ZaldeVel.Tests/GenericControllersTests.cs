@@ -155,6 +155,33 @@ public class GenericControllersTests
 		Assert.Empty(fallos);
 	}
 
+	[Theory]
+	[InlineData(typeof(ZaldeVel.DataModels.AlbaranesVenta), typeof(AlbaranesVentaDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.FacturasVentaLineasShort), typeof(FacturasVentaLineasShortDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.PedidosVentaLineas), typeof(PedidosVentaLineasDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.PedidosVentaLineasZonasReparto), typeof(PedidosVentaLineasZonasRepartoDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.V_AlbaranesVenta), typeof(V_AlbaranesVentaDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.V_AlbaranesVentaLineas), typeof(V_AlbaranesVentaLineasDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.V_AlbVentaLineasLotes), typeof(V_AlbVentaLineasLotesDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.V_PedidosVentaEstadoProduccion), typeof(V_PedidosVentaEstadoProduccionDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.V_PedVentaDatosExpedicion), typeof(V_PedVentaDatosExpedicionDto))]
+	[InlineData(typeof(ZaldeVel.DataModels.Ivas), typeof(IvasDto))]
+	public void The_sales_controllers_and_the_vat_lookup_find_their_map(Type entity, Type dto)
+		=> Assert.IsType(dto, new MapperConfiguration(cfg => cfg.AddProfile<MapperConfig>()).CreateMapper().Map(Activator.CreateInstance(entity), entity, dto));
+
+	[Theory]
+	[InlineData("/api/Conceptos/5", typeof(ZaldeVel.Controllers.ConceptosController), "GetConcepto")]
+	[InlineData("/api/AsientosEjercicioContable/5", typeof(ZaldeVel.Controllers.AsientosEjercicioContableController), "GetAsientosEjercicioContable")]
+	[InlineData("/api/Asientos_cuentas_contables/Exist?id=A", typeof(ZaldeVel.Controllers.Asientos_cuentas_contablesController), "Exist")]
+	[InlineData("/api/Conceptos/count", typeof(BasesControladors<ConceptosDto, ZaldeVel.DataModels.Conceptos>), "Count")]
+	public async Task A_controllers_own_action_wins_its_path_over_the_bases(string ruta, Type declarada, string accion)
+	{
+		using var app = new WebApplicationFactory<Program>();
+		var contexto = await app.Server.SendAsync(c => { c.Request.Method = "GET"; c.Request.Path = ruta.Split('?')[0]; c.Request.QueryString = new QueryString(ruta.Contains('?') ? ruta[ruta.IndexOf('?')..] : ""); });
+		var metodo = contexto.GetEndpoint()?.Metadata.GetMetadata<ControllerActionDescriptor>()?.MethodInfo;
+		Assert.Equal((declarada, accion), (metodo?.DeclaringType, metodo?.Name));
+	}
+
 	[Fact]
 	public void A_full_lot_brings_its_children_into_a_new_lot_but_not_into_a_loaded_one()
 	{

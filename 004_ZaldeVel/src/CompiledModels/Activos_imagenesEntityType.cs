@@ -92,7 +92,7 @@ namespace ZaldeVel.CompiledModels {
 				typeof(Activos),
 				propertyInfo: typeof(Activos_imagenes).GetProperty("ActivoNavigation", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
 				fieldInfo: typeof(Activos_imagenes).GetField("<ActivoNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
-				eagerLoaded: true);
+				eagerLoaded: false);
 	
 			var Activos_imagenes0 = principalEntityType.AddNavigation("Activos_imagenes",
 				runtimeForeignKey,
@@ -100,7 +100,7 @@ namespace ZaldeVel.CompiledModels {
 				typeof(ICollection<Activos_imagenes>),
 				propertyInfo: typeof(Activos).GetProperty("Activos_imagenes", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
 				fieldInfo: typeof(Activos).GetField("<Activos_imagenes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance),
-				eagerLoaded: true);
+				eagerLoaded: false);
 	
 			runtimeForeignKey.AddAnnotation("Relational:Name", @"FK_Activos_imagenes_Activos");
 			return runtimeForeignKey;

@@ -331,25 +331,23 @@ namespace ZaldeVel.CompiledModels
                 required: false,
                 requiredDependent: false);
 
-            // Eager loaded, so every query for lots also brings in their warehouse unless eager
-            // loading is ignored for that query.
+            // Reference to the warehouse, loaded when a query includes it.
             var almacenNavigation = declaringEntityType.AddNavigation("AlmacenNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(Almacenes),
                 propertyInfo: typeof(Alb_compra_lineas_lotes).GetProperty("AlmacenNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Alb_compra_lineas_lotes).GetField("<AlmacenNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // Inverse collection on Almacenes, also eager loaded. Loading a warehouse pulls in all
-            // its lots.
+            // Inverse collection on Almacenes.
             var alb_compra_lineas_lotes = principalEntityType.AddNavigation("Alb_compra_lineas_lotes",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Alb_compra_lineas_lotes>),
                 propertyInfo: typeof(Almacenes).GetProperty("Alb_compra_lineas_lotes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Almacenes).GetField("<Alb_compra_lineas_lotes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
                 
             // Must equal the constraint name in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Alb_compra_lineas_lotes_Almacenes");
@@ -368,24 +366,23 @@ namespace ZaldeVel.CompiledModels
                 unique: false,
                 required: true);
 
-            // Eager loaded reference to the owning delivery line.
+            // Reference to the owning delivery line.
             var fk_Id_lineaNavigation = declaringEntityType.AddNavigation("fk_Id_lineaNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(Alb_compra_lineas),
                 propertyInfo: typeof(Alb_compra_lineas_lotes).GetProperty("fk_Id_lineaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Alb_compra_lineas_lotes).GetField("<fk_Id_lineaNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // Inverse collection on Alb_compra_lineas, eager loaded. Loading a line brings all its
-            // lots with it.
+            // Inverse collection on Alb_compra_lineas.
             var alb_compra_lineas_lotes = principalEntityType.AddNavigation("Alb_compra_lineas_lotes",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Alb_compra_lineas_lotes>),
                 propertyInfo: typeof(Alb_compra_lineas).GetProperty("Alb_compra_lineas_lotes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Alb_compra_lineas).GetField("<Alb_compra_lineas_lotes>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
                 
             // Must equal the constraint name in the database.
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Alb_compra_lineas_lotes_Alb_compra_lineas");

@@ -110,15 +110,14 @@ namespace ZaldeVel.CompiledModels
                 required: true,
                 ownership: false);
 
-            // Both ends are eager-loaded, so every query on kits also pulls the component article,
-            // and loading an article pulls its kit rows.
+            // Neither end is loaded unless a query includes it.
             var Articulo_hijoNavigation = declaringEntityType.AddNavigation("Articulo_hijoNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(Articulos),
                 propertyInfo: typeof(Articulos_kits).GetProperty("Articulo_hijoNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Articulos_kits).GetField("<Articulo_hijoNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var Articulos_kitsArticulo_hijoNavigation = principalEntityType.AddNavigation("Articulos_kitsArticulo_hijoNavigation",
                 runtimeForeignKey,
@@ -126,7 +125,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<Articulos_kits>),
                 propertyInfo: typeof(Articulos).GetProperty("Articulos_kitsArticulo_hijoNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Articulos).GetField("<Articulos_kitsArticulo_hijoNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The constraint name must match the database's existing foreign key so that
             // migrations and error messages refer to the same object.
@@ -151,7 +150,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(Articulos),
                 propertyInfo: typeof(Articulos_kits).GetProperty("Articulo_kitNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Articulos_kits).GetField("<Articulo_kitNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var Articulos_kitsArticulo_kitNavigation = principalEntityType.AddNavigation("Articulos_kitsArticulo_kitNavigation",
                 runtimeForeignKey,
@@ -159,7 +158,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<Articulos_kits>),
                 propertyInfo: typeof(Articulos).GetProperty("Articulos_kitsArticulo_kitNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Articulos).GetField("<Articulos_kitsArticulo_kitNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The kit side uses the shorter constraint name, so the two links to the article table
             // are told apart only by these names.

@@ -226,15 +226,14 @@ namespace ZaldeVel.CompiledModels
                 deleteBehavior: DeleteBehavior.NoAction,
                 required: true);
 
-            // Because eagerLoaded is true, the VAT row is loaded with every query of a breakdown
-            // line, without an explicit Include.
+            // The VAT row is loaded when a query of breakdown lines includes it.
             var Codigo_ivaNavigation = declaringEntityType.AddNavigation("Codigo_ivaNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(global::ZaldeVel.DataModels.Ivas),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta_ivas).GetProperty("Codigo_ivaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta_ivas).GetField("<Codigo_ivaNavigation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
             // This is the inverse collection on Ivas, and it shares the same foreign key, so both
             // ends stay in step when tracked.
             var Contratos_venta_ivas = principalEntityType.AddNavigation("Contratos_venta_ivas",
@@ -243,7 +242,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<global::ZaldeVel.DataModels.Contratos_venta_ivas>),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Ivas).GetProperty("Contratos_venta_ivas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Ivas).GetField("<Contratos_venta_ivas>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // This fixes the constraint name, so it does not change if the navigation or the types
             // are renamed.
@@ -266,23 +265,22 @@ namespace ZaldeVel.CompiledModels
                 deleteBehavior: DeleteBehavior.Cascade,
                 required: true);
 
-            // Because eagerLoaded is true, the parent contract comes back with each line. The
-            // contract's collection of lines is also eager, so a query on either side pulls in the
-            // other.
+            // The parent contract and the contract's collection of lines are loaded when a query
+            // includes them.
             var Contratos_venta = declaringEntityType.AddNavigation("Contratos_venta",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(global::ZaldeVel.DataModels.Contratos_venta),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta_ivas).GetProperty("Contratos_venta", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta_ivas).GetField("<Contratos_venta>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
             var Contratos_venta_ivas = principalEntityType.AddNavigation("Contratos_venta_ivas",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<global::ZaldeVel.DataModels.Contratos_venta_ivas>),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta).GetProperty("Contratos_venta_ivas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Contratos_venta).GetField("<Contratos_venta_ivas>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Contratos_venta_ivas_Contratos_venta");
             return runtimeForeignKey;

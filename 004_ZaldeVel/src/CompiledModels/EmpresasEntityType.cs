@@ -695,27 +695,23 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict);
 
-            // eagerLoaded true makes this reference load automatically with every Empresas query,
-            // unless the query calls IgnoreAutoIncludes. All six references are loaded this way,
-            // so each company query joins six tables.
+            // None of the six references is loaded unless a query includes it.
             var codigo_comarcaNavigation = declaringEntityType.AddNavigation("Codigo_comarcaNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(ZaldeVel.DataModels.Comarcas),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Codigo_comarcaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Codigo_comarcaNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // The inverse collection on Comarcas is also auto-loaded. Loading a comarca therefore
-            // pulls in all its companies. With both sides eager, Entity Framework stops at the
-            // cycle rather than recursing.
+            // The inverse collection on Comarcas.
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Comarcas).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Comarcas).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The constraint name must equal the one in the database. The casing differs between
             // the foreign keys and is kept as it stands in the schema.
@@ -735,23 +731,23 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict);
 
-            // Auto-loaded reference to the municipality.
+            // Reference to the municipality.
             var codigo_municipioNavigation = declaringEntityType.AddNavigation("Codigo_municipioNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(ZaldeVel.DataModels.Municipios),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Codigo_municipioNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Codigo_municipioNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // Auto-loaded inverse collection on Municipios.
+            // Inverse collection on Municipios.
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Municipios).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Municipios).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Empresas_Municipios");
 
@@ -775,16 +771,16 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.Paises),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Codigo_paisNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Codigo_paisNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // Auto-loaded inverse collection on Paises.
+            // Inverse collection on Paises.
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Paises).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Paises).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Empresas_paises");
 
@@ -808,7 +804,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.Provincias),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Codigo_provinciaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Codigo_provinciaNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
@@ -816,7 +812,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Provincias).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Provincias).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Empresas_provincias");
 
@@ -840,7 +836,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.Cuentas_banco_empresa),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Fk_cuenta_banco_empresaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Fk_cuenta_banco_empresaNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
@@ -848,7 +844,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Cuentas_banco_empresa).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Cuentas_banco_empresa).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The lowercase "empresas" in this constraint name is intentional. It must match the
             // database exactly.
@@ -874,7 +870,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.vias_publicas),
                 propertyInfo: typeof(ZaldeVel.DataModels.Empresas).GetProperty("Via_publicaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Empresas).GetField("<Via_publicaNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var empresas = principalEntityType.AddNavigation("Empresas",
                 runtimeForeignKey,
@@ -882,7 +878,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<ZaldeVel.DataModels.Empresas>),
                 propertyInfo: typeof(ZaldeVel.DataModels.vias_publicas).GetProperty("Empresas", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.vias_publicas).GetField("<Empresas>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Empresas_vias_publicas");
 

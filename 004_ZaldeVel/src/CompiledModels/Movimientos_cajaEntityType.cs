@@ -246,15 +246,14 @@ namespace ZaldeVel.CompiledModels
                 deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull,
                 unique: false);
 
-            // The eager-loaded flag makes queries include the account with every movement unless
-            // AutoInclude is turned off, which can enlarge result sets.
+            // The account is loaded when a query of movements includes it.
             var asientos_cuentas_contables = declaringEntityType.AddNavigation("Fk_cc_contrapartida_contableNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(ZaldeVel.DataModels.Asientos_cuentas_contables),
                 propertyInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetProperty("Fk_cc_contrapartida_contableNavigation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetField("<Fk_cc_contrapartida_contableNavigation>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
     
             // Inverse collection on the account; the same foreign key object joins both
             // navigations, so changing either side keeps the other in step after change detection
@@ -265,7 +264,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(System.Collections.Generic.ICollection<ZaldeVel.DataModels.Movimientos_caja>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Asientos_cuentas_contables).GetProperty("Movimientos_caja", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Asientos_cuentas_contables).GetField("<Movimientos_caja>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The name must match the constraint in the database for migrations to stay
             // consistent.
@@ -292,7 +291,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.Cierres_caja),
                 propertyInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetProperty("Fk_cierre_cajaNavigation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetField("<Fk_cierre_cajaNavigation>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
     
             var movimientos_caja = principalEntityType.AddNavigation("Movimientos_caja",
                 runtimeForeignKey,
@@ -300,7 +299,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(System.Collections.Generic.ICollection<ZaldeVel.DataModels.Movimientos_caja>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Cierres_caja).GetProperty("Movimientos_caja", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Cierres_caja).GetField("<Movimientos_caja>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Movimientos_caja_Cierres_caja");
 
@@ -325,7 +324,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ZaldeVel.DataModels.Formas_de_pago),
                 propertyInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetProperty("Fk_forma_pagoNavigation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetField("<Fk_forma_pagoNavigation>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
     
             var movimientos_caja = principalEntityType.AddNavigation("Movimientos_caja",
                 runtimeForeignKey,
@@ -333,7 +332,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(System.Collections.Generic.ICollection<ZaldeVel.DataModels.Movimientos_caja>),
                 propertyInfo: typeof(ZaldeVel.DataModels.Formas_de_pago).GetProperty("Movimientos_caja", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Formas_de_pago).GetField("<Movimientos_caja>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Movimientos_caja_Formas_de_pago");
 
@@ -353,15 +352,14 @@ namespace ZaldeVel.CompiledModels
                 deleteBehavior: Microsoft.EntityFrameworkCore.DeleteBehavior.ClientSetNull,
                 unique: false);
 
-            // Both navigations are eager-loaded, so loading a due-date record also brings in its
-            // movements, and each movement brings in its due-date record.
+            // Neither navigation is loaded unless a query includes it.
             var cartera_Vencimientos = declaringEntityType.AddNavigation("Fk_vencimientoNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(ZaldeVel.DataModels.cartera_vencimientos),
                 propertyInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetProperty("Fk_vencimientoNavigation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.Movimientos_caja).GetField("<Fk_vencimientoNavigation>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
     
             var movimientos_caja = principalEntityType.AddNavigation("Movimientos_caja",
                 runtimeForeignKey,
@@ -369,7 +367,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(System.Collections.Generic.ICollection<ZaldeVel.DataModels.Movimientos_caja>),
                 propertyInfo: typeof(ZaldeVel.DataModels.cartera_vencimientos).GetProperty("Movimientos_caja", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(ZaldeVel.DataModels.cartera_vencimientos).GetField("<Movimientos_caja>k__BackingField", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Movimientos_caja_cartera_vencimientos");
 

@@ -222,7 +222,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(global::ZaldeVel.DataModels.Operaciones_grupos),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Operaciones).GetProperty("Fk_grupo_operacionNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Operaciones).GetField("<Fk_grupo_operacionNavigation>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // Inverse side of the same relationship: each operation group exposes its operations
             // as a collection. Both navigations share runtimeForeignKey, so they must stay
@@ -233,7 +233,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(global::System.Collections.Generic.ICollection<global::ZaldeVel.DataModels.Operaciones>),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Operaciones_grupos).GetProperty("Operaciones", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Operaciones_grupos).GetField("<Operaciones>k__BackingField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // This name must match the constraint in the database, since relational operations
             // that address the constraint use it.

@@ -97,24 +97,23 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Restrict);
 
-            // Eager loading pulls in the article group every time a link row is queried.
+            // The article group is loaded when a query of link rows includes it.
             var fk_grupo_articuloNavigation = declaringEntityType.AddNavigation("Fk_grupo_articuloNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(Articulos_grupos),
                 propertyInfo: typeof(Personas_grupos_articulos).GetProperty("Fk_grupo_articuloNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Personas_grupos_articulos).GetField("<Fk_grupo_articuloNavigation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // The inverse collection on Articulos_grupos is also eager loaded, so loading a group
-            // brings all of its member links.
+            // The inverse collection on Articulos_grupos.
             var personas_grupos_articulos = principalEntityType.AddNavigation("Personas_grupos_articulos",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Personas_grupos_articulos>),
                 propertyInfo: typeof(Articulos_grupos).GetProperty("Personas_grupos_articulos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Articulos_grupos).GetField("<Personas_grupos_articulos>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // This name must match the constraint in the database for migrations and error
             // messages to line up.
@@ -139,17 +138,16 @@ namespace ZaldeVel.CompiledModels
                 typeof(Personas),
                 propertyInfo: typeof(Personas_grupos_articulos).GetProperty("Fk_personaNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Personas_grupos_articulos).GetField("<Fk_personaNavigation>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // With both sides eager loaded, loading a member brings its links, and each link
-            // brings its group.
+            // Neither side is loaded unless a query includes it.
             var personas_grupos_articulos = principalEntityType.AddNavigation("Personas_grupos_articulos",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(ICollection<Personas_grupos_articulos>),
                 propertyInfo: typeof(Personas).GetProperty("Personas_grupos_articulos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Personas).GetField("<Personas_grupos_articulos>k__BackingField", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             runtimeForeignKey.AddAnnotation("Relational:Name", "FK_Personas_grupos_articulos_Personas");
             return runtimeForeignKey;

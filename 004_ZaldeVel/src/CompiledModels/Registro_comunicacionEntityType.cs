@@ -412,26 +412,24 @@ namespace ZaldeVel.CompiledModels
                 unique: false,
                 ownership: false);
 
-            // Dependent-side reference from an entry to its Personas row. eagerLoaded is true, so
-            // queries on entries also load the linked person.
+            // Dependent-side reference from an entry to its Personas row, loaded when a query
+            // includes it.
             var fk_personaNavigation = declaringEntityType.AddNavigation("Fk_personaNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(global::ZaldeVel.DataModels.Personas),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Registro_comunicacion).GetProperty("Fk_personaNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Registro_comunicacion).GetField("<Fk_personaNavigation>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
-            // Inverse collection on Personas. Because it is also eagerLoaded, loading a person
-            // brings every entry of that person, which can grow large for people with many
-            // communications.
+            // Inverse collection on Personas.
             var registro_comunicacion = principalEntityType.AddNavigation("Registro_comunicacion",
                 runtimeForeignKey,
                 onDependent: false,
                 typeof(global::System.Collections.Generic.ICollection<global::ZaldeVel.DataModels.Registro_comunicacion>),
                 propertyInfo: typeof(global::ZaldeVel.DataModels.Personas).GetProperty("Registro_comunicacion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(global::ZaldeVel.DataModels.Personas).GetField("<Registro_comunicacion>k__BackingField", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The constraint name must match the one in the database for migrations that drop or
             // rebuild it.

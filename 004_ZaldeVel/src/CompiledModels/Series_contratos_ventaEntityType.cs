@@ -126,8 +126,8 @@ namespace ZaldeVel.CompiledModels
                 deleteBehavior: DeleteBehavior.SetNull,
                 required: false);
 
-            // Eager loading means every query for a series also loads its usual company, and every
-            // company query loads its series, unless the query opts out.
+            // The usual company of a series, and a company's series, are loaded when a query
+            // includes them.
             var lineas_devol_venta = declaringEntityType.AddNavigation("Fk_empresa_habitualNavigation",
                 runtimeForeignKey,
                 onDependent: true,
@@ -136,7 +136,7 @@ namespace ZaldeVel.CompiledModels
                     "Fk_empresa_habitualNavigation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Series_contratos_venta).GetField(
                     "<Fk_empresa_habitualNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var lineas_devol_venta0 = principalEntityType.AddNavigation("Series_contratos_venta",
                 runtimeForeignKey,
@@ -146,7 +146,7 @@ namespace ZaldeVel.CompiledModels
                     "Series_contratos_venta", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
                 fieldInfo: typeof(Empresas).GetField(
                     "<Series_contratos_venta>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // This name has to match the foreign key constraint in the database, or migrations and
             // error mapping will refer to a constraint that does not exist.

@@ -174,15 +174,15 @@ namespace ZaldeVel.CompiledModels
                 requiredDependent: false,
                 ownership: false);
 
-            // Both sides are marked eagerLoaded, so every query for a series also loads its usual
-            // company and every company loads its series collection without an explicit Include.
+            // The usual company of a series, and a company's series, are loaded when a query
+            // includes them.
             var fk_empresa_habitualNavigation = declaringEntityType.AddNavigation("Fk_empresa_habitualNavigation",
                 runtimeForeignKey,
                 onDependent: true,
                 typeof(Empresas),
                 propertyInfo: typeof(Series_facturas_venta_simpl).GetProperty("Fk_empresa_habitualNavigation", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
                 fieldInfo: typeof(Series_facturas_venta_simpl).GetField("<Fk_empresa_habitualNavigation>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             var series_facturas_venta_simpl = principalEntityType.AddNavigation("Series_facturas_venta_simpl",
                 runtimeForeignKey,
@@ -190,7 +190,7 @@ namespace ZaldeVel.CompiledModels
                 typeof(ICollection<Series_facturas_venta_simpl>),
                 propertyInfo: typeof(Empresas).GetProperty("Series_facturas_venta_simpl", BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.Instance),
                 fieldInfo: typeof(Empresas).GetField("<Series_facturas_venta_simpl>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
-                eagerLoaded: true);
+                eagerLoaded: false);
 
             // The constraint name must match the existing database constraint for migrations and
             // error messages to line up.

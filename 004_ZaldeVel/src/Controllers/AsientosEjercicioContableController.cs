@@ -18,7 +18,7 @@ namespace ZaldeVel.Controllers
     public class AsientosEjercicioContableController(SolrelorDbContext context, IMapper mapper) : bases.BasesControladors<BelteFen.Asientos_ejercicio_contableDto, DataModels.Asientos_ejercicio_contable>(context, mapper, "Asientos_ejercicio_contable")
     {
         //GET: api/[controller]/id
-        [HttpGet("{codigo}")]
+        [HttpGet("{codigo:int}")]
         public async Task<ActionResult<BelteFen.Asientos_ejercicio_contableDto>> GetAsientosEjercicioContable(short codigo)
         {
             // A null connection yields 400 rather than an exception.

@@ -75,7 +75,7 @@ namespace ZaldeVel.Controllers
         /// <summary>
         /// Obtener si existe un registro en la tabla sin tener que traer todo el objeto, a partir de su código
         /// </summary>
-        [HttpGet("Exist")]
+        [HttpGet("Exist", Order = -1)]
         [ProducesResponseType(typeof(bool), 200)]
         [ProducesResponseType(404)]
         public async Task<ActionResult<bool>> Exist([FromQuery] string id)

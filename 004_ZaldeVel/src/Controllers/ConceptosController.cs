@@ -20,7 +20,7 @@ namespace ZaldeVel.Controllers
         /// <summary>
         /// Codigo is Int16, so the route value must fit -32768 to 32767.
         /// </summary>
-        [HttpGet("{codigo}")]
+        [HttpGet("{codigo:int}")]
         public async Task<ActionResult<ConceptosDto>> GetConcepto(Int16 codigo)
         {
             if (feq == null ) { return BadRequest(); }

@@ -37,6 +37,17 @@ namespace ZalteLix.Configurations
 
             CreateMap<AlbaranesVentaLineas, AlbaranesVentaLineasDto>().ReverseMap();
 
+            CreateMap<AlbaranesVenta, AlbaranesVentaDto>();
+            CreateMap<FacturasVentaLineasShort, FacturasVentaLineasShortDto>();
+            CreateMap<PedidosVentaLineas, PedidosVentaLineasDto>();
+            CreateMap<PedidosVentaLineasZonasReparto, PedidosVentaLineasZonasRepartoDto>();
+            CreateMap<V_AlbaranesVenta, V_AlbaranesVentaDto>();
+            CreateMap<V_AlbaranesVentaLineas, V_AlbaranesVentaLineasDto>();
+            CreateMap<V_AlbVentaLineasLotes, V_AlbVentaLineasLotesDto>();
+            CreateMap<V_PedidosVentaEstadoProduccion, V_PedidosVentaEstadoProduccionDto>();
+            CreateMap<V_PedVentaDatosExpedicion, V_PedVentaDatosExpedicionDto>();
+            CreateMap<Ivas, IvasDto>();
+
             CreateMap<Asientos_cuentas_contablesDTO, Asientos_cuentas_contables>().ReverseMap();
             CreateMap<Asientos_cuentas_contablesDto, Asientos_cuentas_contables>().ReverseMap();
 
