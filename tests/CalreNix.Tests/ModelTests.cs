@@ -72,6 +72,52 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void The_sets_whose_columns_the_first_commit_names_are_read_from_their_tables_with_them()
+        {
+            // Set.Column: one column of each, as the first commit's SQL, update steps or view fragments name it.
+            string[] columnas =
+            {
+                "A_AlbLiqLinGrupLiquidados.Numero", "Art_almazara.Codigo", "Art_bodega.Codigo", "Art_fruta_dulce.Codigo", "Art_fruta_seca.Codigo", "Art_huerta.Codigo",
+                "Art_suministros.Codigo", "Com_autonomas.Descripcion", "Expediente_tarea_seccion_especifica.Fk_expediente_seccion", "FT_articulo_foto_NP.Fk_documentacion",
+                "FT_articulos_identificadores.Fk_com_on", "FT_identificadores.Descripcion", "FacturasVentaIvas.Valor_iva", "Movimientos_temporales.Usuario",
+                "Op_operaciones.Fecha_cerrada", "Op_operaciones_comp.Cantidad_real", "Op_operaciones_maquinas.Fk_maquina", "Op_operaciones_registro.Fk_operario",
+                "Palets.Fk_cierre", "Palets_lineas.Fk_palet", "Plantilla_parametros_liq_valor.Valor_parametro_hasta", "Precios_campañas_lineas.Rendimiento_medio",
+                "Representantes.Representante", "V_AlbLiq.Id_filtro", "V_AlbLiqLinParam.Parametro", "V_AlbLiqLinParamFijosPorColumnas.Podrido", "V_AlbLiqLinPart.Particion",
+                "V_AlbVentaEstados.Importe_total_pendiente", "V_PresVentaEstados.AsociadoParcial", "V_ContratosVentaEstados.Codigo_persona",
+                "V_ArticulosOtrosImpuestos.Codigo_impuesto", "V_ArticulosSoloNombre.Descripcion", "V_Calidad.id", "V_Declaracio_resum_collita.Total_kg_entrats_moli",
+                "V_estoc_sellos.eti_origen_hasta", "V_MO30_agrup_campanya.Productores_declarados", "V_OpComponentes.Fk_articulo_componente", "V_OpOperacionesEstado.Id_auxiliar",
+                "V_PersonaSocio.Fecha_alta", "V_PersonasCuentas.Codigo_persona", "V_PersonasTarjetas.Numero_tarjeta", "V_PersonasGrupos.Codigo_grupo",
+                "V_FacturasSimplCabecera.Terminal", "V_FacturasSimplLineas.Km0", "V_AlbaranesVentaLineasPrecio.SerieFactura"
+            };
+            using (var db = new Entities(ConnectionString))
+            {
+                foreach (string[] partes in columnas.Select(x => x.Split('.')))
+                {
+                    string sql = ((ObjectQuery)typeof(Entities).GetProperty(partes[0]).GetValue(db, null)).ToTraceString();
+                    Assert.Contains("[Extent1].[" + partes[1] + "]", sql);
+                    Assert.Contains("FROM [dbo].[" + partes[0] + "] AS [Extent1]", sql);
+                }
+            }
+        }
+
+        [Fact]
+        public void Temporary_movements_pallets_and_file_sections_belong_to_their_centre_company_and_task()
+        {
+            using (var db = new Entities(ConnectionString))
+            {
+                Assert.Contains("ON [Extent1].[Codigo] = [Extent2].[Fk_centro]", db.Centros.Include("Movimientos_temporales").ToTraceString());
+                Assert.Contains("ON [Extent1].[Codigo] = [Extent2].[Fk_centro]", db.Centros.Include("Palets").ToTraceString());
+                Assert.Contains("ON [Extent1].[Codigo] = [Extent2].[Fk_empresa]", db.Empresas.Include("Palets").ToTraceString());
+                Assert.Contains("ON [Extent1].[Id] = [Extent2].[Fk_expediente_tarea]", db.Expediente_tarea.Include("Expediente_tarea_seccion_especifica").ToTraceString());
+            }
+            var movimiento = new Movimientos_temporales();
+            new Centro { Codigo = 4 }.Movimientos_temporales.Add(movimiento);
+            var palet = new Palet { Centro = new Centro { Codigo = 5 }, Empresa = new Empresa { Codigo = 6 } };
+            var seccion = new Expediente_tarea_seccion_especifica { Expediente_tarea = new Expediente_tarea { Id = 7 } };
+            Assert.Equal(new object[] { 4, 5, 6, 7L }, new object[] { movimiento.Fk_centro, palet.Fk_centro, palet.Fk_empresa, seccion.Fk_expediente_tarea });
+        }
+
+        [Fact]
         public void A_tracked_entity_records_its_changes()
         {
             var opcion = new Accion_opciones { Id = 1, Descripcion = "Sí", Fk_accion = 3 };

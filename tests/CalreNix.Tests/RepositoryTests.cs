@@ -194,6 +194,44 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void Refreshing_the_temporary_stock_replaces_the_users_movements_of_the_document_type_by_the_rows_sent()
+        {
+            var conexion = new Grabadora();
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+            var fila = new Movimientos_temporales { Id = Guid.NewGuid(), SerieTipoDoc = "AV", Usuario = "ana", Articulo = "ACE1", Almacen = "DEP2", Lote = "L-24", Cantidad = 3.5m, Fk_centro = 2 };
+
+            ObjGlobal respuesta = servicio.RefrescaEstocTemporal("AV", "ana", new List<Movimientos_temporales> { fila });
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.Equal(new object[] { "AV", "ana" }, conexion.Parametros[0].Select(x => x.Value));
+            Assert.StartsWith("insert [dbo].[Movimientos_temporales]", conexion.Consultas[1]);
+            var valores = conexion.Parametros[1].Select(x => x.Value).ToList();
+            Assert.Contains(fila.Id, valores);
+            Assert.Contains("ana", valores);
+            Assert.Contains("L-24", valores);
+            Assert.Contains(3.5m, valores);
+            Assert.Contains(2, valores);
+        }
+
+        [Fact]
+        public void A_new_pallet_sent_to_the_service_is_inserted_with_its_code_and_company()
+        {
+            var conexion = new Grabadora();
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+            var palet = new Palet { SSCC = "384123450000000017", Fk_articulo = "ACE1", Cantidad = 40m, Fk_empresa = 3 };
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.Update_Lista_Palets, new ObjGlobal(new List<Palet> { palet }));
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Assert.StartsWith("insert [dbo].[Palets]", conexion.Consultas.Single());
+            var valores = conexion.Parametros.Single().Select(x => x.Value).ToList();
+            Assert.Contains("384123450000000017", valores);
+            Assert.Contains(40m, valores);
+            Assert.Contains(3, valores);
+        }
+
+        [Fact]
         public void The_next_journal_entry_number_of_a_company_is_not_looked_for_in_a_financial_year_of_its_code()
         {
             var conexion = new Grabadora { Responde = x => x.Contains("[Asientos_ejercicio_contable]") ? 50 : 41 };

@@ -8,5 +8,11 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     public partial class Art_bodega : SelfTrackingEntityBase
     {
+        #region Primitive Properties
+
+        [DataMember]
+        public string Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private string _codigo;
+        #endregion
     }
 }

@@ -8,5 +8,848 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     public partial class V_PersonasGrupos : SelfTrackingEntityBase
     {
+        #region Primitive Properties
+
+        [DataMember]
+        public int Codigo_grupo { get { return _codigo_grupo; } set { if (_codigo_grupo != value) { CheckKeyChange("Codigo_grupo"); _codigo_grupo = value; OnPropertyChanged("Codigo_grupo"); } } }
+        private int _codigo_grupo;
+        [DataMember]
+        public string Desc_grupo { get { return _desc_grupo; } set { if (_desc_grupo != value) { _desc_grupo = value; OnPropertyChanged("Desc_grupo"); } } }
+        private string _desc_grupo;
+        [DataMember]
+        public string Codigo { get { return _codigo; } set { if (_codigo != value) { CheckKeyChange("Codigo"); _codigo = value; OnPropertyChanged("Codigo"); } } }
+        private string _codigo;
+        [DataMember]
+        public string NombreCompleto { get { return _nombreCompleto; } set { if (_nombreCompleto != value) { _nombreCompleto = value; OnPropertyChanged("NombreCompleto"); } } }
+        private string _nombreCompleto;
+        [DataMember]
+        public string Razon_social { get { return _razon_social; } set { if (_razon_social != value) { _razon_social = value; OnPropertyChanged("Razon_social"); } } }
+        private string _razon_social;
+        [DataMember]
+        public bool? Persona_juridica { get { return _persona_juridica; } set { if (_persona_juridica != value) { _persona_juridica = value; OnPropertyChanged("Persona_juridica"); } } }
+        private bool? _persona_juridica;
+        [DataMember]
+        public bool? Socio { get { return _socio; } set { if (_socio != value) { _socio = value; OnPropertyChanged("Socio"); } } }
+        private bool? _socio;
+        [DataMember]
+        public bool? Tercero { get { return _tercero; } set { if (_tercero != value) { _tercero = value; OnPropertyChanged("Tercero"); } } }
+        private bool? _tercero;
+        [DataMember]
+        public bool? Cliente { get { return _cliente; } set { if (_cliente != value) { _cliente = value; OnPropertyChanged("Cliente"); } } }
+        private bool? _cliente;
+        [DataMember]
+        public bool? Proveedor { get { return _proveedor; } set { if (_proveedor != value) { _proveedor = value; OnPropertyChanged("Proveedor"); } } }
+        private bool? _proveedor;
+        [DataMember]
+        public bool? Es_acreedor { get { return _es_acreedor; } set { if (_es_acreedor != value) { _es_acreedor = value; OnPropertyChanged("Es_acreedor"); } } }
+        private bool? _es_acreedor;
+        [DataMember]
+        public bool? Transportista { get { return _transportista; } set { if (_transportista != value) { _transportista = value; OnPropertyChanged("Transportista"); } } }
+        private bool? _transportista;
+        [DataMember]
+        public bool? Representante { get { return _representante; } set { if (_representante != value) { _representante = value; OnPropertyChanged("Representante"); } } }
+        private bool? _representante;
+        [DataMember]
+        public bool? Cliente_seccion_credito { get { return _cliente_seccion_credito; } set { if (_cliente_seccion_credito != value) { _cliente_seccion_credito = value; OnPropertyChanged("Cliente_seccion_credito"); } } }
+        private bool? _cliente_seccion_credito;
+        [DataMember]
+        public bool? Solsavik { get { return _solsavik; } set { if (_solsavik != value) { _solsavik = value; OnPropertyChanged("Solsavik"); } } }
+        private bool? _solsavik;
+        [DataMember]
+        public string Nombre { get { return _nombre; } set { if (_nombre != value) { _nombre = value; OnPropertyChanged("Nombre"); } } }
+        private string _nombre;
+        [DataMember]
+        public string Apellido1 { get { return _apellido1; } set { if (_apellido1 != value) { _apellido1 = value; OnPropertyChanged("Apellido1"); } } }
+        private string _apellido1;
+        [DataMember]
+        public string Apellido2 { get { return _apellido2; } set { if (_apellido2 != value) { _apellido2 = value; OnPropertyChanged("Apellido2"); } } }
+        private string _apellido2;
+        [DataMember]
+        public string Tipo_identificacion { get { return _tipo_identificacion; } set { if (_tipo_identificacion != value) { _tipo_identificacion = value; OnPropertyChanged("Tipo_identificacion"); } } }
+        private string _tipo_identificacion;
+        [DataMember]
+        public string Identificacion { get { return _identificacion; } set { if (_identificacion != value) { _identificacion = value; OnPropertyChanged("Identificacion"); } } }
+        private string _identificacion;
+        [DataMember]
+        public DateTime? Fecha_alta { get { return _fecha_alta; } set { if (_fecha_alta != value) { _fecha_alta = value; OnPropertyChanged("Fecha_alta"); } } }
+        private DateTime? _fecha_alta;
+        [DataMember]
+        public DateTime? Fecha_modificacion { get { return _fecha_modificacion; } set { if (_fecha_modificacion != value) { _fecha_modificacion = value; OnPropertyChanged("Fecha_modificacion"); } } }
+        private DateTime? _fecha_modificacion;
+        [DataMember]
+        public DateTime? Fecha_baja { get { return _fecha_baja; } set { if (_fecha_baja != value) { _fecha_baja = value; OnPropertyChanged("Fecha_baja"); } } }
+        private DateTime? _fecha_baja;
+        [DataMember]
+        public DateTime? Fecha_nacimiento { get { return _fecha_nacimiento; } set { if (_fecha_nacimiento != value) { _fecha_nacimiento = value; OnPropertyChanged("Fecha_nacimiento"); } } }
+        private DateTime? _fecha_nacimiento;
+        [DataMember]
+        public byte? Estado_codigo { get { return _estado_codigo; } set { if (_estado_codigo != value) { _estado_codigo = value; OnPropertyChanged("Estado_codigo"); } } }
+        private byte? _estado_codigo;
+        [DataMember]
+        public bool? Cliente_generico_tpv { get { return _cliente_generico_tpv; } set { if (_cliente_generico_tpv != value) { _cliente_generico_tpv = value; OnPropertyChanged("Cliente_generico_tpv"); } } }
+        private bool? _cliente_generico_tpv;
+        [DataMember]
+        public string Estado_descripcion { get { return _estado_descripcion; } set { if (_estado_descripcion != value) { _estado_descripcion = value; OnPropertyChanged("Estado_descripcion"); } } }
+        private string _estado_descripcion;
+        [DataMember]
+        public byte? Estado_civil_codigo { get { return _estado_civil_codigo; } set { if (_estado_civil_codigo != value) { _estado_civil_codigo = value; OnPropertyChanged("Estado_civil_codigo"); } } }
+        private byte? _estado_civil_codigo;
+        [DataMember]
+        public string Estado_civil_desc { get { return _estado_civil_desc; } set { if (_estado_civil_desc != value) { _estado_civil_desc = value; OnPropertyChanged("Estado_civil_desc"); } } }
+        private string _estado_civil_desc;
+        [DataMember]
+        public byte? Sexo_codigo { get { return _sexo_codigo; } set { if (_sexo_codigo != value) { _sexo_codigo = value; OnPropertyChanged("Sexo_codigo"); } } }
+        private byte? _sexo_codigo;
+        [DataMember]
+        public byte? Hijos { get { return _hijos; } set { if (_hijos != value) { _hijos = value; OnPropertyChanged("Hijos"); } } }
+        private byte? _hijos;
+        [DataMember]
+        public string Telefono_particular { get { return _telefono_particular; } set { if (_telefono_particular != value) { _telefono_particular = value; OnPropertyChanged("Telefono_particular"); } } }
+        private string _telefono_particular;
+        [DataMember]
+        public string Telefono_trabajo { get { return _telefono_trabajo; } set { if (_telefono_trabajo != value) { _telefono_trabajo = value; OnPropertyChanged("Telefono_trabajo"); } } }
+        private string _telefono_trabajo;
+        [DataMember]
+        public string Movil { get { return _movil; } set { if (_movil != value) { _movil = value; OnPropertyChanged("Movil"); } } }
+        private string _movil;
+        [DataMember]
+        public string Fax { get { return _fax; } set { if (_fax != value) { _fax = value; OnPropertyChanged("Fax"); } } }
+        private string _fax;
+        [DataMember]
+        public string Email1 { get { return _email1; } set { if (_email1 != value) { _email1 = value; OnPropertyChanged("Email1"); } } }
+        private string _email1;
+        [DataMember]
+        public string Email2 { get { return _email2; } set { if (_email2 != value) { _email2 = value; OnPropertyChanged("Email2"); } } }
+        private string _email2;
+        [DataMember]
+        public string Web { get { return _web; } set { if (_web != value) { _web = value; OnPropertyChanged("Web"); } } }
+        private string _web;
+        [DataMember]
+        public string Cuenta_twitter { get { return _cuenta_twitter; } set { if (_cuenta_twitter != value) { _cuenta_twitter = value; OnPropertyChanged("Cuenta_twitter"); } } }
+        private string _cuenta_twitter;
+        [DataMember]
+        public string Cuenta_facebook { get { return _cuenta_facebook; } set { if (_cuenta_facebook != value) { _cuenta_facebook = value; OnPropertyChanged("Cuenta_facebook"); } } }
+        private string _cuenta_facebook;
+        [DataMember]
+        public short? Grupo_iva_emitido { get { return _grupo_iva_emitido; } set { if (_grupo_iva_emitido != value) { _grupo_iva_emitido = value; OnPropertyChanged("Grupo_iva_emitido"); } } }
+        private short? _grupo_iva_emitido;
+        [DataMember]
+        public short? Grupo_iva_recibido { get { return _grupo_iva_recibido; } set { if (_grupo_iva_recibido != value) { _grupo_iva_recibido = value; OnPropertyChanged("Grupo_iva_recibido"); } } }
+        private short? _grupo_iva_recibido;
+        [DataMember]
+        public string Notas { get { return _notas; } set { if (_notas != value) { _notas = value; OnPropertyChanged("Notas"); } } }
+        private string _notas;
+        [DataMember]
+        public long? Cuenta_predeterminada { get { return _cuenta_predeterminada; } set { if (_cuenta_predeterminada != value) { _cuenta_predeterminada = value; OnPropertyChanged("Cuenta_predeterminada"); } } }
+        private long? _cuenta_predeterminada;
+        [DataMember]
+        public byte[] Bloqueo { get { return _bloqueo; } set { if (_bloqueo != value) { _bloqueo = value; OnPropertyChanged("Bloqueo"); } } }
+        private byte[] _bloqueo;
+        [DataMember]
+        public string Codigo_barras { get { return _codigo_barras; } set { if (_codigo_barras != value) { _codigo_barras = value; OnPropertyChanged("Codigo_barras"); } } }
+        private string _codigo_barras;
+        [DataMember]
+        public string Op_agricultura_eco { get { return _op_agricultura_eco; } set { if (_op_agricultura_eco != value) { _op_agricultura_eco = value; OnPropertyChanged("Op_agricultura_eco"); } } }
+        private string _op_agricultura_eco;
+        [DataMember]
+        public short? Divisa { get { return _divisa; } set { if (_divisa != value) { _divisa = value; OnPropertyChanged("Divisa"); } } }
+        private short? _divisa;
+        [DataMember]
+        public string Cuenta_contable_cliente { get { return _cuenta_contable_cliente; } set { if (_cuenta_contable_cliente != value) { _cuenta_contable_cliente = value; OnPropertyChanged("Cuenta_contable_cliente"); } } }
+        private string _cuenta_contable_cliente;
+        [DataMember]
+        public string Cuenta_contable_proveedor { get { return _cuenta_contable_proveedor; } set { if (_cuenta_contable_proveedor != value) { _cuenta_contable_proveedor = value; OnPropertyChanged("Cuenta_contable_proveedor"); } } }
+        private string _cuenta_contable_proveedor;
+        [DataMember]
+        public string Fk_cc_efectos_pendientes_proveedor { get { return _fk_cc_efectos_pendientes_proveedor; } set { if (_fk_cc_efectos_pendientes_proveedor != value) { ChangeTracker.RecordOriginalValue("Fk_cc_efectos_pendientes_proveedor", _fk_cc_efectos_pendientes_proveedor); _fk_cc_efectos_pendientes_proveedor = value; OnPropertyChanged("Fk_cc_efectos_pendientes_proveedor"); } } }
+        private string _fk_cc_efectos_pendientes_proveedor;
+        [DataMember]
+        public string Fk_cc_efectos_pendientes_cliente { get { return _fk_cc_efectos_pendientes_cliente; } set { if (_fk_cc_efectos_pendientes_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_cc_efectos_pendientes_cliente", _fk_cc_efectos_pendientes_cliente); _fk_cc_efectos_pendientes_cliente = value; OnPropertyChanged("Fk_cc_efectos_pendientes_cliente"); } } }
+        private string _fk_cc_efectos_pendientes_cliente;
+        [DataMember]
+        public byte? Tarifa_habitual { get { return _tarifa_habitual; } set { if (_tarifa_habitual != value) { _tarifa_habitual = value; OnPropertyChanged("Tarifa_habitual"); } } }
+        private byte? _tarifa_habitual;
+        [DataMember]
+        public string Tags { get { return _tags; } set { if (_tags != value) { _tags = value; OnPropertyChanged("Tags"); } } }
+        private string _tags;
+        [DataMember]
+        public short? Fk_grupo_cont_ingresos { get { return _fk_grupo_cont_ingresos; } set { if (_fk_grupo_cont_ingresos != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_cont_ingresos", _fk_grupo_cont_ingresos); _fk_grupo_cont_ingresos = value; OnPropertyChanged("Fk_grupo_cont_ingresos"); } } }
+        private short? _fk_grupo_cont_ingresos;
+        [DataMember]
+        public short? Fk_grupo_cont_gastos { get { return _fk_grupo_cont_gastos; } set { if (_fk_grupo_cont_gastos != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_cont_gastos", _fk_grupo_cont_gastos); _fk_grupo_cont_gastos = value; OnPropertyChanged("Fk_grupo_cont_gastos"); } } }
+        private short? _fk_grupo_cont_gastos;
+        [DataMember]
+        public int? Fk_forma_pago_cliente { get { return _fk_forma_pago_cliente; } set { if (_fk_forma_pago_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_forma_pago_cliente", _fk_forma_pago_cliente); _fk_forma_pago_cliente = value; OnPropertyChanged("Fk_forma_pago_cliente"); } } }
+        private int? _fk_forma_pago_cliente;
+        [DataMember]
+        public int? Fk_forma_pago_proveedor { get { return _fk_forma_pago_proveedor; } set { if (_fk_forma_pago_proveedor != value) { ChangeTracker.RecordOriginalValue("Fk_forma_pago_proveedor", _fk_forma_pago_proveedor); _fk_forma_pago_proveedor = value; OnPropertyChanged("Fk_forma_pago_proveedor"); } } }
+        private int? _fk_forma_pago_proveedor;
+        [DataMember]
+        public string Nuestro_cod_proveedor { get { return _nuestro_cod_proveedor; } set { if (_nuestro_cod_proveedor != value) { _nuestro_cod_proveedor = value; OnPropertyChanged("Nuestro_cod_proveedor"); } } }
+        private string _nuestro_cod_proveedor;
+        [DataMember]
+        public string Nuestro_cod_cliente { get { return _nuestro_cod_cliente; } set { if (_nuestro_cod_cliente != value) { _nuestro_cod_cliente = value; OnPropertyChanged("Nuestro_cod_cliente"); } } }
+        private string _nuestro_cod_cliente;
+        [DataMember]
+        public string Fk_idioma { get { return _fk_idioma; } set { if (_fk_idioma != value) { ChangeTracker.RecordOriginalValue("Fk_idioma", _fk_idioma); _fk_idioma = value; OnPropertyChanged("Fk_idioma"); } } }
+        private string _fk_idioma;
+        [DataMember]
+        public string Fk_incoterm { get { return _fk_incoterm; } set { if (_fk_incoterm != value) { ChangeTracker.RecordOriginalValue("Fk_incoterm", _fk_incoterm); _fk_incoterm = value; OnPropertyChanged("Fk_incoterm"); } } }
+        private string _fk_incoterm;
+        [DataMember]
+        public string Fk_representante1 { get { return _fk_representante1; } set { if (_fk_representante1 != value) { ChangeTracker.RecordOriginalValue("Fk_representante1", _fk_representante1); _fk_representante1 = value; OnPropertyChanged("Fk_representante1"); } } }
+        private string _fk_representante1;
+        [DataMember]
+        public string Fk_representante2 { get { return _fk_representante2; } set { if (_fk_representante2 != value) { ChangeTracker.RecordOriginalValue("Fk_representante2", _fk_representante2); _fk_representante2 = value; OnPropertyChanged("Fk_representante2"); } } }
+        private string _fk_representante2;
+        [DataMember]
+        public decimal? Descuento_pp { get { return _descuento_pp; } set { if (_descuento_pp != value) { _descuento_pp = value; OnPropertyChanged("Descuento_pp"); } } }
+        private decimal? _descuento_pp;
+        [DataMember]
+        public decimal? Descuento_esp { get { return _descuento_esp; } set { if (_descuento_esp != value) { _descuento_esp = value; OnPropertyChanged("Descuento_esp"); } } }
+        private decimal? _descuento_esp;
+        [DataMember]
+        public byte? Regimen_ss_codigo { get { return _regimen_ss_codigo; } set { if (_regimen_ss_codigo != value) { _regimen_ss_codigo = value; OnPropertyChanged("Regimen_ss_codigo"); } } }
+        private byte? _regimen_ss_codigo;
+        [DataMember]
+        public string Regimen_ss { get { return _regimen_ss; } set { if (_regimen_ss != value) { _regimen_ss = value; OnPropertyChanged("Regimen_ss"); } } }
+        private string _regimen_ss;
+        [DataMember]
+        public byte? Tipo_facturacion { get { return _tipo_facturacion; } set { if (_tipo_facturacion != value) { _tipo_facturacion = value; OnPropertyChanged("Tipo_facturacion"); } } }
+        private byte? _tipo_facturacion;
+        [DataMember]
+        public string Tipo_facturacion_desc { get { return _tipo_facturacion_desc; } set { if (_tipo_facturacion_desc != value) { _tipo_facturacion_desc = value; OnPropertyChanged("Tipo_facturacion_desc"); } } }
+        private string _tipo_facturacion_desc;
+        [DataMember]
+        public byte? Tipo_facturacion_compras { get { return _tipo_facturacion_compras; } set { if (_tipo_facturacion_compras != value) { _tipo_facturacion_compras = value; OnPropertyChanged("Tipo_facturacion_compras"); } } }
+        private byte? _tipo_facturacion_compras;
+        [DataMember]
+        public string Tipo_facturacion_compras_desc { get { return _tipo_facturacion_compras_desc; } set { if (_tipo_facturacion_compras_desc != value) { _tipo_facturacion_compras_desc = value; OnPropertyChanged("Tipo_facturacion_compras_desc"); } } }
+        private string _tipo_facturacion_compras_desc;
+        [DataMember]
+        public string Fk_transportista_habitual { get { return _fk_transportista_habitual; } set { if (_fk_transportista_habitual != value) { ChangeTracker.RecordOriginalValue("Fk_transportista_habitual", _fk_transportista_habitual); _fk_transportista_habitual = value; OnPropertyChanged("Fk_transportista_habitual"); } } }
+        private string _fk_transportista_habitual;
+        [DataMember]
+        public string Fk_portes { get { return _fk_portes; } set { if (_fk_portes != value) { ChangeTracker.RecordOriginalValue("Fk_portes", _fk_portes); _fk_portes = value; OnPropertyChanged("Fk_portes"); } } }
+        private string _fk_portes;
+        [DataMember]
+        public string Desc_portes { get { return _desc_portes; } set { if (_desc_portes != value) { _desc_portes = value; OnPropertyChanged("Desc_portes"); } } }
+        private string _desc_portes;
+        [DataMember]
+        public short? Fk_grupo_dto_cliente { get { return _fk_grupo_dto_cliente; } set { if (_fk_grupo_dto_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_dto_cliente", _fk_grupo_dto_cliente); _fk_grupo_dto_cliente = value; OnPropertyChanged("Fk_grupo_dto_cliente"); } } }
+        private short? _fk_grupo_dto_cliente;
+        [DataMember]
+        public short? Fk_grupo_dto_proveedor { get { return _fk_grupo_dto_proveedor; } set { if (_fk_grupo_dto_proveedor != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_dto_proveedor", _fk_grupo_dto_proveedor); _fk_grupo_dto_proveedor = value; OnPropertyChanged("Fk_grupo_dto_proveedor"); } } }
+        private short? _fk_grupo_dto_proveedor;
+        [DataMember]
+        public long? Fk_grupo_persona { get { return _fk_grupo_persona; } set { if (_fk_grupo_persona != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_persona", _fk_grupo_persona); _fk_grupo_persona = value; OnPropertyChanged("Fk_grupo_persona"); } } }
+        private long? _fk_grupo_persona;
+        [DataMember]
+        public byte? Dia_pago1 { get { return _dia_pago1; } set { if (_dia_pago1 != value) { _dia_pago1 = value; OnPropertyChanged("Dia_pago1"); } } }
+        private byte? _dia_pago1;
+        [DataMember]
+        public string Codigo_externo { get { return _codigo_externo; } set { if (_codigo_externo != value) { _codigo_externo = value; OnPropertyChanged("Codigo_externo"); } } }
+        private string _codigo_externo;
+        [DataMember]
+        public byte? Dia_pago2 { get { return _dia_pago2; } set { if (_dia_pago2 != value) { _dia_pago2 = value; OnPropertyChanged("Dia_pago2"); } } }
+        private byte? _dia_pago2;
+        [DataMember]
+        public byte? Dia_pago3 { get { return _dia_pago3; } set { if (_dia_pago3 != value) { _dia_pago3 = value; OnPropertyChanged("Dia_pago3"); } } }
+        private byte? _dia_pago3;
+        [DataMember]
+        public byte? Dia_pago_prov1 { get { return _dia_pago_prov1; } set { if (_dia_pago_prov1 != value) { _dia_pago_prov1 = value; OnPropertyChanged("Dia_pago_prov1"); } } }
+        private byte? _dia_pago_prov1;
+        [DataMember]
+        public byte? Dia_pago_prov2 { get { return _dia_pago_prov2; } set { if (_dia_pago_prov2 != value) { _dia_pago_prov2 = value; OnPropertyChanged("Dia_pago_prov2"); } } }
+        private byte? _dia_pago_prov2;
+        [DataMember]
+        public byte? Dia_pago_prov3 { get { return _dia_pago_prov3; } set { if (_dia_pago_prov3 != value) { _dia_pago_prov3 = value; OnPropertyChanged("Dia_pago_prov3"); } } }
+        private byte? _dia_pago_prov3;
+        [DataMember]
+        public bool? Codigo_socio_colaborador { get { return _codigo_socio_colaborador; } set { if (_codigo_socio_colaborador != value) { _codigo_socio_colaborador = value; OnPropertyChanged("Codigo_socio_colaborador"); } } }
+        private bool? _codigo_socio_colaborador;
+        [DataMember]
+        public string Fk_serie_liquidacion { get { return _fk_serie_liquidacion; } set { if (_fk_serie_liquidacion != value) { ChangeTracker.RecordOriginalValue("Fk_serie_liquidacion", _fk_serie_liquidacion); _fk_serie_liquidacion = value; OnPropertyChanged("Fk_serie_liquidacion"); } } }
+        private string _fk_serie_liquidacion;
+        [DataMember]
+        public long? Contador_facturas_liq { get { return _contador_facturas_liq; } set { if (_contador_facturas_liq != value) { _contador_facturas_liq = value; OnPropertyChanged("Contador_facturas_liq"); } } }
+        private long? _contador_facturas_liq;
+        [DataMember]
+        public short? Fk_cargo_habitual { get { return _fk_cargo_habitual; } set { if (_fk_cargo_habitual != value) { ChangeTracker.RecordOriginalValue("Fk_cargo_habitual", _fk_cargo_habitual); _fk_cargo_habitual = value; OnPropertyChanged("Fk_cargo_habitual"); } } }
+        private short? _fk_cargo_habitual;
+        [DataMember]
+        public decimal? Porcentaje_IRPF { get { return _porcentaje_IRPF; } set { if (_porcentaje_IRPF != value) { _porcentaje_IRPF = value; OnPropertyChanged("Porcentaje_IRPF"); } } }
+        private decimal? _porcentaje_IRPF;
+        [DataMember]
+        public byte? Aplicacion_IRPF { get { return _aplicacion_IRPF; } set { if (_aplicacion_IRPF != value) { _aplicacion_IRPF = value; OnPropertyChanged("Aplicacion_IRPF"); } } }
+        private byte? _aplicacion_IRPF;
+        [DataMember]
+        public bool? Admite_factura_electronica { get { return _admite_factura_electronica; } set { if (_admite_factura_electronica != value) { _admite_factura_electronica = value; OnPropertyChanged("Admite_factura_electronica"); } } }
+        private bool? _admite_factura_electronica;
+        [DataMember]
+        public string Correo_electronico_facturas { get { return _correo_electronico_facturas; } set { if (_correo_electronico_facturas != value) { _correo_electronico_facturas = value; OnPropertyChanged("Correo_electronico_facturas"); } } }
+        private string _correo_electronico_facturas;
+        [DataMember]
+        public string Ruta_transporte { get { return _ruta_transporte; } set { if (_ruta_transporte != value) { _ruta_transporte = value; OnPropertyChanged("Ruta_transporte"); } } }
+        private string _ruta_transporte;
+        [DataMember]
+        public byte? Tarifa_tpv { get { return _tarifa_tpv; } set { if (_tarifa_tpv != value) { _tarifa_tpv = value; OnPropertyChanged("Tarifa_tpv"); } } }
+        private byte? _tarifa_tpv;
+        [DataMember]
+        public string Fk_c_contable_cliente_tpv { get { return _fk_c_contable_cliente_tpv; } set { if (_fk_c_contable_cliente_tpv != value) { ChangeTracker.RecordOriginalValue("Fk_c_contable_cliente_tpv", _fk_c_contable_cliente_tpv); _fk_c_contable_cliente_tpv = value; OnPropertyChanged("Fk_c_contable_cliente_tpv"); } } }
+        private string _fk_c_contable_cliente_tpv;
+        [DataMember]
+        public string Codigo_cliente_alralia { get { return _codigo_cliente_alralia; } set { if (_codigo_cliente_alralia != value) { _codigo_cliente_alralia = value; OnPropertyChanged("Codigo_cliente_alralia"); } } }
+        private string _codigo_cliente_alralia;
+        [DataMember]
+        public string Fk_banco_habitual_cliente { get { return _fk_banco_habitual_cliente; } set { if (_fk_banco_habitual_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_banco_habitual_cliente", _fk_banco_habitual_cliente); _fk_banco_habitual_cliente = value; OnPropertyChanged("Fk_banco_habitual_cliente"); } } }
+        private string _fk_banco_habitual_cliente;
+        [DataMember]
+        public string Fk_banco_habitual_proveedor { get { return _fk_banco_habitual_proveedor; } set { if (_fk_banco_habitual_proveedor != value) { ChangeTracker.RecordOriginalValue("Fk_banco_habitual_proveedor", _fk_banco_habitual_proveedor); _fk_banco_habitual_proveedor = value; OnPropertyChanged("Fk_banco_habitual_proveedor"); } } }
+        private string _fk_banco_habitual_proveedor;
+        [DataMember]
+        public string Num_carnet_aplicador { get { return _num_carnet_aplicador; } set { if (_num_carnet_aplicador != value) { _num_carnet_aplicador = value; OnPropertyChanged("Num_carnet_aplicador"); } } }
+        private string _num_carnet_aplicador;
+        [DataMember]
+        public string Codigo_ropo { get { return _codigo_ropo; } set { if (_codigo_ropo != value) { _codigo_ropo = value; OnPropertyChanged("Codigo_ropo"); } } }
+        private string _codigo_ropo;
+        [DataMember]
+        public byte? Estado_tpv { get { return _estado_tpv; } set { if (_estado_tpv != value) { _estado_tpv = value; OnPropertyChanged("Estado_tpv"); } } }
+        private byte? _estado_tpv;
+        [DataMember]
+        public string Codigo_autorizacion_eco { get { return _codigo_autorizacion_eco; } set { if (_codigo_autorizacion_eco != value) { _codigo_autorizacion_eco = value; OnPropertyChanged("Codigo_autorizacion_eco"); } } }
+        private string _codigo_autorizacion_eco;
+        [DataMember]
+        public string Codigo_autorizacion_ria { get { return _codigo_autorizacion_ria; } set { if (_codigo_autorizacion_ria != value) { _codigo_autorizacion_ria = value; OnPropertyChanged("Codigo_autorizacion_ria"); } } }
+        private string _codigo_autorizacion_ria;
+        [DataMember]
+        public string Id_agencia_aceite { get { return _id_agencia_aceite; } set { if (_id_agencia_aceite != value) { _id_agencia_aceite = value; OnPropertyChanged("Id_agencia_aceite"); } } }
+        private string _id_agencia_aceite;
+        [DataMember]
+        public bool? Albaran_valorado { get { return _albaran_valorado; } set { if (_albaran_valorado != value) { _albaran_valorado = value; OnPropertyChanged("Albaran_valorado"); } } }
+        private bool? _albaran_valorado;
+        [DataMember]
+        public string Codigo_mandato { get { return _codigo_mandato; } set { if (_codigo_mandato != value) { _codigo_mandato = value; OnPropertyChanged("Codigo_mandato"); } } }
+        private string _codigo_mandato;
+        [DataMember]
+        public DateTime? Fecha_mandato { get { return _fecha_mandato; } set { if (_fecha_mandato != value) { _fecha_mandato = value; OnPropertyChanged("Fecha_mandato"); } } }
+        private DateTime? _fecha_mandato;
+        [DataMember]
+        public string Fk_serie_fac_venta { get { return _fk_serie_fac_venta; } set { if (_fk_serie_fac_venta != value) { ChangeTracker.RecordOriginalValue("Fk_serie_fac_venta", _fk_serie_fac_venta); _fk_serie_fac_venta = value; OnPropertyChanged("Fk_serie_fac_venta"); } } }
+        private string _fk_serie_fac_venta;
+        [DataMember]
+        public string Fk_serie_pres_venta { get { return _fk_serie_pres_venta; } set { if (_fk_serie_pres_venta != value) { ChangeTracker.RecordOriginalValue("Fk_serie_pres_venta", _fk_serie_pres_venta); _fk_serie_pres_venta = value; OnPropertyChanged("Fk_serie_pres_venta"); } } }
+        private string _fk_serie_pres_venta;
+        [DataMember]
+        public string Fk_serie_ped_venta { get { return _fk_serie_ped_venta; } set { if (_fk_serie_ped_venta != value) { ChangeTracker.RecordOriginalValue("Fk_serie_ped_venta", _fk_serie_ped_venta); _fk_serie_ped_venta = value; OnPropertyChanged("Fk_serie_ped_venta"); } } }
+        private string _fk_serie_ped_venta;
+        [DataMember]
+        public string Fk_serie_alb_venta { get { return _fk_serie_alb_venta; } set { if (_fk_serie_alb_venta != value) { ChangeTracker.RecordOriginalValue("Fk_serie_alb_venta", _fk_serie_alb_venta); _fk_serie_alb_venta = value; OnPropertyChanged("Fk_serie_alb_venta"); } } }
+        private string _fk_serie_alb_venta;
+        [DataMember]
+        public string Fk_serie_ped_compra { get { return _fk_serie_ped_compra; } set { if (_fk_serie_ped_compra != value) { ChangeTracker.RecordOriginalValue("Fk_serie_ped_compra", _fk_serie_ped_compra); _fk_serie_ped_compra = value; OnPropertyChanged("Fk_serie_ped_compra"); } } }
+        private string _fk_serie_ped_compra;
+        [DataMember]
+        public string Fk_serie_alb_compra { get { return _fk_serie_alb_compra; } set { if (_fk_serie_alb_compra != value) { ChangeTracker.RecordOriginalValue("Fk_serie_alb_compra", _fk_serie_alb_compra); _fk_serie_alb_compra = value; OnPropertyChanged("Fk_serie_alb_compra"); } } }
+        private string _fk_serie_alb_compra;
+        [DataMember]
+        public string Fk_serie_fac_compra { get { return _fk_serie_fac_compra; } set { if (_fk_serie_fac_compra != value) { ChangeTracker.RecordOriginalValue("Fk_serie_fac_compra", _fk_serie_fac_compra); _fk_serie_fac_compra = value; OnPropertyChanged("Fk_serie_fac_compra"); } } }
+        private string _fk_serie_fac_compra;
+        [DataMember]
+        public string Fk_serie_hoja_carga { get { return _fk_serie_hoja_carga; } set { if (_fk_serie_hoja_carga != value) { ChangeTracker.RecordOriginalValue("Fk_serie_hoja_carga", _fk_serie_hoja_carga); _fk_serie_hoja_carga = value; OnPropertyChanged("Fk_serie_hoja_carga"); } } }
+        private string _fk_serie_hoja_carga;
+        [DataMember]
+        public decimal? Riesgo_concedido { get { return _riesgo_concedido; } set { if (_riesgo_concedido != value) { _riesgo_concedido = value; OnPropertyChanged("Riesgo_concedido"); } } }
+        private decimal? _riesgo_concedido;
+        [DataMember]
+        public bool? Permiso_access_olives { get { return _permiso_access_olives; } set { if (_permiso_access_olives != value) { _permiso_access_olives = value; OnPropertyChanged("Permiso_access_olives"); } } }
+        private bool? _permiso_access_olives;
+        [DataMember]
+        public bool? Usar_serie_habitual_factura_aut { get { return _usar_serie_habitual_factura_aut; } set { if (_usar_serie_habitual_factura_aut != value) { _usar_serie_habitual_factura_aut = value; OnPropertyChanged("Usar_serie_habitual_factura_aut"); } } }
+        private bool? _usar_serie_habitual_factura_aut;
+        [DataMember]
+        public string Codigo_cyc { get { return _codigo_cyc; } set { if (_codigo_cyc != value) { _codigo_cyc = value; OnPropertyChanged("Codigo_cyc"); } } }
+        private string _codigo_cyc;
+        [DataMember]
+        public int? Fk_tipo_cyc { get { return _fk_tipo_cyc; } set { if (_fk_tipo_cyc != value) { ChangeTracker.RecordOriginalValue("Fk_tipo_cyc", _fk_tipo_cyc); _fk_tipo_cyc = value; OnPropertyChanged("Fk_tipo_cyc"); } } }
+        private int? _fk_tipo_cyc;
+        [DataMember]
+        public string Desc_tipo_cyc { get { return _desc_tipo_cyc; } set { if (_desc_tipo_cyc != value) { _desc_tipo_cyc = value; OnPropertyChanged("Desc_tipo_cyc"); } } }
+        private string _desc_tipo_cyc;
+        [DataMember]
+        public bool? Ped_compra_valorado { get { return _ped_compra_valorado; } set { if (_ped_compra_valorado != value) { _ped_compra_valorado = value; OnPropertyChanged("Ped_compra_valorado"); } } }
+        private bool? _ped_compra_valorado;
+        [DataMember]
+        public bool? No_mostrar_vencimientos { get { return _no_mostrar_vencimientos; } set { if (_no_mostrar_vencimientos != value) { _no_mostrar_vencimientos = value; OnPropertyChanged("No_mostrar_vencimientos"); } } }
+        private bool? _no_mostrar_vencimientos;
+        [DataMember]
+        public bool? Ped_venta_valorado { get { return _ped_venta_valorado; } set { if (_ped_venta_valorado != value) { _ped_venta_valorado = value; OnPropertyChanged("Ped_venta_valorado"); } } }
+        private bool? _ped_venta_valorado;
+        [DataMember]
+        public string Iban_cliente { get { return _iban_cliente; } set { if (_iban_cliente != value) { _iban_cliente = value; OnPropertyChanged("Iban_cliente"); } } }
+        private string _iban_cliente;
+        [DataMember]
+        public byte? Tipo_impresion_documentos { get { return _tipo_impresion_documentos; } set { if (_tipo_impresion_documentos != value) { _tipo_impresion_documentos = value; OnPropertyChanged("Tipo_impresion_documentos"); } } }
+        private byte? _tipo_impresion_documentos;
+        [DataMember]
+        public bool? Mostrar_dir_fiscal_facturas { get { return _mostrar_dir_fiscal_facturas; } set { if (_mostrar_dir_fiscal_facturas != value) { _mostrar_dir_fiscal_facturas = value; OnPropertyChanged("Mostrar_dir_fiscal_facturas"); } } }
+        private bool? _mostrar_dir_fiscal_facturas;
+        [DataMember]
+        public string Codigo_secundario { get { return _codigo_secundario; } set { if (_codigo_secundario != value) { _codigo_secundario = value; OnPropertyChanged("Codigo_secundario"); } } }
+        private string _codigo_secundario;
+        [DataMember]
+        public string Representante1_nombre { get { return _representante1_nombre; } set { if (_representante1_nombre != value) { _representante1_nombre = value; OnPropertyChanged("Representante1_nombre"); } } }
+        private string _representante1_nombre;
+        [DataMember]
+        public string Representante2_nombre { get { return _representante2_nombre; } set { if (_representante2_nombre != value) { _representante2_nombre = value; OnPropertyChanged("Representante2_nombre"); } } }
+        private string _representante2_nombre;
+        [DataMember]
+        public Guid? Env_codigo { get { return _env_codigo; } set { if (_env_codigo != value) { _env_codigo = value; OnPropertyChanged("Env_codigo"); } } }
+        private Guid? _env_codigo;
+        [DataMember]
+        public string Env_via_publica { get { return _env_via_publica; } set { if (_env_via_publica != value) { _env_via_publica = value; OnPropertyChanged("Env_via_publica"); } } }
+        private string _env_via_publica;
+        [DataMember]
+        public string Env_descripcion { get { return _env_descripcion; } set { if (_env_descripcion != value) { _env_descripcion = value; OnPropertyChanged("Env_descripcion"); } } }
+        private string _env_descripcion;
+        [DataMember]
+        public string Env_direccion { get { return _env_direccion; } set { if (_env_direccion != value) { _env_direccion = value; OnPropertyChanged("Env_direccion"); } } }
+        private string _env_direccion;
+        [DataMember]
+        public string Env_numero { get { return _env_numero; } set { if (_env_numero != value) { _env_numero = value; OnPropertyChanged("Env_numero"); } } }
+        private string _env_numero;
+        [DataMember]
+        public string Env_piso { get { return _env_piso; } set { if (_env_piso != value) { _env_piso = value; OnPropertyChanged("Env_piso"); } } }
+        private string _env_piso;
+        [DataMember]
+        public string Env_puerta { get { return _env_puerta; } set { if (_env_puerta != value) { _env_puerta = value; OnPropertyChanged("Env_puerta"); } } }
+        private string _env_puerta;
+        [DataMember]
+        public string Env_municipio { get { return _env_municipio; } set { if (_env_municipio != value) { _env_municipio = value; OnPropertyChanged("Env_municipio"); } } }
+        private string _env_municipio;
+        [DataMember]
+        public string Env_codigo_postal { get { return _env_codigo_postal; } set { if (_env_codigo_postal != value) { _env_codigo_postal = value; OnPropertyChanged("Env_codigo_postal"); } } }
+        private string _env_codigo_postal;
+        [DataMember]
+        public string Env_comarca { get { return _env_comarca; } set { if (_env_comarca != value) { _env_comarca = value; OnPropertyChanged("Env_comarca"); } } }
+        private string _env_comarca;
+        [DataMember]
+        public string Env_provincia { get { return _env_provincia; } set { if (_env_provincia != value) { _env_provincia = value; OnPropertyChanged("Env_provincia"); } } }
+        private string _env_provincia;
+        [DataMember]
+        public string Fis_via_publica { get { return _fis_via_publica; } set { if (_fis_via_publica != value) { _fis_via_publica = value; OnPropertyChanged("Fis_via_publica"); } } }
+        private string _fis_via_publica;
+        [DataMember]
+        public string Fis_descripcion { get { return _fis_descripcion; } set { if (_fis_descripcion != value) { _fis_descripcion = value; OnPropertyChanged("Fis_descripcion"); } } }
+        private string _fis_descripcion;
+        [DataMember]
+        public Guid? Fis_codigo { get { return _fis_codigo; } set { if (_fis_codigo != value) { _fis_codigo = value; OnPropertyChanged("Fis_codigo"); } } }
+        private Guid? _fis_codigo;
+        [DataMember]
+        public string Fis_direccion { get { return _fis_direccion; } set { if (_fis_direccion != value) { _fis_direccion = value; OnPropertyChanged("Fis_direccion"); } } }
+        private string _fis_direccion;
+        [DataMember]
+        public string Fis_numero { get { return _fis_numero; } set { if (_fis_numero != value) { _fis_numero = value; OnPropertyChanged("Fis_numero"); } } }
+        private string _fis_numero;
+        [DataMember]
+        public string Fis_piso { get { return _fis_piso; } set { if (_fis_piso != value) { _fis_piso = value; OnPropertyChanged("Fis_piso"); } } }
+        private string _fis_piso;
+        [DataMember]
+        public string Fis_puerta { get { return _fis_puerta; } set { if (_fis_puerta != value) { _fis_puerta = value; OnPropertyChanged("Fis_puerta"); } } }
+        private string _fis_puerta;
+        [DataMember]
+        public string Fis_municipio { get { return _fis_municipio; } set { if (_fis_municipio != value) { _fis_municipio = value; OnPropertyChanged("Fis_municipio"); } } }
+        private string _fis_municipio;
+        [DataMember]
+        public string Fis_codigo_postal { get { return _fis_codigo_postal; } set { if (_fis_codigo_postal != value) { _fis_codigo_postal = value; OnPropertyChanged("Fis_codigo_postal"); } } }
+        private string _fis_codigo_postal;
+        [DataMember]
+        public string Fis_comarca { get { return _fis_comarca; } set { if (_fis_comarca != value) { _fis_comarca = value; OnPropertyChanged("Fis_comarca"); } } }
+        private string _fis_comarca;
+        [DataMember]
+        public string Fis_provincia { get { return _fis_provincia; } set { if (_fis_provincia != value) { _fis_provincia = value; OnPropertyChanged("Fis_provincia"); } } }
+        private string _fis_provincia;
+        [DataMember]
+        public string Fis_pais { get { return _fis_pais; } set { if (_fis_pais != value) { _fis_pais = value; OnPropertyChanged("Fis_pais"); } } }
+        private string _fis_pais;
+        [DataMember]
+        public string Fis_pais_iso2 { get { return _fis_pais_iso2; } set { if (_fis_pais_iso2 != value) { _fis_pais_iso2 = value; OnPropertyChanged("Fis_pais_iso2"); } } }
+        private string _fis_pais_iso2;
+        [DataMember]
+        public string Iniciales { get { return _iniciales; } set { if (_iniciales != value) { _iniciales = value; OnPropertyChanged("Iniciales"); } } }
+        private string _iniciales;
+        [DataMember]
+        public long? Codigo_bh_cliente { get { return _codigo_bh_cliente; } set { if (_codigo_bh_cliente != value) { _codigo_bh_cliente = value; OnPropertyChanged("Codigo_bh_cliente"); } } }
+        private long? _codigo_bh_cliente;
+        [DataMember]
+        public string Entidad_bh_cliente { get { return _entidad_bh_cliente; } set { if (_entidad_bh_cliente != value) { _entidad_bh_cliente = value; OnPropertyChanged("Entidad_bh_cliente"); } } }
+        private string _entidad_bh_cliente;
+        [DataMember]
+        public string Desc_entidad_bh_cliente { get { return _desc_entidad_bh_cliente; } set { if (_desc_entidad_bh_cliente != value) { _desc_entidad_bh_cliente = value; OnPropertyChanged("Desc_entidad_bh_cliente"); } } }
+        private string _desc_entidad_bh_cliente;
+        [DataMember]
+        public string Dir_entidad_bh_cliente { get { return _dir_entidad_bh_cliente; } set { if (_dir_entidad_bh_cliente != value) { _dir_entidad_bh_cliente = value; OnPropertyChanged("Dir_entidad_bh_cliente"); } } }
+        private string _dir_entidad_bh_cliente;
+        [DataMember]
+        public bool? Mostrar_grado_documentos { get { return _mostrar_grado_documentos; } set { if (_mostrar_grado_documentos != value) { _mostrar_grado_documentos = value; OnPropertyChanged("Mostrar_grado_documentos"); } } }
+        private bool? _mostrar_grado_documentos;
+        [DataMember]
+        public bool? Mostrar_añada_documentos { get { return _mostrar_añada_documentos; } set { if (_mostrar_añada_documentos != value) { _mostrar_añada_documentos = value; OnPropertyChanged("Mostrar_añada_documentos"); } } }
+        private bool? _mostrar_añada_documentos;
+        [DataMember]
+        public bool? Mostrar_fecha_cad_documentos { get { return _mostrar_fecha_cad_documentos; } set { if (_mostrar_fecha_cad_documentos != value) { _mostrar_fecha_cad_documentos = value; OnPropertyChanged("Mostrar_fecha_cad_documentos"); } } }
+        private bool? _mostrar_fecha_cad_documentos;
+        [DataMember]
+        public string Dni_propietario_carnet_aplicador { get { return _dni_propietario_carnet_aplicador; } set { if (_dni_propietario_carnet_aplicador != value) { _dni_propietario_carnet_aplicador = value; OnPropertyChanged("Dni_propietario_carnet_aplicador"); } } }
+        private string _dni_propietario_carnet_aplicador;
+        [DataMember]
+        public DateTime? Fecha_caducidad_carnet_aplicador { get { return _fecha_caducidad_carnet_aplicador; } set { if (_fecha_caducidad_carnet_aplicador != value) { _fecha_caducidad_carnet_aplicador = value; OnPropertyChanged("Fecha_caducidad_carnet_aplicador"); } } }
+        private DateTime? _fecha_caducidad_carnet_aplicador;
+        [DataMember]
+        public bool? No_incluir_tesoreria { get { return _no_incluir_tesoreria; } set { if (_no_incluir_tesoreria != value) { _no_incluir_tesoreria = value; OnPropertyChanged("No_incluir_tesoreria"); } } }
+        private bool? _no_incluir_tesoreria;
+        [DataMember]
+        public bool? Cliente_interno { get { return _cliente_interno; } set { if (_cliente_interno != value) { _cliente_interno = value; OnPropertyChanged("Cliente_interno"); } } }
+        private bool? _cliente_interno;
+        [DataMember]
+        public byte? Idioma_reportes { get { return _idioma_reportes; } set { if (_idioma_reportes != value) { _idioma_reportes = value; OnPropertyChanged("Idioma_reportes"); } } }
+        private byte? _idioma_reportes;
+        [DataMember]
+        public string Usuario { get { return _usuario; } set { if (_usuario != value) { _usuario = value; OnPropertyChanged("Usuario"); } } }
+        private string _usuario;
+        [DataMember]
+        public string Fk_operario { get { return _fk_operario; } set { if (_fk_operario != value) { ChangeTracker.RecordOriginalValue("Fk_operario", _fk_operario); _fk_operario = value; OnPropertyChanged("Fk_operario"); } } }
+        private string _fk_operario;
+        [DataMember]
+        public string NombreOperario { get { return _nombreOperario; } set { if (_nombreOperario != value) { _nombreOperario = value; OnPropertyChanged("NombreOperario"); } } }
+        private string _nombreOperario;
+        [DataMember]
+        public string IdOperario { get { return _idOperario; } set { if (_idOperario != value) { _idOperario = value; OnPropertyChanged("IdOperario"); } } }
+        private string _idOperario;
+        [DataMember]
+        public string Cuenta_contable_ventas { get { return _cuenta_contable_ventas; } set { if (_cuenta_contable_ventas != value) { _cuenta_contable_ventas = value; OnPropertyChanged("Cuenta_contable_ventas"); } } }
+        private string _cuenta_contable_ventas;
+        [DataMember]
+        public string Cuenta_contable_compras { get { return _cuenta_contable_compras; } set { if (_cuenta_contable_compras != value) { _cuenta_contable_compras = value; OnPropertyChanged("Cuenta_contable_compras"); } } }
+        private string _cuenta_contable_compras;
+        [DataMember]
+        public bool? Entidad { get { return _entidad; } set { if (_entidad != value) { _entidad = value; OnPropertyChanged("Entidad"); } } }
+        private bool? _entidad;
+        [DataMember]
+        public bool? SSCC_propio_cliente { get { return _sSCC_propio_cliente; } set { if (_sSCC_propio_cliente != value) { _sSCC_propio_cliente = value; OnPropertyChanged("SSCC_propio_cliente"); } } }
+        private bool? _sSCC_propio_cliente;
+        [DataMember]
+        public bool? ventas_habitual_emcs { get { return _ventas_habitual_emcs; } set { if (_ventas_habitual_emcs != value) { _ventas_habitual_emcs = value; OnPropertyChanged("ventas_habitual_emcs"); } } }
+        private bool? _ventas_habitual_emcs;
+        [DataMember]
+        public bool? Iva_criterio_caja { get { return _iva_criterio_caja; } set { if (_iva_criterio_caja != value) { _iva_criterio_caja = value; OnPropertyChanged("Iva_criterio_caja"); } } }
+        private bool? _iva_criterio_caja;
+        [DataMember]
+        public bool? No_mostrar_lotes { get { return _no_mostrar_lotes; } set { if (_no_mostrar_lotes != value) { _no_mostrar_lotes = value; OnPropertyChanged("No_mostrar_lotes"); } } }
+        private bool? _no_mostrar_lotes;
+        [DataMember]
+        public long? Ultimo_num_autofactura { get { return _ultimo_num_autofactura; } set { if (_ultimo_num_autofactura != value) { _ultimo_num_autofactura = value; OnPropertyChanged("Ultimo_num_autofactura"); } } }
+        private long? _ultimo_num_autofactura;
+        [DataMember]
+        public int? Forma_pago_TPV { get { return _forma_pago_TPV; } set { if (_forma_pago_TPV != value) { _forma_pago_TPV = value; OnPropertyChanged("Forma_pago_TPV"); } } }
+        private int? _forma_pago_TPV;
+        [DataMember]
+        public string Fk_cc_retencion_desp_imp { get { return _fk_cc_retencion_desp_imp; } set { if (_fk_cc_retencion_desp_imp != value) { ChangeTracker.RecordOriginalValue("Fk_cc_retencion_desp_imp", _fk_cc_retencion_desp_imp); _fk_cc_retencion_desp_imp = value; OnPropertyChanged("Fk_cc_retencion_desp_imp"); } } }
+        private string _fk_cc_retencion_desp_imp;
+        [DataMember]
+        public short? Fk_iva_forzado { get { return _fk_iva_forzado; } set { if (_fk_iva_forzado != value) { ChangeTracker.RecordOriginalValue("Fk_iva_forzado", _fk_iva_forzado); _fk_iva_forzado = value; OnPropertyChanged("Fk_iva_forzado"); } } }
+        private short? _fk_iva_forzado;
+        [DataMember]
+        public bool? Forzar_iva { get { return _forzar_iva; } set { if (_forzar_iva != value) { _forzar_iva = value; OnPropertyChanged("Forzar_iva"); } } }
+        private bool? _forzar_iva;
+        [DataMember]
+        public short? Fk_pais { get { return _fk_pais; } set { if (_fk_pais != value) { ChangeTracker.RecordOriginalValue("Fk_pais", _fk_pais); _fk_pais = value; OnPropertyChanged("Fk_pais"); } } }
+        private short? _fk_pais;
+        [DataMember]
+        public string Desc_pais { get { return _desc_pais; } set { if (_desc_pais != value) { _desc_pais = value; OnPropertyChanged("Desc_pais"); } } }
+        private string _desc_pais;
+        [DataMember]
+        public string Fis_telefono { get { return _fis_telefono; } set { if (_fis_telefono != value) { _fis_telefono = value; OnPropertyChanged("Fis_telefono"); } } }
+        private string _fis_telefono;
+        [DataMember]
+        public bool? Arquitecto { get { return _arquitecto; } set { if (_arquitecto != value) { _arquitecto = value; OnPropertyChanged("Arquitecto"); } } }
+        private bool? _arquitecto;
+        [DataMember]
+        public string rpt_etiqueta_palet { get { return _rpt_etiqueta_palet; } set { if (_rpt_etiqueta_palet != value) { _rpt_etiqueta_palet = value; OnPropertyChanged("rpt_etiqueta_palet"); } } }
+        private string _rpt_etiqueta_palet;
+        [DataMember]
+        public bool? Constructor { get { return _constructor; } set { if (_constructor != value) { _constructor = value; OnPropertyChanged("Constructor"); } } }
+        private bool? _constructor;
+        [DataMember]
+        public bool? Distribuidor { get { return _distribuidor; } set { if (_distribuidor != value) { _distribuidor = value; OnPropertyChanged("Distribuidor"); } } }
+        private bool? _distribuidor;
+        [DataMember]
+        public bool? Promotor { get { return _promotor; } set { if (_promotor != value) { _promotor = value; OnPropertyChanged("Promotor"); } } }
+        private bool? _promotor;
+        [DataMember]
+        public bool? Interiorista { get { return _interiorista; } set { if (_interiorista != value) { _interiorista = value; OnPropertyChanged("Interiorista"); } } }
+        private bool? _interiorista;
+        [DataMember]
+        public string Serie_su_factura { get { return _serie_su_factura; } set { if (_serie_su_factura != value) { _serie_su_factura = value; OnPropertyChanged("Serie_su_factura"); } } }
+        private string _serie_su_factura;
+        [DataMember]
+        public long? Ult_num_su_factura { get { return _ult_num_su_factura; } set { if (_ult_num_su_factura != value) { _ult_num_su_factura = value; OnPropertyChanged("Ult_num_su_factura"); } } }
+        private long? _ult_num_su_factura;
+        [DataMember]
+        public byte? Tarifa_autoconsumo { get { return _tarifa_autoconsumo; } set { if (_tarifa_autoconsumo != value) { _tarifa_autoconsumo = value; OnPropertyChanged("Tarifa_autoconsumo"); } } }
+        private byte? _tarifa_autoconsumo;
+        [DataMember]
+        public string DescTipoPersona { get { return _descTipoPersona; } set { if (_descTipoPersona != value) { _descTipoPersona = value; OnPropertyChanged("DescTipoPersona"); } } }
+        private string _descTipoPersona;
+        [DataMember]
+        public int? Fk_tipo_persona { get { return _fk_tipo_persona; } set { if (_fk_tipo_persona != value) { ChangeTracker.RecordOriginalValue("Fk_tipo_persona", _fk_tipo_persona); _fk_tipo_persona = value; OnPropertyChanged("Fk_tipo_persona"); } } }
+        private int? _fk_tipo_persona;
+        [DataMember]
+        public int? Dias_periodicidad_pedidos { get { return _dias_periodicidad_pedidos; } set { if (_dias_periodicidad_pedidos != value) { _dias_periodicidad_pedidos = value; OnPropertyChanged("Dias_periodicidad_pedidos"); } } }
+        private int? _dias_periodicidad_pedidos;
+        [DataMember]
+        public DateTime? Fecha_cyc_ult_modif { get { return _fecha_cyc_ult_modif; } set { if (_fecha_cyc_ult_modif != value) { _fecha_cyc_ult_modif = value; OnPropertyChanged("Fecha_cyc_ult_modif"); } } }
+        private DateTime? _fecha_cyc_ult_modif;
+        [DataMember]
+        public decimal? Latitud { get { return _latitud; } set { if (_latitud != value) { _latitud = value; OnPropertyChanged("Latitud"); } } }
+        private decimal? _latitud;
+        [DataMember]
+        public decimal? Longitud { get { return _longitud; } set { if (_longitud != value) { _longitud = value; OnPropertyChanged("Longitud"); } } }
+        private decimal? _longitud;
+        [DataMember]
+        public decimal? Descuento_pp_prov { get { return _descuento_pp_prov; } set { if (_descuento_pp_prov != value) { _descuento_pp_prov = value; OnPropertyChanged("Descuento_pp_prov"); } } }
+        private decimal? _descuento_pp_prov;
+        [DataMember]
+        public decimal? Descuento_esp_prov { get { return _descuento_esp_prov; } set { if (_descuento_esp_prov != value) { _descuento_esp_prov = value; OnPropertyChanged("Descuento_esp_prov"); } } }
+        private decimal? _descuento_esp_prov;
+        [DataMember]
+        public string Nombre_rep_legal { get { return _nombre_rep_legal; } set { if (_nombre_rep_legal != value) { _nombre_rep_legal = value; OnPropertyChanged("Nombre_rep_legal"); } } }
+        private string _nombre_rep_legal;
+        [DataMember]
+        public string Nif_rep_legal { get { return _nif_rep_legal; } set { if (_nif_rep_legal != value) { _nif_rep_legal = value; OnPropertyChanged("Nif_rep_legal"); } } }
+        private string _nif_rep_legal;
+        [DataMember]
+        public string Apellido1_rep_legal { get { return _apellido1_rep_legal; } set { if (_apellido1_rep_legal != value) { _apellido1_rep_legal = value; OnPropertyChanged("Apellido1_rep_legal"); } } }
+        private string _apellido1_rep_legal;
+        [DataMember]
+        public string Apellido2_rep_legal { get { return _apellido2_rep_legal; } set { if (_apellido2_rep_legal != value) { _apellido2_rep_legal = value; OnPropertyChanged("Apellido2_rep_legal"); } } }
+        private string _apellido2_rep_legal;
+        [DataMember]
+        public byte? Sexo_rep_legal { get { return _sexo_rep_legal; } set { if (_sexo_rep_legal != value) { _sexo_rep_legal = value; OnPropertyChanged("Sexo_rep_legal"); } } }
+        private byte? _sexo_rep_legal;
+        [DataMember]
+        public DateTime? Ult_fecha_firma_LOPD { get { return _ult_fecha_firma_LOPD; } set { if (_ult_fecha_firma_LOPD != value) { _ult_fecha_firma_LOPD = value; OnPropertyChanged("Ult_fecha_firma_LOPD"); } } }
+        private DateTime? _ult_fecha_firma_LOPD;
+        [DataMember]
+        public int? Fk_empresa { get { return _fk_empresa; } set { if (_fk_empresa != value) { ChangeTracker.RecordOriginalValue("Fk_empresa", _fk_empresa); _fk_empresa = value; OnPropertyChanged("Fk_empresa"); } } }
+        private int? _fk_empresa;
+        [DataMember]
+        public string Mod_190_clave_percepcion { get { return _mod_190_clave_percepcion; } set { if (_mod_190_clave_percepcion != value) { _mod_190_clave_percepcion = value; OnPropertyChanged("Mod_190_clave_percepcion"); } } }
+        private string _mod_190_clave_percepcion;
+        [DataMember]
+        public string Mod_190_subclave_percepcion { get { return _mod_190_subclave_percepcion; } set { if (_mod_190_subclave_percepcion != value) { _mod_190_subclave_percepcion = value; OnPropertyChanged("Mod_190_subclave_percepcion"); } } }
+        private string _mod_190_subclave_percepcion;
+        [DataMember]
+        public Guid? Fis_fk_municipio { get { return _fis_fk_municipio; } set { if (_fis_fk_municipio != value) { _fis_fk_municipio = value; OnPropertyChanged("Fis_fk_municipio"); } } }
+        private Guid? _fis_fk_municipio;
+        [DataMember]
+        public string Dias_cierre_semanal { get { return _dias_cierre_semanal; } set { if (_dias_cierre_semanal != value) { _dias_cierre_semanal = value; OnPropertyChanged("Dias_cierre_semanal"); } } }
+        private string _dias_cierre_semanal;
+        [DataMember]
+        public string Dia_preferente_visita_comercial { get { return _dia_preferente_visita_comercial; } set { if (_dia_preferente_visita_comercial != value) { _dia_preferente_visita_comercial = value; OnPropertyChanged("Dia_preferente_visita_comercial"); } } }
+        private string _dia_preferente_visita_comercial;
+        [DataMember]
+        public byte? Hora_preferente_visita_comercial_1 { get { return _hora_preferente_visita_comercial_1; } set { if (_hora_preferente_visita_comercial_1 != value) { _hora_preferente_visita_comercial_1 = value; OnPropertyChanged("Hora_preferente_visita_comercial_1"); } } }
+        private byte? _hora_preferente_visita_comercial_1;
+        [DataMember]
+        public byte? Hora_preferente_visita_comercial_2 { get { return _hora_preferente_visita_comercial_2; } set { if (_hora_preferente_visita_comercial_2 != value) { _hora_preferente_visita_comercial_2 = value; OnPropertyChanged("Hora_preferente_visita_comercial_2"); } } }
+        private byte? _hora_preferente_visita_comercial_2;
+        [DataMember]
+        public string Ampliacion_horario_visita_comercial { get { return _ampliacion_horario_visita_comercial; } set { if (_ampliacion_horario_visita_comercial != value) { _ampliacion_horario_visita_comercial = value; OnPropertyChanged("Ampliacion_horario_visita_comercial"); } } }
+        private string _ampliacion_horario_visita_comercial;
+        [DataMember]
+        public int? Frecuencia_preferente_visita_comercial { get { return _frecuencia_preferente_visita_comercial; } set { if (_frecuencia_preferente_visita_comercial != value) { _frecuencia_preferente_visita_comercial = value; OnPropertyChanged("Frecuencia_preferente_visita_comercial"); } } }
+        private int? _frecuencia_preferente_visita_comercial;
+        [DataMember]
+        public string Comentarios_visita_comercial { get { return _comentarios_visita_comercial; } set { if (_comentarios_visita_comercial != value) { _comentarios_visita_comercial = value; OnPropertyChanged("Comentarios_visita_comercial"); } } }
+        private string _comentarios_visita_comercial;
+        [DataMember]
+        public short? Fk_grupo_comision_cliente { get { return _fk_grupo_comision_cliente; } set { if (_fk_grupo_comision_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_comision_cliente", _fk_grupo_comision_cliente); _fk_grupo_comision_cliente = value; OnPropertyChanged("Fk_grupo_comision_cliente"); } } }
+        private short? _fk_grupo_comision_cliente;
+        [DataMember]
+        public short? Fk_grupo_comision_proveedor { get { return _fk_grupo_comision_proveedor; } set { if (_fk_grupo_comision_proveedor != value) { ChangeTracker.RecordOriginalValue("Fk_grupo_comision_proveedor", _fk_grupo_comision_proveedor); _fk_grupo_comision_proveedor = value; OnPropertyChanged("Fk_grupo_comision_proveedor"); } } }
+        private short? _fk_grupo_comision_proveedor;
+        [DataMember]
+        public int? Dias_entrega_ped_compra { get { return _dias_entrega_ped_compra; } set { if (_dias_entrega_ped_compra != value) { _dias_entrega_ped_compra = value; OnPropertyChanged("Dias_entrega_ped_compra"); } } }
+        private int? _dias_entrega_ped_compra;
+        [DataMember]
+        public string Codigo_plant_precios_cosecha { get { return _codigo_plant_precios_cosecha; } set { if (_codigo_plant_precios_cosecha != value) { _codigo_plant_precios_cosecha = value; OnPropertyChanged("Codigo_plant_precios_cosecha"); } } }
+        private string _codigo_plant_precios_cosecha;
+        [DataMember]
+        public byte? Tipo_etiqueta_palet { get { return _tipo_etiqueta_palet; } set { if (_tipo_etiqueta_palet != value) { _tipo_etiqueta_palet = value; OnPropertyChanged("Tipo_etiqueta_palet"); } } }
+        private byte? _tipo_etiqueta_palet;
+        [DataMember]
+        public string Emcs_idioma { get { return _emcs_idioma; } set { if (_emcs_idioma != value) { _emcs_idioma = value; OnPropertyChanged("Emcs_idioma"); } } }
+        private string _emcs_idioma;
+        [DataMember]
+        public byte? Emcs_Tipo_emcs { get { return _emcs_Tipo_emcs; } set { if (_emcs_Tipo_emcs != value) { _emcs_Tipo_emcs = value; OnPropertyChanged("Emcs_Tipo_emcs"); } } }
+        private byte? _emcs_Tipo_emcs;
+        [DataMember]
+        public string Emcs_tipo_destino_interno { get { return _emcs_tipo_destino_interno; } set { if (_emcs_tipo_destino_interno != value) { _emcs_tipo_destino_interno = value; OnPropertyChanged("Emcs_tipo_destino_interno"); } } }
+        private string _emcs_tipo_destino_interno;
+        [DataMember]
+        public string Emcs_tipo_destino_intra { get { return _emcs_tipo_destino_intra; } set { if (_emcs_tipo_destino_intra != value) { _emcs_tipo_destino_intra = value; OnPropertyChanged("Emcs_tipo_destino_intra"); } } }
+        private string _emcs_tipo_destino_intra;
+        [DataMember]
+        public bool? Usuario_intranet { get { return _usuario_intranet; } set { if (_usuario_intranet != value) { _usuario_intranet = value; OnPropertyChanged("Usuario_intranet"); } } }
+        private bool? _usuario_intranet;
+        [DataMember]
+        public string Fk_contacto_admin { get { return _fk_contacto_admin; } set { if (_fk_contacto_admin != value) { ChangeTracker.RecordOriginalValue("Fk_contacto_admin", _fk_contacto_admin); _fk_contacto_admin = value; OnPropertyChanged("Fk_contacto_admin"); } } }
+        private string _fk_contacto_admin;
+        [DataMember]
+        public string Nombre_contacto_admin { get { return _nombre_contacto_admin; } set { if (_nombre_contacto_admin != value) { _nombre_contacto_admin = value; OnPropertyChanged("Nombre_contacto_admin"); } } }
+        private string _nombre_contacto_admin;
+        [DataMember]
+        public bool? Elaborador { get { return _elaborador; } set { if (_elaborador != value) { _elaborador = value; OnPropertyChanged("Elaborador"); } } }
+        private bool? _elaborador;
+        [DataMember]
+        public bool? Envasador { get { return _envasador; } set { if (_envasador != value) { _envasador = value; OnPropertyChanged("Envasador"); } } }
+        private bool? _envasador;
+        [DataMember]
+        public bool? Comercializador { get { return _comercializador; } set { if (_comercializador != value) { _comercializador = value; OnPropertyChanged("Comercializador"); } } }
+        private bool? _comercializador;
+        [DataMember]
+        public DateTime? Fecha_modificacion_web { get { return _fecha_modificacion_web; } set { if (_fecha_modificacion_web != value) { _fecha_modificacion_web = value; OnPropertyChanged("Fecha_modificacion_web"); } } }
+        private DateTime? _fecha_modificacion_web;
+        [DataMember]
+        public string Registro_sanitario { get { return _registro_sanitario; } set { if (_registro_sanitario != value) { _registro_sanitario = value; OnPropertyChanged("Registro_sanitario"); } } }
+        private string _registro_sanitario;
+        [DataMember]
+        public bool? Certificador { get { return _certificador; } set { if (_certificador != value) { _certificador = value; OnPropertyChanged("Certificador"); } } }
+        private bool? _certificador;
+        [DataMember]
+        public string Entidad_certificadora { get { return _entidad_certificadora; } set { if (_entidad_certificadora != value) { _entidad_certificadora = value; OnPropertyChanged("Entidad_certificadora"); } } }
+        private string _entidad_certificadora;
+        [DataMember]
+        public string Info_relevante_produccion { get { return _info_relevante_produccion; } set { if (_info_relevante_produccion != value) { _info_relevante_produccion = value; OnPropertyChanged("Info_relevante_produccion"); } } }
+        private string _info_relevante_produccion;
+        [DataMember]
+        public string Nombre_etiqueta_caja { get { return _nombre_etiqueta_caja; } set { if (_nombre_etiqueta_caja != value) { _nombre_etiqueta_caja = value; OnPropertyChanged("Nombre_etiqueta_caja"); } } }
+        private string _nombre_etiqueta_caja;
+        [DataMember]
+        public string Nombre_etiqueta_caja_clarisoft { get { return _nombre_etiqueta_caja_clarisoft; } set { if (_nombre_etiqueta_caja_clarisoft != value) { _nombre_etiqueta_caja_clarisoft = value; OnPropertyChanged("Nombre_etiqueta_caja_clarisoft"); } } }
+        private string _nombre_etiqueta_caja_clarisoft;
+        [DataMember]
+        public string Nombre_etiqueta_palet { get { return _nombre_etiqueta_palet; } set { if (_nombre_etiqueta_palet != value) { _nombre_etiqueta_palet = value; OnPropertyChanged("Nombre_etiqueta_palet"); } } }
+        private string _nombre_etiqueta_palet;
+        [DataMember]
+        public string Nombre_etiqueta_palet_clarisoft { get { return _nombre_etiqueta_palet_clarisoft; } set { if (_nombre_etiqueta_palet_clarisoft != value) { _nombre_etiqueta_palet_clarisoft = value; OnPropertyChanged("Nombre_etiqueta_palet_clarisoft"); } } }
+        private string _nombre_etiqueta_palet_clarisoft;
+        [DataMember]
+        public string Firmafy_nombre { get { return _firmafy_nombre; } set { if (_firmafy_nombre != value) { _firmafy_nombre = value; OnPropertyChanged("Firmafy_nombre"); } } }
+        private string _firmafy_nombre;
+        [DataMember]
+        public string Firmafy_nif { get { return _firmafy_nif; } set { if (_firmafy_nif != value) { _firmafy_nif = value; OnPropertyChanged("Firmafy_nif"); } } }
+        private string _firmafy_nif;
+        [DataMember]
+        public string Firmafy_cargo { get { return _firmafy_cargo; } set { if (_firmafy_cargo != value) { _firmafy_cargo = value; OnPropertyChanged("Firmafy_cargo"); } } }
+        private string _firmafy_cargo;
+        [DataMember]
+        public string Firmafy_email { get { return _firmafy_email; } set { if (_firmafy_email != value) { _firmafy_email = value; OnPropertyChanged("Firmafy_email"); } } }
+        private string _firmafy_email;
+        [DataMember]
+        public string Firmafy_telefono { get { return _firmafy_telefono; } set { if (_firmafy_telefono != value) { _firmafy_telefono = value; OnPropertyChanged("Firmafy_telefono"); } } }
+        private string _firmafy_telefono;
+        [DataMember]
+        public byte? Firmafy_tipo_notificacion { get { return _firmafy_tipo_notificacion; } set { if (_firmafy_tipo_notificacion != value) { _firmafy_tipo_notificacion = value; OnPropertyChanged("Firmafy_tipo_notificacion"); } } }
+        private byte? _firmafy_tipo_notificacion;
+        [DataMember]
+        public string Firmafy_cif { get { return _firmafy_cif; } set { if (_firmafy_cif != value) { _firmafy_cif = value; OnPropertyChanged("Firmafy_cif"); } } }
+        private string _firmafy_cif;
+        [DataMember]
+        public string Firmafy_empresa { get { return _firmafy_empresa; } set { if (_firmafy_empresa != value) { _firmafy_empresa = value; OnPropertyChanged("Firmafy_empresa"); } } }
+        private string _firmafy_empresa;
+        [DataMember]
+        public DateTime? Fecha_cambio_pw_web { get { return _fecha_cambio_pw_web; } set { if (_fecha_cambio_pw_web != value) { _fecha_cambio_pw_web = value; OnPropertyChanged("Fecha_cambio_pw_web"); } } }
+        private DateTime? _fecha_cambio_pw_web;
+        [DataMember]
+        public bool? No_facturar { get { return _no_facturar; } set { if (_no_facturar != value) { _no_facturar = value; OnPropertyChanged("No_facturar"); } } }
+        private bool? _no_facturar;
+        [DataMember]
+        public string Tarifas_permitidas { get { return _tarifas_permitidas; } set { if (_tarifas_permitidas != value) { _tarifas_permitidas = value; OnPropertyChanged("Tarifas_permitidas"); } } }
+        private string _tarifas_permitidas;
+        [DataMember]
+        public string Clasificacion { get { return _clasificacion; } set { if (_clasificacion != value) { _clasificacion = value; OnPropertyChanged("Clasificacion"); } } }
+        private string _clasificacion;
+        [DataMember]
+        public string GruposPersona { get { return _gruposPersona; } set { if (_gruposPersona != value) { _gruposPersona = value; OnPropertyChanged("GruposPersona"); } } }
+        private string _gruposPersona;
+        [DataMember]
+        public string NombresGruposPersona { get { return _nombresGruposPersona; } set { if (_nombresGruposPersona != value) { _nombresGruposPersona = value; OnPropertyChanged("NombresGruposPersona"); } } }
+        private string _nombresGruposPersona;
+        [DataMember]
+        public bool? No_confidencial { get { return _no_confidencial; } set { if (_no_confidencial != value) { _no_confidencial = value; OnPropertyChanged("No_confidencial"); } } }
+        private bool? _no_confidencial;
+        [DataMember]
+        public bool? Generar_edi_hoja_carga { get { return _generar_edi_hoja_carga; } set { if (_generar_edi_hoja_carga != value) { _generar_edi_hoja_carga = value; OnPropertyChanged("Generar_edi_hoja_carga"); } } }
+        private bool? _generar_edi_hoja_carga;
+        [DataMember]
+        public bool? Dtos_monedero { get { return _dtos_monedero; } set { if (_dtos_monedero != value) { _dtos_monedero = value; OnPropertyChanged("Dtos_monedero"); } } }
+        private bool? _dtos_monedero;
+        [DataMember]
+        public DateTime? Fecha_cad_op_agri_eco { get { return _fecha_cad_op_agri_eco; } set { if (_fecha_cad_op_agri_eco != value) { _fecha_cad_op_agri_eco = value; OnPropertyChanged("Fecha_cad_op_agri_eco"); } } }
+        private DateTime? _fecha_cad_op_agri_eco;
+        [DataMember]
+        public bool? Lote_km0_prioritario { get { return _lote_km0_prioritario; } set { if (_lote_km0_prioritario != value) { _lote_km0_prioritario = value; OnPropertyChanged("Lote_km0_prioritario"); } } }
+        private bool? _lote_km0_prioritario;
+        [DataMember]
+        public bool? Firma_digital_tpv { get { return _firma_digital_tpv; } set { if (_firma_digital_tpv != value) { _firma_digital_tpv = value; OnPropertyChanged("Firma_digital_tpv"); } } }
+        private bool? _firma_digital_tpv;
+        [DataMember]
+        public bool? Firma_digital_tpv_alb { get { return _firma_digital_tpv_alb; } set { if (_firma_digital_tpv_alb != value) { _firma_digital_tpv_alb = value; OnPropertyChanged("Firma_digital_tpv_alb"); } } }
+        private bool? _firma_digital_tpv_alb;
+        [DataMember]
+        public string Matricula_habitual { get { return _matricula_habitual; } set { if (_matricula_habitual != value) { _matricula_habitual = value; OnPropertyChanged("Matricula_habitual"); } } }
+        private string _matricula_habitual;
+        [DataMember]
+        public string Conductor_nombre_habitual { get { return _conductor_nombre_habitual; } set { if (_conductor_nombre_habitual != value) { _conductor_nombre_habitual = value; OnPropertyChanged("Conductor_nombre_habitual"); } } }
+        private string _conductor_nombre_habitual;
+        [DataMember]
+        public string Conductor_dni_habitual { get { return _conductor_dni_habitual; } set { if (_conductor_dni_habitual != value) { _conductor_dni_habitual = value; OnPropertyChanged("Conductor_dni_habitual"); } } }
+        private string _conductor_dni_habitual;
+        [DataMember]
+        public string Id_regepa { get { return _id_regepa; } set { if (_id_regepa != value) { _id_regepa = value; OnPropertyChanged("Id_regepa"); } } }
+        private string _id_regepa;
+        [DataMember]
+        public bool? No_calcular_otros_impuestos_pv { get { return _no_calcular_otros_impuestos_pv; } set { if (_no_calcular_otros_impuestos_pv != value) { _no_calcular_otros_impuestos_pv = value; OnPropertyChanged("No_calcular_otros_impuestos_pv"); } } }
+        private bool? _no_calcular_otros_impuestos_pv;
+        [DataMember]
+        public bool? Activar_envio_seres { get { return _activar_envio_seres; } set { if (_activar_envio_seres != value) { _activar_envio_seres = value; OnPropertyChanged("Activar_envio_seres"); } } }
+        private bool? _activar_envio_seres;
+        [DataMember]
+        public string Codigo_bp_SAP { get { return _codigo_bp_SAP; } set { if (_codigo_bp_SAP != value) { _codigo_bp_SAP = value; OnPropertyChanged("Codigo_bp_SAP"); } } }
+        private string _codigo_bp_SAP;
+        [DataMember]
+        public string Codigo_rea { get { return _codigo_rea; } set { if (_codigo_rea != value) { _codigo_rea = value; OnPropertyChanged("Codigo_rea"); } } }
+        private string _codigo_rea;
+        [DataMember]
+        public string Fk_representante3 { get { return _fk_representante3; } set { if (_fk_representante3 != value) { ChangeTracker.RecordOriginalValue("Fk_representante3", _fk_representante3); _fk_representante3 = value; OnPropertyChanged("Fk_representante3"); } } }
+        private string _fk_representante3;
+        [DataMember]
+        public string Fk_representante4 { get { return _fk_representante4; } set { if (_fk_representante4 != value) { ChangeTracker.RecordOriginalValue("Fk_representante4", _fk_representante4); _fk_representante4 = value; OnPropertyChanged("Fk_representante4"); } } }
+        private string _fk_representante4;
+        [DataMember]
+        public string Fk_representante5 { get { return _fk_representante5; } set { if (_fk_representante5 != value) { ChangeTracker.RecordOriginalValue("Fk_representante5", _fk_representante5); _fk_representante5 = value; OnPropertyChanged("Fk_representante5"); } } }
+        private string _fk_representante5;
+        [DataMember]
+        public string Representante3_nombre { get { return _representante3_nombre; } set { if (_representante3_nombre != value) { _representante3_nombre = value; OnPropertyChanged("Representante3_nombre"); } } }
+        private string _representante3_nombre;
+        [DataMember]
+        public string Representante4_nombre { get { return _representante4_nombre; } set { if (_representante4_nombre != value) { _representante4_nombre = value; OnPropertyChanged("Representante4_nombre"); } } }
+        private string _representante4_nombre;
+        [DataMember]
+        public string Representante5_nombre { get { return _representante5_nombre; } set { if (_representante5_nombre != value) { _representante5_nombre = value; OnPropertyChanged("Representante5_nombre"); } } }
+        private string _representante5_nombre;
+        #endregion
     }
 }
