@@ -172,12 +172,12 @@ public class GenericControllersTests
 	[Theory]
 	[InlineData("/api/Conceptos/5", typeof(ZaldeVel.Controllers.ConceptosController), "GetConcepto")]
 	[InlineData("/api/AsientosEjercicioContable/5", typeof(ZaldeVel.Controllers.AsientosEjercicioContableController), "GetAsientosEjercicioContable")]
-	[InlineData("/api/Asientos_cuentas_contables/Exist?id=A", typeof(ZaldeVel.Controllers.Asientos_cuentas_contablesController), "Exist")]
+	[InlineData("/api/Asientos_cuentas_contables/Exist", typeof(ZaldeVel.Controllers.Asientos_cuentas_contablesController), "Exist")]
 	[InlineData("/api/Conceptos/count", typeof(BasesControladors<ConceptosDto, ZaldeVel.DataModels.Conceptos>), "Count")]
 	public async Task A_controllers_own_action_wins_its_path_over_the_bases(string ruta, Type declarada, string accion)
 	{
 		using var app = new WebApplicationFactory<Program>();
-		var contexto = await app.Server.SendAsync(c => { c.Request.Method = "GET"; c.Request.Path = ruta.Split('?')[0]; c.Request.QueryString = new QueryString(ruta.Contains('?') ? ruta[ruta.IndexOf('?')..] : ""); });
+		var contexto = await app.Server.SendAsync(c => { c.Request.Method = "GET"; c.Request.Path = ruta; });
 		var metodo = contexto.GetEndpoint()?.Metadata.GetMetadata<ControllerActionDescriptor>()?.MethodInfo;
 		Assert.Equal((declarada, accion), (metodo?.DeclaringType, metodo?.Name));
 	}
