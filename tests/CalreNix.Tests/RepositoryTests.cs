@@ -194,6 +194,20 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void A_repository_whose_own_view_is_outside_the_model_reads_the_book_movements_of_the_lot()
+        {
+            // V_LibrosMovimientos has no set in the Entities model; its repository reads Libros_movimientos.
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<Libros_movimientos>() };
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.V_LibrosMovimientos_GetByLote, new ObjGlobal(new LibrosTrazabilidadServicio { Lote = "L-24" }));
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Assert.Contains("FROM [dbo].[Libros_movimientos] AS [Extent1]", conexion.Consultas.Single());
+            Assert.Equal("L-24", conexion.Parametros.Single().Single().Value);
+        }
+
+        [Fact]
         public void Refreshing_the_temporary_stock_replaces_the_users_movements_of_the_document_type_by_the_rows_sent()
         {
             var conexion = new Grabadora();

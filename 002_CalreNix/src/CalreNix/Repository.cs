@@ -23,11 +23,12 @@ namespace CalreNix
             if (context == null)
                 throw new ArgumentNullException("context");
             Context = context;
-            ObjectSet = context.CreateObjectSet<T>();
         }
 
         public ObjectContext Context { get; private set; }
-        public ObjectSet<T> ObjectSet { get; private set; }
+        /// <summary>The entity set of T, created when first used: members that read other sets or run their own SQL need none.</summary>
+        public ObjectSet<T> ObjectSet => objectSet ?? (objectSet = Context.CreateObjectSet<T>());
+        private ObjectSet<T> objectSet;
 
         #region IRepository<T>
         public virtual List<T> GetAll() => ObjectSet.ToList();
