@@ -364,7 +364,7 @@ namespace CalreNix.Tests
         /// its subqueries to the table it comes from, and valued from the entity given for that table
         /// (the property of the column's name); tables with no entity given have no row (nulls).
         /// </summary>
-        private static DataTable FilaDe(string sql, params (string tabla, object entidad)[] entidades)
+        internal static DataTable FilaDe(string sql, params (string tabla, object entidad)[] entidades)
         {
             var tabla = new DataTable();
             var valores = new List<object>();

@@ -259,5 +259,49 @@ namespace CalreNix.Tests
             Assert.Equal(2, conexion.Consultas.Count);
             Assert.All(conexion.Consultas, sql => Assert.DoesNotContain("WHERE", sql));
         }
+
+        [Fact]
+        public void The_pending_advance_payment_invoices_are_of_the_parameters_series_and_have_no_final_invoice()
+        {
+            var conexion = new Grabadora { Responde = x => x.Contains("[Parametros]") ? (object)"FCA" : Grabadora.Columnas<FacturaMinificadaDTO>() };
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.GetLFacturasCobroAvanzadoPendientesTodasLasPersonas, new ObjGlobal("APERTURA"));
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.Contains("[Serie_facturas_cobros_anticipados]", conexion.Consultas[0]);
+            Assert.Contains("WHERE ([Extent1].[Factura_cobro_anticipado] = 1) AND ([Extent1].[Serie] = @p__linq__0) AND ([Extent1].[Serie_factura_final] = N'' OR [Extent1].[Serie_factura_final] IS NULL)", conexion.Consultas[1]);
+            // Of every customer.
+            Assert.DoesNotContain("[Codigo_cliente]", conexion.Consultas[1]);
+            Assert.Equal("FCA", conexion.Parametros[1].Single(x => x.ParameterName.TrimStart('@') == "p__linq__0").Value);
+        }
+
+        [Fact]
+        public void A_delivery_note_becomes_an_unsaved_ticket_with_its_lines_lots_and_VAT_that_names_the_note()
+        {
+            var nota = new Alb_venta { Serie = "A", Numero = 7, Codigo_cliente = "C1", Forma_pago = 3, Total_factura = 12.1m, Tarifa_iva_incluido = true, Fk_centro = 2 };
+            var linea = new Alb_venta_lineas { Id = Guid.NewGuid(), Serie = "A", Numero = 7, Linea = 1, Fk_articulo = "ACE1", Cantidad = 5m, Codigo_iva = 3 };
+            var lote = new Alb_venta_lineas_lotes { Id = Guid.NewGuid(), fk_Id_linea = linea.Id, Almacen = "DEP2", Lote = "L-24", Cantidad = 5m };
+            var iva = new Alb_venta_ivas { Id = Guid.NewGuid(), Serie = "A", Numero = 7, Codigo_iva = 3, Importe_base = 10m, Importe_iva = 2.1m };
+            var conexion = new Grabadora
+            {
+                Responde = x => x.Contains("[V_DocLinEstados]") ? (object)false : x.Contains("[Alb_venta_lineas_lotes]") ? LogicTests.FilaDe(x, ("Alb_venta_lineas_lotes", lote))
+                    : x.Contains("[Alb_venta_lineas]") ? LogicTests.FilaDe(x, ("Alb_venta_lineas", linea)) : x.Contains("[Alb_venta_ivas]") ? LogicTests.FilaDe(x, ("Alb_venta_ivas", iva)) : LogicTests.FilaDe(x, ("Alb_venta", nota))
+            };
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.TransformaAlbaranTicket, new ObjGlobal(new SerieNumero { Serie = "A", Numero = 7 }));
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            Facturas_simpl_cabecera ticket = respuesta.DeSerializa<ZalriNex.FactSimplDto>().Fact_simpl;
+            Assert.Equal(("A", 7L, "C1", true, 12.1m), (ticket.Serie, ticket.Numero, ticket.Fk_cliente, ticket.Iva_incluido, ticket.Total_factura));
+            // Saving the ticket replaces the note it names.
+            Assert.Equal(("A", (long?)7), (ticket.Aux_serie_albaran_editado, ticket.Aux_numero_albaran_editado));
+            Facturas_simpl_lineas lineaTicket = ticket.Facturas_simpl_lineas.Single();
+            Assert.Equal(("ACE1", 5m, (short?)3, "DEP2", "L-24"), (lineaTicket.Fk_articulo, lineaTicket.Cantidad, lineaTicket.Fk_codigo_iva, lineaTicket.Fk_almacen, lineaTicket.Lote));
+            Assert.Equal(((short)3, 2.1m), (ticket.Facturas_simpl_ivas.Single().Codigo_iva, ticket.Facturas_simpl_ivas.Single().Importe_iva));
+            Assert.Equal((3, 12.1m), (ticket.Facturas_simpl_formas_pago.Single().Fk_forma_pago, ticket.Facturas_simpl_formas_pago.Single().Importe));
+        }
     }
 }

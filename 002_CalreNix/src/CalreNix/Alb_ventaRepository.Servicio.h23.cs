@@ -1,6 +1,7 @@
 using BelteFen;
 using Globales;
 using Globales.ClasesGlobales.Documentos;
+using Mapster;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -63,10 +64,66 @@ namespace CalreNix
             throw new NotImplementedException("GetLineasFromFiltro: the filter has no criteria besides the kind of document.");
         }
 
-        /// <summary>Turning a delivery note into a simplified invoice (ticket): no numbering or series rule is known here.</summary>
+        /// <summary>
+        /// The delivery note as an unsaved simplified invoice (ticket), its fields mapped back as
+        /// Facturas_simpl_cabeceraRepository.generateAlbaranFromFacturaSimpl maps a ticket onto a note.
+        /// The Aux_ markers name the note, which saving the ticket replaces with its series and number.
+        /// </summary>
         public ObjGlobal TransformaAlbaranEnTicket(string serie, long numero)
         {
-            throw new NotImplementedException("TransformaAlbaranEnTicket");
+            ObjGlobal resultado = new ObjGlobal();
+            try
+            {
+                Alb_venta alb = db.Alb_venta.FirstOrDefault(x => x.Serie == serie && x.Numero == numero);
+                if (alb == null)
+                {
+                    resultado.Estado = false;
+                    resultado.Mensaje = "No existe el albarán " + serie + "/" + numero;
+                    return resultado;
+                }
+                var ticket = new Facturas_simpl_cabecera
+                {
+                    Id = Guid.NewGuid(), Serie = alb.Serie, Numero = alb.Numero, Fecha_hora = alb.Fecha_hora, Fk_cliente = alb.Codigo_cliente, Fk_divisa = alb.Divisa,
+                    Codigo_transportista = alb.Codigo_transportista, Matricula = alb.Matricula, Conductor_nombre = alb.Conductor_nombre, Conductor_dni = alb.Conductor_dni,
+                    Fk_representante1 = alb.Representante1, Fk_representante2 = alb.Representante2, Fk_representante3 = alb.Representante3, Fk_representante4 = alb.Representante4, Fk_representante5 = alb.Representante5,
+                    Dto_pp = alb.Dto_pp, Dto_esp = alb.Dto_esp, Su_referencia = alb.Su_referencia, Notas_internas = alb.Notas_internas, Notas_factura = alb.Notas_factura, Total_factura = alb.Total_factura,
+                    Fk_centro = alb.Fk_centro, Tarifa = alb.Tarifa, Iva_incluido = alb.Tarifa_iva_incluido, Fk_empresa = alb.Fk_empresa, Nombre_cliente = alb.Nombre_cliente,
+                    num_carnet_aplicador = alb.num_carnet_aplicador, Dni_propietario_carnet_aplicador = alb.Dni_propietario_carnet_aplicador, Identificacion_cliente = alb.Identificacion_cliente,
+                    Direccion_completa = alb.Direccion_completa, Municipio = alb.Municipio, Codigo_postal = alb.Codigo_postal, Provincia = alb.Provincia, Pais = alb.Pais, Telefono = alb.Telefono,
+                    Codigo_ropo = alb.Codigo_ropo, Fecha_caducidad_carnet_aplicador = alb.Fecha_caducidad_carnet_aplicador, Autoconsumo = alb.Autoconsumo, Terminal = alb.Terminal ?? 0,
+                    Fk_cierre_caja = alb.Fk_cierre_caja, Aux_serie_albaran_editado = alb.Serie, Aux_numero_albaran_editado = alb.Numero
+                };
+                List<Alb_venta_lineas_lotes> lotes = db.Alb_venta_lineas_lotes.Where(x => x.Alb_venta_lineas.Serie == serie && x.Alb_venta_lineas.Numero == numero).ToList();
+                foreach (Alb_venta_lineas linea in db.Alb_venta_lineas.Where(x => x.Serie == serie && x.Numero == numero).OrderBy(x => x.Linea).ToList())
+                {
+                    Facturas_simpl_lineas lin = linea.Adapt<Facturas_simpl_lineas>(Aplicacion.MapsterConfigClass.MC_Olds);
+                    lin.Id = Guid.NewGuid();
+                    lin.Fk_codigo_iva = linea.Codigo_iva;
+                    // A ticket line carries one lot: the note's when it has just one, else the ticket's save picks them.
+                    List<Alb_venta_lineas_lotes> lotesLinea = lotes.Where(x => x.fk_Id_linea == linea.Id).ToList();
+                    Alb_venta_lineas_lotes lote = lotesLinea.Count == 1 ? lotesLinea[0] : null;
+                    lin.Fk_almacen = lote?.Almacen;
+                    lin.Lote = lote?.Lote;
+                    ticket.Facturas_simpl_lineas.Add(lin);
+                }
+                foreach (Alb_venta_ivas iva in db.Alb_venta_ivas.Where(x => x.Serie == serie && x.Numero == numero).ToList())
+                {
+                    Facturas_simpl_ivas ivaTicket = iva.Adapt<Facturas_simpl_ivas>(Aplicacion.MapsterConfigClass.MC_Olds);
+                    ivaTicket.Id = Guid.NewGuid();
+                    ticket.Facturas_simpl_ivas.Add(ivaTicket);
+                }
+                if (alb.Forma_pago.HasValue)
+                    ticket.Facturas_simpl_formas_pago.Add(new Facturas_simpl_formas_pago { Serie = alb.Serie, Numero = alb.Numero, Fk_forma_pago = alb.Forma_pago.Value, Importe = alb.Total_factura ?? 0 });
+                resultado.Serializa(ticket);
+                resultado.Estado = true;
+            }
+            catch (Exception ex)
+            {
+                resultado.Estado = false;
+                resultado.Mensaje = ex.Message + (ex.InnerException != null ? " - " + ex.InnerException.Message : string.Empty);
+                resultado.AddException(ex);
+            }
+            return resultado;
         }
 
         /// <summary>

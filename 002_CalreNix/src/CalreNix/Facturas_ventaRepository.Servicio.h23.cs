@@ -61,10 +61,18 @@ namespace CalreNix
             return resultado;
         }
 
-        /// <summary>Advance-payment invoices pending at an opening movement: nothing tells which invoices or what the text is.</summary>
-        public ObjGlobal GetFacturasCobroAvanzadoPendientes(string movimientoApertura)
+        /// <summary>
+        /// The advance-payment invoices of every customer not yet settled by a final invoice: of the
+        /// advance-payment series of Parametros, with no final invoice series. Nothing defines what
+        /// movimientoApertura filters, so it filters nothing.
+        /// </summary>
+        public List<FacturaMinificadaDTO> GetFacturasCobroAvanzadoPendientes(string movimientoApertura)
         {
-            throw new NotImplementedException("GetFacturasCobroAvanzadoPendientes");
+            string serie = db.Parametros.Select(x => x.Serie_facturas_cobros_anticipados).FirstOrDefault();
+            return db.Facturas_venta.Where(x => x.Factura_cobro_anticipado && x.Serie == serie && (x.Serie_factura_final == null || x.Serie_factura_final == ""))
+                .OrderBy(x => x.Fecha_hora).ThenBy(x => x.Serie).ThenBy(x => x.Numero)
+                .Select(x => new FacturaMinificadaDTO { Serie = x.Serie, Numero = x.Numero, Fecha_hora = x.Fecha_hora, Importe_total_factura = x.Total_factura })
+                .ToList();
         }
 
         /// <summary>
