@@ -11,6 +11,7 @@ namespace CalreNix
     [KnownType(typeof(Persona))]
     [KnownType(typeof(Persona))]
     [KnownType(typeof(Persona))]
+    [KnownType(typeof(Movs_inmovilizado))]
     public partial class Activo : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -303,6 +304,23 @@ namespace CalreNix
         }
         private Persona _persona2;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado> Movs_inmovilizado
+        {
+            get
+            {
+                if (_movs_inmovilizado == null)
+                {
+                    _movs_inmovilizado = new TrackableCollection<Movs_inmovilizado>();
+                    _movs_inmovilizado.CollectionChanged += FixupMovs_inmovilizado;
+                }
+                return _movs_inmovilizado;
+            }
+            set { SetCollection(ref _movs_inmovilizado, value, FixupMovs_inmovilizado, "Movs_inmovilizado"); }
+        }
+        private TrackableCollection<Movs_inmovilizado> _movs_inmovilizado;
+
         #endregion
         #region Association Fixup
 
@@ -313,6 +331,7 @@ namespace CalreNix
             Persona = null;
             Persona1 = null;
             Persona2 = null;
+            Movs_inmovilizado.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -408,6 +427,32 @@ namespace CalreNix
                 Persona2.Activos2.Add(this);
             }
             RecordReferenceChange("Persona2", previousValue, Persona2);
+        }
+
+        private void FixupMovs_inmovilizado(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.NewItems)
+                {
+                    item.Activo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Activo, this))
+                    {
+                        item.Activo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado", e);
         }
 
         #endregion

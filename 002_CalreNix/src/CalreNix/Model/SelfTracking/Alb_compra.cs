@@ -13,6 +13,11 @@ namespace CalreNix
     [KnownType(typeof(Divisa))]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Persona))]
+    [KnownType(typeof(Formas_de_pago))]
+    [KnownType(typeof(Formas_envio))]
+    [KnownType(typeof(Personas_direcciones))]
+    [KnownType(typeof(Porte))]
+    [KnownType(typeof(Series_albaranes_compra))]
     public partial class Alb_compra : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -36,10 +41,10 @@ namespace CalreNix
         public short? Divisa { get { return _divisa; } set { if (_divisa != value) { _divisa = value; OnPropertyChanged("Divisa"); } } }
         private short? _divisa;
         [DataMember]
-        public int? Forma_pago { get { return _forma_pago; } set { if (_forma_pago != value) { _forma_pago = value; OnPropertyChanged("Forma_pago"); } } }
+        public int? Forma_pago { get { return _forma_pago; } set { if (_forma_pago != value) { ChangeTracker.RecordOriginalValue("Forma_pago", _forma_pago); _forma_pago = value; OnPropertyChanged("Forma_pago"); } } }
         private int? _forma_pago;
         [DataMember]
-        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
+        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { ChangeTracker.RecordOriginalValue("Forma_envio", _forma_envio); _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
         private int? _forma_envio;
         [DataMember]
         public byte? Dia_pago1 { get { return _dia_pago1; } set { if (_dia_pago1 != value) { _dia_pago1 = value; OnPropertyChanged("Dia_pago1"); } } }
@@ -57,10 +62,10 @@ namespace CalreNix
         public string Matricula { get { return _matricula; } set { if (_matricula != value) { _matricula = value; OnPropertyChanged("Matricula"); } } }
         private string _matricula;
         [DataMember]
-        public string Representante1 { get { return _representante1; } set { if (_representante1 != value) { _representante1 = value; OnPropertyChanged("Representante1"); } } }
+        public string Representante1 { get { return _representante1; } set { if (_representante1 != value) { ChangeTracker.RecordOriginalValue("Representante1", _representante1); _representante1 = value; OnPropertyChanged("Representante1"); } } }
         private string _representante1;
         [DataMember]
-        public string Representante2 { get { return _representante2; } set { if (_representante2 != value) { _representante2 = value; OnPropertyChanged("Representante2"); } } }
+        public string Representante2 { get { return _representante2; } set { if (_representante2 != value) { ChangeTracker.RecordOriginalValue("Representante2", _representante2); _representante2 = value; OnPropertyChanged("Representante2"); } } }
         private string _representante2;
         [DataMember]
         public decimal? Dto_pp { get { return _dto_pp; } set { if (_dto_pp != value) { _dto_pp = value; OnPropertyChanged("Dto_pp"); } } }
@@ -81,7 +86,7 @@ namespace CalreNix
         public byte[] Bloqueo { get { return _bloqueo; } set { if (_bloqueo != value) { _bloqueo = value; OnPropertyChanged("Bloqueo"); } } }
         private byte[] _bloqueo;
         [DataMember]
-        public string Porte { get { return _porte; } set { if (_porte != value) { _porte = value; OnPropertyChanged("Porte"); } } }
+        public string Porte { get { return _porte; } set { if (_porte != value) { ChangeTracker.RecordOriginalValue("Porte", _porte); _porte = value; OnPropertyChanged("Porte"); } } }
         private string _porte;
         [DataMember]
         public bool Ivas_modificados { get { return _ivas_modificados; } set { if (_ivas_modificados != value) { _ivas_modificados = value; OnPropertyChanged("Ivas_modificados"); } } }
@@ -99,7 +104,7 @@ namespace CalreNix
         public Guid? Codigo_direccion_fiscal { get { return _codigo_direccion_fiscal; } set { if (_codigo_direccion_fiscal != value) { _codigo_direccion_fiscal = value; OnPropertyChanged("Codigo_direccion_fiscal"); } } }
         private Guid? _codigo_direccion_fiscal;
         [DataMember]
-        public Guid? Codigo_direccion_envio { get { return _codigo_direccion_envio; } set { if (_codigo_direccion_envio != value) { _codigo_direccion_envio = value; OnPropertyChanged("Codigo_direccion_envio"); } } }
+        public Guid? Codigo_direccion_envio { get { return _codigo_direccion_envio; } set { if (_codigo_direccion_envio != value) { ChangeTracker.RecordOriginalValue("Codigo_direccion_envio", _codigo_direccion_envio); _codigo_direccion_envio = value; OnPropertyChanged("Codigo_direccion_envio"); } } }
         private Guid? _codigo_direccion_envio;
         [DataMember]
         public DateTime? Ultima_fecha_impresion { get { return _ultima_fecha_impresion; } set { if (_ultima_fecha_impresion != value) { _ultima_fecha_impresion = value; OnPropertyChanged("Ultima_fecha_impresion"); } } }
@@ -213,7 +218,7 @@ namespace CalreNix
         public string Codigo_persona_destino { get { return _codigo_persona_destino; } set { if (_codigo_persona_destino != value) { _codigo_persona_destino = value; OnPropertyChanged("Codigo_persona_destino"); } } }
         private string _codigo_persona_destino;
         [DataMember]
-        public Guid? Codigo_direccion_destino { get { return _codigo_direccion_destino; } set { if (_codigo_direccion_destino != value) { _codigo_direccion_destino = value; OnPropertyChanged("Codigo_direccion_destino"); } } }
+        public Guid? Codigo_direccion_destino { get { return _codigo_direccion_destino; } set { if (_codigo_direccion_destino != value) { ChangeTracker.RecordOriginalValue("Codigo_direccion_destino", _codigo_direccion_destino); _codigo_direccion_destino = value; OnPropertyChanged("Codigo_direccion_destino"); } } }
         private Guid? _codigo_direccion_destino;
         [DataMember]
         public DateTime? Fecha_reto { get { return _fecha_reto; } set { if (_fecha_reto != value) { _fecha_reto = value; OnPropertyChanged("Fecha_reto"); } } }
@@ -231,7 +236,7 @@ namespace CalreNix
         public DateTime? Fecha_validar_integracion { get { return _fecha_validar_integracion; } set { if (_fecha_validar_integracion != value) { _fecha_validar_integracion = value; OnPropertyChanged("Fecha_validar_integracion"); } } }
         private DateTime? _fecha_validar_integracion;
         [DataMember]
-        public string Representante3 { get { return _representante3; } set { if (_representante3 != value) { _representante3 = value; OnPropertyChanged("Representante3"); } } }
+        public string Representante3 { get { return _representante3; } set { if (_representante3 != value) { ChangeTracker.RecordOriginalValue("Representante3", _representante3); _representante3 = value; OnPropertyChanged("Representante3"); } } }
         private string _representante3;
         [DataMember]
         public string Representante4 { get { return _representante4; } set { if (_representante4 != value) { _representante4 = value; OnPropertyChanged("Representante4"); } } }
@@ -365,6 +370,168 @@ namespace CalreNix
         }
         private Persona _persona;
 
+        [DataMember]
+        [XmlIgnore]
+        public Formas_de_pago Formas_de_pago
+        {
+            get { return _formas_de_pago; }
+            set
+            {
+                if (!ReferenceEquals(_formas_de_pago, value))
+                {
+                    var previousValue = _formas_de_pago;
+                    _formas_de_pago = value;
+                    FixupFormas_de_pago(previousValue);
+                    OnNavigationPropertyChanged("Formas_de_pago");
+                }
+            }
+        }
+        private Formas_de_pago _formas_de_pago;
+
+        [DataMember]
+        [XmlIgnore]
+        public Formas_envio Formas_envio
+        {
+            get { return _formas_envio; }
+            set
+            {
+                if (!ReferenceEquals(_formas_envio, value))
+                {
+                    var previousValue = _formas_envio;
+                    _formas_envio = value;
+                    FixupFormas_envio(previousValue);
+                    OnNavigationPropertyChanged("Formas_envio");
+                }
+            }
+        }
+        private Formas_envio _formas_envio;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona1
+        {
+            get { return _persona1; }
+            set
+            {
+                if (!ReferenceEquals(_persona1, value))
+                {
+                    var previousValue = _persona1;
+                    _persona1 = value;
+                    FixupPersona1(previousValue);
+                    OnNavigationPropertyChanged("Persona1");
+                }
+            }
+        }
+        private Persona _persona1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona2
+        {
+            get { return _persona2; }
+            set
+            {
+                if (!ReferenceEquals(_persona2, value))
+                {
+                    var previousValue = _persona2;
+                    _persona2 = value;
+                    FixupPersona2(previousValue);
+                    OnNavigationPropertyChanged("Persona2");
+                }
+            }
+        }
+        private Persona _persona2;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona3
+        {
+            get { return _persona3; }
+            set
+            {
+                if (!ReferenceEquals(_persona3, value))
+                {
+                    var previousValue = _persona3;
+                    _persona3 = value;
+                    FixupPersona3(previousValue);
+                    OnNavigationPropertyChanged("Persona3");
+                }
+            }
+        }
+        private Persona _persona3;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones
+        {
+            get { return _personas_direcciones; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones, value))
+                {
+                    var previousValue = _personas_direcciones;
+                    _personas_direcciones = value;
+                    FixupPersonas_direcciones(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones1
+        {
+            get { return _personas_direcciones1; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones1, value))
+                {
+                    var previousValue = _personas_direcciones1;
+                    _personas_direcciones1 = value;
+                    FixupPersonas_direcciones1(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones1");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Porte Porte1
+        {
+            get { return _porte1; }
+            set
+            {
+                if (!ReferenceEquals(_porte1, value))
+                {
+                    var previousValue = _porte1;
+                    _porte1 = value;
+                    FixupPorte1(previousValue);
+                    OnNavigationPropertyChanged("Porte1");
+                }
+            }
+        }
+        private Porte _porte1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Series_albaranes_compra Series_albaranes_compra
+        {
+            get { return _series_albaranes_compra; }
+            set
+            {
+                if (!ReferenceEquals(_series_albaranes_compra, value))
+                {
+                    var previousValue = _series_albaranes_compra;
+                    _series_albaranes_compra = value;
+                    FixupSeries_albaranes_compra(previousValue);
+                    OnNavigationPropertyChanged("Series_albaranes_compra");
+                }
+            }
+        }
+        private Series_albaranes_compra _series_albaranes_compra;
+
         #endregion
         #region Association Fixup
 
@@ -377,6 +544,15 @@ namespace CalreNix
             Divisa1 = null;
             Empresa = null;
             Persona = null;
+            Formas_de_pago = null;
+            Formas_envio = null;
+            Persona1 = null;
+            Persona2 = null;
+            Persona3 = null;
+            Personas_direcciones = null;
+            Personas_direcciones1 = null;
+            Porte1 = null;
+            Series_albaranes_compra = null;
         }
 
         private void FixupAlb_compra_impuestos(object sender, NotifyCollectionChangedEventArgs e)
@@ -534,6 +710,200 @@ namespace CalreNix
                 Codigo_persona = null;
             }
             RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        private void FixupFormas_de_pago(Formas_de_pago previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Formas_de_pago != null)
+            {
+                Formas_de_pago.Alb_compra.Add(this);
+                Forma_pago = Formas_de_pago.Codigo;
+            }
+            else
+            {
+                Forma_pago = null;
+            }
+            RecordReferenceChange("Formas_de_pago", previousValue, Formas_de_pago);
+        }
+
+        private void FixupFormas_envio(Formas_envio previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Formas_envio != null)
+            {
+                Formas_envio.Alb_compra.Add(this);
+                Forma_envio = Formas_envio.Codigo;
+            }
+            else
+            {
+                Forma_envio = null;
+            }
+            RecordReferenceChange("Formas_envio", previousValue, Formas_envio);
+        }
+
+        private void FixupPersona1(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra1.Contains(this))
+            {
+                previousValue.Alb_compra1.Remove(this);
+            }
+            if (Persona1 != null)
+            {
+                Persona1.Alb_compra1.Add(this);
+                Representante1 = Persona1.Codigo;
+            }
+            else
+            {
+                Representante1 = null;
+            }
+            RecordReferenceChange("Persona1", previousValue, Persona1);
+        }
+
+        private void FixupPersona2(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra2.Contains(this))
+            {
+                previousValue.Alb_compra2.Remove(this);
+            }
+            if (Persona2 != null)
+            {
+                Persona2.Alb_compra2.Add(this);
+                Representante2 = Persona2.Codigo;
+            }
+            else
+            {
+                Representante2 = null;
+            }
+            RecordReferenceChange("Persona2", previousValue, Persona2);
+        }
+
+        private void FixupPersona3(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra3.Contains(this))
+            {
+                previousValue.Alb_compra3.Remove(this);
+            }
+            if (Persona3 != null)
+            {
+                Persona3.Alb_compra3.Add(this);
+                Representante3 = Persona3.Codigo;
+            }
+            else
+            {
+                Representante3 = null;
+            }
+            RecordReferenceChange("Persona3", previousValue, Persona3);
+        }
+
+        private void FixupPersonas_direcciones(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Personas_direcciones != null)
+            {
+                Personas_direcciones.Alb_compra.Add(this);
+                Codigo_direccion_destino = Personas_direcciones.Codigo;
+            }
+            else
+            {
+                Codigo_direccion_destino = null;
+            }
+            RecordReferenceChange("Personas_direcciones", previousValue, Personas_direcciones);
+        }
+
+        private void FixupPersonas_direcciones1(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra1.Contains(this))
+            {
+                previousValue.Alb_compra1.Remove(this);
+            }
+            if (Personas_direcciones1 != null)
+            {
+                Personas_direcciones1.Alb_compra1.Add(this);
+                Codigo_direccion_envio = Personas_direcciones1.Codigo;
+            }
+            else
+            {
+                Codigo_direccion_envio = null;
+            }
+            RecordReferenceChange("Personas_direcciones1", previousValue, Personas_direcciones1);
+        }
+
+        private void FixupPorte1(Porte previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Porte1 != null)
+            {
+                Porte1.Alb_compra.Add(this);
+                Porte = Porte1.Codigo;
+            }
+            else
+            {
+                Porte = null;
+            }
+            RecordReferenceChange("Porte1", previousValue, Porte1);
+        }
+
+        private void FixupSeries_albaranes_compra(Series_albaranes_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra.Contains(this))
+            {
+                previousValue.Alb_compra.Remove(this);
+            }
+            if (Series_albaranes_compra != null)
+            {
+                Series_albaranes_compra.Alb_compra.Add(this);
+                Serie = Series_albaranes_compra.Serie;
+            }
+            RecordReferenceChange("Series_albaranes_compra", previousValue, Series_albaranes_compra);
         }
 
         #endregion

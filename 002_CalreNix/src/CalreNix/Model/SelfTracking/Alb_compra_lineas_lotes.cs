@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Alb_compra_lineas))]
+    [KnownType(typeof(Almacene))]
     public partial class Alb_compra_lineas_lotes : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -18,7 +19,7 @@ namespace CalreNix
         public Guid fk_Id_linea { get { return _fk_Id_linea; } set { if (_fk_Id_linea != value) { ChangeTracker.RecordOriginalValue("fk_Id_linea", _fk_Id_linea); _fk_Id_linea = value; OnPropertyChanged("fk_Id_linea"); } } }
         private Guid _fk_Id_linea;
         [DataMember]
-        public string Almacen { get { return _almacen; } set { if (_almacen != value) { _almacen = value; OnPropertyChanged("Almacen"); } } }
+        public string Almacen { get { return _almacen; } set { if (_almacen != value) { ChangeTracker.RecordOriginalValue("Almacen", _almacen); _almacen = value; OnPropertyChanged("Almacen"); } } }
         private string _almacen;
         [DataMember]
         public string Lote { get { return _lote; } set { if (_lote != value) { _lote = value; OnPropertyChanged("Lote"); } } }
@@ -83,12 +84,31 @@ namespace CalreNix
         }
         private Alb_compra_lineas _alb_compra_lineas;
 
+        [DataMember]
+        [XmlIgnore]
+        public Almacene Almacene
+        {
+            get { return _almacene; }
+            set
+            {
+                if (!ReferenceEquals(_almacene, value))
+                {
+                    var previousValue = _almacene;
+                    _almacene = value;
+                    FixupAlmacene(previousValue);
+                    OnNavigationPropertyChanged("Almacene");
+                }
+            }
+        }
+        private Almacene _almacene;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Alb_compra_lineas = null;
+            Almacene = null;
         }
 
         private void FixupAlb_compra_lineas(Alb_compra_lineas previousValue)
@@ -107,6 +127,28 @@ namespace CalreNix
                 fk_Id_linea = Alb_compra_lineas.Id;
             }
             RecordReferenceChange("Alb_compra_lineas", previousValue, Alb_compra_lineas);
+        }
+
+        private void FixupAlmacene(Almacene previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_compra_lineas_lotes.Contains(this))
+            {
+                previousValue.Alb_compra_lineas_lotes.Remove(this);
+            }
+            if (Almacene != null)
+            {
+                Almacene.Alb_compra_lineas_lotes.Add(this);
+                Almacen = Almacene.Codigo;
+            }
+            else
+            {
+                Almacen = null;
+            }
+            RecordReferenceChange("Almacene", previousValue, Almacene);
         }
 
         #endregion

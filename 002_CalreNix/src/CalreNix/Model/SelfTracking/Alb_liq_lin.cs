@@ -9,6 +9,7 @@ namespace CalreNix
     [KnownType(typeof(Alb_liq))]
     [KnownType(typeof(Alb_liq_lin_param))]
     [KnownType(typeof(Alb_liq_lin_part))]
+    [KnownType(typeof(Articulo))]
     public partial class Alb_liq_lin : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -23,7 +24,7 @@ namespace CalreNix
         public short Linea { get { return _linea; } set { if (_linea != value) { CheckKeyChange("Linea"); _linea = value; OnPropertyChanged("Linea"); } } }
         private short _linea;
         [DataMember]
-        public string Articulo { get { return _articulo; } set { if (_articulo != value) { _articulo = value; OnPropertyChanged("Articulo"); } } }
+        public string Articulo { get { return _articulo; } set { if (_articulo != value) { ChangeTracker.RecordOriginalValue("Articulo", _articulo); _articulo = value; OnPropertyChanged("Articulo"); } } }
         private string _articulo;
         [DataMember]
         public string C_postal { get { return _c_postal; } set { if (_c_postal != value) { _c_postal = value; OnPropertyChanged("C_postal"); } } }
@@ -278,6 +279,24 @@ namespace CalreNix
         }
         private TrackableCollection<Alb_liq_lin_part> _alb_liq_lin_part;
 
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo1
+        {
+            get { return _articulo1; }
+            set
+            {
+                if (!ReferenceEquals(_articulo1, value))
+                {
+                    var previousValue = _articulo1;
+                    _articulo1 = value;
+                    FixupArticulo1(previousValue);
+                    OnNavigationPropertyChanged("Articulo1");
+                }
+            }
+        }
+        private Articulo _articulo1;
+
         #endregion
         #region Association Fixup
 
@@ -286,6 +305,7 @@ namespace CalreNix
             Alb_liq = null;
             Alb_liq_lin_param.Clear();
             Alb_liq_lin_part.Clear();
+            Articulo1 = null;
         }
 
         private void FixupAlb_liq(Alb_liq previousValue)
@@ -357,6 +377,28 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Alb_liq_lin_part", e);
+        }
+
+        private void FixupArticulo1(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Alb_liq_lin.Contains(this))
+            {
+                previousValue.Alb_liq_lin.Remove(this);
+            }
+            if (Articulo1 != null)
+            {
+                Articulo1.Alb_liq_lin.Add(this);
+                Articulo = Articulo1.Codigo;
+            }
+            else
+            {
+                Articulo = null;
+            }
+            RecordReferenceChange("Articulo1", previousValue, Articulo1);
         }
 
         #endregion

@@ -8,6 +8,8 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Alb_compra_lineas_lotes))]
+    [KnownType(typeof(Fac_compra_lineas_lotes))]
     public partial class Almacene : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -143,6 +145,40 @@ namespace CalreNix
         }
         private TrackableCollection<Centro> _centros;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra_lineas_lotes> Alb_compra_lineas_lotes
+        {
+            get
+            {
+                if (_alb_compra_lineas_lotes == null)
+                {
+                    _alb_compra_lineas_lotes = new TrackableCollection<Alb_compra_lineas_lotes>();
+                    _alb_compra_lineas_lotes.CollectionChanged += FixupAlb_compra_lineas_lotes;
+                }
+                return _alb_compra_lineas_lotes;
+            }
+            set { SetCollection(ref _alb_compra_lineas_lotes, value, FixupAlb_compra_lineas_lotes, "Alb_compra_lineas_lotes"); }
+        }
+        private TrackableCollection<Alb_compra_lineas_lotes> _alb_compra_lineas_lotes;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_lineas_lotes> Fac_compra_lineas_lotes
+        {
+            get
+            {
+                if (_fac_compra_lineas_lotes == null)
+                {
+                    _fac_compra_lineas_lotes = new TrackableCollection<Fac_compra_lineas_lotes>();
+                    _fac_compra_lineas_lotes.CollectionChanged += FixupFac_compra_lineas_lotes;
+                }
+                return _fac_compra_lineas_lotes;
+            }
+            set { SetCollection(ref _fac_compra_lineas_lotes, value, FixupFac_compra_lineas_lotes, "Fac_compra_lineas_lotes"); }
+        }
+        private TrackableCollection<Fac_compra_lineas_lotes> _fac_compra_lineas_lotes;
+
         #endregion
         #region Association Fixup
 
@@ -150,6 +186,8 @@ namespace CalreNix
         {
             Centro = null;
             Centros.Clear();
+            Alb_compra_lineas_lotes.Clear();
+            Fac_compra_lineas_lotes.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -198,6 +236,58 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Centros", e);
+        }
+
+        private void FixupAlb_compra_lineas_lotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas_lotes item in e.NewItems)
+                {
+                    item.Almacene = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Almacene, this))
+                    {
+                        item.Almacene = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_lineas_lotes", e);
+        }
+
+        private void FixupFac_compra_lineas_lotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas_lotes item in e.NewItems)
+                {
+                    item.Almacene = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Almacene, this))
+                    {
+                        item.Almacene = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_lineas_lotes", e);
         }
 
         #endregion

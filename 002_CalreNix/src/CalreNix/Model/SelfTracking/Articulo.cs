@@ -10,6 +10,15 @@ namespace CalreNix
     [KnownType(typeof(Articulos_centros))]
     [KnownType(typeof(Articulos_kits))]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Alb_compra_lineas))]
+    [KnownType(typeof(Alb_liq_lin))]
+    [KnownType(typeof(Contratos_compra_lineas))]
+    [KnownType(typeof(Escandallo_linea))]
+    [KnownType(typeof(Fac_compra_lineas))]
+    [KnownType(typeof(Incidencia))]
+    [KnownType(typeof(Lote))]
+    [KnownType(typeof(Previsiones_lineas))]
+    [KnownType(typeof(Articulos_impuestos))]
     public partial class Articulo : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -1136,6 +1145,176 @@ namespace CalreNix
         }
         private Centro _centro;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra_lineas> Alb_compra_lineas
+        {
+            get
+            {
+                if (_alb_compra_lineas == null)
+                {
+                    _alb_compra_lineas = new TrackableCollection<Alb_compra_lineas>();
+                    _alb_compra_lineas.CollectionChanged += FixupAlb_compra_lineas;
+                }
+                return _alb_compra_lineas;
+            }
+            set { SetCollection(ref _alb_compra_lineas, value, FixupAlb_compra_lineas, "Alb_compra_lineas"); }
+        }
+        private TrackableCollection<Alb_compra_lineas> _alb_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_liq_lin> Alb_liq_lin
+        {
+            get
+            {
+                if (_alb_liq_lin == null)
+                {
+                    _alb_liq_lin = new TrackableCollection<Alb_liq_lin>();
+                    _alb_liq_lin.CollectionChanged += FixupAlb_liq_lin;
+                }
+                return _alb_liq_lin;
+            }
+            set { SetCollection(ref _alb_liq_lin, value, FixupAlb_liq_lin, "Alb_liq_lin"); }
+        }
+        private TrackableCollection<Alb_liq_lin> _alb_liq_lin;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas> Contratos_compra_lineas
+        {
+            get
+            {
+                if (_contratos_compra_lineas == null)
+                {
+                    _contratos_compra_lineas = new TrackableCollection<Contratos_compra_lineas>();
+                    _contratos_compra_lineas.CollectionChanged += FixupContratos_compra_lineas;
+                }
+                return _contratos_compra_lineas;
+            }
+            set { SetCollection(ref _contratos_compra_lineas, value, FixupContratos_compra_lineas, "Contratos_compra_lineas"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas> _contratos_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas> Contratos_compra_lineas1
+        {
+            get
+            {
+                if (_contratos_compra_lineas1 == null)
+                {
+                    _contratos_compra_lineas1 = new TrackableCollection<Contratos_compra_lineas>();
+                    _contratos_compra_lineas1.CollectionChanged += FixupContratos_compra_lineas1;
+                }
+                return _contratos_compra_lineas1;
+            }
+            set { SetCollection(ref _contratos_compra_lineas1, value, FixupContratos_compra_lineas1, "Contratos_compra_lineas1"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas> _contratos_compra_lineas1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Escandallo_linea> Escandallo_linea
+        {
+            get
+            {
+                if (_escandallo_linea == null)
+                {
+                    _escandallo_linea = new TrackableCollection<Escandallo_linea>();
+                    _escandallo_linea.CollectionChanged += FixupEscandallo_linea;
+                }
+                return _escandallo_linea;
+            }
+            set { SetCollection(ref _escandallo_linea, value, FixupEscandallo_linea, "Escandallo_linea"); }
+        }
+        private TrackableCollection<Escandallo_linea> _escandallo_linea;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_lineas> Fac_compra_lineas
+        {
+            get
+            {
+                if (_fac_compra_lineas == null)
+                {
+                    _fac_compra_lineas = new TrackableCollection<Fac_compra_lineas>();
+                    _fac_compra_lineas.CollectionChanged += FixupFac_compra_lineas;
+                }
+                return _fac_compra_lineas;
+            }
+            set { SetCollection(ref _fac_compra_lineas, value, FixupFac_compra_lineas, "Fac_compra_lineas"); }
+        }
+        private TrackableCollection<Fac_compra_lineas> _fac_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Lote> Lotes
+        {
+            get
+            {
+                if (_lotes == null)
+                {
+                    _lotes = new TrackableCollection<Lote>();
+                    _lotes.CollectionChanged += FixupLotes;
+                }
+                return _lotes;
+            }
+            set { SetCollection(ref _lotes, value, FixupLotes, "Lotes"); }
+        }
+        private TrackableCollection<Lote> _lotes;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsiones_lineas> Previsiones_lineas
+        {
+            get
+            {
+                if (_previsiones_lineas == null)
+                {
+                    _previsiones_lineas = new TrackableCollection<Previsiones_lineas>();
+                    _previsiones_lineas.CollectionChanged += FixupPrevisiones_lineas;
+                }
+                return _previsiones_lineas;
+            }
+            set { SetCollection(ref _previsiones_lineas, value, FixupPrevisiones_lineas, "Previsiones_lineas"); }
+        }
+        private TrackableCollection<Previsiones_lineas> _previsiones_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Articulos_impuestos> Articulos_impuestos
+        {
+            get
+            {
+                if (_articulos_impuestos == null)
+                {
+                    _articulos_impuestos = new TrackableCollection<Articulos_impuestos>();
+                    _articulos_impuestos.CollectionChanged += FixupArticulos_impuestos;
+                }
+                return _articulos_impuestos;
+            }
+            set { SetCollection(ref _articulos_impuestos, value, FixupArticulos_impuestos, "Articulos_impuestos"); }
+        }
+        private TrackableCollection<Articulos_impuestos> _articulos_impuestos;
+
         #endregion
         #region Association Fixup
 
@@ -1145,6 +1324,16 @@ namespace CalreNix
             Articulos_centros.Clear();
             Articulos_kits.Clear();
             Centro = null;
+            Alb_compra_lineas.Clear();
+            Alb_liq_lin.Clear();
+            Contratos_compra_lineas.Clear();
+            Contratos_compra_lineas1.Clear();
+            Escandallo_linea.Clear();
+            Fac_compra_lineas.Clear();
+            Incidencias.Clear();
+            Lotes.Clear();
+            Previsiones_lineas.Clear();
+            Articulos_impuestos.Clear();
         }
 
         private void FixupArticulos_agrupaciones(object sender, NotifyCollectionChangedEventArgs e)
@@ -1228,6 +1417,266 @@ namespace CalreNix
                 Fk_centro_habitual = null;
             }
             RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupAlb_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_lineas", e);
+        }
+
+        private void FixupAlb_liq_lin(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_liq_lin item in e.NewItems)
+                {
+                    item.Articulo1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_liq_lin item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo1, this))
+                    {
+                        item.Articulo1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_liq_lin", e);
+        }
+
+        private void FixupContratos_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas", e);
+        }
+
+        private void FixupContratos_compra_lineas1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.NewItems)
+                {
+                    item.Articulo1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo1, this))
+                    {
+                        item.Articulo1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas1", e);
+        }
+
+        private void FixupEscandallo_linea(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Escandallo_linea item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Escandallo_linea item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Escandallo_linea", e);
+        }
+
+        private void FixupFac_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_lineas", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
+        }
+
+        private void FixupLotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lote item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lote item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes", e);
+        }
+
+        private void FixupPrevisiones_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsiones_lineas item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsiones_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones_lineas", e);
+        }
+
+        private void FixupArticulos_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Articulos_impuestos item in e.NewItems)
+                {
+                    item.Articulo = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Articulos_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Articulo, this))
+                    {
+                        item.Articulo = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Articulos_impuestos", e);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Movs_inmovilizado))]
     public partial class Asientos_cabecera : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -52,6 +53,60 @@ namespace CalreNix
         [DataMember]
         public string observaciones { get { return _observaciones; } set { if (_observaciones != value) { _observaciones = value; OnPropertyChanged("observaciones"); } } }
         private string _observaciones;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado> Movs_inmovilizado
+        {
+            get
+            {
+                if (_movs_inmovilizado == null)
+                {
+                    _movs_inmovilizado = new TrackableCollection<Movs_inmovilizado>();
+                    _movs_inmovilizado.CollectionChanged += FixupMovs_inmovilizado;
+                }
+                return _movs_inmovilizado;
+            }
+            set { SetCollection(ref _movs_inmovilizado, value, FixupMovs_inmovilizado, "Movs_inmovilizado"); }
+        }
+        private TrackableCollection<Movs_inmovilizado> _movs_inmovilizado;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Movs_inmovilizado.Clear();
+        }
+
+        private void FixupMovs_inmovilizado(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.NewItems)
+                {
+                    item.Asientos_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cabecera, this))
+                    {
+                        item.Asientos_cabecera = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado", e);
+        }
+
         #endregion
     }
 }

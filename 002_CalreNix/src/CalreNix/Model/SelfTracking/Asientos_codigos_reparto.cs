@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Asientos_tipo_reparto))]
+    [KnownType(typeof(Incidencia))]
     public partial class Asientos_codigos_reparto : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -53,12 +54,30 @@ namespace CalreNix
         }
         private Asientos_tipo_reparto _asientos_tipo_reparto;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Asientos_tipo_reparto = null;
+            Incidencias.Clear();
         }
 
         private void FixupAsientos_tipo_reparto(Asientos_tipo_reparto previousValue)
@@ -68,6 +87,32 @@ namespace CalreNix
                 return;
             }
             RecordReferenceChange("Asientos_tipo_reparto", previousValue, Asientos_tipo_reparto);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Asientos_codigos_reparto = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_codigos_reparto, this))
+                    {
+                        item.Asientos_codigos_reparto = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
         }
 
         #endregion

@@ -7,6 +7,10 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Persona))]
+    [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(Movs_inmovilizado))]
+    [KnownType(typeof(Previsiones_lineas))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Asientos_cuentas_contables : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -88,12 +92,156 @@ namespace CalreNix
         }
         private TrackableCollection<Persona> _personas6;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado> Movs_inmovilizado
+        {
+            get
+            {
+                if (_movs_inmovilizado == null)
+                {
+                    _movs_inmovilizado = new TrackableCollection<Movs_inmovilizado>();
+                    _movs_inmovilizado.CollectionChanged += FixupMovs_inmovilizado;
+                }
+                return _movs_inmovilizado;
+            }
+            set { SetCollection(ref _movs_inmovilizado, value, FixupMovs_inmovilizado, "Movs_inmovilizado"); }
+        }
+        private TrackableCollection<Movs_inmovilizado> _movs_inmovilizado;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado> Movs_inmovilizado1
+        {
+            get
+            {
+                if (_movs_inmovilizado1 == null)
+                {
+                    _movs_inmovilizado1 = new TrackableCollection<Movs_inmovilizado>();
+                    _movs_inmovilizado1.CollectionChanged += FixupMovs_inmovilizado1;
+                }
+                return _movs_inmovilizado1;
+            }
+            set { SetCollection(ref _movs_inmovilizado1, value, FixupMovs_inmovilizado1, "Movs_inmovilizado1"); }
+        }
+        private TrackableCollection<Movs_inmovilizado> _movs_inmovilizado1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado> Movs_inmovilizado2
+        {
+            get
+            {
+                if (_movs_inmovilizado2 == null)
+                {
+                    _movs_inmovilizado2 = new TrackableCollection<Movs_inmovilizado>();
+                    _movs_inmovilizado2.CollectionChanged += FixupMovs_inmovilizado2;
+                }
+                return _movs_inmovilizado2;
+            }
+            set { SetCollection(ref _movs_inmovilizado2, value, FixupMovs_inmovilizado2, "Movs_inmovilizado2"); }
+        }
+        private TrackableCollection<Movs_inmovilizado> _movs_inmovilizado2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsiones_lineas> Previsiones_lineas
+        {
+            get
+            {
+                if (_previsiones_lineas == null)
+                {
+                    _previsiones_lineas = new TrackableCollection<Previsiones_lineas>();
+                    _previsiones_lineas.CollectionChanged += FixupPrevisiones_lineas;
+                }
+                return _previsiones_lineas;
+            }
+            set { SetCollection(ref _previsiones_lineas, value, FixupPrevisiones_lineas, "Previsiones_lineas"); }
+        }
+        private TrackableCollection<Previsiones_lineas> _previsiones_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos1
+        {
+            get
+            {
+                if (_cartera_vencimientos1 == null)
+                {
+                    _cartera_vencimientos1 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos1.CollectionChanged += Fixupcartera_vencimientos1;
+                }
+                return _cartera_vencimientos1;
+            }
+            set { SetCollection(ref _cartera_vencimientos1, value, Fixupcartera_vencimientos1, "cartera_vencimientos1"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos2
+        {
+            get
+            {
+                if (_cartera_vencimientos2 == null)
+                {
+                    _cartera_vencimientos2 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos2.CollectionChanged += Fixupcartera_vencimientos2;
+                }
+                return _cartera_vencimientos2;
+            }
+            set { SetCollection(ref _cartera_vencimientos2, value, Fixupcartera_vencimientos2, "cartera_vencimientos2"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos2;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Personas6.Clear();
+            Liquidaciones.Clear();
+            Movs_inmovilizado.Clear();
+            Movs_inmovilizado1.Clear();
+            Movs_inmovilizado2.Clear();
+            Previsiones_lineas.Clear();
+            cartera_vencimientos.Clear();
+            cartera_vencimientos1.Clear();
+            cartera_vencimientos2.Clear();
         }
 
         private void FixupPersonas6(object sender, NotifyCollectionChangedEventArgs e)
@@ -120,6 +268,214 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Personas6", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables, this))
+                    {
+                        item.Asientos_cuentas_contables = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
+        private void FixupMovs_inmovilizado(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables, this))
+                    {
+                        item.Asientos_cuentas_contables = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado", e);
+        }
+
+        private void FixupMovs_inmovilizado1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables1, this))
+                    {
+                        item.Asientos_cuentas_contables1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado1", e);
+        }
+
+        private void FixupMovs_inmovilizado2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables2, this))
+                    {
+                        item.Asientos_cuentas_contables2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado2", e);
+        }
+
+        private void FixupPrevisiones_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsiones_lineas item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsiones_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables, this))
+                    {
+                        item.Asientos_cuentas_contables = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones_lineas", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables, this))
+                    {
+                        item.Asientos_cuentas_contables = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
+        private void Fixupcartera_vencimientos1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables1, this))
+                    {
+                        item.Asientos_cuentas_contables1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos1", e);
+        }
+
+        private void Fixupcartera_vencimientos2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Asientos_cuentas_contables2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_cuentas_contables2, this))
+                    {
+                        item.Asientos_cuentas_contables2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos2", e);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Asientos_linea : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -76,6 +77,60 @@ namespace CalreNix
         [DataMember]
         public decimal? importe_regularizacion { get { return _importe_regularizacion; } set { if (_importe_regularizacion != value) { _importe_regularizacion = value; OnPropertyChanged("importe_regularizacion"); } } }
         private decimal? _importe_regularizacion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            cartera_vencimientos.Clear();
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Asientos_linea = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Asientos_linea, this))
+                    {
+                        item.Asientos_linea = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
         #endregion
     }
 }

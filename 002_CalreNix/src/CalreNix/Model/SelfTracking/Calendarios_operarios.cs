@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Calendarios_operarios_lineas))]
     public partial class Calendarios_operarios : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -40,6 +41,60 @@ namespace CalreNix
         [DataMember]
         public string Notas { get { return _notas; } set { if (_notas != value) { _notas = value; OnPropertyChanged("Notas"); } } }
         private string _notas;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Calendarios_operarios_lineas> Calendarios_operarios_lineas
+        {
+            get
+            {
+                if (_calendarios_operarios_lineas == null)
+                {
+                    _calendarios_operarios_lineas = new TrackableCollection<Calendarios_operarios_lineas>();
+                    _calendarios_operarios_lineas.CollectionChanged += FixupCalendarios_operarios_lineas;
+                }
+                return _calendarios_operarios_lineas;
+            }
+            set { SetCollection(ref _calendarios_operarios_lineas, value, FixupCalendarios_operarios_lineas, "Calendarios_operarios_lineas"); }
+        }
+        private TrackableCollection<Calendarios_operarios_lineas> _calendarios_operarios_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Calendarios_operarios_lineas.Clear();
+        }
+
+        private void FixupCalendarios_operarios_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Calendarios_operarios_lineas item in e.NewItems)
+                {
+                    item.Calendarios_operarios = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Calendarios_operarios_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Calendarios_operarios, this))
+                    {
+                        item.Calendarios_operarios = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Calendarios_operarios_lineas", e);
+        }
+
         #endregion
     }
 }

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Facturas_simpl_cabecera))]
     public partial class Cierres_caja : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -110,12 +111,30 @@ namespace CalreNix
         }
         private Centro _centro;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Facturas_simpl_cabecera> Facturas_simpl_cabecera
+        {
+            get
+            {
+                if (_facturas_simpl_cabecera == null)
+                {
+                    _facturas_simpl_cabecera = new TrackableCollection<Facturas_simpl_cabecera>();
+                    _facturas_simpl_cabecera.CollectionChanged += FixupFacturas_simpl_cabecera;
+                }
+                return _facturas_simpl_cabecera;
+            }
+            set { SetCollection(ref _facturas_simpl_cabecera, value, FixupFacturas_simpl_cabecera, "Facturas_simpl_cabecera"); }
+        }
+        private TrackableCollection<Facturas_simpl_cabecera> _facturas_simpl_cabecera;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Centro = null;
+            Facturas_simpl_cabecera.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -138,6 +157,32 @@ namespace CalreNix
                 Fk_centro = null;
             }
             RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupFacturas_simpl_cabecera(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_simpl_cabecera item in e.NewItems)
+                {
+                    item.Cierres_caja = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_simpl_cabecera item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Cierres_caja, this))
+                    {
+                        item.Cierres_caja = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Facturas_simpl_cabecera", e);
         }
 
         #endregion

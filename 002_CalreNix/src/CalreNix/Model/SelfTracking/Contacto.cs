@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Personas_contactos))]
+    [KnownType(typeof(Incidencia))]
     public partial class Contacto : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -157,6 +159,104 @@ namespace CalreNix
         [DataMember]
         public string Url_web { get { return _url_web; } set { if (_url_web != value) { _url_web = value; OnPropertyChanged("Url_web"); } } }
         private string _url_web;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Personas_contactos> Personas_contactos
+        {
+            get
+            {
+                if (_personas_contactos == null)
+                {
+                    _personas_contactos = new TrackableCollection<Personas_contactos>();
+                    _personas_contactos.CollectionChanged += FixupPersonas_contactos;
+                }
+                return _personas_contactos;
+            }
+            set { SetCollection(ref _personas_contactos, value, FixupPersonas_contactos, "Personas_contactos"); }
+        }
+        private TrackableCollection<Personas_contactos> _personas_contactos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Personas_contactos.Clear();
+            Incidencias.Clear();
+        }
+
+        private void FixupPersonas_contactos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Personas_contactos item in e.NewItems)
+                {
+                    item.Contacto = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Personas_contactos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Contacto, this))
+                    {
+                        item.Contacto = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Personas_contactos", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Contacto = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Contacto, this))
+                    {
+                        item.Contacto = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
+        }
+
         #endregion
     }
 }

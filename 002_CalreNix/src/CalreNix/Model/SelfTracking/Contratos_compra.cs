@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Contratos_compra_lineas))]
     public partial class Contratos_compra : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -178,6 +179,60 @@ namespace CalreNix
         [DataMember]
         public string Representante5 { get { return _representante5; } set { if (_representante5 != value) { _representante5 = value; OnPropertyChanged("Representante5"); } } }
         private string _representante5;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas> Contratos_compra_lineas
+        {
+            get
+            {
+                if (_contratos_compra_lineas == null)
+                {
+                    _contratos_compra_lineas = new TrackableCollection<Contratos_compra_lineas>();
+                    _contratos_compra_lineas.CollectionChanged += FixupContratos_compra_lineas;
+                }
+                return _contratos_compra_lineas;
+            }
+            set { SetCollection(ref _contratos_compra_lineas, value, FixupContratos_compra_lineas, "Contratos_compra_lineas"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas> _contratos_compra_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Contratos_compra_lineas.Clear();
+        }
+
+        private void FixupContratos_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.NewItems)
+                {
+                    item.Contratos_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Contratos_compra, this))
+                    {
+                        item.Contratos_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas", e);
+        }
+
         #endregion
     }
 }

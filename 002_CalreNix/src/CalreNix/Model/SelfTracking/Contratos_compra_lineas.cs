@@ -6,6 +6,12 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Centros_analiticos))]
+    [KnownType(typeof(Contratos_compra))]
+    [KnownType(typeof(Contratos_compra_lineas_impuestos))]
+    [KnownType(typeof(Contratos_compra_lineas_lotes))]
+    [KnownType(typeof(Iva))]
     public partial class Contratos_compra_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -14,10 +20,10 @@ namespace CalreNix
         public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
         private Guid _id;
         [DataMember]
-        public string Serie { get { return _serie; } set { if (_serie != value) { _serie = value; OnPropertyChanged("Serie"); } } }
+        public string Serie { get { return _serie; } set { if (_serie != value) { ChangeTracker.RecordOriginalValue("Serie", _serie); _serie = value; OnPropertyChanged("Serie"); } } }
         private string _serie;
         [DataMember]
-        public long Numero { get { return _numero; } set { if (_numero != value) { _numero = value; OnPropertyChanged("Numero"); } } }
+        public long Numero { get { return _numero; } set { if (_numero != value) { ChangeTracker.RecordOriginalValue("Numero", _numero); _numero = value; OnPropertyChanged("Numero"); } } }
         private long _numero;
         [DataMember]
         public short Linea { get { return _linea; } set { if (_linea != value) { _linea = value; OnPropertyChanged("Linea"); } } }
@@ -125,13 +131,13 @@ namespace CalreNix
         public decimal? Importe_total_linea { get { return _importe_total_linea; } set { if (_importe_total_linea != value) { _importe_total_linea = value; OnPropertyChanged("Importe_total_linea"); } } }
         private decimal? _importe_total_linea;
         [DataMember]
-        public int? Centro_analitico1 { get { return _centro_analitico1; } set { if (_centro_analitico1 != value) { _centro_analitico1 = value; OnPropertyChanged("Centro_analitico1"); } } }
+        public int? Centro_analitico1 { get { return _centro_analitico1; } set { if (_centro_analitico1 != value) { ChangeTracker.RecordOriginalValue("Centro_analitico1", _centro_analitico1); _centro_analitico1 = value; OnPropertyChanged("Centro_analitico1"); } } }
         private int? _centro_analitico1;
         [DataMember]
-        public int? Centro_analitico2 { get { return _centro_analitico2; } set { if (_centro_analitico2 != value) { _centro_analitico2 = value; OnPropertyChanged("Centro_analitico2"); } } }
+        public int? Centro_analitico2 { get { return _centro_analitico2; } set { if (_centro_analitico2 != value) { ChangeTracker.RecordOriginalValue("Centro_analitico2", _centro_analitico2); _centro_analitico2 = value; OnPropertyChanged("Centro_analitico2"); } } }
         private int? _centro_analitico2;
         [DataMember]
-        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
+        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { ChangeTracker.RecordOriginalValue("Codigo_iva", _codigo_iva); _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
         private short? _codigo_iva;
         [DataMember]
         public byte? Aplicacion_irpf { get { return _aplicacion_irpf; } set { if (_aplicacion_irpf != value) { _aplicacion_irpf = value; OnPropertyChanged("Aplicacion_irpf"); } } }
@@ -250,6 +256,351 @@ namespace CalreNix
         [DataMember]
         public byte Tipo_linea { get { return _tipo_linea; } set { if (_tipo_linea != value) { _tipo_linea = value; OnPropertyChanged("Tipo_linea"); } } }
         private byte _tipo_linea;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo1
+        {
+            get { return _articulo1; }
+            set
+            {
+                if (!ReferenceEquals(_articulo1, value))
+                {
+                    var previousValue = _articulo1;
+                    _articulo1 = value;
+                    FixupArticulo1(previousValue);
+                    OnNavigationPropertyChanged("Articulo1");
+                }
+            }
+        }
+        private Articulo _articulo1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Centros_analiticos Centros_analiticos
+        {
+            get { return _centros_analiticos; }
+            set
+            {
+                if (!ReferenceEquals(_centros_analiticos, value))
+                {
+                    var previousValue = _centros_analiticos;
+                    _centros_analiticos = value;
+                    FixupCentros_analiticos(previousValue);
+                    OnNavigationPropertyChanged("Centros_analiticos");
+                }
+            }
+        }
+        private Centros_analiticos _centros_analiticos;
+
+        [DataMember]
+        [XmlIgnore]
+        public Centros_analiticos Centros_analiticos1
+        {
+            get { return _centros_analiticos1; }
+            set
+            {
+                if (!ReferenceEquals(_centros_analiticos1, value))
+                {
+                    var previousValue = _centros_analiticos1;
+                    _centros_analiticos1 = value;
+                    FixupCentros_analiticos1(previousValue);
+                    OnNavigationPropertyChanged("Centros_analiticos1");
+                }
+            }
+        }
+        private Centros_analiticos _centros_analiticos1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Contratos_compra Contratos_compra
+        {
+            get { return _contratos_compra; }
+            set
+            {
+                if (!ReferenceEquals(_contratos_compra, value))
+                {
+                    var previousValue = _contratos_compra;
+                    _contratos_compra = value;
+                    FixupContratos_compra(previousValue);
+                    OnNavigationPropertyChanged("Contratos_compra");
+                }
+            }
+        }
+        private Contratos_compra _contratos_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas_impuestos> Contratos_compra_lineas_impuestos
+        {
+            get
+            {
+                if (_contratos_compra_lineas_impuestos == null)
+                {
+                    _contratos_compra_lineas_impuestos = new TrackableCollection<Contratos_compra_lineas_impuestos>();
+                    _contratos_compra_lineas_impuestos.CollectionChanged += FixupContratos_compra_lineas_impuestos;
+                }
+                return _contratos_compra_lineas_impuestos;
+            }
+            set { SetCollection(ref _contratos_compra_lineas_impuestos, value, FixupContratos_compra_lineas_impuestos, "Contratos_compra_lineas_impuestos"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas_impuestos> _contratos_compra_lineas_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas_lotes> Contratos_compra_lineas_lotes
+        {
+            get
+            {
+                if (_contratos_compra_lineas_lotes == null)
+                {
+                    _contratos_compra_lineas_lotes = new TrackableCollection<Contratos_compra_lineas_lotes>();
+                    _contratos_compra_lineas_lotes.CollectionChanged += FixupContratos_compra_lineas_lotes;
+                }
+                return _contratos_compra_lineas_lotes;
+            }
+            set { SetCollection(ref _contratos_compra_lineas_lotes, value, FixupContratos_compra_lineas_lotes, "Contratos_compra_lineas_lotes"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas_lotes> _contratos_compra_lineas_lotes;
+
+        [DataMember]
+        [XmlIgnore]
+        public Iva Iva
+        {
+            get { return _iva; }
+            set
+            {
+                if (!ReferenceEquals(_iva, value))
+                {
+                    var previousValue = _iva;
+                    _iva = value;
+                    FixupIva(previousValue);
+                    OnNavigationPropertyChanged("Iva");
+                }
+            }
+        }
+        private Iva _iva;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Articulo = null;
+            Articulo1 = null;
+            Centros_analiticos = null;
+            Centros_analiticos1 = null;
+            Contratos_compra = null;
+            Contratos_compra_lineas_impuestos.Clear();
+            Contratos_compra_lineas_lotes.Clear();
+            Iva = null;
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Contratos_compra_lineas.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupArticulo1(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas1.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas1.Remove(this);
+            }
+            if (Articulo1 != null)
+            {
+                Articulo1.Contratos_compra_lineas1.Add(this);
+                Fk_articulo_kit = Articulo1.Codigo;
+            }
+            else
+            {
+                Fk_articulo_kit = null;
+            }
+            RecordReferenceChange("Articulo1", previousValue, Articulo1);
+        }
+
+        private void FixupCentros_analiticos(Centros_analiticos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas.Remove(this);
+            }
+            if (Centros_analiticos != null)
+            {
+                Centros_analiticos.Contratos_compra_lineas.Add(this);
+                Centro_analitico1 = Centros_analiticos.Codigo;
+            }
+            else
+            {
+                Centro_analitico1 = null;
+            }
+            RecordReferenceChange("Centros_analiticos", previousValue, Centros_analiticos);
+        }
+
+        private void FixupCentros_analiticos1(Centros_analiticos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas1.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas1.Remove(this);
+            }
+            if (Centros_analiticos1 != null)
+            {
+                Centros_analiticos1.Contratos_compra_lineas1.Add(this);
+                Centro_analitico2 = Centros_analiticos1.Codigo;
+            }
+            else
+            {
+                Centro_analitico2 = null;
+            }
+            RecordReferenceChange("Centros_analiticos1", previousValue, Centros_analiticos1);
+        }
+
+        private void FixupContratos_compra(Contratos_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas.Remove(this);
+            }
+            if (Contratos_compra != null)
+            {
+                Contratos_compra.Contratos_compra_lineas.Add(this);
+                Serie = Contratos_compra.Serie;
+                Numero = Contratos_compra.Numero;
+            }
+            else
+            {
+                Serie = null;
+            }
+            RecordReferenceChange("Contratos_compra", previousValue, Contratos_compra);
+        }
+
+        private void FixupContratos_compra_lineas_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas_impuestos item in e.NewItems)
+                {
+                    item.Contratos_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Contratos_compra_lineas, this))
+                    {
+                        item.Contratos_compra_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas_impuestos", e);
+        }
+
+        private void FixupContratos_compra_lineas_lotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas_lotes item in e.NewItems)
+                {
+                    item.Contratos_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Contratos_compra_lineas, this))
+                    {
+                        item.Contratos_compra_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas_lotes", e);
+        }
+
+        private void FixupIva(Iva previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas.Remove(this);
+            }
+            if (Iva != null)
+            {
+                Iva.Contratos_compra_lineas.Add(this);
+                Codigo_iva = Iva.Codigo;
+            }
+            else
+            {
+                Codigo_iva = null;
+            }
+            RecordReferenceChange("Iva", previousValue, Iva);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Contratos_compra_lineas))]
     public partial class Contratos_compra_lineas_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -61,6 +62,57 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
         private string _fk_cuenta_contable;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Contratos_compra_lineas Contratos_compra_lineas
+        {
+            get { return _contratos_compra_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_contratos_compra_lineas, value))
+                {
+                    var previousValue = _contratos_compra_lineas;
+                    _contratos_compra_lineas = value;
+                    FixupContratos_compra_lineas(previousValue);
+                    OnNavigationPropertyChanged("Contratos_compra_lineas");
+                }
+            }
+        }
+        private Contratos_compra_lineas _contratos_compra_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Contratos_compra_lineas = null;
+        }
+
+        private void FixupContratos_compra_lineas(Contratos_compra_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Contratos_compra_lineas_impuestos.Contains(this))
+            {
+                previousValue.Contratos_compra_lineas_impuestos.Remove(this);
+            }
+            if (Contratos_compra_lineas != null)
+            {
+                Contratos_compra_lineas.Contratos_compra_lineas_impuestos.Add(this);
+                fk_Id_linea = Contratos_compra_lineas.Id;
+            }
+            else
+            {
+                fk_Id_linea = null;
+            }
+            RecordReferenceChange("Contratos_compra_lineas", previousValue, Contratos_compra_lineas);
+        }
+
         #endregion
     }
 }

@@ -8,6 +8,8 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Empresa))]
+    [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Cuentas_banco_empresa : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -107,6 +109,40 @@ namespace CalreNix
         }
         private TrackableCollection<Empresa> _empresas;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
         #endregion
         #region Association Fixup
 
@@ -114,6 +150,8 @@ namespace CalreNix
         {
             Empresa = null;
             Empresas.Clear();
+            Liquidaciones.Clear();
+            cartera_vencimientos.Clear();
         }
 
         private void FixupEmpresa(Empresa previousValue)
@@ -162,6 +200,58 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Empresas", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Cuentas_banco_empresa = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Cuentas_banco_empresa, this))
+                    {
+                        item.Cuentas_banco_empresa = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Cuentas_banco_empresa = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Cuentas_banco_empresa, this))
+                    {
+                        item.Cuentas_banco_empresa = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
         }
 
         #endregion

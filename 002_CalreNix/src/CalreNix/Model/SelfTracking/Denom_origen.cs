@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Fincas_do))]
     public partial class Denom_origen : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -31,6 +32,60 @@ namespace CalreNix
         [DataMember]
         public byte[] Logo_DO { get { return _logo_DO; } set { if (_logo_DO != value) { _logo_DO = value; OnPropertyChanged("Logo_DO"); } } }
         private byte[] _logo_DO;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fincas_do> Fincas_do
+        {
+            get
+            {
+                if (_fincas_do == null)
+                {
+                    _fincas_do = new TrackableCollection<Fincas_do>();
+                    _fincas_do.CollectionChanged += FixupFincas_do;
+                }
+                return _fincas_do;
+            }
+            set { SetCollection(ref _fincas_do, value, FixupFincas_do, "Fincas_do"); }
+        }
+        private TrackableCollection<Fincas_do> _fincas_do;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Fincas_do.Clear();
+        }
+
+        private void FixupFincas_do(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fincas_do item in e.NewItems)
+                {
+                    item.Denom_origen = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fincas_do item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Denom_origen, this))
+                    {
+                        item.Denom_origen = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fincas_do", e);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,9 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(Parametro))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Divisa : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -37,6 +40,148 @@ namespace CalreNix
         [DataMember]
         public string ISO4217 { get { return _iSO4217; } set { if (_iSO4217 != value) { _iSO4217 = value; OnPropertyChanged("ISO4217"); } } }
         private string _iSO4217;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Parametro> Parametros
+        {
+            get
+            {
+                if (_parametros == null)
+                {
+                    _parametros = new TrackableCollection<Parametro>();
+                    _parametros.CollectionChanged += FixupParametros;
+                }
+                return _parametros;
+            }
+            set { SetCollection(ref _parametros, value, FixupParametros, "Parametros"); }
+        }
+        private TrackableCollection<Parametro> _parametros;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidaciones.Clear();
+            Parametros.Clear();
+            cartera_vencimientos.Clear();
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Divisa = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Divisa, this))
+                    {
+                        item.Divisa = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
+        private void FixupParametros(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Parametro item in e.NewItems)
+                {
+                    item.Divisa1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Parametro item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Divisa1, this))
+                    {
+                        item.Divisa1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Parametros", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Divisa = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Divisa, this))
+                    {
+                        item.Divisa = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
         #endregion
     }
 }

@@ -79,5 +79,46 @@ namespace CalreNix
         }
         private ObjectSet<Patron> _patrons;
 
+        public ObjectSet<Patron_lineas> Patron_lineas
+        {
+            get { return _patron_lineas ?? (_patron_lineas = CreateObjectSet<Patron_lineas>("Patron_lineas")); }
+        }
+        private ObjectSet<Patron_lineas> _patron_lineas;
+
+        public ObjectSet<Patron_ivas> Patron_ivas
+        {
+            get { return _patron_ivas ?? (_patron_ivas = CreateObjectSet<Patron_ivas>("Patron_ivas")); }
+        }
+        private ObjectSet<Patron_ivas> _patron_ivas;
+
+        public ObjectSet<Patron_impuestos> Patron_impuestos
+        {
+            get { return _patron_impuestos ?? (_patron_impuestos = CreateObjectSet<Patron_impuestos>("Patron_impuestos")); }
+        }
+        private ObjectSet<Patron_impuestos> _patron_impuestos;
+
+        public ObjectSet<Patron_lineas_impuestos> Patron_lineas_impuestos
+        {
+            get { return _patron_lineas_impuestos ?? (_patron_lineas_impuestos = CreateObjectSet<Patron_lineas_impuestos>("Patron_lineas_impuestos")); }
+        }
+        private ObjectSet<Patron_lineas_impuestos> _patron_lineas_impuestos;
+
+        public ObjectSet<Patron_lineas_lotes> Patron_lineas_lotes
+        {
+            get { return _patron_lineas_lotes ?? (_patron_lineas_lotes = CreateObjectSet<Patron_lineas_lotes>("Patron_lineas_lotes")); }
+        }
+        private ObjectSet<Patron_lineas_lotes> _patron_lineas_lotes;
+
+        public ObjectSet<Patron_repartos> Patron_repartos
+        {
+            get { return _patron_repartos ?? (_patron_repartos = CreateObjectSet<Patron_repartos>("Patron_repartos")); }
+        }
+        private ObjectSet<Patron_repartos> _patron_repartos;
+
+        public ObjectSet<Contratos_compra_lineas_lotes> Contratos_compra_lineas_lotes
+        {
+            get { return _contratos_compra_lineas_lotes ?? (_contratos_compra_lineas_lotes = CreateObjectSet<Contratos_compra_lineas_lotes>("Contratos_compra_lineas_lotes")); }
+        }
+        private ObjectSet<Contratos_compra_lineas_lotes> _contratos_compra_lineas_lotes;
     }
 }

@@ -120,6 +120,19 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Escandallo_linea.Contains(this))
+            {
+                previousValue.Escandallo_linea.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Escandallo_linea.Add(this);
+                Fk_articulo_inferior = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo_inferior = null;
+            }
             RecordReferenceChange("Articulo", previousValue, Articulo);
         }
 

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Lote))]
     public partial class FT_articulos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -272,12 +273,30 @@ namespace CalreNix
         }
         private Centro _centro;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Lote> Lotes
+        {
+            get
+            {
+                if (_lotes == null)
+                {
+                    _lotes = new TrackableCollection<Lote>();
+                    _lotes.CollectionChanged += FixupLotes;
+                }
+                return _lotes;
+            }
+            set { SetCollection(ref _lotes, value, FixupLotes, "Lotes"); }
+        }
+        private TrackableCollection<Lote> _lotes;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Centro = null;
+            Lotes.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -300,6 +319,32 @@ namespace CalreNix
                 Fk_centro_habitual = null;
             }
             RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupLotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lote item in e.NewItems)
+                {
+                    item.FT_articulos = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lote item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.FT_articulos, this))
+                    {
+                        item.FT_articulos = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes", e);
         }
 
         #endregion

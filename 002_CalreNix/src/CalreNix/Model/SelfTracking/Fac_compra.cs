@@ -14,6 +14,10 @@ namespace CalreNix
     [KnownType(typeof(Formas_de_pago))]
     [KnownType(typeof(Persona))]
     [KnownType(typeof(Series_facturas_compra))]
+    [KnownType(typeof(Fac_compra_impuestos))]
+    [KnownType(typeof(Formas_envio))]
+    [KnownType(typeof(Personas_direcciones))]
+    [KnownType(typeof(Porte))]
     public partial class Fac_compra : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -40,7 +44,7 @@ namespace CalreNix
         public int? Forma_pago { get { return _forma_pago; } set { if (_forma_pago != value) { _forma_pago = value; OnPropertyChanged("Forma_pago"); } } }
         private int? _forma_pago;
         [DataMember]
-        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
+        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { ChangeTracker.RecordOriginalValue("Forma_envio", _forma_envio); _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
         private int? _forma_envio;
         [DataMember]
         public byte? Dia_pago1 { get { return _dia_pago1; } set { if (_dia_pago1 != value) { _dia_pago1 = value; OnPropertyChanged("Dia_pago1"); } } }
@@ -82,7 +86,7 @@ namespace CalreNix
         public byte[] Bloqueo { get { return _bloqueo; } set { if (_bloqueo != value) { _bloqueo = value; OnPropertyChanged("Bloqueo"); } } }
         private byte[] _bloqueo;
         [DataMember]
-        public string Porte { get { return _porte; } set { if (_porte != value) { _porte = value; OnPropertyChanged("Porte"); } } }
+        public string Porte { get { return _porte; } set { if (_porte != value) { ChangeTracker.RecordOriginalValue("Porte", _porte); _porte = value; OnPropertyChanged("Porte"); } } }
         private string _porte;
         [DataMember]
         public bool Ivas_modificados { get { return _ivas_modificados; } set { if (_ivas_modificados != value) { _ivas_modificados = value; OnPropertyChanged("Ivas_modificados"); } } }
@@ -97,10 +101,10 @@ namespace CalreNix
         public decimal? Total_cobrar_pagar { get { return _total_cobrar_pagar; } set { if (_total_cobrar_pagar != value) { _total_cobrar_pagar = value; OnPropertyChanged("Total_cobrar_pagar"); } } }
         private decimal? _total_cobrar_pagar;
         [DataMember]
-        public Guid? Codigo_direccion_fiscal { get { return _codigo_direccion_fiscal; } set { if (_codigo_direccion_fiscal != value) { _codigo_direccion_fiscal = value; OnPropertyChanged("Codigo_direccion_fiscal"); } } }
+        public Guid? Codigo_direccion_fiscal { get { return _codigo_direccion_fiscal; } set { if (_codigo_direccion_fiscal != value) { ChangeTracker.RecordOriginalValue("Codigo_direccion_fiscal", _codigo_direccion_fiscal); _codigo_direccion_fiscal = value; OnPropertyChanged("Codigo_direccion_fiscal"); } } }
         private Guid? _codigo_direccion_fiscal;
         [DataMember]
-        public Guid? Codigo_direccion_envio { get { return _codigo_direccion_envio; } set { if (_codigo_direccion_envio != value) { _codigo_direccion_envio = value; OnPropertyChanged("Codigo_direccion_envio"); } } }
+        public Guid? Codigo_direccion_envio { get { return _codigo_direccion_envio; } set { if (_codigo_direccion_envio != value) { ChangeTracker.RecordOriginalValue("Codigo_direccion_envio", _codigo_direccion_envio); _codigo_direccion_envio = value; OnPropertyChanged("Codigo_direccion_envio"); } } }
         private Guid? _codigo_direccion_envio;
         [DataMember]
         public DateTime? Ultima_fecha_impresion { get { return _ultima_fecha_impresion; } set { if (_ultima_fecha_impresion != value) { _ultima_fecha_impresion = value; OnPropertyChanged("Ultima_fecha_impresion"); } } }
@@ -241,7 +245,7 @@ namespace CalreNix
         public byte? SII_Estado { get { return _sII_Estado; } set { if (_sII_Estado != value) { _sII_Estado = value; OnPropertyChanged("SII_Estado"); } } }
         private byte? _sII_Estado;
         [DataMember]
-        public string Representante3 { get { return _representante3; } set { if (_representante3 != value) { _representante3 = value; OnPropertyChanged("Representante3"); } } }
+        public string Representante3 { get { return _representante3; } set { if (_representante3 != value) { ChangeTracker.RecordOriginalValue("Representante3", _representante3); _representante3 = value; OnPropertyChanged("Representante3"); } } }
         private string _representante3;
         [DataMember]
         public string Representante4 { get { return _representante4; } set { if (_representante4 != value) { _representante4 = value; OnPropertyChanged("Representante4"); } } }
@@ -397,6 +401,113 @@ namespace CalreNix
         }
         private Series_facturas_compra _series_facturas_compra;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_impuestos> Fac_compra_impuestos
+        {
+            get
+            {
+                if (_fac_compra_impuestos == null)
+                {
+                    _fac_compra_impuestos = new TrackableCollection<Fac_compra_impuestos>();
+                    _fac_compra_impuestos.CollectionChanged += FixupFac_compra_impuestos;
+                }
+                return _fac_compra_impuestos;
+            }
+            set { SetCollection(ref _fac_compra_impuestos, value, FixupFac_compra_impuestos, "Fac_compra_impuestos"); }
+        }
+        private TrackableCollection<Fac_compra_impuestos> _fac_compra_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
+        public Formas_envio Formas_envio
+        {
+            get { return _formas_envio; }
+            set
+            {
+                if (!ReferenceEquals(_formas_envio, value))
+                {
+                    var previousValue = _formas_envio;
+                    _formas_envio = value;
+                    FixupFormas_envio(previousValue);
+                    OnNavigationPropertyChanged("Formas_envio");
+                }
+            }
+        }
+        private Formas_envio _formas_envio;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona3
+        {
+            get { return _persona3; }
+            set
+            {
+                if (!ReferenceEquals(_persona3, value))
+                {
+                    var previousValue = _persona3;
+                    _persona3 = value;
+                    FixupPersona3(previousValue);
+                    OnNavigationPropertyChanged("Persona3");
+                }
+            }
+        }
+        private Persona _persona3;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones
+        {
+            get { return _personas_direcciones; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones, value))
+                {
+                    var previousValue = _personas_direcciones;
+                    _personas_direcciones = value;
+                    FixupPersonas_direcciones(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones1
+        {
+            get { return _personas_direcciones1; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones1, value))
+                {
+                    var previousValue = _personas_direcciones1;
+                    _personas_direcciones1 = value;
+                    FixupPersonas_direcciones1(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones1");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Porte Porte1
+        {
+            get { return _porte1; }
+            set
+            {
+                if (!ReferenceEquals(_porte1, value))
+                {
+                    var previousValue = _porte1;
+                    _porte1 = value;
+                    FixupPorte1(previousValue);
+                    OnNavigationPropertyChanged("Porte1");
+                }
+            }
+        }
+        private Porte _porte1;
+
         #endregion
         #region Association Fixup
 
@@ -410,6 +521,12 @@ namespace CalreNix
             Formas_de_pago = null;
             Persona = null;
             Series_facturas_compra = null;
+            Fac_compra_impuestos.Clear();
+            Formas_envio = null;
+            Persona3 = null;
+            Personas_direcciones = null;
+            Personas_direcciones1 = null;
+            Porte1 = null;
         }
 
         private void FixupCentro(Centro previousValue)
@@ -570,6 +687,142 @@ namespace CalreNix
                 Serie = null;
             }
             RecordReferenceChange("Series_facturas_compra", previousValue, Series_facturas_compra);
+        }
+
+        private void FixupFac_compra_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_impuestos item in e.NewItems)
+                {
+                    item.Fac_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra, this))
+                    {
+                        item.Fac_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_impuestos", e);
+        }
+
+        private void FixupFormas_envio(Formas_envio previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra.Contains(this))
+            {
+                previousValue.Fac_compra.Remove(this);
+            }
+            if (Formas_envio != null)
+            {
+                Formas_envio.Fac_compra.Add(this);
+                Forma_envio = Formas_envio.Codigo;
+            }
+            else
+            {
+                Forma_envio = null;
+            }
+            RecordReferenceChange("Formas_envio", previousValue, Formas_envio);
+        }
+
+        private void FixupPersona3(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra3.Contains(this))
+            {
+                previousValue.Fac_compra3.Remove(this);
+            }
+            if (Persona3 != null)
+            {
+                Persona3.Fac_compra3.Add(this);
+                Representante3 = Persona3.Codigo;
+            }
+            else
+            {
+                Representante3 = null;
+            }
+            RecordReferenceChange("Persona3", previousValue, Persona3);
+        }
+
+        private void FixupPersonas_direcciones(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra.Contains(this))
+            {
+                previousValue.Fac_compra.Remove(this);
+            }
+            if (Personas_direcciones != null)
+            {
+                Personas_direcciones.Fac_compra.Add(this);
+                Codigo_direccion_envio = Personas_direcciones.Codigo;
+            }
+            else
+            {
+                Codigo_direccion_envio = null;
+            }
+            RecordReferenceChange("Personas_direcciones", previousValue, Personas_direcciones);
+        }
+
+        private void FixupPersonas_direcciones1(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra1.Contains(this))
+            {
+                previousValue.Fac_compra1.Remove(this);
+            }
+            if (Personas_direcciones1 != null)
+            {
+                Personas_direcciones1.Fac_compra1.Add(this);
+                Codigo_direccion_fiscal = Personas_direcciones1.Codigo;
+            }
+            else
+            {
+                Codigo_direccion_fiscal = null;
+            }
+            RecordReferenceChange("Personas_direcciones1", previousValue, Personas_direcciones1);
+        }
+
+        private void FixupPorte1(Porte previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra.Contains(this))
+            {
+                previousValue.Fac_compra.Remove(this);
+            }
+            if (Porte1 != null)
+            {
+                Porte1.Fac_compra.Add(this);
+                Porte = Porte1.Codigo;
+            }
+            else
+            {
+                Porte = null;
+            }
+            RecordReferenceChange("Porte1", previousValue, Porte1);
         }
 
         #endregion

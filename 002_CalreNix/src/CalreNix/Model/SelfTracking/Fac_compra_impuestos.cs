@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Fac_compra))]
     public partial class Fac_compra_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -14,10 +15,10 @@ namespace CalreNix
         public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
         private Guid _id;
         [DataMember]
-        public string Serie { get { return _serie; } set { if (_serie != value) { _serie = value; OnPropertyChanged("Serie"); } } }
+        public string Serie { get { return _serie; } set { if (_serie != value) { ChangeTracker.RecordOriginalValue("Serie", _serie); _serie = value; OnPropertyChanged("Serie"); } } }
         private string _serie;
         [DataMember]
-        public long Numero { get { return _numero; } set { if (_numero != value) { _numero = value; OnPropertyChanged("Numero"); } } }
+        public long Numero { get { return _numero; } set { if (_numero != value) { ChangeTracker.RecordOriginalValue("Numero", _numero); _numero = value; OnPropertyChanged("Numero"); } } }
         private long _numero;
         [DataMember]
         public short Codigo_impuesto { get { return _codigo_impuesto; } set { if (_codigo_impuesto != value) { _codigo_impuesto = value; OnPropertyChanged("Codigo_impuesto"); } } }
@@ -49,6 +50,58 @@ namespace CalreNix
         [DataMember]
         public bool Repercutir_total_documento { get { return _repercutir_total_documento; } set { if (_repercutir_total_documento != value) { _repercutir_total_documento = value; OnPropertyChanged("Repercutir_total_documento"); } } }
         private bool _repercutir_total_documento;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Fac_compra Fac_compra
+        {
+            get { return _fac_compra; }
+            set
+            {
+                if (!ReferenceEquals(_fac_compra, value))
+                {
+                    var previousValue = _fac_compra;
+                    _fac_compra = value;
+                    FixupFac_compra(previousValue);
+                    OnNavigationPropertyChanged("Fac_compra");
+                }
+            }
+        }
+        private Fac_compra _fac_compra;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Fac_compra = null;
+        }
+
+        private void FixupFac_compra(Fac_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_impuestos.Contains(this))
+            {
+                previousValue.Fac_compra_impuestos.Remove(this);
+            }
+            if (Fac_compra != null)
+            {
+                Fac_compra.Fac_compra_impuestos.Add(this);
+                Serie = Fac_compra.Serie;
+                Numero = Fac_compra.Numero;
+            }
+            else
+            {
+                Serie = null;
+            }
+            RecordReferenceChange("Fac_compra", previousValue, Fac_compra);
+        }
+
         #endregion
     }
 }

@@ -9,6 +9,11 @@ namespace CalreNix
     [KnownType(typeof(Asientos_cuentas_contables))]
     [KnownType(typeof(Fac_compra))]
     [KnownType(typeof(Fac_compra_repartos))]
+    [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Centros_analiticos))]
+    [KnownType(typeof(Fac_compra_lineas_impuestos))]
+    [KnownType(typeof(Fac_compra_lineas_lotes))]
+    [KnownType(typeof(Iva))]
     public partial class Fac_compra_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -128,13 +133,13 @@ namespace CalreNix
         public decimal? Importe_total_linea { get { return _importe_total_linea; } set { if (_importe_total_linea != value) { _importe_total_linea = value; OnPropertyChanged("Importe_total_linea"); } } }
         private decimal? _importe_total_linea;
         [DataMember]
-        public int? Centro_analitico1 { get { return _centro_analitico1; } set { if (_centro_analitico1 != value) { _centro_analitico1 = value; OnPropertyChanged("Centro_analitico1"); } } }
+        public int? Centro_analitico1 { get { return _centro_analitico1; } set { if (_centro_analitico1 != value) { ChangeTracker.RecordOriginalValue("Centro_analitico1", _centro_analitico1); _centro_analitico1 = value; OnPropertyChanged("Centro_analitico1"); } } }
         private int? _centro_analitico1;
         [DataMember]
-        public int? Centro_analitico2 { get { return _centro_analitico2; } set { if (_centro_analitico2 != value) { _centro_analitico2 = value; OnPropertyChanged("Centro_analitico2"); } } }
+        public int? Centro_analitico2 { get { return _centro_analitico2; } set { if (_centro_analitico2 != value) { ChangeTracker.RecordOriginalValue("Centro_analitico2", _centro_analitico2); _centro_analitico2 = value; OnPropertyChanged("Centro_analitico2"); } } }
         private int? _centro_analitico2;
         [DataMember]
-        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
+        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { ChangeTracker.RecordOriginalValue("Codigo_iva", _codigo_iva); _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
         private short? _codigo_iva;
         [DataMember]
         public byte? Aplicacion_irpf { get { return _aplicacion_irpf; } set { if (_aplicacion_irpf != value) { _aplicacion_irpf = value; OnPropertyChanged("Aplicacion_irpf"); } } }
@@ -309,6 +314,112 @@ namespace CalreNix
         }
         private TrackableCollection<Fac_compra_repartos> _fac_compra_repartos;
 
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
+        public Centros_analiticos Centros_analiticos
+        {
+            get { return _centros_analiticos; }
+            set
+            {
+                if (!ReferenceEquals(_centros_analiticos, value))
+                {
+                    var previousValue = _centros_analiticos;
+                    _centros_analiticos = value;
+                    FixupCentros_analiticos(previousValue);
+                    OnNavigationPropertyChanged("Centros_analiticos");
+                }
+            }
+        }
+        private Centros_analiticos _centros_analiticos;
+
+        [DataMember]
+        [XmlIgnore]
+        public Centros_analiticos Centros_analiticos1
+        {
+            get { return _centros_analiticos1; }
+            set
+            {
+                if (!ReferenceEquals(_centros_analiticos1, value))
+                {
+                    var previousValue = _centros_analiticos1;
+                    _centros_analiticos1 = value;
+                    FixupCentros_analiticos1(previousValue);
+                    OnNavigationPropertyChanged("Centros_analiticos1");
+                }
+            }
+        }
+        private Centros_analiticos _centros_analiticos1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_lineas_impuestos> Fac_compra_lineas_impuestos
+        {
+            get
+            {
+                if (_fac_compra_lineas_impuestos == null)
+                {
+                    _fac_compra_lineas_impuestos = new TrackableCollection<Fac_compra_lineas_impuestos>();
+                    _fac_compra_lineas_impuestos.CollectionChanged += FixupFac_compra_lineas_impuestos;
+                }
+                return _fac_compra_lineas_impuestos;
+            }
+            set { SetCollection(ref _fac_compra_lineas_impuestos, value, FixupFac_compra_lineas_impuestos, "Fac_compra_lineas_impuestos"); }
+        }
+        private TrackableCollection<Fac_compra_lineas_impuestos> _fac_compra_lineas_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_lineas_lotes> Fac_compra_lineas_lotes
+        {
+            get
+            {
+                if (_fac_compra_lineas_lotes == null)
+                {
+                    _fac_compra_lineas_lotes = new TrackableCollection<Fac_compra_lineas_lotes>();
+                    _fac_compra_lineas_lotes.CollectionChanged += FixupFac_compra_lineas_lotes;
+                }
+                return _fac_compra_lineas_lotes;
+            }
+            set { SetCollection(ref _fac_compra_lineas_lotes, value, FixupFac_compra_lineas_lotes, "Fac_compra_lineas_lotes"); }
+        }
+        private TrackableCollection<Fac_compra_lineas_lotes> _fac_compra_lineas_lotes;
+
+        [DataMember]
+        [XmlIgnore]
+        public Iva Iva
+        {
+            get { return _iva; }
+            set
+            {
+                if (!ReferenceEquals(_iva, value))
+                {
+                    var previousValue = _iva;
+                    _iva = value;
+                    FixupIva(previousValue);
+                    OnNavigationPropertyChanged("Iva");
+                }
+            }
+        }
+        private Iva _iva;
+
         #endregion
         #region Association Fixup
 
@@ -317,6 +428,12 @@ namespace CalreNix
             Asientos_cuentas_contables = null;
             Fac_compra = null;
             Fac_compra_repartos.Clear();
+            Articulo = null;
+            Centros_analiticos = null;
+            Centros_analiticos1 = null;
+            Fac_compra_lineas_impuestos.Clear();
+            Fac_compra_lineas_lotes.Clear();
+            Iva = null;
         }
 
         private void FixupAsientos_cuentas_contables(Asientos_cuentas_contables previousValue)
@@ -379,6 +496,146 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Fac_compra_repartos", e);
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_lineas.Contains(this))
+            {
+                previousValue.Fac_compra_lineas.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Fac_compra_lineas.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupCentros_analiticos(Centros_analiticos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_lineas.Contains(this))
+            {
+                previousValue.Fac_compra_lineas.Remove(this);
+            }
+            if (Centros_analiticos != null)
+            {
+                Centros_analiticos.Fac_compra_lineas.Add(this);
+                Centro_analitico1 = Centros_analiticos.Codigo;
+            }
+            else
+            {
+                Centro_analitico1 = null;
+            }
+            RecordReferenceChange("Centros_analiticos", previousValue, Centros_analiticos);
+        }
+
+        private void FixupCentros_analiticos1(Centros_analiticos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_lineas1.Contains(this))
+            {
+                previousValue.Fac_compra_lineas1.Remove(this);
+            }
+            if (Centros_analiticos1 != null)
+            {
+                Centros_analiticos1.Fac_compra_lineas1.Add(this);
+                Centro_analitico2 = Centros_analiticos1.Codigo;
+            }
+            else
+            {
+                Centro_analitico2 = null;
+            }
+            RecordReferenceChange("Centros_analiticos1", previousValue, Centros_analiticos1);
+        }
+
+        private void FixupFac_compra_lineas_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas_impuestos item in e.NewItems)
+                {
+                    item.Fac_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra_lineas, this))
+                    {
+                        item.Fac_compra_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_lineas_impuestos", e);
+        }
+
+        private void FixupFac_compra_lineas_lotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas_lotes item in e.NewItems)
+                {
+                    item.Fac_compra_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas_lotes item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fac_compra_lineas, this))
+                    {
+                        item.Fac_compra_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_lineas_lotes", e);
+        }
+
+        private void FixupIva(Iva previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_lineas.Contains(this))
+            {
+                previousValue.Fac_compra_lineas.Remove(this);
+            }
+            if (Iva != null)
+            {
+                Iva.Fac_compra_lineas.Add(this);
+                Codigo_iva = Iva.Codigo;
+            }
+            else
+            {
+                Codigo_iva = null;
+            }
+            RecordReferenceChange("Iva", previousValue, Iva);
         }
 
         #endregion

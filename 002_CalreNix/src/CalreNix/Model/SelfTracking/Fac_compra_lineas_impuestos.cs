@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Fac_compra_lineas))]
     public partial class Fac_compra_lineas_impuestos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -61,6 +62,57 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_contable { get { return _fk_cuenta_contable; } set { if (_fk_cuenta_contable != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_contable", _fk_cuenta_contable); _fk_cuenta_contable = value; OnPropertyChanged("Fk_cuenta_contable"); } } }
         private string _fk_cuenta_contable;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Fac_compra_lineas Fac_compra_lineas
+        {
+            get { return _fac_compra_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_fac_compra_lineas, value))
+                {
+                    var previousValue = _fac_compra_lineas;
+                    _fac_compra_lineas = value;
+                    FixupFac_compra_lineas(previousValue);
+                    OnNavigationPropertyChanged("Fac_compra_lineas");
+                }
+            }
+        }
+        private Fac_compra_lineas _fac_compra_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Fac_compra_lineas = null;
+        }
+
+        private void FixupFac_compra_lineas(Fac_compra_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fac_compra_lineas_impuestos.Contains(this))
+            {
+                previousValue.Fac_compra_lineas_impuestos.Remove(this);
+            }
+            if (Fac_compra_lineas != null)
+            {
+                Fac_compra_lineas.Fac_compra_lineas_impuestos.Add(this);
+                fk_Id_linea = Fac_compra_lineas.Id;
+            }
+            else
+            {
+                fk_Id_linea = null;
+            }
+            RecordReferenceChange("Fac_compra_lineas", previousValue, Fac_compra_lineas);
+        }
+
         #endregion
     }
 }

@@ -13,6 +13,7 @@ namespace CalreNix
     [KnownType(typeof(Facturas_simpl_ivas))]
     [KnownType(typeof(Facturas_simpl_lineas))]
     [KnownType(typeof(Personas_TPV))]
+    [KnownType(typeof(Cierres_caja))]
     public partial class Facturas_simpl_cabecera : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -377,6 +378,24 @@ namespace CalreNix
         }
         private Personas_TPV _personas_TPV;
 
+        [DataMember]
+        [XmlIgnore]
+        public Cierres_caja Cierres_caja
+        {
+            get { return _cierres_caja; }
+            set
+            {
+                if (!ReferenceEquals(_cierres_caja, value))
+                {
+                    var previousValue = _cierres_caja;
+                    _cierres_caja = value;
+                    FixupCierres_caja(previousValue);
+                    OnNavigationPropertyChanged("Cierres_caja");
+                }
+            }
+        }
+        private Cierres_caja _cierres_caja;
+
         #endregion
         #region Association Fixup
 
@@ -389,6 +408,7 @@ namespace CalreNix
             Facturas_simpl_ivas.Clear();
             Facturas_simpl_lineas.Clear();
             Personas_TPV = null;
+            Cierres_caja = null;
         }
 
         private void FixupCentro(Centro previousValue)
@@ -533,6 +553,28 @@ namespace CalreNix
                 return;
             }
             RecordReferenceChange("Personas_TPV", previousValue, Personas_TPV);
+        }
+
+        private void FixupCierres_caja(Cierres_caja previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Facturas_simpl_cabecera.Contains(this))
+            {
+                previousValue.Facturas_simpl_cabecera.Remove(this);
+            }
+            if (Cierres_caja != null)
+            {
+                Cierres_caja.Facturas_simpl_cabecera.Add(this);
+                Fk_cierre_caja = Cierres_caja.Id;
+            }
+            else
+            {
+                Fk_cierre_caja = null;
+            }
+            RecordReferenceChange("Cierres_caja", previousValue, Cierres_caja);
         }
 
         #endregion

@@ -560,6 +560,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Facturas_venta_impuestos item in e.NewItems)
+                {
+                    item.Facturas_venta = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Facturas_venta_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Facturas_venta, this))
+                    {
+                        item.Facturas_venta = null;
+                    }
+                }
+            }
             RecordCollectionChange("Facturas_venta_impuestos", e);
         }
 

@@ -6,6 +6,9 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Fincas_do))]
+    [KnownType(typeof(Fincas_parcelas))]
+    [KnownType(typeof(Productore))]
     public partial class Finca : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -118,6 +121,148 @@ namespace CalreNix
         [DataMember]
         public bool Rea { get { return _rea; } set { if (_rea != value) { _rea = value; OnPropertyChanged("Rea"); } } }
         private bool _rea;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fincas_do> Fincas_do
+        {
+            get
+            {
+                if (_fincas_do == null)
+                {
+                    _fincas_do = new TrackableCollection<Fincas_do>();
+                    _fincas_do.CollectionChanged += FixupFincas_do;
+                }
+                return _fincas_do;
+            }
+            set { SetCollection(ref _fincas_do, value, FixupFincas_do, "Fincas_do"); }
+        }
+        private TrackableCollection<Fincas_do> _fincas_do;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fincas_parcelas> Fincas_parcelas
+        {
+            get
+            {
+                if (_fincas_parcelas == null)
+                {
+                    _fincas_parcelas = new TrackableCollection<Fincas_parcelas>();
+                    _fincas_parcelas.CollectionChanged += FixupFincas_parcelas;
+                }
+                return _fincas_parcelas;
+            }
+            set { SetCollection(ref _fincas_parcelas, value, FixupFincas_parcelas, "Fincas_parcelas"); }
+        }
+        private TrackableCollection<Fincas_parcelas> _fincas_parcelas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Productore> Productores
+        {
+            get
+            {
+                if (_productores == null)
+                {
+                    _productores = new TrackableCollection<Productore>();
+                    _productores.CollectionChanged += FixupProductores;
+                }
+                return _productores;
+            }
+            set { SetCollection(ref _productores, value, FixupProductores, "Productores"); }
+        }
+        private TrackableCollection<Productore> _productores;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Fincas_do.Clear();
+            Fincas_parcelas.Clear();
+            Productores.Clear();
+        }
+
+        private void FixupFincas_do(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fincas_do item in e.NewItems)
+                {
+                    item.Finca = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fincas_do item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Finca, this))
+                    {
+                        item.Finca = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fincas_do", e);
+        }
+
+        private void FixupFincas_parcelas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fincas_parcelas item in e.NewItems)
+                {
+                    item.Finca = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fincas_parcelas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Finca, this))
+                    {
+                        item.Finca = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fincas_parcelas", e);
+        }
+
+        private void FixupProductores(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Productore item in e.NewItems)
+                {
+                    item.Finca = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Productore item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Finca, this))
+                    {
+                        item.Finca = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Productores", e);
+        }
+
         #endregion
     }
 }

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Fincas_parcelas))]
     public partial class Fincas_cultivos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -15,10 +16,10 @@ namespace CalreNix
         public Guid Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
         private Guid _id;
         [DataMember]
-        public int Id_finca { get { return _id_finca; } set { if (_id_finca != value) { _id_finca = value; OnPropertyChanged("Id_finca"); } } }
+        public int Id_finca { get { return _id_finca; } set { if (_id_finca != value) { ChangeTracker.RecordOriginalValue("Id_finca", _id_finca); _id_finca = value; OnPropertyChanged("Id_finca"); } } }
         private int _id_finca;
         [DataMember]
-        public int Id_parcela { get { return _id_parcela; } set { if (_id_parcela != value) { _id_parcela = value; OnPropertyChanged("Id_parcela"); } } }
+        public int Id_parcela { get { return _id_parcela; } set { if (_id_parcela != value) { ChangeTracker.RecordOriginalValue("Id_parcela", _id_parcela); _id_parcela = value; OnPropertyChanged("Id_parcela"); } } }
         private int _id_parcela;
         [DataMember]
         public string Article { get { return _article; } set { if (_article != value) { _article = value; OnPropertyChanged("Article"); } } }
@@ -80,12 +81,31 @@ namespace CalreNix
         }
         private Articulo _articulo;
 
+        [DataMember]
+        [XmlIgnore]
+        public Fincas_parcelas Fincas_parcelas
+        {
+            get { return _fincas_parcelas; }
+            set
+            {
+                if (!ReferenceEquals(_fincas_parcelas, value))
+                {
+                    var previousValue = _fincas_parcelas;
+                    _fincas_parcelas = value;
+                    FixupFincas_parcelas(previousValue);
+                    OnNavigationPropertyChanged("Fincas_parcelas");
+                }
+            }
+        }
+        private Fincas_parcelas _fincas_parcelas;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Articulo = null;
+            Fincas_parcelas = null;
         }
 
         private void FixupArticulo(Articulo previousValue)
@@ -103,6 +123,25 @@ namespace CalreNix
                 Article = null;
             }
             RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupFincas_parcelas(Fincas_parcelas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Fincas_cultivos.Contains(this))
+            {
+                previousValue.Fincas_cultivos.Remove(this);
+            }
+            if (Fincas_parcelas != null)
+            {
+                Fincas_parcelas.Fincas_cultivos.Add(this);
+                Id_finca = Fincas_parcelas.Id_finca;
+                Id_parcela = Fincas_parcelas.Id_parcela;
+            }
+            RecordReferenceChange("Fincas_parcelas", previousValue, Fincas_parcelas);
         }
 
         #endregion

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Finca))]
+    [KnownType(typeof(Fincas_cultivos))]
     public partial class Fincas_parcelas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -110,12 +111,30 @@ namespace CalreNix
         }
         private Finca _finca;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fincas_cultivos> Fincas_cultivos
+        {
+            get
+            {
+                if (_fincas_cultivos == null)
+                {
+                    _fincas_cultivos = new TrackableCollection<Fincas_cultivos>();
+                    _fincas_cultivos.CollectionChanged += FixupFincas_cultivos;
+                }
+                return _fincas_cultivos;
+            }
+            set { SetCollection(ref _fincas_cultivos, value, FixupFincas_cultivos, "Fincas_cultivos"); }
+        }
+        private TrackableCollection<Fincas_cultivos> _fincas_cultivos;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Finca = null;
+            Fincas_cultivos.Clear();
         }
 
         private void FixupFinca(Finca previousValue)
@@ -129,6 +148,32 @@ namespace CalreNix
                 Id_finca = Finca.Codigo;
             }
             RecordReferenceChange("Finca", previousValue, Finca);
+        }
+
+        private void FixupFincas_cultivos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fincas_cultivos item in e.NewItems)
+                {
+                    item.Fincas_parcelas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fincas_cultivos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Fincas_parcelas, this))
+                    {
+                        item.Fincas_parcelas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fincas_cultivos", e);
         }
 
         #endregion

@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Formas_de_pago : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -211,6 +213,104 @@ namespace CalreNix
         [DataMember]
         public string Cuenta_gasto_comisiones { get { return _cuenta_gasto_comisiones; } set { if (_cuenta_gasto_comisiones != value) { _cuenta_gasto_comisiones = value; OnPropertyChanged("Cuenta_gasto_comisiones"); } } }
         private string _cuenta_gasto_comisiones;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra
+        {
+            get
+            {
+                if (_alb_compra == null)
+                {
+                    _alb_compra = new TrackableCollection<Alb_compra>();
+                    _alb_compra.CollectionChanged += FixupAlb_compra;
+                }
+                return _alb_compra;
+            }
+            set { SetCollection(ref _alb_compra, value, FixupAlb_compra, "Alb_compra"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra.Clear();
+            cartera_vencimientos.Clear();
+        }
+
+        private void FixupAlb_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Formas_de_pago = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Formas_de_pago, this))
+                    {
+                        item.Formas_de_pago = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Formas_de_pago = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Formas_de_pago, this))
+                    {
+                        item.Formas_de_pago = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
         #endregion
     }
 }

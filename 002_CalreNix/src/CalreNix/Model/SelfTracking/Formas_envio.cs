@@ -6,6 +6,9 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra))]
+    [KnownType(typeof(Fac_compra))]
+    [KnownType(typeof(Liquidacione))]
     public partial class Formas_envio : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -16,6 +19,148 @@ namespace CalreNix
         [DataMember]
         public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
         private string _descripcion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra
+        {
+            get
+            {
+                if (_alb_compra == null)
+                {
+                    _alb_compra = new TrackableCollection<Alb_compra>();
+                    _alb_compra.CollectionChanged += FixupAlb_compra;
+                }
+                return _alb_compra;
+            }
+            set { SetCollection(ref _alb_compra, value, FixupAlb_compra, "Alb_compra"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra> Fac_compra
+        {
+            get
+            {
+                if (_fac_compra == null)
+                {
+                    _fac_compra = new TrackableCollection<Fac_compra>();
+                    _fac_compra.CollectionChanged += FixupFac_compra;
+                }
+                return _fac_compra;
+            }
+            set { SetCollection(ref _fac_compra, value, FixupFac_compra, "Fac_compra"); }
+        }
+        private TrackableCollection<Fac_compra> _fac_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra.Clear();
+            Fac_compra.Clear();
+            Liquidaciones.Clear();
+        }
+
+        private void FixupAlb_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Formas_envio = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Formas_envio, this))
+                    {
+                        item.Formas_envio = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra", e);
+        }
+
+        private void FixupFac_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra item in e.NewItems)
+                {
+                    item.Formas_envio = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Formas_envio, this))
+                    {
+                        item.Formas_envio = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Formas_envio = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Formas_envio, this))
+                    {
+                        item.Formas_envio = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Articulos_impuestos))]
     public partial class Impuesto : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -46,6 +47,60 @@ namespace CalreNix
         [DataMember]
         public string Fk_cuenta_ventas { get { return _fk_cuenta_ventas; } set { if (_fk_cuenta_ventas != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_ventas", _fk_cuenta_ventas); _fk_cuenta_ventas = value; OnPropertyChanged("Fk_cuenta_ventas"); } } }
         private string _fk_cuenta_ventas;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Articulos_impuestos> Articulos_impuestos
+        {
+            get
+            {
+                if (_articulos_impuestos == null)
+                {
+                    _articulos_impuestos = new TrackableCollection<Articulos_impuestos>();
+                    _articulos_impuestos.CollectionChanged += FixupArticulos_impuestos;
+                }
+                return _articulos_impuestos;
+            }
+            set { SetCollection(ref _articulos_impuestos, value, FixupArticulos_impuestos, "Articulos_impuestos"); }
+        }
+        private TrackableCollection<Articulos_impuestos> _articulos_impuestos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Articulos_impuestos.Clear();
+        }
+
+        private void FixupArticulos_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Articulos_impuestos item in e.NewItems)
+                {
+                    item.Impuesto = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Articulos_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Impuesto, this))
+                    {
+                        item.Impuesto = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Articulos_impuestos", e);
+        }
+
         #endregion
     }
 }

@@ -7,6 +7,18 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Asientos_codigos_reparto))]
+    [KnownType(typeof(Contacto))]
+    [KnownType(typeof(Incidencia))]
+    [KnownType(typeof(Incidencia_acciones))]
+    [KnownType(typeof(Maquina))]
+    [KnownType(typeof(Operacione))]
+    [KnownType(typeof(Persona))]
+    [KnownType(typeof(Procesos_tiquets))]
+    [KnownType(typeof(Proyecto))]
+    [KnownType(typeof(Tipo_incidencia))]
+    [KnownType(typeof(User))]
     public partial class Incidencia : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -239,12 +251,333 @@ namespace CalreNix
         }
         private Centro _centro;
 
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_codigos_reparto Asientos_codigos_reparto
+        {
+            get { return _asientos_codigos_reparto; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_codigos_reparto, value))
+                {
+                    var previousValue = _asientos_codigos_reparto;
+                    _asientos_codigos_reparto = value;
+                    FixupAsientos_codigos_reparto(previousValue);
+                    OnNavigationPropertyChanged("Asientos_codigos_reparto");
+                }
+            }
+        }
+        private Asientos_codigos_reparto _asientos_codigos_reparto;
+
+        [DataMember]
+        [XmlIgnore]
+        public Contacto Contacto
+        {
+            get { return _contacto; }
+            set
+            {
+                if (!ReferenceEquals(_contacto, value))
+                {
+                    var previousValue = _contacto;
+                    _contacto = value;
+                    FixupContacto(previousValue);
+                    OnNavigationPropertyChanged("Contacto");
+                }
+            }
+        }
+        private Contacto _contacto;
+
+        [DataMember]
+        [XmlIgnore]
+        public Incidencia Incidencia2
+        {
+            get { return _incidencia2; }
+            set
+            {
+                if (!ReferenceEquals(_incidencia2, value))
+                {
+                    var previousValue = _incidencia2;
+                    _incidencia2 = value;
+                    FixupIncidencia2(previousValue);
+                    OnNavigationPropertyChanged("Incidencia2");
+                }
+            }
+        }
+        private Incidencia _incidencia2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencia1
+        {
+            get
+            {
+                if (_incidencia1 == null)
+                {
+                    _incidencia1 = new TrackableCollection<Incidencia>();
+                    _incidencia1.CollectionChanged += FixupIncidencia1;
+                }
+                return _incidencia1;
+            }
+            set { SetCollection(ref _incidencia1, value, FixupIncidencia1, "Incidencia1"); }
+        }
+        private TrackableCollection<Incidencia> _incidencia1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia_acciones> Incidencia_acciones
+        {
+            get
+            {
+                if (_incidencia_acciones == null)
+                {
+                    _incidencia_acciones = new TrackableCollection<Incidencia_acciones>();
+                    _incidencia_acciones.CollectionChanged += FixupIncidencia_acciones;
+                }
+                return _incidencia_acciones;
+            }
+            set { SetCollection(ref _incidencia_acciones, value, FixupIncidencia_acciones, "Incidencia_acciones"); }
+        }
+        private TrackableCollection<Incidencia_acciones> _incidencia_acciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public Maquina Maquina
+        {
+            get { return _maquina; }
+            set
+            {
+                if (!ReferenceEquals(_maquina, value))
+                {
+                    var previousValue = _maquina;
+                    _maquina = value;
+                    FixupMaquina(previousValue);
+                    OnNavigationPropertyChanged("Maquina");
+                }
+            }
+        }
+        private Maquina _maquina;
+
+        [DataMember]
+        [XmlIgnore]
+        public Operacione Operacione
+        {
+            get { return _operacione; }
+            set
+            {
+                if (!ReferenceEquals(_operacione, value))
+                {
+                    var previousValue = _operacione;
+                    _operacione = value;
+                    FixupOperacione(previousValue);
+                    OnNavigationPropertyChanged("Operacione");
+                }
+            }
+        }
+        private Operacione _operacione;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona
+        {
+            get { return _persona; }
+            set
+            {
+                if (!ReferenceEquals(_persona, value))
+                {
+                    var previousValue = _persona;
+                    _persona = value;
+                    FixupPersona(previousValue);
+                    OnNavigationPropertyChanged("Persona");
+                }
+            }
+        }
+        private Persona _persona;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona1
+        {
+            get { return _persona1; }
+            set
+            {
+                if (!ReferenceEquals(_persona1, value))
+                {
+                    var previousValue = _persona1;
+                    _persona1 = value;
+                    FixupPersona1(previousValue);
+                    OnNavigationPropertyChanged("Persona1");
+                }
+            }
+        }
+        private Persona _persona1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona2
+        {
+            get { return _persona2; }
+            set
+            {
+                if (!ReferenceEquals(_persona2, value))
+                {
+                    var previousValue = _persona2;
+                    _persona2 = value;
+                    FixupPersona2(previousValue);
+                    OnNavigationPropertyChanged("Persona2");
+                }
+            }
+        }
+        private Persona _persona2;
+
+        [DataMember]
+        [XmlIgnore]
+        public Procesos_tiquets Procesos_tiquets
+        {
+            get { return _procesos_tiquets; }
+            set
+            {
+                if (!ReferenceEquals(_procesos_tiquets, value))
+                {
+                    var previousValue = _procesos_tiquets;
+                    _procesos_tiquets = value;
+                    FixupProcesos_tiquets(previousValue);
+                    OnNavigationPropertyChanged("Procesos_tiquets");
+                }
+            }
+        }
+        private Procesos_tiquets _procesos_tiquets;
+
+        [DataMember]
+        [XmlIgnore]
+        public Proyecto Proyecto
+        {
+            get { return _proyecto; }
+            set
+            {
+                if (!ReferenceEquals(_proyecto, value))
+                {
+                    var previousValue = _proyecto;
+                    _proyecto = value;
+                    FixupProyecto(previousValue);
+                    OnNavigationPropertyChanged("Proyecto");
+                }
+            }
+        }
+        private Proyecto _proyecto;
+
+        [DataMember]
+        [XmlIgnore]
+        public Tipo_incidencia Tipo_incidencia
+        {
+            get { return _tipo_incidencia; }
+            set
+            {
+                if (!ReferenceEquals(_tipo_incidencia, value))
+                {
+                    var previousValue = _tipo_incidencia;
+                    _tipo_incidencia = value;
+                    FixupTipo_incidencia(previousValue);
+                    OnNavigationPropertyChanged("Tipo_incidencia");
+                }
+            }
+        }
+        private Tipo_incidencia _tipo_incidencia;
+
+        [DataMember]
+        [XmlIgnore]
+        public Tipo_incidencia Tipo_incidencia1
+        {
+            get { return _tipo_incidencia1; }
+            set
+            {
+                if (!ReferenceEquals(_tipo_incidencia1, value))
+                {
+                    var previousValue = _tipo_incidencia1;
+                    _tipo_incidencia1 = value;
+                    FixupTipo_incidencia1(previousValue);
+                    OnNavigationPropertyChanged("Tipo_incidencia1");
+                }
+            }
+        }
+        private Tipo_incidencia _tipo_incidencia1;
+
+        [DataMember]
+        [XmlIgnore]
+        public User User
+        {
+            get { return _user; }
+            set
+            {
+                if (!ReferenceEquals(_user, value))
+                {
+                    var previousValue = _user;
+                    _user = value;
+                    FixupUser(previousValue);
+                    OnNavigationPropertyChanged("User");
+                }
+            }
+        }
+        private User _user;
+
+        [DataMember]
+        [XmlIgnore]
+        public User User1
+        {
+            get { return _user1; }
+            set
+            {
+                if (!ReferenceEquals(_user1, value))
+                {
+                    var previousValue = _user1;
+                    _user1 = value;
+                    FixupUser1(previousValue);
+                    OnNavigationPropertyChanged("User1");
+                }
+            }
+        }
+        private User _user1;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Centro = null;
+            Articulo = null;
+            Asientos_codigos_reparto = null;
+            Contacto = null;
+            Incidencia2 = null;
+            Incidencia1.Clear();
+            Incidencia_acciones.Clear();
+            Maquina = null;
+            Operacione = null;
+            Persona = null;
+            Persona1 = null;
+            Persona2 = null;
+            Procesos_tiquets = null;
+            Proyecto = null;
+            Tipo_incidencia = null;
+            Tipo_incidencia1 = null;
+            User = null;
+            User1 = null;
         }
 
         private void FixupCentro(Centro previousValue)
@@ -267,6 +600,388 @@ namespace CalreNix
                 Fk_centro = null;
             }
             RecordReferenceChange("Centro", previousValue, Centro);
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Incidencias.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupAsientos_codigos_reparto(Asientos_codigos_reparto previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Asientos_codigos_reparto != null)
+            {
+                Asientos_codigos_reparto.Incidencias.Add(this);
+                Fk_codigo_reparto = Asientos_codigos_reparto.codigo;
+            }
+            else
+            {
+                Fk_codigo_reparto = null;
+            }
+            RecordReferenceChange("Asientos_codigos_reparto", previousValue, Asientos_codigos_reparto);
+        }
+
+        private void FixupContacto(Contacto previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Contacto != null)
+            {
+                Contacto.Incidencias.Add(this);
+                Fk_contacto = Contacto.Codigo;
+            }
+            else
+            {
+                Fk_contacto = null;
+            }
+            RecordReferenceChange("Contacto", previousValue, Contacto);
+        }
+
+        private void FixupIncidencia2(Incidencia previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencia1.Contains(this))
+            {
+                previousValue.Incidencia1.Remove(this);
+            }
+            if (Incidencia2 != null)
+            {
+                Incidencia2.Incidencia1.Add(this);
+                Fk_incidencia = Incidencia2.Id;
+            }
+            else
+            {
+                Fk_incidencia = null;
+            }
+            RecordReferenceChange("Incidencia2", previousValue, Incidencia2);
+        }
+
+        private void FixupIncidencia1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Incidencia2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Incidencia2, this))
+                    {
+                        item.Incidencia2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencia1", e);
+        }
+
+        private void FixupIncidencia_acciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia_acciones item in e.NewItems)
+                {
+                    item.Incidencia = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia_acciones item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Incidencia, this))
+                    {
+                        item.Incidencia = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencia_acciones", e);
+        }
+
+        private void FixupMaquina(Maquina previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Maquina != null)
+            {
+                Maquina.Incidencias.Add(this);
+                Fk_maquina = Maquina.Codigo;
+            }
+            else
+            {
+                Fk_maquina = null;
+            }
+            RecordReferenceChange("Maquina", previousValue, Maquina);
+        }
+
+        private void FixupOperacione(Operacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Operacione != null)
+            {
+                Operacione.Incidencias.Add(this);
+                Fk_operacion = Operacione.Codigo;
+            }
+            else
+            {
+                Fk_operacion = null;
+            }
+            RecordReferenceChange("Operacione", previousValue, Operacione);
+        }
+
+        private void FixupPersona(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Persona != null)
+            {
+                Persona.Incidencias.Add(this);
+                Fk_cliente = Persona.Codigo;
+            }
+            else
+            {
+                Fk_cliente = null;
+            }
+            RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        private void FixupPersona1(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias1.Contains(this))
+            {
+                previousValue.Incidencias1.Remove(this);
+            }
+            if (Persona1 != null)
+            {
+                Persona1.Incidencias1.Add(this);
+                Fk_cliente2 = Persona1.Codigo;
+            }
+            else
+            {
+                Fk_cliente2 = null;
+            }
+            RecordReferenceChange("Persona1", previousValue, Persona1);
+        }
+
+        private void FixupPersona2(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias2.Contains(this))
+            {
+                previousValue.Incidencias2.Remove(this);
+            }
+            if (Persona2 != null)
+            {
+                Persona2.Incidencias2.Add(this);
+                Fk_representante = Persona2.Codigo;
+            }
+            else
+            {
+                Fk_representante = null;
+            }
+            RecordReferenceChange("Persona2", previousValue, Persona2);
+        }
+
+        private void FixupProcesos_tiquets(Procesos_tiquets previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Procesos_tiquets != null)
+            {
+                Procesos_tiquets.Incidencias.Add(this);
+                Fk_proceso_tiquet = Procesos_tiquets.Numero;
+            }
+            else
+            {
+                Fk_proceso_tiquet = null;
+            }
+            RecordReferenceChange("Procesos_tiquets", previousValue, Procesos_tiquets);
+        }
+
+        private void FixupProyecto(Proyecto previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Proyecto != null)
+            {
+                Proyecto.Incidencias.Add(this);
+                Fk_proyecto = Proyecto.Codigo;
+            }
+            else
+            {
+                Fk_proyecto = null;
+            }
+            RecordReferenceChange("Proyecto", previousValue, Proyecto);
+        }
+
+        private void FixupTipo_incidencia(Tipo_incidencia previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (Tipo_incidencia != null)
+            {
+                Tipo_incidencia.Incidencias.Add(this);
+                Fk_tipo_incidencia = Tipo_incidencia.Codigo;
+            }
+            else
+            {
+                Fk_tipo_incidencia = null;
+            }
+            RecordReferenceChange("Tipo_incidencia", previousValue, Tipo_incidencia);
+        }
+
+        private void FixupTipo_incidencia1(Tipo_incidencia previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias1.Contains(this))
+            {
+                previousValue.Incidencias1.Remove(this);
+            }
+            if (Tipo_incidencia1 != null)
+            {
+                Tipo_incidencia1.Incidencias1.Add(this);
+                Fk_tipo_resolucion = Tipo_incidencia1.Codigo;
+            }
+            else
+            {
+                Fk_tipo_resolucion = null;
+            }
+            RecordReferenceChange("Tipo_incidencia1", previousValue, Tipo_incidencia1);
+        }
+
+        private void FixupUser(User previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias.Contains(this))
+            {
+                previousValue.Incidencias.Remove(this);
+            }
+            if (User != null)
+            {
+                User.Incidencias.Add(this);
+                Fk_usuario = User.Codigo;
+            }
+            else
+            {
+                Fk_usuario = null;
+            }
+            RecordReferenceChange("User", previousValue, User);
+        }
+
+        private void FixupUser1(User previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Incidencias1.Contains(this))
+            {
+                previousValue.Incidencias1.Remove(this);
+            }
+            if (User1 != null)
+            {
+                User1.Incidencias1.Add(this);
+                Fk_usuario2 = User1.Codigo;
+            }
+            else
+            {
+                Fk_usuario2 = null;
+            }
+            RecordReferenceChange("User1", previousValue, User1);
         }
 
         #endregion

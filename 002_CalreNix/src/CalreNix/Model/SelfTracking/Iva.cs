@@ -6,6 +6,11 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Alb_compra_lineas))]
+    [KnownType(typeof(Contratos_compra_lineas))]
+    [KnownType(typeof(Fac_compra_lineas))]
+    [KnownType(typeof(Liquidaciones_lineas))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Iva : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -79,6 +84,236 @@ namespace CalreNix
         [DataMember]
         public string Codigo_irpf_odoo { get { return _codigo_irpf_odoo; } set { if (_codigo_irpf_odoo != value) { _codigo_irpf_odoo = value; OnPropertyChanged("Codigo_irpf_odoo"); } } }
         private string _codigo_irpf_odoo;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra_lineas> Alb_compra_lineas
+        {
+            get
+            {
+                if (_alb_compra_lineas == null)
+                {
+                    _alb_compra_lineas = new TrackableCollection<Alb_compra_lineas>();
+                    _alb_compra_lineas.CollectionChanged += FixupAlb_compra_lineas;
+                }
+                return _alb_compra_lineas;
+            }
+            set { SetCollection(ref _alb_compra_lineas, value, FixupAlb_compra_lineas, "Alb_compra_lineas"); }
+        }
+        private TrackableCollection<Alb_compra_lineas> _alb_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Contratos_compra_lineas> Contratos_compra_lineas
+        {
+            get
+            {
+                if (_contratos_compra_lineas == null)
+                {
+                    _contratos_compra_lineas = new TrackableCollection<Contratos_compra_lineas>();
+                    _contratos_compra_lineas.CollectionChanged += FixupContratos_compra_lineas;
+                }
+                return _contratos_compra_lineas;
+            }
+            set { SetCollection(ref _contratos_compra_lineas, value, FixupContratos_compra_lineas, "Contratos_compra_lineas"); }
+        }
+        private TrackableCollection<Contratos_compra_lineas> _contratos_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra_lineas> Fac_compra_lineas
+        {
+            get
+            {
+                if (_fac_compra_lineas == null)
+                {
+                    _fac_compra_lineas = new TrackableCollection<Fac_compra_lineas>();
+                    _fac_compra_lineas.CollectionChanged += FixupFac_compra_lineas;
+                }
+                return _fac_compra_lineas;
+            }
+            set { SetCollection(ref _fac_compra_lineas, value, FixupFac_compra_lineas, "Fac_compra_lineas"); }
+        }
+        private TrackableCollection<Fac_compra_lineas> _fac_compra_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidaciones_lineas> Liquidaciones_lineas
+        {
+            get
+            {
+                if (_liquidaciones_lineas == null)
+                {
+                    _liquidaciones_lineas = new TrackableCollection<Liquidaciones_lineas>();
+                    _liquidaciones_lineas.CollectionChanged += FixupLiquidaciones_lineas;
+                }
+                return _liquidaciones_lineas;
+            }
+            set { SetCollection(ref _liquidaciones_lineas, value, FixupLiquidaciones_lineas, "Liquidaciones_lineas"); }
+        }
+        private TrackableCollection<Liquidaciones_lineas> _liquidaciones_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Alb_compra_lineas.Clear();
+            Contratos_compra_lineas.Clear();
+            Fac_compra_lineas.Clear();
+            Liquidaciones_lineas.Clear();
+            cartera_vencimientos.Clear();
+        }
+
+        private void FixupAlb_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.NewItems)
+                {
+                    item.Iva = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Iva, this))
+                    {
+                        item.Iva = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra_lineas", e);
+        }
+
+        private void FixupContratos_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.NewItems)
+                {
+                    item.Iva = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Contratos_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Iva, this))
+                    {
+                        item.Iva = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Contratos_compra_lineas", e);
+        }
+
+        private void FixupFac_compra_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.NewItems)
+                {
+                    item.Iva = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Iva, this))
+                    {
+                        item.Iva = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra_lineas", e);
+        }
+
+        private void FixupLiquidaciones_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_lineas item in e.NewItems)
+                {
+                    item.Iva = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Iva, this))
+                    {
+                        item.Iva = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones_lineas", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Iva = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Iva, this))
+                    {
+                        item.Iva = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
         #endregion
     }
 }

@@ -17,6 +17,17 @@ namespace CalreNix
     [KnownType(typeof(Pagos_cuenta_lineas))]
     [KnownType(typeof(Persona))]
     [KnownType(typeof(Seccione))]
+    [KnownType(typeof(Asientos_cuentas_contables))]
+    [KnownType(typeof(Cuentas_banco_empresa))]
+    [KnownType(typeof(Divisa))]
+    [KnownType(typeof(Formas_envio))]
+    [KnownType(typeof(Motivos_devolucion))]
+    [KnownType(typeof(Personas_cuentas))]
+    [KnownType(typeof(Personas_direcciones))]
+    [KnownType(typeof(Porte))]
+    [KnownType(typeof(Series_facturas_compra))]
+    [KnownType(typeof(Series_liquidaciones))]
+    [KnownType(typeof(buzon_documento))]
     public partial class Liquidacione : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -25,7 +36,7 @@ namespace CalreNix
         public long Id { get { return _id; } set { if (_id != value) { CheckKeyChange("Id"); _id = value; OnPropertyChanged("Id"); } } }
         private long _id;
         [DataMember]
-        public string Serie { get { return _serie; } set { if (_serie != value) { _serie = value; OnPropertyChanged("Serie"); } } }
+        public string Serie { get { return _serie; } set { if (_serie != value) { ChangeTracker.RecordOriginalValue("Serie", _serie); _serie = value; OnPropertyChanged("Serie"); } } }
         private string _serie;
         [DataMember]
         public long Numero { get { return _numero; } set { if (_numero != value) { _numero = value; OnPropertyChanged("Numero"); } } }
@@ -157,7 +168,7 @@ namespace CalreNix
         public long? Fk_cuenta_banco_cliente { get { return _fk_cuenta_banco_cliente; } set { if (_fk_cuenta_banco_cliente != value) { ChangeTracker.RecordOriginalValue("Fk_cuenta_banco_cliente", _fk_cuenta_banco_cliente); _fk_cuenta_banco_cliente = value; OnPropertyChanged("Fk_cuenta_banco_cliente"); } } }
         private long? _fk_cuenta_banco_cliente;
         [DataMember]
-        public string Codigo_transportista { get { return _codigo_transportista; } set { if (_codigo_transportista != value) { _codigo_transportista = value; OnPropertyChanged("Codigo_transportista"); } } }
+        public string Codigo_transportista { get { return _codigo_transportista; } set { if (_codigo_transportista != value) { ChangeTracker.RecordOriginalValue("Codigo_transportista", _codigo_transportista); _codigo_transportista = value; OnPropertyChanged("Codigo_transportista"); } } }
         private string _codigo_transportista;
         [DataMember]
         public string Matricula { get { return _matricula; } set { if (_matricula != value) { _matricula = value; OnPropertyChanged("Matricula"); } } }
@@ -169,10 +180,10 @@ namespace CalreNix
         public string Notas_factura { get { return _notas_factura; } set { if (_notas_factura != value) { _notas_factura = value; OnPropertyChanged("Notas_factura"); } } }
         private string _notas_factura;
         [DataMember]
-        public string Porte { get { return _porte; } set { if (_porte != value) { _porte = value; OnPropertyChanged("Porte"); } } }
+        public string Porte { get { return _porte; } set { if (_porte != value) { ChangeTracker.RecordOriginalValue("Porte", _porte); _porte = value; OnPropertyChanged("Porte"); } } }
         private string _porte;
         [DataMember]
-        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
+        public int? Forma_envio { get { return _forma_envio; } set { if (_forma_envio != value) { ChangeTracker.RecordOriginalValue("Forma_envio", _forma_envio); _forma_envio = value; OnPropertyChanged("Forma_envio"); } } }
         private int? _forma_envio;
         [DataMember]
         public string Observaciones { get { return _observaciones; } set { if (_observaciones != value) { _observaciones = value; OnPropertyChanged("Observaciones"); } } }
@@ -478,6 +489,240 @@ namespace CalreNix
         }
         private Seccione _seccione;
 
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cuentas_contables Asientos_cuentas_contables
+        {
+            get { return _asientos_cuentas_contables; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cuentas_contables, value))
+                {
+                    var previousValue = _asientos_cuentas_contables;
+                    _asientos_cuentas_contables = value;
+                    FixupAsientos_cuentas_contables(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables");
+                }
+            }
+        }
+        private Asientos_cuentas_contables _asientos_cuentas_contables;
+
+        [DataMember]
+        [XmlIgnore]
+        public Cuentas_banco_empresa Cuentas_banco_empresa
+        {
+            get { return _cuentas_banco_empresa; }
+            set
+            {
+                if (!ReferenceEquals(_cuentas_banco_empresa, value))
+                {
+                    var previousValue = _cuentas_banco_empresa;
+                    _cuentas_banco_empresa = value;
+                    FixupCuentas_banco_empresa(previousValue);
+                    OnNavigationPropertyChanged("Cuentas_banco_empresa");
+                }
+            }
+        }
+        private Cuentas_banco_empresa _cuentas_banco_empresa;
+
+        [DataMember]
+        [XmlIgnore]
+        public Divisa Divisa
+        {
+            get { return _divisa; }
+            set
+            {
+                if (!ReferenceEquals(_divisa, value))
+                {
+                    var previousValue = _divisa;
+                    _divisa = value;
+                    FixupDivisa(previousValue);
+                    OnNavigationPropertyChanged("Divisa");
+                }
+            }
+        }
+        private Divisa _divisa;
+
+        [DataMember]
+        [XmlIgnore]
+        public Formas_envio Formas_envio
+        {
+            get { return _formas_envio; }
+            set
+            {
+                if (!ReferenceEquals(_formas_envio, value))
+                {
+                    var previousValue = _formas_envio;
+                    _formas_envio = value;
+                    FixupFormas_envio(previousValue);
+                    OnNavigationPropertyChanged("Formas_envio");
+                }
+            }
+        }
+        private Formas_envio _formas_envio;
+
+        [DataMember]
+        [XmlIgnore]
+        public Motivos_devolucion Motivos_devolucion
+        {
+            get { return _motivos_devolucion; }
+            set
+            {
+                if (!ReferenceEquals(_motivos_devolucion, value))
+                {
+                    var previousValue = _motivos_devolucion;
+                    _motivos_devolucion = value;
+                    FixupMotivos_devolucion(previousValue);
+                    OnNavigationPropertyChanged("Motivos_devolucion");
+                }
+            }
+        }
+        private Motivos_devolucion _motivos_devolucion;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona1
+        {
+            get { return _persona1; }
+            set
+            {
+                if (!ReferenceEquals(_persona1, value))
+                {
+                    var previousValue = _persona1;
+                    _persona1 = value;
+                    FixupPersona1(previousValue);
+                    OnNavigationPropertyChanged("Persona1");
+                }
+            }
+        }
+        private Persona _persona1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_cuentas Personas_cuentas
+        {
+            get { return _personas_cuentas; }
+            set
+            {
+                if (!ReferenceEquals(_personas_cuentas, value))
+                {
+                    var previousValue = _personas_cuentas;
+                    _personas_cuentas = value;
+                    FixupPersonas_cuentas(previousValue);
+                    OnNavigationPropertyChanged("Personas_cuentas");
+                }
+            }
+        }
+        private Personas_cuentas _personas_cuentas;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones
+        {
+            get { return _personas_direcciones; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones, value))
+                {
+                    var previousValue = _personas_direcciones;
+                    _personas_direcciones = value;
+                    FixupPersonas_direcciones(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public Personas_direcciones Personas_direcciones1
+        {
+            get { return _personas_direcciones1; }
+            set
+            {
+                if (!ReferenceEquals(_personas_direcciones1, value))
+                {
+                    var previousValue = _personas_direcciones1;
+                    _personas_direcciones1 = value;
+                    FixupPersonas_direcciones1(previousValue);
+                    OnNavigationPropertyChanged("Personas_direcciones1");
+                }
+            }
+        }
+        private Personas_direcciones _personas_direcciones1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Porte Porte1
+        {
+            get { return _porte1; }
+            set
+            {
+                if (!ReferenceEquals(_porte1, value))
+                {
+                    var previousValue = _porte1;
+                    _porte1 = value;
+                    FixupPorte1(previousValue);
+                    OnNavigationPropertyChanged("Porte1");
+                }
+            }
+        }
+        private Porte _porte1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Series_facturas_compra Series_facturas_compra
+        {
+            get { return _series_facturas_compra; }
+            set
+            {
+                if (!ReferenceEquals(_series_facturas_compra, value))
+                {
+                    var previousValue = _series_facturas_compra;
+                    _series_facturas_compra = value;
+                    FixupSeries_facturas_compra(previousValue);
+                    OnNavigationPropertyChanged("Series_facturas_compra");
+                }
+            }
+        }
+        private Series_facturas_compra _series_facturas_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public Series_liquidaciones Series_liquidaciones
+        {
+            get { return _series_liquidaciones; }
+            set
+            {
+                if (!ReferenceEquals(_series_liquidaciones, value))
+                {
+                    var previousValue = _series_liquidaciones;
+                    _series_liquidaciones = value;
+                    FixupSeries_liquidaciones(previousValue);
+                    OnNavigationPropertyChanged("Series_liquidaciones");
+                }
+            }
+        }
+        private Series_liquidaciones _series_liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public buzon_documento buzon_documento
+        {
+            get { return _buzon_documento; }
+            set
+            {
+                if (!ReferenceEquals(_buzon_documento, value))
+                {
+                    var previousValue = _buzon_documento;
+                    _buzon_documento = value;
+                    Fixupbuzon_documento(previousValue);
+                    OnNavigationPropertyChanged("buzon_documento");
+                }
+            }
+        }
+        private buzon_documento _buzon_documento;
+
         #endregion
         #region Association Fixup
 
@@ -494,6 +739,19 @@ namespace CalreNix
             Pagos_cuenta_lineas.Clear();
             Persona = null;
             Seccione = null;
+            Asientos_cuentas_contables = null;
+            Cuentas_banco_empresa = null;
+            Divisa = null;
+            Formas_envio = null;
+            Motivos_devolucion = null;
+            Persona1 = null;
+            Personas_cuentas = null;
+            Personas_direcciones = null;
+            Personas_direcciones1 = null;
+            Porte1 = null;
+            Series_facturas_compra = null;
+            Series_liquidaciones = null;
+            buzon_documento = null;
         }
 
         private void FixupCampañas(Campañas previousValue)
@@ -501,6 +759,15 @@ namespace CalreNix
             if (IsDeserializing)
             {
                 return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Campañas != null)
+            {
+                Campañas.Liquidaciones.Add(this);
+                Fk_Campaña = Campañas.Codigo;
             }
             RecordReferenceChange("Campañas", previousValue, Campañas);
         }
@@ -676,6 +943,23 @@ namespace CalreNix
             {
                 return;
             }
+            if (e.NewItems != null)
+            {
+                foreach (Pagos_cuenta_lineas item in e.NewItems)
+                {
+                    item.Liquidacione = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Pagos_cuenta_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidacione, this))
+                    {
+                        item.Liquidacione = null;
+                    }
+                }
+            }
             RecordCollectionChange("Pagos_cuenta_lineas", e);
         }
 
@@ -711,6 +995,292 @@ namespace CalreNix
                 Fk_Seccion = null;
             }
             RecordReferenceChange("Seccione", previousValue, Seccione);
+        }
+
+        private void FixupAsientos_cuentas_contables(Asientos_cuentas_contables previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Asientos_cuentas_contables != null)
+            {
+                Asientos_cuentas_contables.Liquidaciones.Add(this);
+                Fk_c_contable_integrada = Asientos_cuentas_contables.Codigo;
+            }
+            else
+            {
+                Fk_c_contable_integrada = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables", previousValue, Asientos_cuentas_contables);
+        }
+
+        private void FixupCuentas_banco_empresa(Cuentas_banco_empresa previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Cuentas_banco_empresa != null)
+            {
+                Cuentas_banco_empresa.Liquidaciones.Add(this);
+                Fk_cuenta_banco_empresa = Cuentas_banco_empresa.Codigo;
+            }
+            else
+            {
+                Fk_cuenta_banco_empresa = null;
+            }
+            RecordReferenceChange("Cuentas_banco_empresa", previousValue, Cuentas_banco_empresa);
+        }
+
+        private void FixupDivisa(Divisa previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Divisa != null)
+            {
+                Divisa.Liquidaciones.Add(this);
+                Fk_divisa = Divisa.Codigo;
+            }
+            else
+            {
+                Fk_divisa = null;
+            }
+            RecordReferenceChange("Divisa", previousValue, Divisa);
+        }
+
+        private void FixupFormas_envio(Formas_envio previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Formas_envio != null)
+            {
+                Formas_envio.Liquidaciones.Add(this);
+                Forma_envio = Formas_envio.Codigo;
+            }
+            else
+            {
+                Forma_envio = null;
+            }
+            RecordReferenceChange("Formas_envio", previousValue, Formas_envio);
+        }
+
+        private void FixupMotivos_devolucion(Motivos_devolucion previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Motivos_devolucion != null)
+            {
+                Motivos_devolucion.Liquidaciones.Add(this);
+                Fk_mot_devolucion = Motivos_devolucion.Codigo;
+            }
+            else
+            {
+                Fk_mot_devolucion = null;
+            }
+            RecordReferenceChange("Motivos_devolucion", previousValue, Motivos_devolucion);
+        }
+
+        private void FixupPersona1(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones1.Contains(this))
+            {
+                previousValue.Liquidaciones1.Remove(this);
+            }
+            if (Persona1 != null)
+            {
+                Persona1.Liquidaciones1.Add(this);
+                Codigo_transportista = Persona1.Codigo;
+            }
+            else
+            {
+                Codigo_transportista = null;
+            }
+            RecordReferenceChange("Persona1", previousValue, Persona1);
+        }
+
+        private void FixupPersonas_cuentas(Personas_cuentas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Personas_cuentas != null)
+            {
+                Personas_cuentas.Liquidaciones.Add(this);
+                Fk_cuenta_banco_cliente = Personas_cuentas.Codigo;
+            }
+            else
+            {
+                Fk_cuenta_banco_cliente = null;
+            }
+            RecordReferenceChange("Personas_cuentas", previousValue, Personas_cuentas);
+        }
+
+        private void FixupPersonas_direcciones(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Personas_direcciones != null)
+            {
+                Personas_direcciones.Liquidaciones.Add(this);
+                Fk_direccion_envio = Personas_direcciones.Codigo;
+            }
+            else
+            {
+                Fk_direccion_envio = null;
+            }
+            RecordReferenceChange("Personas_direcciones", previousValue, Personas_direcciones);
+        }
+
+        private void FixupPersonas_direcciones1(Personas_direcciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones1.Contains(this))
+            {
+                previousValue.Liquidaciones1.Remove(this);
+            }
+            if (Personas_direcciones1 != null)
+            {
+                Personas_direcciones1.Liquidaciones1.Add(this);
+                Fk_direccion_fiscal = Personas_direcciones1.Codigo;
+            }
+            else
+            {
+                Fk_direccion_fiscal = null;
+            }
+            RecordReferenceChange("Personas_direcciones1", previousValue, Personas_direcciones1);
+        }
+
+        private void FixupPorte1(Porte previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Porte1 != null)
+            {
+                Porte1.Liquidaciones.Add(this);
+                Porte = Porte1.Codigo;
+            }
+            else
+            {
+                Porte = null;
+            }
+            RecordReferenceChange("Porte1", previousValue, Porte1);
+        }
+
+        private void FixupSeries_facturas_compra(Series_facturas_compra previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Series_facturas_compra != null)
+            {
+                Series_facturas_compra.Liquidaciones.Add(this);
+                Fk_libro = Series_facturas_compra.Serie;
+            }
+            else
+            {
+                Fk_libro = null;
+            }
+            RecordReferenceChange("Series_facturas_compra", previousValue, Series_facturas_compra);
+        }
+
+        private void FixupSeries_liquidaciones(Series_liquidaciones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (Series_liquidaciones != null)
+            {
+                Series_liquidaciones.Liquidaciones.Add(this);
+                Serie = Series_liquidaciones.Serie;
+            }
+            else
+            {
+                Serie = null;
+            }
+            RecordReferenceChange("Series_liquidaciones", previousValue, Series_liquidaciones);
+        }
+
+        private void Fixupbuzon_documento(buzon_documento previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones.Contains(this))
+            {
+                previousValue.Liquidaciones.Remove(this);
+            }
+            if (buzon_documento != null)
+            {
+                buzon_documento.Liquidaciones.Add(this);
+                Fk_buzon_documentos = buzon_documento.id;
+            }
+            else
+            {
+                Fk_buzon_documentos = null;
+            }
+            RecordReferenceChange("buzon_documento", previousValue, buzon_documento);
         }
 
         #endregion

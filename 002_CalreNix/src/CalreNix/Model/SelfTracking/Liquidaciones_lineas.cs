@@ -9,6 +9,9 @@ namespace CalreNix
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Liquidacione))]
     [KnownType(typeof(Liquidaciones_parametros))]
+    [KnownType(typeof(Iva))]
+    [KnownType(typeof(Liquidaciones_lineas_param))]
+    [KnownType(typeof(Liquidaciones_lineas_repartos))]
     public partial class Liquidaciones_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -68,7 +71,7 @@ namespace CalreNix
         public decimal? Importe_base_ret { get { return _importe_base_ret; } set { if (_importe_base_ret != value) { _importe_base_ret = value; OnPropertyChanged("Importe_base_ret"); } } }
         private decimal? _importe_base_ret;
         [DataMember]
-        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
+        public short? Codigo_iva { get { return _codigo_iva; } set { if (_codigo_iva != value) { ChangeTracker.RecordOriginalValue("Codigo_iva", _codigo_iva); _codigo_iva = value; OnPropertyChanged("Codigo_iva"); } } }
         private short? _codigo_iva;
         [DataMember]
         public decimal? Importe_bonif { get { return _importe_bonif; } set { if (_importe_bonif != value) { _importe_bonif = value; OnPropertyChanged("Importe_bonif"); } } }
@@ -153,6 +156,58 @@ namespace CalreNix
         }
         private TrackableCollection<Liquidaciones_parametros> _liquidaciones_parametros;
 
+        [DataMember]
+        [XmlIgnore]
+        public Iva Iva
+        {
+            get { return _iva; }
+            set
+            {
+                if (!ReferenceEquals(_iva, value))
+                {
+                    var previousValue = _iva;
+                    _iva = value;
+                    FixupIva(previousValue);
+                    OnNavigationPropertyChanged("Iva");
+                }
+            }
+        }
+        private Iva _iva;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidaciones_lineas_param> Liquidaciones_lineas_param
+        {
+            get
+            {
+                if (_liquidaciones_lineas_param == null)
+                {
+                    _liquidaciones_lineas_param = new TrackableCollection<Liquidaciones_lineas_param>();
+                    _liquidaciones_lineas_param.CollectionChanged += FixupLiquidaciones_lineas_param;
+                }
+                return _liquidaciones_lineas_param;
+            }
+            set { SetCollection(ref _liquidaciones_lineas_param, value, FixupLiquidaciones_lineas_param, "Liquidaciones_lineas_param"); }
+        }
+        private TrackableCollection<Liquidaciones_lineas_param> _liquidaciones_lineas_param;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidaciones_lineas_repartos> Liquidaciones_lineas_repartos
+        {
+            get
+            {
+                if (_liquidaciones_lineas_repartos == null)
+                {
+                    _liquidaciones_lineas_repartos = new TrackableCollection<Liquidaciones_lineas_repartos>();
+                    _liquidaciones_lineas_repartos.CollectionChanged += FixupLiquidaciones_lineas_repartos;
+                }
+                return _liquidaciones_lineas_repartos;
+            }
+            set { SetCollection(ref _liquidaciones_lineas_repartos, value, FixupLiquidaciones_lineas_repartos, "Liquidaciones_lineas_repartos"); }
+        }
+        private TrackableCollection<Liquidaciones_lineas_repartos> _liquidaciones_lineas_repartos;
+
         #endregion
         #region Association Fixup
 
@@ -161,6 +216,9 @@ namespace CalreNix
             Centro = null;
             Liquidacione = null;
             Liquidaciones_parametros.Clear();
+            Iva = null;
+            Liquidaciones_lineas_param.Clear();
+            Liquidaciones_lineas_repartos.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -223,6 +281,80 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Liquidaciones_parametros", e);
+        }
+
+        private void FixupIva(Iva previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_lineas.Contains(this))
+            {
+                previousValue.Liquidaciones_lineas.Remove(this);
+            }
+            if (Iva != null)
+            {
+                Iva.Liquidaciones_lineas.Add(this);
+                Codigo_iva = Iva.Codigo;
+            }
+            else
+            {
+                Codigo_iva = null;
+            }
+            RecordReferenceChange("Iva", previousValue, Iva);
+        }
+
+        private void FixupLiquidaciones_lineas_param(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_lineas_param item in e.NewItems)
+                {
+                    item.Liquidaciones_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_lineas_param item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidaciones_lineas, this))
+                    {
+                        item.Liquidaciones_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones_lineas_param", e);
+        }
+
+        private void FixupLiquidaciones_lineas_repartos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_lineas_repartos item in e.NewItems)
+                {
+                    item.Liquidaciones_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_lineas_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Liquidaciones_lineas, this))
+                    {
+                        item.Liquidaciones_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones_lineas_repartos", e);
         }
 
         #endregion

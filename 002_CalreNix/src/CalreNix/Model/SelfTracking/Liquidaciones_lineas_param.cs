@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidaciones_lineas))]
+    [KnownType(typeof(Parametros_analisis))]
     public partial class Liquidaciones_lineas_param : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -22,6 +24,91 @@ namespace CalreNix
         [DataMember]
         public string Valor { get { return _valor; } set { if (_valor != value) { _valor = value; OnPropertyChanged("Valor"); } } }
         private string _valor;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidaciones_lineas Liquidaciones_lineas
+        {
+            get { return _liquidaciones_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_liquidaciones_lineas, value))
+                {
+                    var previousValue = _liquidaciones_lineas;
+                    _liquidaciones_lineas = value;
+                    FixupLiquidaciones_lineas(previousValue);
+                    OnNavigationPropertyChanged("Liquidaciones_lineas");
+                }
+            }
+        }
+        private Liquidaciones_lineas _liquidaciones_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public Parametros_analisis Parametros_analisis
+        {
+            get { return _parametros_analisis; }
+            set
+            {
+                if (!ReferenceEquals(_parametros_analisis, value))
+                {
+                    var previousValue = _parametros_analisis;
+                    _parametros_analisis = value;
+                    FixupParametros_analisis(previousValue);
+                    OnNavigationPropertyChanged("Parametros_analisis");
+                }
+            }
+        }
+        private Parametros_analisis _parametros_analisis;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidaciones_lineas = null;
+            Parametros_analisis = null;
+        }
+
+        private void FixupLiquidaciones_lineas(Liquidaciones_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_lineas_param.Contains(this))
+            {
+                previousValue.Liquidaciones_lineas_param.Remove(this);
+            }
+            if (Liquidaciones_lineas != null)
+            {
+                Liquidaciones_lineas.Liquidaciones_lineas_param.Add(this);
+                Fk_liquidacion = Liquidaciones_lineas.Fk_liquidacion;
+                Linea = Liquidaciones_lineas.Linea;
+            }
+            RecordReferenceChange("Liquidaciones_lineas", previousValue, Liquidaciones_lineas);
+        }
+
+        private void FixupParametros_analisis(Parametros_analisis previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_lineas_param.Contains(this))
+            {
+                previousValue.Liquidaciones_lineas_param.Remove(this);
+            }
+            if (Parametros_analisis != null)
+            {
+                Parametros_analisis.Liquidaciones_lineas_param.Add(this);
+                Parametro = Parametros_analisis.Codigo;
+            }
+            RecordReferenceChange("Parametros_analisis", previousValue, Parametros_analisis);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidaciones_lineas))]
     public partial class Liquidaciones_lineas_repartos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -28,6 +29,54 @@ namespace CalreNix
         [DataMember]
         public decimal? Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private decimal? _porcentaje;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidaciones_lineas Liquidaciones_lineas
+        {
+            get { return _liquidaciones_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_liquidaciones_lineas, value))
+                {
+                    var previousValue = _liquidaciones_lineas;
+                    _liquidaciones_lineas = value;
+                    FixupLiquidaciones_lineas(previousValue);
+                    OnNavigationPropertyChanged("Liquidaciones_lineas");
+                }
+            }
+        }
+        private Liquidaciones_lineas _liquidaciones_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidaciones_lineas = null;
+        }
+
+        private void FixupLiquidaciones_lineas(Liquidaciones_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_lineas_repartos.Contains(this))
+            {
+                previousValue.Liquidaciones_lineas_repartos.Remove(this);
+            }
+            if (Liquidaciones_lineas != null)
+            {
+                Liquidaciones_lineas.Liquidaciones_lineas_repartos.Add(this);
+                Fk_liquidacion = Liquidaciones_lineas.Fk_liquidacion;
+                fk_linea = Liquidaciones_lineas.Linea;
+            }
+            RecordReferenceChange("Liquidaciones_lineas", previousValue, Liquidaciones_lineas);
+        }
+
         #endregion
     }
 }

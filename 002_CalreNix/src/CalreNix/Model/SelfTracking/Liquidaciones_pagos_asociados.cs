@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Liquidaciones_pagos_asociados : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -68,12 +69,31 @@ namespace CalreNix
         }
         private Liquidacione _liquidacione;
 
+        [DataMember]
+        [XmlIgnore]
+        public cartera_vencimientos cartera_vencimientos
+        {
+            get { return _cartera_vencimientos; }
+            set
+            {
+                if (!ReferenceEquals(_cartera_vencimientos, value))
+                {
+                    var previousValue = _cartera_vencimientos;
+                    _cartera_vencimientos = value;
+                    Fixupcartera_vencimientos(previousValue);
+                    OnNavigationPropertyChanged("cartera_vencimientos");
+                }
+            }
+        }
+        private cartera_vencimientos _cartera_vencimientos;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Liquidacione = null;
+            cartera_vencimientos = null;
         }
 
         private void FixupLiquidacione(Liquidacione previousValue)
@@ -96,6 +116,28 @@ namespace CalreNix
                 Fk_liquidacion = null;
             }
             RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
+        private void Fixupcartera_vencimientos(cartera_vencimientos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Liquidaciones_pagos_asociados.Contains(this))
+            {
+                previousValue.Liquidaciones_pagos_asociados.Remove(this);
+            }
+            if (cartera_vencimientos != null)
+            {
+                cartera_vencimientos.Liquidaciones_pagos_asociados.Add(this);
+                Fk_vencimiento = cartera_vencimientos.id;
+            }
+            else
+            {
+                Fk_vencimiento = null;
+            }
+            RecordReferenceChange("cartera_vencimientos", previousValue, cartera_vencimientos);
         }
 
         #endregion

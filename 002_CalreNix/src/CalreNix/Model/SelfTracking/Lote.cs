@@ -8,6 +8,10 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Lotes_añadas))]
     [KnownType(typeof(Lotes_variedades))]
+    [KnownType(typeof(Articulo))]
+    [KnownType(typeof(FT_articulos))]
+    [KnownType(typeof(Lotes_analisis))]
+    [KnownType(typeof(Persona))]
     public partial class Lote : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -118,6 +122,95 @@ namespace CalreNix
         }
         private TrackableCollection<Lotes_variedades> _lotes_variedades;
 
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
+        public FT_articulos FT_articulos
+        {
+            get { return _fT_articulos; }
+            set
+            {
+                if (!ReferenceEquals(_fT_articulos, value))
+                {
+                    var previousValue = _fT_articulos;
+                    _fT_articulos = value;
+                    FixupFT_articulos(previousValue);
+                    OnNavigationPropertyChanged("FT_articulos");
+                }
+            }
+        }
+        private FT_articulos _fT_articulos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Lotes_analisis> Lotes_analisis
+        {
+            get
+            {
+                if (_lotes_analisis == null)
+                {
+                    _lotes_analisis = new TrackableCollection<Lotes_analisis>();
+                    _lotes_analisis.CollectionChanged += FixupLotes_analisis;
+                }
+                return _lotes_analisis;
+            }
+            set { SetCollection(ref _lotes_analisis, value, FixupLotes_analisis, "Lotes_analisis"); }
+        }
+        private TrackableCollection<Lotes_analisis> _lotes_analisis;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona
+        {
+            get { return _persona; }
+            set
+            {
+                if (!ReferenceEquals(_persona, value))
+                {
+                    var previousValue = _persona;
+                    _persona = value;
+                    FixupPersona(previousValue);
+                    OnNavigationPropertyChanged("Persona");
+                }
+            }
+        }
+        private Persona _persona;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona1
+        {
+            get { return _persona1; }
+            set
+            {
+                if (!ReferenceEquals(_persona1, value))
+                {
+                    var previousValue = _persona1;
+                    _persona1 = value;
+                    FixupPersona1(previousValue);
+                    OnNavigationPropertyChanged("Persona1");
+                }
+            }
+        }
+        private Persona _persona1;
+
         #endregion
         #region Association Fixup
 
@@ -125,6 +218,11 @@ namespace CalreNix
         {
             Lotes_añadas.Clear();
             Lotes_variedades.Clear();
+            Articulo = null;
+            FT_articulos = null;
+            Lotes_analisis.Clear();
+            Persona = null;
+            Persona1 = null;
         }
 
         private void FixupLotes_añadas(object sender, NotifyCollectionChangedEventArgs e)
@@ -177,6 +275,120 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Lotes_variedades", e);
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes.Contains(this))
+            {
+                previousValue.Lotes.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Lotes.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupFT_articulos(FT_articulos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes.Contains(this))
+            {
+                previousValue.Lotes.Remove(this);
+            }
+            if (FT_articulos != null)
+            {
+                FT_articulos.Lotes.Add(this);
+                Fk_ficha_tecnica = FT_articulos.Codigo_FT;
+            }
+            else
+            {
+                Fk_ficha_tecnica = null;
+            }
+            RecordReferenceChange("FT_articulos", previousValue, FT_articulos);
+        }
+
+        private void FixupLotes_analisis(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lotes_analisis item in e.NewItems)
+                {
+                    item.Lote = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lotes_analisis item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Lote, this))
+                    {
+                        item.Lote = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes_analisis", e);
+        }
+
+        private void FixupPersona(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes.Contains(this))
+            {
+                previousValue.Lotes.Remove(this);
+            }
+            if (Persona != null)
+            {
+                Persona.Lotes.Add(this);
+                Fk_persona = Persona.Codigo;
+            }
+            else
+            {
+                Fk_persona = null;
+            }
+            RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        private void FixupPersona1(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes1.Contains(this))
+            {
+                previousValue.Lotes1.Remove(this);
+            }
+            if (Persona1 != null)
+            {
+                Persona1.Lotes1.Add(this);
+                Fk_proveedor = Persona1.Codigo;
+            }
+            else
+            {
+                Fk_proveedor = null;
+            }
+            RecordReferenceChange("Persona1", previousValue, Persona1);
         }
 
         #endregion

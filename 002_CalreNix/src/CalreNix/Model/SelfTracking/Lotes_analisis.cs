@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Lote))]
     public partial class Lotes_analisis : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -28,6 +29,57 @@ namespace CalreNix
         [DataMember]
         public string Observaciones { get { return _observaciones; } set { if (_observaciones != value) { _observaciones = value; OnPropertyChanged("Observaciones"); } } }
         private string _observaciones;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Lote Lote
+        {
+            get { return _lote; }
+            set
+            {
+                if (!ReferenceEquals(_lote, value))
+                {
+                    var previousValue = _lote;
+                    _lote = value;
+                    FixupLote(previousValue);
+                    OnNavigationPropertyChanged("Lote");
+                }
+            }
+        }
+        private Lote _lote;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Lote = null;
+        }
+
+        private void FixupLote(Lote previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Lotes_analisis.Contains(this))
+            {
+                previousValue.Lotes_analisis.Remove(this);
+            }
+            if (Lote != null)
+            {
+                Lote.Lotes_analisis.Add(this);
+                Fk_id_lotes = Lote.Id;
+            }
+            else
+            {
+                Fk_id_lotes = null;
+            }
+            RecordReferenceChange("Lote", previousValue, Lote);
+        }
+
         #endregion
     }
 }

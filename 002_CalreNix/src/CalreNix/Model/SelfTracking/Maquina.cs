@@ -8,6 +8,7 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Centro))]
+    [KnownType(typeof(Incidencia))]
     public partial class Maquina : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -212,6 +213,23 @@ namespace CalreNix
         }
         private TrackableCollection<Centro> _centros;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
         #endregion
         #region Association Fixup
 
@@ -219,6 +237,7 @@ namespace CalreNix
         {
             Centro = null;
             Centros.Clear();
+            Incidencias.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -267,6 +286,32 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Centros", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Maquina = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Maquina, this))
+                    {
+                        item.Maquina = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
         }
 
         #endregion

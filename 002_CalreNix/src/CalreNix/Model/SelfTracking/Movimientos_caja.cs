@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Cierres_caja))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Movimientos_caja : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -80,12 +81,31 @@ namespace CalreNix
         }
         private Cierres_caja _cierres_caja;
 
+        [DataMember]
+        [XmlIgnore]
+        public cartera_vencimientos cartera_vencimientos
+        {
+            get { return _cartera_vencimientos; }
+            set
+            {
+                if (!ReferenceEquals(_cartera_vencimientos, value))
+                {
+                    var previousValue = _cartera_vencimientos;
+                    _cartera_vencimientos = value;
+                    Fixupcartera_vencimientos(previousValue);
+                    OnNavigationPropertyChanged("cartera_vencimientos");
+                }
+            }
+        }
+        private cartera_vencimientos _cartera_vencimientos;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Cierres_caja = null;
+            cartera_vencimientos = null;
         }
 
         private void FixupCierres_caja(Cierres_caja previousValue)
@@ -103,6 +123,28 @@ namespace CalreNix
                 Fk_cierre_caja = null;
             }
             RecordReferenceChange("Cierres_caja", previousValue, Cierres_caja);
+        }
+
+        private void Fixupcartera_vencimientos(cartera_vencimientos previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movimientos_caja.Contains(this))
+            {
+                previousValue.Movimientos_caja.Remove(this);
+            }
+            if (cartera_vencimientos != null)
+            {
+                cartera_vencimientos.Movimientos_caja.Add(this);
+                Fk_vencimiento = cartera_vencimientos.id;
+            }
+            else
+            {
+                Fk_vencimiento = null;
+            }
+            RecordReferenceChange("cartera_vencimientos", previousValue, cartera_vencimientos);
         }
 
         #endregion

@@ -8,6 +8,11 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Empresa))]
+    [KnownType(typeof(Activo))]
+    [KnownType(typeof(Asientos_cabecera))]
+    [KnownType(typeof(Asientos_cuentas_contables))]
+    [KnownType(typeof(Movs_inmovilizado_repartos))]
+    [KnownType(typeof(Tipos_mov_inmovilizado))]
     public partial class Movs_inmovilizado : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -114,6 +119,131 @@ namespace CalreNix
         }
         private Empresa _empresa;
 
+        [DataMember]
+        [XmlIgnore]
+        public Activo Activo
+        {
+            get { return _activo; }
+            set
+            {
+                if (!ReferenceEquals(_activo, value))
+                {
+                    var previousValue = _activo;
+                    _activo = value;
+                    FixupActivo(previousValue);
+                    OnNavigationPropertyChanged("Activo");
+                }
+            }
+        }
+        private Activo _activo;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cabecera Asientos_cabecera
+        {
+            get { return _asientos_cabecera; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cabecera, value))
+                {
+                    var previousValue = _asientos_cabecera;
+                    _asientos_cabecera = value;
+                    FixupAsientos_cabecera(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cabecera");
+                }
+            }
+        }
+        private Asientos_cabecera _asientos_cabecera;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cuentas_contables Asientos_cuentas_contables
+        {
+            get { return _asientos_cuentas_contables; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cuentas_contables, value))
+                {
+                    var previousValue = _asientos_cuentas_contables;
+                    _asientos_cuentas_contables = value;
+                    FixupAsientos_cuentas_contables(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables");
+                }
+            }
+        }
+        private Asientos_cuentas_contables _asientos_cuentas_contables;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cuentas_contables Asientos_cuentas_contables1
+        {
+            get { return _asientos_cuentas_contables1; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cuentas_contables1, value))
+                {
+                    var previousValue = _asientos_cuentas_contables1;
+                    _asientos_cuentas_contables1 = value;
+                    FixupAsientos_cuentas_contables1(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables1");
+                }
+            }
+        }
+        private Asientos_cuentas_contables _asientos_cuentas_contables1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cuentas_contables Asientos_cuentas_contables2
+        {
+            get { return _asientos_cuentas_contables2; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cuentas_contables2, value))
+                {
+                    var previousValue = _asientos_cuentas_contables2;
+                    _asientos_cuentas_contables2 = value;
+                    FixupAsientos_cuentas_contables2(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables2");
+                }
+            }
+        }
+        private Asientos_cuentas_contables _asientos_cuentas_contables2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Movs_inmovilizado_repartos> Movs_inmovilizado_repartos
+        {
+            get
+            {
+                if (_movs_inmovilizado_repartos == null)
+                {
+                    _movs_inmovilizado_repartos = new TrackableCollection<Movs_inmovilizado_repartos>();
+                    _movs_inmovilizado_repartos.CollectionChanged += FixupMovs_inmovilizado_repartos;
+                }
+                return _movs_inmovilizado_repartos;
+            }
+            set { SetCollection(ref _movs_inmovilizado_repartos, value, FixupMovs_inmovilizado_repartos, "Movs_inmovilizado_repartos"); }
+        }
+        private TrackableCollection<Movs_inmovilizado_repartos> _movs_inmovilizado_repartos;
+
+        [DataMember]
+        [XmlIgnore]
+        public Tipos_mov_inmovilizado Tipos_mov_inmovilizado
+        {
+            get { return _tipos_mov_inmovilizado; }
+            set
+            {
+                if (!ReferenceEquals(_tipos_mov_inmovilizado, value))
+                {
+                    var previousValue = _tipos_mov_inmovilizado;
+                    _tipos_mov_inmovilizado = value;
+                    FixupTipos_mov_inmovilizado(previousValue);
+                    OnNavigationPropertyChanged("Tipos_mov_inmovilizado");
+                }
+            }
+        }
+        private Tipos_mov_inmovilizado _tipos_mov_inmovilizado;
+
         #endregion
         #region Association Fixup
 
@@ -121,6 +251,13 @@ namespace CalreNix
         {
             Centro = null;
             Empresa = null;
+            Activo = null;
+            Asientos_cabecera = null;
+            Asientos_cuentas_contables = null;
+            Asientos_cuentas_contables1 = null;
+            Asientos_cuentas_contables2 = null;
+            Movs_inmovilizado_repartos.Clear();
+            Tipos_mov_inmovilizado = null;
         }
 
         private void FixupCentro(Centro previousValue)
@@ -165,6 +302,164 @@ namespace CalreNix
                 Fk_empresa = null;
             }
             RecordReferenceChange("Empresa", previousValue, Empresa);
+        }
+
+        private void FixupActivo(Activo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado.Contains(this))
+            {
+                previousValue.Movs_inmovilizado.Remove(this);
+            }
+            if (Activo != null)
+            {
+                Activo.Movs_inmovilizado.Add(this);
+                Fk_activo = Activo.Codigo;
+            }
+            else
+            {
+                Fk_activo = null;
+            }
+            RecordReferenceChange("Activo", previousValue, Activo);
+        }
+
+        private void FixupAsientos_cabecera(Asientos_cabecera previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado.Contains(this))
+            {
+                previousValue.Movs_inmovilizado.Remove(this);
+            }
+            if (Asientos_cabecera != null)
+            {
+                Asientos_cabecera.Movs_inmovilizado.Add(this);
+                Fk_asiento_contabilizacion = Asientos_cabecera.id;
+            }
+            else
+            {
+                Fk_asiento_contabilizacion = null;
+            }
+            RecordReferenceChange("Asientos_cabecera", previousValue, Asientos_cabecera);
+        }
+
+        private void FixupAsientos_cuentas_contables(Asientos_cuentas_contables previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado.Contains(this))
+            {
+                previousValue.Movs_inmovilizado.Remove(this);
+            }
+            if (Asientos_cuentas_contables != null)
+            {
+                Asientos_cuentas_contables.Movs_inmovilizado.Add(this);
+                Fk_cc_activo = Asientos_cuentas_contables.Codigo;
+            }
+            else
+            {
+                Fk_cc_activo = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables", previousValue, Asientos_cuentas_contables);
+        }
+
+        private void FixupAsientos_cuentas_contables1(Asientos_cuentas_contables previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado1.Contains(this))
+            {
+                previousValue.Movs_inmovilizado1.Remove(this);
+            }
+            if (Asientos_cuentas_contables1 != null)
+            {
+                Asientos_cuentas_contables1.Movs_inmovilizado1.Add(this);
+                Fk_cc_amort_acumulada = Asientos_cuentas_contables1.Codigo;
+            }
+            else
+            {
+                Fk_cc_amort_acumulada = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables1", previousValue, Asientos_cuentas_contables1);
+        }
+
+        private void FixupAsientos_cuentas_contables2(Asientos_cuentas_contables previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado2.Contains(this))
+            {
+                previousValue.Movs_inmovilizado2.Remove(this);
+            }
+            if (Asientos_cuentas_contables2 != null)
+            {
+                Asientos_cuentas_contables2.Movs_inmovilizado2.Add(this);
+                Fk_cc_dotacion_amort = Asientos_cuentas_contables2.Codigo;
+            }
+            else
+            {
+                Fk_cc_dotacion_amort = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables2", previousValue, Asientos_cuentas_contables2);
+        }
+
+        private void FixupMovs_inmovilizado_repartos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Movs_inmovilizado_repartos item in e.NewItems)
+                {
+                    item.Movs_inmovilizado = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Movs_inmovilizado_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Movs_inmovilizado, this))
+                    {
+                        item.Movs_inmovilizado = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Movs_inmovilizado_repartos", e);
+        }
+
+        private void FixupTipos_mov_inmovilizado(Tipos_mov_inmovilizado previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado.Contains(this))
+            {
+                previousValue.Movs_inmovilizado.Remove(this);
+            }
+            if (Tipos_mov_inmovilizado != null)
+            {
+                Tipos_mov_inmovilizado.Movs_inmovilizado.Add(this);
+                Fk_tipo_mov = Tipos_mov_inmovilizado.Codigo;
+            }
+            else
+            {
+                Fk_tipo_mov = null;
+            }
+            RecordReferenceChange("Tipos_mov_inmovilizado", previousValue, Tipos_mov_inmovilizado);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Movs_inmovilizado))]
     public partial class Movs_inmovilizado_repartos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -25,6 +26,53 @@ namespace CalreNix
         [DataMember]
         public decimal? Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private decimal? _porcentaje;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Movs_inmovilizado Movs_inmovilizado
+        {
+            get { return _movs_inmovilizado; }
+            set
+            {
+                if (!ReferenceEquals(_movs_inmovilizado, value))
+                {
+                    var previousValue = _movs_inmovilizado;
+                    _movs_inmovilizado = value;
+                    FixupMovs_inmovilizado(previousValue);
+                    OnNavigationPropertyChanged("Movs_inmovilizado");
+                }
+            }
+        }
+        private Movs_inmovilizado _movs_inmovilizado;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Movs_inmovilizado = null;
+        }
+
+        private void FixupMovs_inmovilizado(Movs_inmovilizado previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Movs_inmovilizado_repartos.Contains(this))
+            {
+                previousValue.Movs_inmovilizado_repartos.Remove(this);
+            }
+            if (Movs_inmovilizado != null)
+            {
+                Movs_inmovilizado.Movs_inmovilizado_repartos.Add(this);
+                fk_mov_inmovilizado = Movs_inmovilizado.Id;
+            }
+            RecordReferenceChange("Movs_inmovilizado", previousValue, Movs_inmovilizado);
+        }
+
         #endregion
     }
 }

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Op))]
+    [KnownType(typeof(Op_componentes_lotes_real))]
     public partial class Op_Componentes : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -65,12 +66,30 @@ namespace CalreNix
         }
         private Op _op;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Op_componentes_lotes_real> Op_componentes_lotes_real
+        {
+            get
+            {
+                if (_op_componentes_lotes_real == null)
+                {
+                    _op_componentes_lotes_real = new TrackableCollection<Op_componentes_lotes_real>();
+                    _op_componentes_lotes_real.CollectionChanged += FixupOp_componentes_lotes_real;
+                }
+                return _op_componentes_lotes_real;
+            }
+            set { SetCollection(ref _op_componentes_lotes_real, value, FixupOp_componentes_lotes_real, "Op_componentes_lotes_real"); }
+        }
+        private TrackableCollection<Op_componentes_lotes_real> _op_componentes_lotes_real;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Op = null;
+            Op_componentes_lotes_real.Clear();
         }
 
         private void FixupOp(Op previousValue)
@@ -89,6 +108,32 @@ namespace CalreNix
                 Fk_op = Op.Id;
             }
             RecordReferenceChange("Op", previousValue, Op);
+        }
+
+        private void FixupOp_componentes_lotes_real(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Op_componentes_lotes_real item in e.NewItems)
+                {
+                    item.Op_Componentes = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Op_componentes_lotes_real item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Op_Componentes, this))
+                    {
+                        item.Op_Componentes = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Op_componentes_lotes_real", e);
         }
 
         #endregion

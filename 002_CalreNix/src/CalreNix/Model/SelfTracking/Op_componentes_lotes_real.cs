@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Op_cierres))]
+    [KnownType(typeof(Op_Componentes))]
     public partial class Op_componentes_lotes_real : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -67,6 +69,90 @@ namespace CalreNix
         [DataMember]
         public bool? Fuera_escandallo { get { return _fuera_escandallo; } set { if (_fuera_escandallo != value) { _fuera_escandallo = value; OnPropertyChanged("Fuera_escandallo"); } } }
         private bool? _fuera_escandallo;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Op_cierres Op_cierres
+        {
+            get { return _op_cierres; }
+            set
+            {
+                if (!ReferenceEquals(_op_cierres, value))
+                {
+                    var previousValue = _op_cierres;
+                    _op_cierres = value;
+                    FixupOp_cierres(previousValue);
+                    OnNavigationPropertyChanged("Op_cierres");
+                }
+            }
+        }
+        private Op_cierres _op_cierres;
+
+        [DataMember]
+        [XmlIgnore]
+        public Op_Componentes Op_Componentes
+        {
+            get { return _op_Componentes; }
+            set
+            {
+                if (!ReferenceEquals(_op_Componentes, value))
+                {
+                    var previousValue = _op_Componentes;
+                    _op_Componentes = value;
+                    FixupOp_Componentes(previousValue);
+                    OnNavigationPropertyChanged("Op_Componentes");
+                }
+            }
+        }
+        private Op_Componentes _op_Componentes;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Op_cierres = null;
+            Op_Componentes = null;
+        }
+
+        private void FixupOp_cierres(Op_cierres previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Op_componentes_lotes_real.Contains(this))
+            {
+                previousValue.Op_componentes_lotes_real.Remove(this);
+            }
+            if (Op_cierres != null)
+            {
+                Op_cierres.Op_componentes_lotes_real.Add(this);
+                Fk_cierre = Op_cierres.Id;
+            }
+            RecordReferenceChange("Op_cierres", previousValue, Op_cierres);
+        }
+
+        private void FixupOp_Componentes(Op_Componentes previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Op_componentes_lotes_real.Contains(this))
+            {
+                previousValue.Op_componentes_lotes_real.Remove(this);
+            }
+            if (Op_Componentes != null)
+            {
+                Op_Componentes.Op_componentes_lotes_real.Add(this);
+                Fk_op_componentes = Op_Componentes.Id;
+            }
+            RecordReferenceChange("Op_Componentes", previousValue, Op_Componentes);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Liquidacione))]
     public partial class Pagos_cuenta_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -73,6 +74,57 @@ namespace CalreNix
         [DataMember]
         public string Fk_articulo { get { return _fk_articulo; } set { if (_fk_articulo != value) { ChangeTracker.RecordOriginalValue("Fk_articulo", _fk_articulo); _fk_articulo = value; OnPropertyChanged("Fk_articulo"); } } }
         private string _fk_articulo;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Liquidacione Liquidacione
+        {
+            get { return _liquidacione; }
+            set
+            {
+                if (!ReferenceEquals(_liquidacione, value))
+                {
+                    var previousValue = _liquidacione;
+                    _liquidacione = value;
+                    FixupLiquidacione(previousValue);
+                    OnNavigationPropertyChanged("Liquidacione");
+                }
+            }
+        }
+        private Liquidacione _liquidacione;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Liquidacione = null;
+        }
+
+        private void FixupLiquidacione(Liquidacione previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Pagos_cuenta_lineas.Contains(this))
+            {
+                previousValue.Pagos_cuenta_lineas.Remove(this);
+            }
+            if (Liquidacione != null)
+            {
+                Liquidacione.Pagos_cuenta_lineas.Add(this);
+                Fk_liquidacion = Liquidacione.Id;
+            }
+            else
+            {
+                Fk_liquidacion = null;
+            }
+            RecordReferenceChange("Liquidacione", previousValue, Liquidacione);
+        }
+
         #endregion
     }
 }

@@ -57,7 +57,7 @@ namespace CalreNix
         public string Pais { get { return _pais; } set { if (_pais != value) { _pais = value; OnPropertyChanged("Pais"); } } }
         private string _pais;
         [DataMember]
-        public short? Divisa { get { return _divisa; } set { if (_divisa != value) { _divisa = value; OnPropertyChanged("Divisa"); } } }
+        public short? Divisa { get { return _divisa; } set { if (_divisa != value) { ChangeTracker.RecordOriginalValue("Divisa", _divisa); _divisa = value; OnPropertyChanged("Divisa"); } } }
         private short? _divisa;
         [DataMember]
         public string Cuenta_ganancias { get { return _cuenta_ganancias; } set { if (_cuenta_ganancias != value) { _cuenta_ganancias = value; OnPropertyChanged("Cuenta_ganancias"); } } }
@@ -1861,8 +1861,22 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Parametros.Contains(this))
+            {
+                previousValue.Parametros.Remove(this);
+            }
+            if (Divisa1 != null)
+            {
+                Divisa1.Parametros.Add(this);
+                Divisa = Divisa1.Codigo;
+            }
+            else
+            {
+                Divisa = null;
+            }
             RecordReferenceChange("Divisa1", previousValue, Divisa1);
         }
+
         private Formas_de_pago _formas_de_pago;
         private void FixupFormas_de_pago(Formas_de_pago previousValue)
         {

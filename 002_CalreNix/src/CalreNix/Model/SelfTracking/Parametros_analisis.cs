@@ -7,6 +7,8 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Param_analisis_seccion))]
+    [KnownType(typeof(Plantillas_calidad_lineas))]
+    [KnownType(typeof(Liquidaciones_lineas_param))]
     public partial class Parametros_analisis : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -91,12 +93,48 @@ namespace CalreNix
         }
         private TrackableCollection<Param_analisis_seccion> _param_analisis_seccion;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Plantillas_calidad_lineas> Plantillas_calidad_lineas
+        {
+            get
+            {
+                if (_plantillas_calidad_lineas == null)
+                {
+                    _plantillas_calidad_lineas = new TrackableCollection<Plantillas_calidad_lineas>();
+                    _plantillas_calidad_lineas.CollectionChanged += FixupPlantillas_calidad_lineas;
+                }
+                return _plantillas_calidad_lineas;
+            }
+            set { SetCollection(ref _plantillas_calidad_lineas, value, FixupPlantillas_calidad_lineas, "Plantillas_calidad_lineas"); }
+        }
+        private TrackableCollection<Plantillas_calidad_lineas> _plantillas_calidad_lineas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidaciones_lineas_param> Liquidaciones_lineas_param
+        {
+            get
+            {
+                if (_liquidaciones_lineas_param == null)
+                {
+                    _liquidaciones_lineas_param = new TrackableCollection<Liquidaciones_lineas_param>();
+                    _liquidaciones_lineas_param.CollectionChanged += FixupLiquidaciones_lineas_param;
+                }
+                return _liquidaciones_lineas_param;
+            }
+            set { SetCollection(ref _liquidaciones_lineas_param, value, FixupLiquidaciones_lineas_param, "Liquidaciones_lineas_param"); }
+        }
+        private TrackableCollection<Liquidaciones_lineas_param> _liquidaciones_lineas_param;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Param_analisis_seccion.Clear();
+            Plantillas_calidad_lineas.Clear();
+            Liquidaciones_lineas_param.Clear();
         }
 
         private void FixupParam_analisis_seccion(object sender, NotifyCollectionChangedEventArgs e)
@@ -123,6 +161,58 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Param_analisis_seccion", e);
+        }
+
+        private void FixupPlantillas_calidad_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Plantillas_calidad_lineas item in e.NewItems)
+                {
+                    item.Parametros_analisis = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Plantillas_calidad_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Parametros_analisis, this))
+                    {
+                        item.Parametros_analisis = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Plantillas_calidad_lineas", e);
+        }
+
+        private void FixupLiquidaciones_lineas_param(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidaciones_lineas_param item in e.NewItems)
+                {
+                    item.Parametros_analisis = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidaciones_lineas_param item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Parametros_analisis, this))
+                    {
+                        item.Parametros_analisis = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones_lineas_param", e);
         }
 
         #endregion

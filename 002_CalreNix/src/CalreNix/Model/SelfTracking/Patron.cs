@@ -6,6 +6,9 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Patron_impuestos))]
+    [KnownType(typeof(Patron_ivas))]
+    [KnownType(typeof(Patron_lineas))]
     public partial class Patron : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -154,6 +157,148 @@ namespace CalreNix
         [DataMember]
         public string Representante5 { get { return _representante5; } set { if (_representante5 != value) { _representante5 = value; OnPropertyChanged("Representante5"); } } }
         private string _representante5;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Patron_impuestos> Patron_impuestos
+        {
+            get
+            {
+                if (_patron_impuestos == null)
+                {
+                    _patron_impuestos = new TrackableCollection<Patron_impuestos>();
+                    _patron_impuestos.CollectionChanged += FixupPatron_impuestos;
+                }
+                return _patron_impuestos;
+            }
+            set { SetCollection(ref _patron_impuestos, value, FixupPatron_impuestos, "Patron_impuestos"); }
+        }
+        private TrackableCollection<Patron_impuestos> _patron_impuestos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Patron_ivas> Patron_ivas
+        {
+            get
+            {
+                if (_patron_ivas == null)
+                {
+                    _patron_ivas = new TrackableCollection<Patron_ivas>();
+                    _patron_ivas.CollectionChanged += FixupPatron_ivas;
+                }
+                return _patron_ivas;
+            }
+            set { SetCollection(ref _patron_ivas, value, FixupPatron_ivas, "Patron_ivas"); }
+        }
+        private TrackableCollection<Patron_ivas> _patron_ivas;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Patron_lineas> Patron_lineas
+        {
+            get
+            {
+                if (_patron_lineas == null)
+                {
+                    _patron_lineas = new TrackableCollection<Patron_lineas>();
+                    _patron_lineas.CollectionChanged += FixupPatron_lineas;
+                }
+                return _patron_lineas;
+            }
+            set { SetCollection(ref _patron_lineas, value, FixupPatron_lineas, "Patron_lineas"); }
+        }
+        private TrackableCollection<Patron_lineas> _patron_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Patron_impuestos.Clear();
+            Patron_ivas.Clear();
+            Patron_lineas.Clear();
+        }
+
+        private void FixupPatron_impuestos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Patron_impuestos item in e.NewItems)
+                {
+                    item.Patron = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Patron_impuestos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Patron, this))
+                    {
+                        item.Patron = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Patron_impuestos", e);
+        }
+
+        private void FixupPatron_ivas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Patron_ivas item in e.NewItems)
+                {
+                    item.Patron = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Patron_ivas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Patron, this))
+                    {
+                        item.Patron = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Patron_ivas", e);
+        }
+
+        private void FixupPatron_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Patron_lineas item in e.NewItems)
+                {
+                    item.Patron = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Patron_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Patron, this))
+                    {
+                        item.Patron = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Patron_lineas", e);
+        }
+
         #endregion
     }
 }

@@ -25,6 +25,12 @@ namespace CalreNix
     [KnownType(typeof(Series_pedidos_venta))]
     [KnownType(typeof(Series_presupuestos_venta))]
     [KnownType(typeof(Tipos_cyc))]
+    [KnownType(typeof(Fac_compra))]
+    [KnownType(typeof(Incidencia))]
+    [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(Lote))]
+    [KnownType(typeof(Previsione))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Persona : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -1456,6 +1462,329 @@ namespace CalreNix
         }
         private Tipos_cyc _tipos_cyc;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra1
+        {
+            get
+            {
+                if (_alb_compra1 == null)
+                {
+                    _alb_compra1 = new TrackableCollection<Alb_compra>();
+                    _alb_compra1.CollectionChanged += FixupAlb_compra1;
+                }
+                return _alb_compra1;
+            }
+            set { SetCollection(ref _alb_compra1, value, FixupAlb_compra1, "Alb_compra1"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra2
+        {
+            get
+            {
+                if (_alb_compra2 == null)
+                {
+                    _alb_compra2 = new TrackableCollection<Alb_compra>();
+                    _alb_compra2.CollectionChanged += FixupAlb_compra2;
+                }
+                return _alb_compra2;
+            }
+            set { SetCollection(ref _alb_compra2, value, FixupAlb_compra2, "Alb_compra2"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra3
+        {
+            get
+            {
+                if (_alb_compra3 == null)
+                {
+                    _alb_compra3 = new TrackableCollection<Alb_compra>();
+                    _alb_compra3.CollectionChanged += FixupAlb_compra3;
+                }
+                return _alb_compra3;
+            }
+            set { SetCollection(ref _alb_compra3, value, FixupAlb_compra3, "Alb_compra3"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra3;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra> Fac_compra3
+        {
+            get
+            {
+                if (_fac_compra3 == null)
+                {
+                    _fac_compra3 = new TrackableCollection<Fac_compra>();
+                    _fac_compra3.CollectionChanged += FixupFac_compra3;
+                }
+                return _fac_compra3;
+            }
+            set { SetCollection(ref _fac_compra3, value, FixupFac_compra3, "Fac_compra3"); }
+        }
+        private TrackableCollection<Fac_compra> _fac_compra3;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias1
+        {
+            get
+            {
+                if (_incidencias1 == null)
+                {
+                    _incidencias1 = new TrackableCollection<Incidencia>();
+                    _incidencias1.CollectionChanged += FixupIncidencias1;
+                }
+                return _incidencias1;
+            }
+            set { SetCollection(ref _incidencias1, value, FixupIncidencias1, "Incidencias1"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias2
+        {
+            get
+            {
+                if (_incidencias2 == null)
+                {
+                    _incidencias2 = new TrackableCollection<Incidencia>();
+                    _incidencias2.CollectionChanged += FixupIncidencias2;
+                }
+                return _incidencias2;
+            }
+            set { SetCollection(ref _incidencias2, value, FixupIncidencias2, "Incidencias2"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones1
+        {
+            get
+            {
+                if (_liquidaciones1 == null)
+                {
+                    _liquidaciones1 = new TrackableCollection<Liquidacione>();
+                    _liquidaciones1.CollectionChanged += FixupLiquidaciones1;
+                }
+                return _liquidaciones1;
+            }
+            set { SetCollection(ref _liquidaciones1, value, FixupLiquidaciones1, "Liquidaciones1"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Lote> Lotes
+        {
+            get
+            {
+                if (_lotes == null)
+                {
+                    _lotes = new TrackableCollection<Lote>();
+                    _lotes.CollectionChanged += FixupLotes;
+                }
+                return _lotes;
+            }
+            set { SetCollection(ref _lotes, value, FixupLotes, "Lotes"); }
+        }
+        private TrackableCollection<Lote> _lotes;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Lote> Lotes1
+        {
+            get
+            {
+                if (_lotes1 == null)
+                {
+                    _lotes1 = new TrackableCollection<Lote>();
+                    _lotes1.CollectionChanged += FixupLotes1;
+                }
+                return _lotes1;
+            }
+            set { SetCollection(ref _lotes1, value, FixupLotes1, "Lotes1"); }
+        }
+        private TrackableCollection<Lote> _lotes1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsione> Previsiones
+        {
+            get
+            {
+                if (_previsiones == null)
+                {
+                    _previsiones = new TrackableCollection<Previsione>();
+                    _previsiones.CollectionChanged += FixupPrevisiones;
+                }
+                return _previsiones;
+            }
+            set { SetCollection(ref _previsiones, value, FixupPrevisiones, "Previsiones"); }
+        }
+        private TrackableCollection<Previsione> _previsiones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsione> Previsiones1
+        {
+            get
+            {
+                if (_previsiones1 == null)
+                {
+                    _previsiones1 = new TrackableCollection<Previsione>();
+                    _previsiones1.CollectionChanged += FixupPrevisiones1;
+                }
+                return _previsiones1;
+            }
+            set { SetCollection(ref _previsiones1, value, FixupPrevisiones1, "Previsiones1"); }
+        }
+        private TrackableCollection<Previsione> _previsiones1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsione> Previsiones2
+        {
+            get
+            {
+                if (_previsiones2 == null)
+                {
+                    _previsiones2 = new TrackableCollection<Previsione>();
+                    _previsiones2.CollectionChanged += FixupPrevisiones2;
+                }
+                return _previsiones2;
+            }
+            set { SetCollection(ref _previsiones2, value, FixupPrevisiones2, "Previsiones2"); }
+        }
+        private TrackableCollection<Previsione> _previsiones2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos1
+        {
+            get
+            {
+                if (_cartera_vencimientos1 == null)
+                {
+                    _cartera_vencimientos1 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos1.CollectionChanged += Fixupcartera_vencimientos1;
+                }
+                return _cartera_vencimientos1;
+            }
+            set { SetCollection(ref _cartera_vencimientos1, value, Fixupcartera_vencimientos1, "cartera_vencimientos1"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos2
+        {
+            get
+            {
+                if (_cartera_vencimientos2 == null)
+                {
+                    _cartera_vencimientos2 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos2.CollectionChanged += Fixupcartera_vencimientos2;
+                }
+                return _cartera_vencimientos2;
+            }
+            set { SetCollection(ref _cartera_vencimientos2, value, Fixupcartera_vencimientos2, "cartera_vencimientos2"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos2;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos3
+        {
+            get
+            {
+                if (_cartera_vencimientos3 == null)
+                {
+                    _cartera_vencimientos3 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos3.CollectionChanged += Fixupcartera_vencimientos3;
+                }
+                return _cartera_vencimientos3;
+            }
+            set { SetCollection(ref _cartera_vencimientos3, value, Fixupcartera_vencimientos3, "cartera_vencimientos3"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos3;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos4
+        {
+            get
+            {
+                if (_cartera_vencimientos4 == null)
+                {
+                    _cartera_vencimientos4 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos4.CollectionChanged += Fixupcartera_vencimientos4;
+                }
+                return _cartera_vencimientos4;
+            }
+            set { SetCollection(ref _cartera_vencimientos4, value, Fixupcartera_vencimientos4, "cartera_vencimientos4"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos4;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos5
+        {
+            get
+            {
+                if (_cartera_vencimientos5 == null)
+                {
+                    _cartera_vencimientos5 = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos5.CollectionChanged += Fixupcartera_vencimientos5;
+                }
+                return _cartera_vencimientos5;
+            }
+            set { SetCollection(ref _cartera_vencimientos5, value, Fixupcartera_vencimientos5, "cartera_vencimientos5"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos5;
+
         #endregion
         #region Association Fixup
 
@@ -1490,6 +1819,25 @@ namespace CalreNix
             Series_pedidos_venta = null;
             Series_presupuestos_venta = null;
             Tipos_cyc = null;
+            Alb_compra1.Clear();
+            Alb_compra2.Clear();
+            Alb_compra3.Clear();
+            Fac_compra3.Clear();
+            Incidencias.Clear();
+            Incidencias1.Clear();
+            Incidencias2.Clear();
+            Liquidaciones1.Clear();
+            Lotes.Clear();
+            Lotes1.Clear();
+            Previsiones.Clear();
+            Previsiones1.Clear();
+            Previsiones2.Clear();
+            cartera_vencimientos.Clear();
+            cartera_vencimientos1.Clear();
+            cartera_vencimientos2.Clear();
+            cartera_vencimientos3.Clear();
+            cartera_vencimientos4.Clear();
+            cartera_vencimientos5.Clear();
         }
 
         private void FixupACC_cuenta_contable_cliente(Asientos_cuentas_contables previousValue)
@@ -1724,6 +2072,500 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Personas_direcciones", e);
+        }
+
+        private void FixupAlb_compra1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra1", e);
+        }
+
+        private void FixupAlb_compra2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Persona2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona2, this))
+                    {
+                        item.Persona2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra2", e);
+        }
+
+        private void FixupAlb_compra3(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Persona3 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona3, this))
+                    {
+                        item.Persona3 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra3", e);
+        }
+
+        private void FixupFac_compra3(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra item in e.NewItems)
+                {
+                    item.Persona3 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona3, this))
+                    {
+                        item.Persona3 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra3", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Persona = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona, this))
+                    {
+                        item.Persona = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
+        }
+
+        private void FixupIncidencias1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias1", e);
+        }
+
+        private void FixupIncidencias2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Persona2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona2, this))
+                    {
+                        item.Persona2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias2", e);
+        }
+
+        private void FixupLiquidaciones1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones1", e);
+        }
+
+        private void FixupLotes(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lote item in e.NewItems)
+                {
+                    item.Persona = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lote item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona, this))
+                    {
+                        item.Persona = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes", e);
+        }
+
+        private void FixupLotes1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Lote item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Lote item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Lotes1", e);
+        }
+
+        private void FixupPrevisiones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsione item in e.NewItems)
+                {
+                    item.Persona = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona, this))
+                    {
+                        item.Persona = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones", e);
+        }
+
+        private void FixupPrevisiones1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsione item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones1", e);
+        }
+
+        private void FixupPrevisiones2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsione item in e.NewItems)
+                {
+                    item.Persona2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona2, this))
+                    {
+                        item.Persona2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones2", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona, this))
+                    {
+                        item.Persona = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
+        private void Fixupcartera_vencimientos1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona1, this))
+                    {
+                        item.Persona1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos1", e);
+        }
+
+        private void Fixupcartera_vencimientos2(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona2 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona2, this))
+                    {
+                        item.Persona2 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos2", e);
+        }
+
+        private void Fixupcartera_vencimientos3(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona3 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona3, this))
+                    {
+                        item.Persona3 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos3", e);
+        }
+
+        private void Fixupcartera_vencimientos4(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona4 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona4, this))
+                    {
+                        item.Persona4 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos4", e);
+        }
+
+        private void Fixupcartera_vencimientos5(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Persona5 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Persona5, this))
+                    {
+                        item.Persona5 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos5", e);
         }
 
         #endregion

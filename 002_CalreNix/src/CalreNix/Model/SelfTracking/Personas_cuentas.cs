@@ -7,6 +7,8 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Entidades_bancarias))]
+    [KnownType(typeof(Liquidacione))]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Personas_cuentas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -74,12 +76,48 @@ namespace CalreNix
         }
         private Entidades_bancarias _entidades_bancarias;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Entidades_bancarias = null;
+            Liquidaciones.Clear();
+            cartera_vencimientos.Clear();
         }
 
         private void FixupEntidades_bancarias(Entidades_bancarias previousValue)
@@ -97,6 +135,58 @@ namespace CalreNix
                 Entidad = null;
             }
             RecordReferenceChange("Entidades_bancarias", previousValue, Entidades_bancarias);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Personas_cuentas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_cuentas, this))
+                    {
+                        item.Personas_cuentas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Personas_cuentas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_cuentas, this))
+                    {
+                        item.Personas_cuentas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
         }
 
         #endregion

@@ -8,6 +8,9 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Pais))]
     [KnownType(typeof(Persona))]
+    [KnownType(typeof(Alb_compra))]
+    [KnownType(typeof(Fac_compra))]
+    [KnownType(typeof(Liquidacione))]
     public partial class Personas_direcciones : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -180,6 +183,108 @@ namespace CalreNix
         }
         private Persona _persona;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra
+        {
+            get
+            {
+                if (_alb_compra == null)
+                {
+                    _alb_compra = new TrackableCollection<Alb_compra>();
+                    _alb_compra.CollectionChanged += FixupAlb_compra;
+                }
+                return _alb_compra;
+            }
+            set { SetCollection(ref _alb_compra, value, FixupAlb_compra, "Alb_compra"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra1
+        {
+            get
+            {
+                if (_alb_compra1 == null)
+                {
+                    _alb_compra1 = new TrackableCollection<Alb_compra>();
+                    _alb_compra1.CollectionChanged += FixupAlb_compra1;
+                }
+                return _alb_compra1;
+            }
+            set { SetCollection(ref _alb_compra1, value, FixupAlb_compra1, "Alb_compra1"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra> Fac_compra
+        {
+            get
+            {
+                if (_fac_compra == null)
+                {
+                    _fac_compra = new TrackableCollection<Fac_compra>();
+                    _fac_compra.CollectionChanged += FixupFac_compra;
+                }
+                return _fac_compra;
+            }
+            set { SetCollection(ref _fac_compra, value, FixupFac_compra, "Fac_compra"); }
+        }
+        private TrackableCollection<Fac_compra> _fac_compra;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Fac_compra> Fac_compra1
+        {
+            get
+            {
+                if (_fac_compra1 == null)
+                {
+                    _fac_compra1 = new TrackableCollection<Fac_compra>();
+                    _fac_compra1.CollectionChanged += FixupFac_compra1;
+                }
+                return _fac_compra1;
+            }
+            set { SetCollection(ref _fac_compra1, value, FixupFac_compra1, "Fac_compra1"); }
+        }
+        private TrackableCollection<Fac_compra> _fac_compra1;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones1
+        {
+            get
+            {
+                if (_liquidaciones1 == null)
+                {
+                    _liquidaciones1 = new TrackableCollection<Liquidacione>();
+                    _liquidaciones1.CollectionChanged += FixupLiquidaciones1;
+                }
+                return _liquidaciones1;
+            }
+            set { SetCollection(ref _liquidaciones1, value, FixupLiquidaciones1, "Liquidaciones1"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones1;
+
         #endregion
         #region Association Fixup
 
@@ -187,6 +292,12 @@ namespace CalreNix
         {
             Pais1 = null;
             Persona = null;
+            Alb_compra.Clear();
+            Alb_compra1.Clear();
+            Fac_compra.Clear();
+            Fac_compra1.Clear();
+            Liquidaciones.Clear();
+            Liquidaciones1.Clear();
         }
 
         private void FixupPais1(Pais previousValue)
@@ -226,6 +337,162 @@ namespace CalreNix
                 Codigo_persona = null;
             }
             RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        private void FixupAlb_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Personas_direcciones = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones, this))
+                    {
+                        item.Personas_direcciones = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra", e);
+        }
+
+        private void FixupAlb_compra1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Personas_direcciones1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones1, this))
+                    {
+                        item.Personas_direcciones1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra1", e);
+        }
+
+        private void FixupFac_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra item in e.NewItems)
+                {
+                    item.Personas_direcciones = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones, this))
+                    {
+                        item.Personas_direcciones = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra", e);
+        }
+
+        private void FixupFac_compra1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Fac_compra item in e.NewItems)
+                {
+                    item.Personas_direcciones1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Fac_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones1, this))
+                    {
+                        item.Personas_direcciones1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Fac_compra1", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Personas_direcciones = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones, this))
+                    {
+                        item.Personas_direcciones = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
+        }
+
+        private void FixupLiquidaciones1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Personas_direcciones1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Personas_direcciones1, this))
+                    {
+                        item.Personas_direcciones1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones1", e);
         }
 
         #endregion

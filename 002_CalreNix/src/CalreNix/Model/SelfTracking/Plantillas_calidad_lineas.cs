@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Parametros_analisis))]
     public partial class Plantillas_calidad_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -46,6 +47,57 @@ namespace CalreNix
         [DataMember]
         public string Metodo { get { return _metodo; } set { if (_metodo != value) { _metodo = value; OnPropertyChanged("Metodo"); } } }
         private string _metodo;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Parametros_analisis Parametros_analisis
+        {
+            get { return _parametros_analisis; }
+            set
+            {
+                if (!ReferenceEquals(_parametros_analisis, value))
+                {
+                    var previousValue = _parametros_analisis;
+                    _parametros_analisis = value;
+                    FixupParametros_analisis(previousValue);
+                    OnNavigationPropertyChanged("Parametros_analisis");
+                }
+            }
+        }
+        private Parametros_analisis _parametros_analisis;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Parametros_analisis = null;
+        }
+
+        private void FixupParametros_analisis(Parametros_analisis previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Plantillas_calidad_lineas.Contains(this))
+            {
+                previousValue.Plantillas_calidad_lineas.Remove(this);
+            }
+            if (Parametros_analisis != null)
+            {
+                Parametros_analisis.Plantillas_calidad_lineas.Add(this);
+                Fk_parametro = Parametros_analisis.Codigo;
+            }
+            else
+            {
+                Fk_parametro = null;
+            }
+            RecordReferenceChange("Parametros_analisis", previousValue, Parametros_analisis);
+        }
+
         #endregion
     }
 }

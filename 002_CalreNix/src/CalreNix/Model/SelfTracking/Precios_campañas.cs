@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Precios_campañas_lineas))]
     public partial class Precios_campañas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -28,6 +29,60 @@ namespace CalreNix
         [DataMember]
         public string Descripcion { get { return _descripcion; } set { if (_descripcion != value) { _descripcion = value; OnPropertyChanged("Descripcion"); } } }
         private string _descripcion;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Precios_campañas_lineas> Precios_campañas_lineas
+        {
+            get
+            {
+                if (_precios_campañas_lineas == null)
+                {
+                    _precios_campañas_lineas = new TrackableCollection<Precios_campañas_lineas>();
+                    _precios_campañas_lineas.CollectionChanged += FixupPrecios_campañas_lineas;
+                }
+                return _precios_campañas_lineas;
+            }
+            set { SetCollection(ref _precios_campañas_lineas, value, FixupPrecios_campañas_lineas, "Precios_campañas_lineas"); }
+        }
+        private TrackableCollection<Precios_campañas_lineas> _precios_campañas_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Precios_campañas_lineas.Clear();
+        }
+
+        private void FixupPrecios_campañas_lineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Precios_campañas_lineas item in e.NewItems)
+                {
+                    item.Precios_campañas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Precios_campañas_lineas item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Precios_campañas, this))
+                    {
+                        item.Precios_campañas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Precios_campañas_lineas", e);
+        }
+
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Precios_campañas))]
     public partial class Precios_campañas_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -31,6 +32,57 @@ namespace CalreNix
         [DataMember]
         public decimal? Rendimiento_medio { get { return _rendimiento_medio; } set { if (_rendimiento_medio != value) { _rendimiento_medio = value; OnPropertyChanged("Rendimiento_medio"); } } }
         private decimal? _rendimiento_medio;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Precios_campañas Precios_campañas
+        {
+            get { return _precios_campañas; }
+            set
+            {
+                if (!ReferenceEquals(_precios_campañas, value))
+                {
+                    var previousValue = _precios_campañas;
+                    _precios_campañas = value;
+                    FixupPrecios_campañas(previousValue);
+                    OnNavigationPropertyChanged("Precios_campañas");
+                }
+            }
+        }
+        private Precios_campañas _precios_campañas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Precios_campañas = null;
+        }
+
+        private void FixupPrecios_campañas(Precios_campañas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Precios_campañas_lineas.Contains(this))
+            {
+                previousValue.Precios_campañas_lineas.Remove(this);
+            }
+            if (Precios_campañas != null)
+            {
+                Precios_campañas.Precios_campañas_lineas.Add(this);
+                Fk_Id = Precios_campañas.Id;
+            }
+            else
+            {
+                Fk_Id = null;
+            }
+            RecordReferenceChange("Precios_campañas", previousValue, Precios_campañas);
+        }
+
         #endregion
     }
 }

@@ -8,6 +8,8 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Previsiones_lineas))]
+    [KnownType(typeof(Persona))]
+    [KnownType(typeof(Series_previsiones))]
     public partial class Previsione : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -25,13 +27,13 @@ namespace CalreNix
         public DateTime? Fecha_hora_real { get { return _fecha_hora_real; } set { if (_fecha_hora_real != value) { _fecha_hora_real = value; OnPropertyChanged("Fecha_hora_real"); } } }
         private DateTime? _fecha_hora_real;
         [DataMember]
-        public string Codigo_cliente { get { return _codigo_cliente; } set { if (_codigo_cliente != value) { _codigo_cliente = value; OnPropertyChanged("Codigo_cliente"); } } }
+        public string Codigo_cliente { get { return _codigo_cliente; } set { if (_codigo_cliente != value) { ChangeTracker.RecordOriginalValue("Codigo_cliente", _codigo_cliente); _codigo_cliente = value; OnPropertyChanged("Codigo_cliente"); } } }
         private string _codigo_cliente;
         [DataMember]
-        public string Representante1 { get { return _representante1; } set { if (_representante1 != value) { _representante1 = value; OnPropertyChanged("Representante1"); } } }
+        public string Representante1 { get { return _representante1; } set { if (_representante1 != value) { ChangeTracker.RecordOriginalValue("Representante1", _representante1); _representante1 = value; OnPropertyChanged("Representante1"); } } }
         private string _representante1;
         [DataMember]
-        public string Representante2 { get { return _representante2; } set { if (_representante2 != value) { _representante2 = value; OnPropertyChanged("Representante2"); } } }
+        public string Representante2 { get { return _representante2; } set { if (_representante2 != value) { ChangeTracker.RecordOriginalValue("Representante2", _representante2); _representante2 = value; OnPropertyChanged("Representante2"); } } }
         private string _representante2;
         [DataMember]
         public byte[] Bloqueo { get { return _bloqueo; } set { if (_bloqueo != value) { _bloqueo = value; OnPropertyChanged("Bloqueo"); } } }
@@ -101,6 +103,78 @@ namespace CalreNix
         }
         private TrackableCollection<Previsiones_lineas> _previsiones_lineas;
 
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona
+        {
+            get { return _persona; }
+            set
+            {
+                if (!ReferenceEquals(_persona, value))
+                {
+                    var previousValue = _persona;
+                    _persona = value;
+                    FixupPersona(previousValue);
+                    OnNavigationPropertyChanged("Persona");
+                }
+            }
+        }
+        private Persona _persona;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona1
+        {
+            get { return _persona1; }
+            set
+            {
+                if (!ReferenceEquals(_persona1, value))
+                {
+                    var previousValue = _persona1;
+                    _persona1 = value;
+                    FixupPersona1(previousValue);
+                    OnNavigationPropertyChanged("Persona1");
+                }
+            }
+        }
+        private Persona _persona1;
+
+        [DataMember]
+        [XmlIgnore]
+        public Persona Persona2
+        {
+            get { return _persona2; }
+            set
+            {
+                if (!ReferenceEquals(_persona2, value))
+                {
+                    var previousValue = _persona2;
+                    _persona2 = value;
+                    FixupPersona2(previousValue);
+                    OnNavigationPropertyChanged("Persona2");
+                }
+            }
+        }
+        private Persona _persona2;
+
+        [DataMember]
+        [XmlIgnore]
+        public Series_previsiones Series_previsiones
+        {
+            get { return _series_previsiones; }
+            set
+            {
+                if (!ReferenceEquals(_series_previsiones, value))
+                {
+                    var previousValue = _series_previsiones;
+                    _series_previsiones = value;
+                    FixupSeries_previsiones(previousValue);
+                    OnNavigationPropertyChanged("Series_previsiones");
+                }
+            }
+        }
+        private Series_previsiones _series_previsiones;
+
         #endregion
         #region Association Fixup
 
@@ -108,6 +182,10 @@ namespace CalreNix
         {
             Centro = null;
             Previsiones_lineas.Clear();
+            Persona = null;
+            Persona1 = null;
+            Persona2 = null;
+            Series_previsiones = null;
         }
 
         private void FixupCentro(Centro previousValue)
@@ -152,6 +230,90 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Previsiones_lineas", e);
+        }
+
+        private void FixupPersona(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones.Contains(this))
+            {
+                previousValue.Previsiones.Remove(this);
+            }
+            if (Persona != null)
+            {
+                Persona.Previsiones.Add(this);
+                Codigo_cliente = Persona.Codigo;
+            }
+            else
+            {
+                Codigo_cliente = null;
+            }
+            RecordReferenceChange("Persona", previousValue, Persona);
+        }
+
+        private void FixupPersona1(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones1.Contains(this))
+            {
+                previousValue.Previsiones1.Remove(this);
+            }
+            if (Persona1 != null)
+            {
+                Persona1.Previsiones1.Add(this);
+                Representante1 = Persona1.Codigo;
+            }
+            else
+            {
+                Representante1 = null;
+            }
+            RecordReferenceChange("Persona1", previousValue, Persona1);
+        }
+
+        private void FixupPersona2(Persona previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones2.Contains(this))
+            {
+                previousValue.Previsiones2.Remove(this);
+            }
+            if (Persona2 != null)
+            {
+                Persona2.Previsiones2.Add(this);
+                Representante2 = Persona2.Codigo;
+            }
+            else
+            {
+                Representante2 = null;
+            }
+            RecordReferenceChange("Persona2", previousValue, Persona2);
+        }
+
+        private void FixupSeries_previsiones(Series_previsiones previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones.Contains(this))
+            {
+                previousValue.Previsiones.Remove(this);
+            }
+            if (Series_previsiones != null)
+            {
+                Series_previsiones.Previsiones.Add(this);
+                Serie = Series_previsiones.Serie;
+            }
+            RecordReferenceChange("Series_previsiones", previousValue, Series_previsiones);
         }
 
         #endregion

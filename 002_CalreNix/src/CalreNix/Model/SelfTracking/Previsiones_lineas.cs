@@ -7,6 +7,9 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Previsione))]
+    [KnownType(typeof(Articulo))]
+    [KnownType(typeof(Asientos_cuentas_contables))]
+    [KnownType(typeof(Previsiones_repartos))]
     public partial class Previsiones_lineas : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -92,12 +95,68 @@ namespace CalreNix
         }
         private Previsione _previsione;
 
+        [DataMember]
+        [XmlIgnore]
+        public Articulo Articulo
+        {
+            get { return _articulo; }
+            set
+            {
+                if (!ReferenceEquals(_articulo, value))
+                {
+                    var previousValue = _articulo;
+                    _articulo = value;
+                    FixupArticulo(previousValue);
+                    OnNavigationPropertyChanged("Articulo");
+                }
+            }
+        }
+        private Articulo _articulo;
+
+        [DataMember]
+        [XmlIgnore]
+        public Asientos_cuentas_contables Asientos_cuentas_contables
+        {
+            get { return _asientos_cuentas_contables; }
+            set
+            {
+                if (!ReferenceEquals(_asientos_cuentas_contables, value))
+                {
+                    var previousValue = _asientos_cuentas_contables;
+                    _asientos_cuentas_contables = value;
+                    FixupAsientos_cuentas_contables(previousValue);
+                    OnNavigationPropertyChanged("Asientos_cuentas_contables");
+                }
+            }
+        }
+        private Asientos_cuentas_contables _asientos_cuentas_contables;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Previsiones_repartos> Previsiones_repartos
+        {
+            get
+            {
+                if (_previsiones_repartos == null)
+                {
+                    _previsiones_repartos = new TrackableCollection<Previsiones_repartos>();
+                    _previsiones_repartos.CollectionChanged += FixupPrevisiones_repartos;
+                }
+                return _previsiones_repartos;
+            }
+            set { SetCollection(ref _previsiones_repartos, value, FixupPrevisiones_repartos, "Previsiones_repartos"); }
+        }
+        private TrackableCollection<Previsiones_repartos> _previsiones_repartos;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Previsione = null;
+            Articulo = null;
+            Asientos_cuentas_contables = null;
+            Previsiones_repartos.Clear();
         }
 
         private void FixupPrevisione(Previsione previousValue)
@@ -117,6 +176,76 @@ namespace CalreNix
                 Numero = Previsione.Numero;
             }
             RecordReferenceChange("Previsione", previousValue, Previsione);
+        }
+
+        private void FixupArticulo(Articulo previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones_lineas.Contains(this))
+            {
+                previousValue.Previsiones_lineas.Remove(this);
+            }
+            if (Articulo != null)
+            {
+                Articulo.Previsiones_lineas.Add(this);
+                Fk_articulo = Articulo.Codigo;
+            }
+            else
+            {
+                Fk_articulo = null;
+            }
+            RecordReferenceChange("Articulo", previousValue, Articulo);
+        }
+
+        private void FixupAsientos_cuentas_contables(Asientos_cuentas_contables previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones_lineas.Contains(this))
+            {
+                previousValue.Previsiones_lineas.Remove(this);
+            }
+            if (Asientos_cuentas_contables != null)
+            {
+                Asientos_cuentas_contables.Previsiones_lineas.Add(this);
+                Fk_cuenta_contable = Asientos_cuentas_contables.Codigo;
+            }
+            else
+            {
+                Fk_cuenta_contable = null;
+            }
+            RecordReferenceChange("Asientos_cuentas_contables", previousValue, Asientos_cuentas_contables);
+        }
+
+        private void FixupPrevisiones_repartos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Previsiones_repartos item in e.NewItems)
+                {
+                    item.Previsiones_lineas = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Previsiones_repartos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Previsiones_lineas, this))
+                    {
+                        item.Previsiones_lineas = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Previsiones_repartos", e);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Previsiones_lineas))]
     public partial class Previsiones_repartos : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -25,6 +26,53 @@ namespace CalreNix
         [DataMember]
         public decimal? Porcentaje { get { return _porcentaje; } set { if (_porcentaje != value) { _porcentaje = value; OnPropertyChanged("Porcentaje"); } } }
         private decimal? _porcentaje;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Previsiones_lineas Previsiones_lineas
+        {
+            get { return _previsiones_lineas; }
+            set
+            {
+                if (!ReferenceEquals(_previsiones_lineas, value))
+                {
+                    var previousValue = _previsiones_lineas;
+                    _previsiones_lineas = value;
+                    FixupPrevisiones_lineas(previousValue);
+                    OnNavigationPropertyChanged("Previsiones_lineas");
+                }
+            }
+        }
+        private Previsiones_lineas _previsiones_lineas;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Previsiones_lineas = null;
+        }
+
+        private void FixupPrevisiones_lineas(Previsiones_lineas previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Previsiones_repartos.Contains(this))
+            {
+                previousValue.Previsiones_repartos.Remove(this);
+            }
+            if (Previsiones_lineas != null)
+            {
+                Previsiones_lineas.Previsiones_repartos.Add(this);
+                fk_linea = Previsiones_lineas.Id;
+            }
+            RecordReferenceChange("Previsiones_lineas", previousValue, Previsiones_lineas);
+        }
+
         #endregion
     }
 }

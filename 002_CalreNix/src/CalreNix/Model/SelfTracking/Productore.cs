@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(Finca))]
     public partial class Productore : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -31,6 +32,53 @@ namespace CalreNix
         [DataMember]
         public string Fk_representante { get { return _fk_representante; } set { if (_fk_representante != value) { ChangeTracker.RecordOriginalValue("Fk_representante", _fk_representante); _fk_representante = value; OnPropertyChanged("Fk_representante"); } } }
         private string _fk_representante;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public Finca Finca
+        {
+            get { return _finca; }
+            set
+            {
+                if (!ReferenceEquals(_finca, value))
+                {
+                    var previousValue = _finca;
+                    _finca = value;
+                    FixupFinca(previousValue);
+                    OnNavigationPropertyChanged("Finca");
+                }
+            }
+        }
+        private Finca _finca;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            Finca = null;
+        }
+
+        private void FixupFinca(Finca previousValue)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (previousValue != null && previousValue.Productores.Contains(this))
+            {
+                previousValue.Productores.Remove(this);
+            }
+            if (Finca != null)
+            {
+                Finca.Productores.Add(this);
+                Id_finca = Finca.Codigo;
+            }
+            RecordReferenceChange("Finca", previousValue, Finca);
+        }
+
         #endregion
     }
 }

@@ -8,6 +8,7 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Parametro))]
     [KnownType(typeof(Parametro))]
+    [KnownType(typeof(Incidencia))]
     public partial class Proyecto : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -118,6 +119,23 @@ namespace CalreNix
         }
         private TrackableCollection<Parametro> _parametros1;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
         #endregion
         #region Association Fixup
 
@@ -125,6 +143,7 @@ namespace CalreNix
         {
             Parametros.Clear();
             Parametros1.Clear();
+            Incidencias.Clear();
         }
 
         private void FixupParametros(object sender, NotifyCollectionChangedEventArgs e)
@@ -177,6 +196,32 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Parametros1", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Proyecto = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Proyecto, this))
+                    {
+                        item.Proyecto = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 namespace CalreNix
 {
     [DataContract(IsReference = true)]
+    [KnownType(typeof(cartera_vencimientos))]
     public partial class Sepa_cabecera : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -64,6 +65,60 @@ namespace CalreNix
         [DataMember]
         public bool? Añadir_num_doc_a_concepto { get { return _añadir_num_doc_a_concepto; } set { if (_añadir_num_doc_a_concepto != value) { _añadir_num_doc_a_concepto = value; OnPropertyChanged("Añadir_num_doc_a_concepto"); } } }
         private bool? _añadir_num_doc_a_concepto;
+        #endregion
+        #region Navigation Properties
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<cartera_vencimientos> cartera_vencimientos
+        {
+            get
+            {
+                if (_cartera_vencimientos == null)
+                {
+                    _cartera_vencimientos = new TrackableCollection<cartera_vencimientos>();
+                    _cartera_vencimientos.CollectionChanged += Fixupcartera_vencimientos;
+                }
+                return _cartera_vencimientos;
+            }
+            set { SetCollection(ref _cartera_vencimientos, value, Fixupcartera_vencimientos, "cartera_vencimientos"); }
+        }
+        private TrackableCollection<cartera_vencimientos> _cartera_vencimientos;
+
+        #endregion
+        #region Association Fixup
+
+        protected override void ClearNavigationProperties()
+        {
+            cartera_vencimientos.Clear();
+        }
+
+        private void Fixupcartera_vencimientos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (cartera_vencimientos item in e.NewItems)
+                {
+                    item.Sepa_cabecera = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (cartera_vencimientos item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Sepa_cabecera, this))
+                    {
+                        item.Sepa_cabecera = null;
+                    }
+                }
+            }
+            RecordCollectionChange("cartera_vencimientos", e);
+        }
+
         #endregion
     }
 }

@@ -10,6 +10,7 @@ namespace CalreNix
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Parametro))]
+    [KnownType(typeof(Alb_compra))]
     public partial class Series_albaranes_compra : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -117,6 +118,23 @@ namespace CalreNix
         }
         private TrackableCollection<Parametro> _parametros;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Alb_compra> Alb_compra
+        {
+            get
+            {
+                if (_alb_compra == null)
+                {
+                    _alb_compra = new TrackableCollection<Alb_compra>();
+                    _alb_compra.CollectionChanged += FixupAlb_compra;
+                }
+                return _alb_compra;
+            }
+            set { SetCollection(ref _alb_compra, value, FixupAlb_compra, "Alb_compra"); }
+        }
+        private TrackableCollection<Alb_compra> _alb_compra;
+
         #endregion
         #region Association Fixup
 
@@ -126,6 +144,7 @@ namespace CalreNix
             Centros.Clear();
             Empresa = null;
             Parametros.Clear();
+            Alb_compra.Clear();
         }
 
         private void FixupCentro(Centro previousValue)
@@ -222,6 +241,32 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Parametros", e);
+        }
+
+        private void FixupAlb_compra(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Alb_compra item in e.NewItems)
+                {
+                    item.Series_albaranes_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Alb_compra item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Series_albaranes_compra, this))
+                    {
+                        item.Series_albaranes_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Alb_compra", e);
         }
 
         #endregion

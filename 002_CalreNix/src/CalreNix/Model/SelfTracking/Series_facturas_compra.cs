@@ -9,6 +9,7 @@ namespace CalreNix
     [KnownType(typeof(Centro))]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Parametro))]
+    [KnownType(typeof(Liquidacione))]
     public partial class Series_facturas_compra : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -104,6 +105,23 @@ namespace CalreNix
         }
         private TrackableCollection<Parametro> _parametros;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
         #endregion
         #region Association Fixup
 
@@ -112,6 +130,7 @@ namespace CalreNix
             Centros.Clear();
             Empresa = null;
             Parametros.Clear();
+            Liquidaciones.Clear();
         }
 
         private void FixupCentros(object sender, NotifyCollectionChangedEventArgs e)
@@ -186,6 +205,32 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Parametros", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Series_facturas_compra = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Series_facturas_compra, this))
+                    {
+                        item.Series_facturas_compra = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
         }
 
         #endregion

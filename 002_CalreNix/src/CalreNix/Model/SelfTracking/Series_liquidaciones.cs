@@ -8,6 +8,7 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Empresa))]
     [KnownType(typeof(Persona))]
+    [KnownType(typeof(Liquidacione))]
     public partial class Series_liquidaciones : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -71,6 +72,23 @@ namespace CalreNix
         }
         private TrackableCollection<Persona> _personas;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Liquidacione> Liquidaciones
+        {
+            get
+            {
+                if (_liquidaciones == null)
+                {
+                    _liquidaciones = new TrackableCollection<Liquidacione>();
+                    _liquidaciones.CollectionChanged += FixupLiquidaciones;
+                }
+                return _liquidaciones;
+            }
+            set { SetCollection(ref _liquidaciones, value, FixupLiquidaciones, "Liquidaciones"); }
+        }
+        private TrackableCollection<Liquidacione> _liquidaciones;
+
         #endregion
         #region Association Fixup
 
@@ -78,6 +96,7 @@ namespace CalreNix
         {
             Empresa = null;
             Personas.Clear();
+            Liquidaciones.Clear();
         }
 
         private void FixupEmpresa(Empresa previousValue)
@@ -126,6 +145,32 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Personas", e);
+        }
+
+        private void FixupLiquidaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Liquidacione item in e.NewItems)
+                {
+                    item.Series_liquidaciones = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Liquidacione item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Series_liquidaciones, this))
+                    {
+                        item.Series_liquidaciones = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Liquidaciones", e);
         }
 
         #endregion

@@ -8,6 +8,7 @@ namespace CalreNix
     [DataContract(IsReference = true)]
     [KnownType(typeof(Parametro))]
     [KnownType(typeof(Parametro))]
+    [KnownType(typeof(Incidencia))]
     public partial class Tipo_incidencia : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -70,6 +71,40 @@ namespace CalreNix
         }
         private TrackableCollection<Parametro> _parametros1;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias1
+        {
+            get
+            {
+                if (_incidencias1 == null)
+                {
+                    _incidencias1 = new TrackableCollection<Incidencia>();
+                    _incidencias1.CollectionChanged += FixupIncidencias1;
+                }
+                return _incidencias1;
+            }
+            set { SetCollection(ref _incidencias1, value, FixupIncidencias1, "Incidencias1"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias1;
+
         #endregion
         #region Association Fixup
 
@@ -77,6 +112,8 @@ namespace CalreNix
         {
             Parametros.Clear();
             Parametros1.Clear();
+            Incidencias.Clear();
+            Incidencias1.Clear();
         }
 
         private void FixupParametros(object sender, NotifyCollectionChangedEventArgs e)
@@ -129,6 +166,58 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Parametros1", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Tipo_incidencia = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Tipo_incidencia, this))
+                    {
+                        item.Tipo_incidencia = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
+        }
+
+        private void FixupIncidencias1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.Tipo_incidencia1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.Tipo_incidencia1, this))
+                    {
+                        item.Tipo_incidencia1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias1", e);
         }
 
         #endregion

@@ -7,6 +7,7 @@ namespace CalreNix
 {
     [DataContract(IsReference = true)]
     [KnownType(typeof(Parametro))]
+    [KnownType(typeof(Incidencia))]
     public partial class User : SelfTrackingEntityBase
     {
         #region Primitive Properties
@@ -52,12 +53,48 @@ namespace CalreNix
         }
         private TrackableCollection<Parametro> _parametros;
 
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias
+        {
+            get
+            {
+                if (_incidencias == null)
+                {
+                    _incidencias = new TrackableCollection<Incidencia>();
+                    _incidencias.CollectionChanged += FixupIncidencias;
+                }
+                return _incidencias;
+            }
+            set { SetCollection(ref _incidencias, value, FixupIncidencias, "Incidencias"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias;
+
+        [DataMember]
+        [XmlIgnore]
+        public TrackableCollection<Incidencia> Incidencias1
+        {
+            get
+            {
+                if (_incidencias1 == null)
+                {
+                    _incidencias1 = new TrackableCollection<Incidencia>();
+                    _incidencias1.CollectionChanged += FixupIncidencias1;
+                }
+                return _incidencias1;
+            }
+            set { SetCollection(ref _incidencias1, value, FixupIncidencias1, "Incidencias1"); }
+        }
+        private TrackableCollection<Incidencia> _incidencias1;
+
         #endregion
         #region Association Fixup
 
         protected override void ClearNavigationProperties()
         {
             Parametros.Clear();
+            Incidencias.Clear();
+            Incidencias1.Clear();
         }
 
         private void FixupParametros(object sender, NotifyCollectionChangedEventArgs e)
@@ -84,6 +121,58 @@ namespace CalreNix
                 }
             }
             RecordCollectionChange("Parametros", e);
+        }
+
+        private void FixupIncidencias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.User = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.User, this))
+                    {
+                        item.User = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias", e);
+        }
+
+        private void FixupIncidencias1(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+            if (e.NewItems != null)
+            {
+                foreach (Incidencia item in e.NewItems)
+                {
+                    item.User1 = this;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (Incidencia item in e.OldItems)
+                {
+                    if (ReferenceEquals(item.User1, this))
+                    {
+                        item.User1 = null;
+                    }
+                }
+            }
+            RecordCollectionChange("Incidencias1", e);
         }
 
         #endregion
