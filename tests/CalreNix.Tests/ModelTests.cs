@@ -3,8 +3,12 @@ using System.Data;
 using System.Data.EntityClient;
 using System.Data.Metadata.Edm;
 using System.Data.Objects;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using CalreNix;
+using Globales;
 using Xunit;
 
 namespace CalreNix.Tests
@@ -51,6 +55,52 @@ namespace CalreNix.Tests
                 Assert.Contains("LEFT OUTER JOIN [dbo].[Accion_opciones] AS [Extent2] ON [Extent1].[Id] = [Extent2].[Fk_accion]", include);
                 // An article's kit lines are the rows whose kit is the article.
                 Assert.Contains("ON [Extent1].[Codigo] = [Extent2].[Articulo_kit]", db.Articulos.Include("Articulos_kits").ToTraceString());
+            }
+        }
+
+        [Fact]
+        public void Every_Include_path_of_the_sources_becomes_SQL_but_on_the_navigations_the_README_leaves_out()
+        {
+            string raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(raiz, "BackEnd.sln"))) raiz = Path.GetDirectoryName(raiz);
+            string readme = File.ReadAllText(Path.Combine(raiz, "README.md"));
+            var rutas = from dir in new[] { "002_CalreNix/src", "005_ZalriNex/src" }
+                        from fichero in Directory.GetFiles(Path.Combine(raiz, dir), "*.cs", SearchOption.AllDirectories)
+                        where !fichero.Contains("SistemaTPVLibreriaEF6") && !fichero.Contains("/SolrelorModel/")
+                        from Match cadena in Regex.Matches(File.ReadAllText(fichero), @"\.(\w+)((?:\s*\.Include\(\s*""[^""]+""\s*\))+)")
+                        let set = typeof(Entities).GetProperty(cadena.Groups[1].Value)
+                        where set != null
+                        from Match ruta in Regex.Matches(cadena.Groups[2].Value, @"Include\(\s*""([^""]+)""")
+                        select new { set, ruta = ruta.Groups[1].Value };
+            int traducidas = 0;
+            using (var db = new Entities(ConnectionString))
+            {
+                foreach (var r in rutas)
+                {
+                    object query = r.set.GetValue(db, null);
+                    try
+                    {
+                        ((ObjectQuery)query.GetType().GetMethod("Include").Invoke(query, new object[] { r.ruta })).ToTraceString();
+                        traducidas++;
+                    }
+                    catch (Exception e)
+                    {
+                        var falta = Regex.Match((e.InnerException ?? e).Message, @"EntityType 'SolrelorModel\.(\w+)' does not declare a navigation property with the name '(\w+)'");
+                        Assert.True(falta.Success, r.ruta + ": " + (e.InnerException ?? e).Message);
+                        Assert.Contains("`" + falta.Groups[1].Value + "." + falta.Groups[2].Value + "`", readme);
+                    }
+                }
+            }
+            Assert.True(traducidas > 200);
+        }
+
+        [Fact]
+        public void A_numbered_navigation_joins_on_the_column_of_its_constraint()
+        {
+            using (var db = new Entities(ConnectionString))
+            {
+                // Persona3 is the fourth of the due dates' foreign keys to Personas by name: FK_cartera_vencimientos_Representante3.
+                Assert.Contains("ON [Extent1].[Fk_representante3] = [Extent2].[Codigo]", db.cartera_vencimientos.Include("Persona3").ToTraceString());
             }
         }
 
@@ -238,6 +288,23 @@ namespace CalreNix.Tests
             Assert.Same(alb, iva.Alb_compra);
             Assert.Equal("C", iva.Serie);
             Assert.Equal(9L, iva.Numero);
+        }
+
+        [Fact]
+        public void The_prices_of_a_campaign_are_asked_with_their_lines()
+        {
+            var conexion = new Grabadora();
+            var servicio = new ZalriNex.SolrelorService { db = conexion.Entidades() };
+            // The operation is answered by the service's DataManager, on the same context.
+            servicio.Variables.CadenaConexio = "grabadora";
+            servicio.Variables.Database = Grabadora.BaseDatos;
+            servicio.dataManager.db = servicio.db;
+            var cabecera = new Precios_campañas { Fk_seccion = 2, Fk_campaña = 2024, Tipo_liq = 1, Codigo_plantilla_precios_persona = "P1" };
+
+            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.PRECIOS_CAMPAÑAS_GET_BY_CABECERA, new ObjGlobal(cabecera));
+
+            Assert.False(respuesta.Estado);
+            Assert.Contains("LEFT OUTER JOIN [dbo].[Precios_campañas_lineas] AS [Extent2] ON [Limit1].[Id] = [Extent2].[Fk_Id]", conexion.Consultas.Single());
         }
 
         [Fact]
