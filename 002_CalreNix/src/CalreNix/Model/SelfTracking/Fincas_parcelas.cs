@@ -143,8 +143,13 @@ namespace CalreNix
             {
                 return;
             }
+            if (previousValue != null && previousValue.Fincas_parcelas.Contains(this))
+            {
+                previousValue.Fincas_parcelas.Remove(this);
+            }
             if (Finca != null)
             {
+                Finca.Fincas_parcelas.Add(this);
                 Id_finca = Finca.Codigo;
             }
             RecordReferenceChange("Finca", previousValue, Finca);
