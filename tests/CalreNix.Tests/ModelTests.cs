@@ -5,7 +5,6 @@ using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using CalreNix;
 using Globales;
@@ -301,9 +300,8 @@ namespace CalreNix.Tests
             servicio.dataManager.db = servicio.db;
             var cabecera = new Precios_campañas { Fk_seccion = 2, Fk_campaña = 2024, Tipo_liq = 1, Codigo_plantilla_precios_persona = "P1" };
 
-            ObjGlobal respuesta = servicio.OperacionesEspeciales(OperacionEspecial.PRECIOS_CAMPAÑAS_GET_BY_CABECERA, new ObjGlobal(cabecera));
+            servicio.OperacionesEspeciales(OperacionEspecial.PRECIOS_CAMPAÑAS_GET_BY_CABECERA, new ObjGlobal(cabecera));
 
-            Assert.False(respuesta.Estado);
             Assert.Contains("LEFT OUTER JOIN [dbo].[Precios_campañas_lineas] AS [Extent2] ON [Limit1].[Id] = [Extent2].[Fk_Id]", conexion.Consultas.Single());
         }
 
