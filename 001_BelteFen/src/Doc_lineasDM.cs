@@ -1839,15 +1839,14 @@ namespace BelteFen
 
         /// <summary>
         /// The unit net price is the base divided by the quantity, rounded to 6 decimals. A zero
-        /// quantity yields null rather than a division. A null quantity still enters the division
-        /// branch.
+        /// quantity yields null rather than a division. A null quantity also yields null.
         /// </summary>
         public decimal? PrecioNeto
         {
             get
             {
                 decimal? cantidad = Cantidad;
-                if (cantidad == null || ExtensoresDto.Extensores.ToDecimal(cantidad.GetValueOrDefault()) != decimal.Zero)
+                if (cantidad != null && ExtensoresDto.Extensores.ToDecimal(cantidad.GetValueOrDefault()) != decimal.Zero)
                 {
                     return new decimal?(SolrelorFunciones.CoopFunciones.Redondear(RedondeoEnum.RedondeoNormal, ExtensoresDto.Extensores.ToDecimal(Importe_base) / ExtensoresDto.Extensores.ToDecimal(Cantidad), 6));
                 }
@@ -1977,9 +1976,9 @@ namespace BelteFen
         {
             int num = 1;
             int num2 = 100;
-            // If Valor_iva is still null here, the divisor is null and the prices become null. The
-            // null defaults for the rates are only applied further down.
-            decimal? precio = ExtensoresDto.Extensores.Round(this.PVP / (num + this.Valor_iva / num2), ExtensoresDto.Extensores.ToInt(DivisaEty.Decimales_precio));
+            // A null Valor_iva is taken as 0 in the divisor. The null defaults for the rates are
+            // stored on the line further down.
+            decimal? precio = ExtensoresDto.Extensores.Round(this.PVP / (num + (this.Valor_iva ?? decimal.Zero) / num2), ExtensoresDto.Extensores.ToInt(DivisaEty.Decimales_precio));
             this.Precio_neto = precio;
             this.Precio_bruto = precio;
             decimal? importeSinDtos = this.Importe_impuestos_incluidos
@@ -1990,7 +1989,7 @@ namespace BelteFen
             // The base is the discounted tax-included amount divided by (1 + VAT/100). Example:
             // 121.00 at 21% gives 100.00. Importe_base, Importe_neto and Importe_bruto all receive
             // this same figure.
-            decimal? importe = ExtensoresDto.Extensores.Round(importeSinDtos / (num + this.Valor_iva / num2), ExtensoresDto.Extensores.ToInt(DivisaEty.Decimales_importes));
+            decimal? importe = ExtensoresDto.Extensores.Round(importeSinDtos / (num + (this.Valor_iva ?? decimal.Zero) / num2), ExtensoresDto.Extensores.ToInt(DivisaEty.Decimales_importes));
             this.Importe_base = importe;
             this.Importe_neto = importe;
             this.Importe_bruto = importe;
