@@ -52,7 +52,7 @@ namespace CalreNix
                             " WHERE 1=1 " +
                             ((filtro.seccion.HasValue) ? $" AND C.Fk_seccion='{filtro.seccion}'" : "") +
                             ((filtro.FechaInicio.EsFechaValida()) ? $" AND C.Fecha<" + Globales.Funciones.DTSqlServerHoraMin(filtro.FechaInicio.ToDateTime()) : "") +
-                            " GROUP BY P.Persona, C.Fk_seccion, C.Fk_campaña" +
+                            " GROUP BY P.Persona, C.Fk_seccion" +
                             " ) ANTERIOR ON X.Fk_seccion=ANTERIOR.Fk_seccion AND X.Persona=ANTERIOR.Persona";
 
                 var ListResult = this.db.ExecuteStoreQuery<Globales.DTO_Alb_Liq_Persona_Variedad>(sSql);
