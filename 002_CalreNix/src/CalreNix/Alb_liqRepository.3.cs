@@ -249,7 +249,7 @@ namespace CalreNix
                 {
                     SqlConds += @" AND V_AlbLiq.Socio2_codigo>='" + (CondicionCosecha.DesdeSocio ?? "").Replace("'", "''") + "'";
                 }
-                if (CondicionCosecha.HastaSocio != "")
+                if (!string.IsNullOrEmpty(CondicionCosecha.HastaSocio))
                 {
                     SqlConds += @" AND V_AlbLiq.Socio2_codigo<='" + (CondicionCosecha.HastaSocio ?? "").Replace("'", "''") + "'";
                 }
