@@ -109,6 +109,11 @@ namespace CalreNix
                         foreach (var partidaObj in item.Alb_liq_lin_part)
                         {
                             Persona personaDB = db.Personas.FirstOrDefault(x => x.Codigo == partidaObj.Persona);
+                            if (personaDB == null)
+                            {
+                                res.LiteralList.AddError(String.Format("El socio {0} no existe.", partidaObj.Persona));
+                                continue;
+                            }
                             // A member with no company or centre set is accepted under any company
                             // or centre.
                             if (personaDB.Fk_empresa != null && obj.Fk_empresa != personaDB.Fk_empresa)
