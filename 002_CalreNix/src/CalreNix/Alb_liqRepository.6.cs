@@ -194,7 +194,7 @@ FROM
                             filtroLiq += " AND EST.Estado_valor_campaña<>2";
                             break;
                         case ClaseLiquidacionEnum.Transportista:
-                            filtroLiq += " AND EST.Estado_liq_trans=0";
+                            filtroLiq += " AND ISNULL(EST.Estado_liq_trans,0)=0";
                             break;
                     }
                 }
