@@ -27,6 +27,9 @@ namespace CalreNix
             string filtroSeriesFS = "";
             foreach (FacturacionCondicion cond in ListCondiciones)
             {
+                filtro = "";
+                filtroSeriesAV = "";
+                filtroSeriesFS = "";
 
                 if (cond.FechaInicio > SqlDateTime.MinValue.Value)
                 {
@@ -97,7 +100,7 @@ namespace CalreNix
 					CASE ISNULL(av.Municipio,'') WHEN '' THEN av.Municipio ELSE av.Fis_municipio END As Dir_fiscal_municipio, 
 					CASE ISNULL(av.Codigo_postal,'') WHEN '' THEN av.Codigo_postal ELSE av.Fis_codigo_postal END As Dir_fiscal_cp, 
 					CASE ISNULL(av.Provincia,'') WHEN '' THEN av.Provincia ELSE av.Fis_provincia END As Dir_fiscal_provincia,
-					CASE ISNULL(av.Direccion_completa,'') WHEN '' THEN '' ELSE CAST(av.Numero as nvarchar(20))  END As Dir_fiscal_numero, 
+					CASE ISNULL(av.Direccion_completa,'') WHEN '' THEN '' ELSE CAST(P.Fis_numero as nvarchar(20))  END As Dir_fiscal_numero, 
 					CASE ISNULL(av.Direccion_completa,'') WHEN '' THEN '' ELSE CAST(av.Fis_puerta as nvarchar(20))  END As Dir_fiscal_puerta,	
 					CASE ISNULL(av.Direccion_completa,'') WHEN '' THEN '' ELSE CAST(av.Fis_piso as nvarchar(20))  END As Dir_fiscal_piso, 
 					av.Num_carnet_aplicador, av.Dni_propietario_carnet_aplicador, P.Num_carnet_aplicador AS Num_carnet_aplicador_ficha_persona,P.Fecha_caducidad_carnet_aplicador,
