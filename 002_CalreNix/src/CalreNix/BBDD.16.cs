@@ -545,9 +545,9 @@ namespace CalreNix
         public void Actualizacion_2022_11_24()
         {
             // This copies Porcent_desviacion_prod into Porcent_desviacion_prod_inferior only on
-            // rows where the target is already non-null. Rows where it is still NULL, including
-            // every row left by the previous step, are not touched.
-            string sqlScript = "UPDATE Articulos SET Porcent_desviacion_prod_inferior =Porcent_desviacion_prod WHERE Porcent_desviacion_prod_inferior IS NOT NULL";
+            // rows where the target is still NULL, including every row left by the previous step.
+            // Rows that already hold a value are not touched.
+            string sqlScript = "UPDATE Articulos SET Porcent_desviacion_prod_inferior =Porcent_desviacion_prod WHERE Porcent_desviacion_prod_inferior IS NULL";
             db.ExecuteStoreCommand(sqlScript, new object[] { });
         }
 
