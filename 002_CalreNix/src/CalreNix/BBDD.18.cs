@@ -412,7 +412,8 @@ namespace CalreNix
                         FROM Calidad
                     )
                     UPDATE CTE
-                    SET Numero = @MaxNum2 + rn
+                    SET Fk_serie = @Serie,
+                        Numero = @MaxNum2 + rn
                     WHERE rn > 1;
                 END
             ");
