@@ -267,11 +267,12 @@ namespace CalreNix
             ON DELETE  NO ACTION";
             db.ExecuteStoreCommand(m);
 
-            // The codes are copied into the new master table before the old column is dropped on
-            // the next line. With the order reversed the values would be lost. They are cast to
+            // The codes are copied into the new master table and the new column before the old
+            // column is dropped. With the order reversed the values would be lost. They are cast to
             // nvarchar(10) to match the key column. Because Codigo is the primary key, each
             // inserted value must be distinct.
-            db.ExecuteStoreCommand("INSERT INTO Codigos_arancelarios(Codigo)  SELECT CAST(codigo_arancelario as nvarchar(10)) FROM Articulos WHERE codigo_arancelario IS NOT NULL");
+            db.ExecuteStoreCommand("INSERT INTO Codigos_arancelarios(Codigo)  SELECT DISTINCT CAST(codigo_arancelario as nvarchar(10)) FROM Articulos WHERE codigo_arancelario IS NOT NULL");
+            db.ExecuteStoreCommand("UPDATE Articulos SET Fk_codigo_arancelario = CAST(codigo_arancelario as nvarchar(10)) WHERE codigo_arancelario IS NOT NULL");
             // Once this runs, Codigo_arancelario no longer exists on Articulos. Any later step or
             // query must use Fk_codigo_arancelario instead.
             db.ExecuteStoreCommand("ALTER TABLE Articulos DROP COLUMN Codigo_arancelario");
