@@ -77,10 +77,10 @@ namespace CalreNix
                         System.DateTime fechaUltimaActualizacion = GetLastFechaActualizacion();
                         string fechaUltAc = string.Format("[ActualizarEmpresa] Fecha actual bd (fechaActBd) Normal: {0} - Formateada: {1} - Corta: {2}", fechaUltimaActualizacion.ToString(), fechaUltimaActualizacion.ToString("dd/MM/yyy"), fechaUltimaActualizacion.ToShortDateString());
                         Log.LogInfoMessage(fechaUltAc);
-                        // The date is written as a short-date string, so how SQL Server reads it
-                        // depends on the current culture and the server's date settings. The
-                        // TryParse in getFechaActualizacion reads it back using the culture too.
-                        string scriptActualizacion = string.Format("UPDATE dbo.Parametros SET Fecha_act_bd = '{0}'", fechaUltimaActualizacion.ToShortDateString());
+                        // The date is written as an unseparated yyyyMMdd string, which SQL Server
+                        // reads the same whatever the culture or the server's date settings. The
+                        // TryParse in getFechaActualizacion reads it back using the culture.
+                        string scriptActualizacion = string.Format("UPDATE dbo.Parametros SET Fecha_act_bd = '{0}'", fechaUltimaActualizacion.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
                         db.ExecuteStoreCommand(scriptActualizacion);
                         Log.LogInfoMessage("Acabé de updatear parametros fecha_act_bd y procedo a hacer el SaveChanges");
                         db.SaveChanges();
