@@ -64,7 +64,7 @@ parametros.Add(filtro.Articulo);
 }
 if (!String.IsNullOrEmpty(filtro.Persona))
 {
-cadenaSql += " AND ContratosCompraLineas.codigo_cliente={" + parametros.Count + "}";
+cadenaSql += " AND ContratosCompraLineas.codigo_persona={" + parametros.Count + "}";
 parametros.Add(filtro.Persona);
 }
 // Every filter is optional; with none set, this counts all distinct lines in the table.
