@@ -62,7 +62,7 @@ parametros.Add(filtro.Articulo);
 }
 if (!String.IsNullOrEmpty(filtro.Persona))
 {
-cadenaSql += " AND ContratosCompraLineasDiario.codigo_cliente={" + parametros.Count + "}";
+cadenaSql += " AND ContratosCompraLineasDiario.codigo_persona={" + parametros.Count + "}";
 parametros.Add(filtro.Persona);
 }
 return db.ExecuteStoreQuery<int>(cadenaSql, parametros.ToArray()).FirstOrDefault();
