@@ -28,9 +28,9 @@ return db.Contratos_compra_lineas.Include("Articulo1").Include("Articulo").Inclu
 
 public Contratos_compra_lineas Contratos_compra_linea_GetBySerieNumeroLinea(string Serie, Int64 Numero, Int16 linea)
 {
-// Unlike the list lookup, this also loads Alb_compra_lineas_lotes; null when no line matches the
+// Unlike the list lookup, this also loads Contratos_compra_lineas_lotes; null when no line matches the
 // three key values.
-return db.Contratos_compra_lineas.Include("Articulo1").Include("Articulo").Include("Iva").Include("Centros_analiticos1").Include("Centros_analiticos").Include("Alb_compra_lineas_lotes").FirstOrDefault(e => e.Serie == Serie && e.Numero == Numero && e.Linea == linea);
+return db.Contratos_compra_lineas.Include("Articulo1").Include("Articulo").Include("Iva").Include("Centros_analiticos1").Include("Centros_analiticos").Include("Contratos_compra_lineas_lotes").FirstOrDefault(e => e.Serie == Serie && e.Numero == Numero && e.Linea == linea);
 }
 
 public VariablesServicio variablesConexion = new VariablesServicio();
