@@ -421,6 +421,11 @@ namespace CalreNix
 						if (esFacturaDeVenta) sql += ")";
 					}
 
+					if (obj.ListaValores.Count == 0)
+					{
+						est.Estado = false; est.Mensaje = "No hay registros seleccionados para actualizar";
+						return est;
+					}
 					var updates = EjecutarSql(sql);
 					est.Estado = true; est.Mensaje = updates.ToString() + " filas afectadas";
 					if (esFacturaDeVenta && updates < obj.ListaValores.Count)
