@@ -182,7 +182,7 @@ namespace CalreNix
                             {
                                 if (!newOrden.HasValue)
                                 {
-                                    newOrden = db.Escandallo_linea.Where(x => x.Fk_escandallo_cabecera == guidAux).OrderByDescending(x => x.Orden).First().Orden ?? 10;
+                                    newOrden = db.Escandallo_linea.Where(x => x.Fk_escandallo_cabecera == guidAux).OrderByDescending(x => x.Orden).Select(x => x.Orden).FirstOrDefault() ?? 10;
                                     newOrden = newOrden + 10;
                                 }
                                 else
