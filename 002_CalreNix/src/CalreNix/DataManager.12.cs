@@ -377,7 +377,7 @@ namespace CalreNix
 
                 SqlCommand com = new SqlCommand(Sql, conex);
 
-                dr = com.ExecuteReader();
+                dr = com.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException Ex)
             {
@@ -428,7 +428,7 @@ namespace CalreNix
 			SELECT     dbo.Movimientos_temporales.Id, dbo.Movimientos_temporales.Fecha_hora, dbo.Movimientos_temporales.Fecha_hora_real, dbo.Movimientos_temporales.SerieTipoDoc, 
 								  dbo.Movimientos_temporales.Tipo_movimiento AS Serie_tipo_mov, dbo.Movimientos_temporales.Movimiento AS Num_movimiento, dbo.Movimientos_temporales.Linea, NULLIF (Movimientos_temporales.Articulo, 0) 
 								  Articulo, dbo.Movimientos_temporales.Almacen, dbo.Movimientos_temporales.Lote, dbo.Movimientos_temporales.Articulo_descripcion, dbo.Movimientos_temporales.Precio_coste_articulo, dbo.Movimientos_temporales.Precio, 
-								  dbo.Movimientos_temporales.Precio_coste_lote, + dbo.Movimientos_temporales.Cantidad, dbo.Movimientos_temporales.Importe_base
+								  dbo.Movimientos_temporales.Precio_coste_lote, CASE WHEN dbo.Movimientos_temporales.E_S_N = 'S' THEN - dbo.Movimientos_temporales.Cantidad ELSE + dbo.Movimientos_temporales.Cantidad END, dbo.Movimientos_temporales.Importe_base
 			FROM         dbo.Movimientos_temporales
 			WHERE     Usuario='" + EscapaComillasSql(usuario) + @"'
 			) A
@@ -496,7 +496,7 @@ namespace CalreNix
                 }
                 else
                 {
-                    mostrarEtiquetas = db.Articulos.Where(x => x.Codigo == articulos.FirstOrDefault()).FirstOrDefault().Art_sello_do.ToBool();
+                    mostrarEtiquetas = db.Articulos.Where(x => x.Codigo == articulos.FirstOrDefault()).FirstOrDefault()?.Art_sello_do.ToBool() ?? false;
                 }
             }
 
