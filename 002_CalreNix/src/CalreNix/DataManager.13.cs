@@ -169,7 +169,7 @@ namespace CalreNix
                 if (nuevoDocumento == false)
                 {
                     //Cargar las cantidades que ya se hubiesen reservado a traves de este Alb_venta
-                    sql = "select SUM(ISNULL(L.Cantidad,0)) as Cantidad from AlbaranesVentaLineas A "
+                    sql = "select ISNULL(SUM(ISNULL(L.Cantidad,0)),0) as Cantidad from AlbaranesVentaLineas A "
                         + "INNER JOIN AlbaranesVentaLineasLotes L ON A.Id=L.fk_Id_linea "
                         + " WHERE A.Serie=@serie AND A.Numero=@numero AND A.Fk_articulo=@articulo AND L.Almacen=@almacen AND L.Lote=@lote";
                     // The parameters replace nulls with "" so every placeholder gets a value. The
