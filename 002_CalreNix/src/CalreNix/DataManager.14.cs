@@ -146,7 +146,7 @@ namespace CalreNix
                     }
                     // The account BIC is filled from its bank only when the account has none, so
                     // an existing BIC is never replaced.
-                    if (!ibanp.Bic.HasValue() && ibanp.Entidades_bancarias.Bic.HasValue()) ibanp.Bic = ibanp.Entidades_bancarias.Bic;//Rellenar bic que falta con la del banco
+                    if (!ibanp.Bic.HasValue() && ibanp.Entidades_bancarias != null && ibanp.Entidades_bancarias.Bic.HasValue()) ibanp.Bic = ibanp.Entidades_bancarias.Bic;//Rellenar bic que falta con la del banco
                     this.db.Personas_cuentas.ApplyChanges(ibanp);
                 }
                 db.SaveChanges();
@@ -296,6 +296,7 @@ namespace CalreNix
             {
                 opEspecial = OperacionEspecial.CF_Regenera_vencimientos_Fac_compra,
             };
+            using (TransactionScope ts = new TransactionScope())
             try
             {
                 string sql_delete = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='FC' ";
@@ -303,9 +304,9 @@ namespace CalreNix
                 // every FC maturity is deleted and every purchase invoice is regenerated.
                 if (cond.FechaInicio.EsFechaValida()) sql_delete += " AND  fecha_documento>=" + cond.FechaInicio.ToDateTime().DTSqlServerHoraMin();
                 if (cond.FechaFin.EsFechaValida()) sql_delete += " AND  fecha_documento<=" + cond.FechaFin.ToDateTime().DTSqlServerHoraMin();
-                // This delete runs at once against the database and is not part of the SaveChanges
-                // at the end. Any maturities it removes stay removed if building the new ones
-                // fails.
+                // This delete runs at once against the database, inside the same transaction as
+                // the SaveChanges at the end. Any maturities it removes are restored if building
+                // the new ones fails.
                 db.ExecuteStoreCommand(sql_delete);
                 Fac_compraRepository fac_compraRepository = new Fac_compraRepository(db, Variables);
                 var Vencimientos = new cartera_vencimientosRepository(db, Variables);
@@ -323,6 +324,7 @@ namespace CalreNix
                 }
 
                 db.SaveChanges();
+                ts.Complete();
                 js.Estado = true;
                 return js;
             }
