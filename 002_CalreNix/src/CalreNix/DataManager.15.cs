@@ -33,7 +33,7 @@ namespace CalreNix
                 }
                 if ((cond.FechaFin).EsFechaValida())
                 {
-                    sql += " AND  Fecha_hora<=" + ((DateTime)cond.FechaFin).DTSqlServerHoraMin();
+                    sql += " AND  Fecha_hora<" + ((DateTime)cond.FechaFin).Date.AddDays(1).DTSqlServerHoraMin();
                 }
 
                 // ToList reads all invoice keys before the loop starts. The loop then runs further
