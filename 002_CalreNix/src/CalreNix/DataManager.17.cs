@@ -32,7 +32,7 @@ namespace CalreNix {
           strSql += " AND  Fecha_hora>=" + Funciones.DTSqlServerHoraMin(cond.FechaInicio.ToDateTime());
         }
         if (cond.FechaFin.EsFechaValida()) {
-          strSql += " AND  Fecha_hora<=" + Funciones.DTSqlServerHoraMin(cond.FechaFin.ToDateTime());
+          strSql += " AND  Fecha_hora<" + Funciones.DTSqlServerHoraMin(cond.FechaFin.ToDateTime().AddDays(1));
         }
 
         var Facs = db.ExecuteStoreQuery<SerieNumero>(strSql).ToList();
@@ -288,7 +288,7 @@ namespace CalreNix {
     /// <summary>
     /// Merges the headers like UnificaInventariosPorCentroFecha. Then it splits the surviving
     /// header into one new header per distinct non-null Fk_almacen among its lines, and deletes the
-    /// original.
+    /// original when no lines remain on it.
     /// </summary>
     public ObjGlobal UTILIDADES_UNIFICAR_INVENTARIOS_A_FECHA_CENTRO_ALMACEN_FECHA(ObjGlobal fGlobal) {
       var objResultado = new ObjGlobal();
@@ -334,7 +334,7 @@ namespace CalreNix {
                   EjecutarSql($"UPDATE INVENTARIO_LINEA SET Fk_cabecera='{duplicado.Id.ToString()}' WHERE fk_cabecera='{idCabeceraPrimera.ToString()}' AND Fk_almacen='{idAlmacen.Replace("'", "''")}'");
                 }
               }
-              EjecutarSql($"DELETE FROM  INVENTARIO_cabecera  WHERE Id='{idCabeceraPrimera.ToString()}'");
+              EjecutarSql($"DELETE FROM  INVENTARIO_cabecera  WHERE Id='{idCabeceraPrimera.ToString()}' AND NOT EXISTS (SELECT 1 FROM INVENTARIO_LINEA WHERE fk_cabecera='{idCabeceraPrimera.ToString()}')");
             }
           }
 
