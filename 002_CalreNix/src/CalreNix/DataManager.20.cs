@@ -174,7 +174,7 @@ namespace CalreNix
 
             foreach (var item in Consulta)
             {
-                item.Fecha_salida = DateTime.Now.Date.AddHours(0).AddMinutes(0).AddSeconds(0);
+                item.Fecha_salida = fechaFin;
                 db.Visitas.ApplyChanges(item);
             }
 
