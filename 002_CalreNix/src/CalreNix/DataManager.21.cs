@@ -40,7 +40,7 @@ namespace CalreNix
             string clausa_almacen = "";
             string clausa_lote = "";
             string clausa_centro = "";
-            string clausa_documentos = "";
+            string clausa_documentos = "('')";
 
 
             if (AFecha == null) { AFecha = Funciones.FechaConHoraMaxima(DateTime.Now); } //Si no recibim obtenim l'estoc a la data del moment.
@@ -57,7 +57,7 @@ namespace CalreNix
             }
             else
             {
-                clausa_fechaconsolidacion = " AND Fecha_hora.Fecha_consolidacion_inventario IS NULL";
+                clausa_fechaconsolidacion = "";
             }
 
             if (string.IsNullOrEmpty(almacen) == false) { clausa_almacen = (" AND Almacen='" + almacen.Replace("'", "''") + "'"); }
@@ -89,6 +89,7 @@ namespace CalreNix
 SELECT E.*,ISNULL(R.Cantidad_reservada,0) AS Cantidad_reservada,E.Cantidad-ISNULL(R.Cantidad_reservada,0) AS Cantidad_disponible FROM 
 (
 --CONSULTA ESTOC
+/*
 SELECT        M.Articulo, M.Almacen, M.Lote, M.Centro, M.Cantidad, M.Fecha_hora, L.Lote_etiqueta, L.Añada, M.Fecha_ultimo_mov, L.Grado
 FROM            (
                 SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(Almacen, '') AS Almacen, ISNULL(Lote, '') AS Lote, ISNULL(Fk_centro, 0) AS Centro, SUM(ISNULL(Cantidad, 0)) AS Cantidad, MIN(Fecha_hora) AS Fecha_hora, MAX(Fecha_hora) 
@@ -101,6 +102,7 @@ FROM            (
                             U
                 ) AS M LEFT OUTER JOIN
                 dbo.Lotes AS L ON M.Articulo = L.Fk_articulo AND M.Lote = L.Lote
+*/
 
 --CONSULTA ESTOC
 			SELECT        M.Articulo, M.Almacen, M.Lote, M.Centro, M.Cantidad, M.Fecha_hora
@@ -114,9 +116,9 @@ FROM            (
 								  WHERE  1=1
 						            " + filtro_por_fecha + @" " + clausa_fechaconsolidacion + @" " + clausa_almacen + @" " + clausa_centro + @" " + clausa_lote + @" " + clausa_article + @"
 								  AND dbo.V_Movimientos_estoc.SerieTipoDoc + '-' +dbo.V_Movimientos_estoc.Serie_tipo_mov+ '/' + CAST(dbo.V_Movimientos_estoc.Num_movimiento AS nvarchar) NOT IN " + clausa_documentos + @"
-								   AND dbo.V_Movimientos_estoc.Almacen='101' 
-								   AND dbo.V_Movimientos_estoc.Articulo IN ('90000001')
-								   AND  dbo.V_Movimientos_estoc.fk_centro=10
+								   --AND dbo.V_Movimientos_estoc.Almacen='101' 
+								   --AND dbo.V_Movimientos_estoc.Articulo IN ('90000001')
+								   --AND  dbo.V_Movimientos_estoc.fk_centro=10
 								   
 								   UNION ALL
 
@@ -183,7 +185,7 @@ FROM            (SELECT        dbo.Ped_venta.Fk_centro, dbo.V_DocLinLotesEstados
                           FROM            dbo.V_DocLinLotesEstadosPedVenta LEFT OUTER JOIN
                                                     dbo.Ped_venta ON dbo.V_DocLinLotesEstadosPedVenta.Serie = dbo.Ped_venta.Serie 
 												AND dbo.V_DocLinLotesEstadosPedVenta.Numero = dbo.Ped_venta.Numero
-												AND 'PV-' +dbo.Ped_venta.Serie+ '/' + CAST(dbo.Ped_venta.Numero AS nvarchar)  NOT IN " + clausa_documentos + @"
+												WHERE 'PV-' +dbo.V_DocLinLotesEstadosPedVenta.Serie+ '/' + CAST(dbo.V_DocLinLotesEstadosPedVenta.Numero AS nvarchar)  NOT IN " + clausa_documentos + @"
 											) AS LotesEstadosPedVenta
 GROUP BY Fk_centro, Fk_articulo, Almacen, Lote        
 
