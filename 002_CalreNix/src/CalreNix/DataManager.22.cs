@@ -4,6 +4,7 @@ using Globales.ClasesGlobales.Vencimientos;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.SqlClient;
 using System.Linq;
 
 namespace CalreNix
@@ -50,9 +51,11 @@ INNER JOIN CDFederacio07.dbo.SubSeccions
 ON Productes.codi_seccio = SubSeccions.codi_seccio 
 AND Productes.codi_subseccio = SubSeccions.codi_subseccio 
 LEFT OUTER JOIN CDFederacio07.dbo.Unitats AS UnitatsS
-ON Productes.codi_unitat_s = UnitatsS.codi_unitat";
+ON Productes.codi_unitat_s = UnitatsS.codi_unitat
+WHERE CAST(Productes_comercialitzats.data_actualitzacio AS date) BETWEEN @fechaInicio AND @fechaFin";
 
-                List<V_ProductesComercialitzatsDTO> reg = db.ExecuteStoreQuery<V_ProductesComercialitzatsDTO>(SQL).ToList();
+                List<V_ProductesComercialitzatsDTO> reg = db.ExecuteStoreQuery<V_ProductesComercialitzatsDTO>(SQL,
+                    new SqlParameter("@fechaInicio", filtro.FechaInicio.Value.Date), new SqlParameter("@fechaFin", filtro.FechaFin.Value.Date)).ToList();
 
                 ObjGlobal obj = new ObjGlobal();
                 obj.Serializa(reg);
