@@ -326,11 +326,11 @@ namespace CalreNix
                                 newEscandallo.Fk_ficha_tecnica = codigoFichaGenerar;
                                 foreach (var lineaAntes in escandallo.Escandallo_linea)
                                 {
-                                    // A source line is dropped only when its code is in this
-                                    // centre's exclusion list and its article description also
+                                    // A source line is dropped when its code is in this
+                                    // centre's exclusion list or its article description
                                     // contains one of textosAExcluir. Lines with any other code
                                     // are copied to every centre's escandallo.
-                                    if (!(articulosAExcluir.Contains(lineaAntes.Fk_articulo_inferior) && Globales.Extensores.ContieneAlgunStringDeLaLista(lineaAntes.Articulo.Descripcion, textosAExcluir)))
+                                    if (!(articulosAExcluir.Contains(lineaAntes.Fk_articulo_inferior) || Globales.Extensores.ContieneAlgunStringDeLaLista(lineaAntes.Articulo.Descripcion, textosAExcluir)))
                                     {
                                         var newLinea = lineaAntes.Adapt<Escandallo_linea>(MapsterConfigClass.MC_Olds);
                                         newLinea.MarkAsAdded();
