@@ -164,8 +164,8 @@ namespace CalreNix
             foreach (LoteDTO dto in lista)
             {
                 Articulo valorsComposicioArticle = db.Articulos.Include("Articulos_kits").FirstOrDefault(x => x.Codigo == dto.Fk_articulo);
-                if (!valorsComposicioArticle.Articulo_tiene_composicion.ToBool())
-                    return; //no considerem la validació, perquè l'informe d'etiqueta el crea la pròpia ref
+                if (valorsComposicioArticle == null || !valorsComposicioArticle.Articulo_tiene_composicion.ToBool())
+                    continue; //no considerem la validació, perquè l'informe d'etiqueta el crea la pròpia ref
 
                 Lote IoLoteOrigen = db.Lotes.Include("Lotes_variedades").FirstOrDefault(x => x.Fk_articulo == dto.Fk_articulo && x.Lote1 == dto.Lote);
                 if (IoLoteOrigen != null)  //hi han composicions al famós lote i per tant, si ha de tenir variedades (no s'ha fet la càrrega) ha de tenir el total fins a sumaCorrecta%
@@ -187,9 +187,9 @@ namespace CalreNix
                     }
                     else
                     {
-                        // This return leaves the whole method, so the remaining DTOs in the list
-                        // are not processed either.
-                        return;
+                        // This skips only the current DTO; the remaining DTOs in the list are
+                        // still processed.
+                        continue;
                     }
                 }
 
