@@ -251,6 +251,8 @@ namespace CalreNix
             {
                 string msg = ex.Message;
                 msg += ex.InnerException != null ? " - " + ex.InnerException.Message : string.Empty;
+                result.Mensaje = msg;
+                result.AddException(ex);
             }
             
             return result;
