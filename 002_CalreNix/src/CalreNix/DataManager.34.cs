@@ -60,10 +60,13 @@ namespace CalreNix
                     foreach (var nf in nomFichCierres)
                     {
                         bool cierreEnFocus = false;
-                        // If the download fails, the file is silently skipped with no error. Later
-                        // checks may still flag the missing data, for example a closure with no
-                        // movements.
+                        // If the download fails, an error is recorded, which blocks the database
+                        // phase for the whole batch.
                         bool estaDescargado = ftp.DownloadFile(dto.RutaServidor, dto.RutaParcialFtp.IsNullOrEmptyOrWhiteSpace() ? "" : dto.RutaParcialFtp, nf);
+                        if (!estaDescargado)
+                        {
+                            objImportar.LiteralList.AddError("Remesa nº " + remesa + " : " + "Error al descargar Cierres(Arqueos) del fichero " + nf);
+                        }
                         if (estaDescargado)
                         {
                             try
@@ -119,9 +122,11 @@ namespace CalreNix
                                         // The movement file is downloaded straight into the local
                                         // Importados folder, which is why it is uploaded from
                                         // there.
-                                        ftp.DownloadFile(dto.RutaServidor + @"\Importados", dto.RutaParcialFtp.IsNullOrEmptyOrWhiteSpace() ? "" : dto.RutaParcialFtp, mov);
-                                        ftp.UploadFile(dto.RutaServidor + @"\Importados\" + mov, dto.RutaParcialFtp + @"/Importados", mov);
-                                        ftp.DeleteFile(dto.RutaParcialFtp, mov);
+                                        if (ftp.DownloadFile(dto.RutaServidor + @"\Importados", dto.RutaParcialFtp.IsNullOrEmptyOrWhiteSpace() ? "" : dto.RutaParcialFtp, mov))
+                                        {
+                                            ftp.UploadFile(dto.RutaServidor + @"\Importados\" + mov, dto.RutaParcialFtp + @"/Importados", mov);
+                                            ftp.DeleteFile(dto.RutaParcialFtp, mov);
+                                        }
                                     }
                                     // Local bookkeeping for the closure follows: create the
                                     // folder, overwrite any earlier copy, then remove the
@@ -560,9 +565,9 @@ namespace CalreNix
                                 if (!lineaFacSimpl.Tarifa_iva_incluido.ToBool())
                                 {
                                     // Gross = base + discount. For example, a base of 90 with a
-                                    // discount of 10 gives a gross of 100. A null ImporteDto makes
-                                    // the sum null.
-                                    lineaFacSimpl.Importe_bruto = itFcLin.ImporteBaseImponible + itFcLin.ImporteDto;
+                                    // discount of 10 gives a gross of 100. A null ImporteDto counts
+                                    // as zero.
+                                    lineaFacSimpl.Importe_bruto = itFcLin.ImporteBaseImponible + itFcLin.ImporteDto.GetValueOrDefault();
                                     lineaFacSimpl.Importe_neto = itFcLin.ImporteBaseImponible;
                                 }
                                 lineaFacSimpl.Importe_base = itFcLin.ImporteBaseImponible;
@@ -590,9 +595,9 @@ namespace CalreNix
                                 }
                                 if (codAlm == null)
                                 {
-                                    // This throws if Fk_almacen_entradas points to a warehouse
-                                    // that does not exist, because Fk_centro is read from null.
-                                    if (articulo.Fk_almacen_entradas.HasValue() && db.Almacenes.FirstOrDefault(x => x.Codigo == articulo.Fk_almacen_entradas).Fk_centro == fac.Fk_centro)
+                                    // If Fk_almacen_entradas points to a warehouse that does not
+                                    // exist, it is treated as belonging to no centre.
+                                    if (articulo.Fk_almacen_entradas.HasValue() && db.Almacenes.FirstOrDefault(x => x.Codigo == articulo.Fk_almacen_entradas)?.Fk_centro == fac.Fk_centro)
                                     {
                                         codAlm = articulo.Fk_almacen_entradas;
                                     }
@@ -604,7 +609,7 @@ namespace CalreNix
                                 if (codAlm == null)
                                 {
                                     codAlm = p.Fk_almacen_habitual;
-                                    if (db.Almacenes.FirstOrDefault(x => x.Codigo == p.Fk_almacen_habitual).Fk_centro == fac.Fk_centro)
+                                    if (db.Almacenes.FirstOrDefault(x => x.Codigo == p.Fk_almacen_habitual)?.Fk_centro == fac.Fk_centro)
                                     {
                                         codAlm = p.Fk_almacen_habitual;
                                     }
@@ -835,7 +840,7 @@ namespace CalreNix
                                 lineaFacSimpl.ActualizaImportes(0.0M, 0.0M, fac.Divisa);
                                 if (!lineaFacSimpl.Tarifa_iva_incluido.ToBool())
                                 {
-                                    lineaFacSimpl.Importe_bruto = itAlbLin.ImporteBaseImponible + itAlbLin.ImporteDto;
+                                    lineaFacSimpl.Importe_bruto = itAlbLin.ImporteBaseImponible + itAlbLin.ImporteDto.GetValueOrDefault();
                                     lineaFacSimpl.Importe_neto = itAlbLin.ImporteBaseImponible;
                                 }
                                 lineaFacSimpl.Importe_base = itAlbLin.ImporteBaseImponible;
@@ -862,7 +867,7 @@ namespace CalreNix
                                 }
                                 if (codAlm == null)
                                 {
-                                    if (articulo.Fk_almacen_entradas.HasValue() && db.Almacenes.FirstOrDefault(x => x.Codigo == articulo.Fk_almacen_entradas).Fk_centro == fac.Fk_centro)
+                                    if (articulo.Fk_almacen_entradas.HasValue() && db.Almacenes.FirstOrDefault(x => x.Codigo == articulo.Fk_almacen_entradas)?.Fk_centro == fac.Fk_centro)
                                     {
                                         codAlm = articulo.Fk_almacen_entradas;
                                     }
@@ -874,7 +879,7 @@ namespace CalreNix
                                 if (codAlm == null)
                                 {
                                     codAlm = p.Fk_almacen_habitual;
-                                    if (db.Almacenes.FirstOrDefault(x => x.Codigo == p.Fk_almacen_habitual).Fk_centro == fac.Fk_centro)
+                                    if (db.Almacenes.FirstOrDefault(x => x.Codigo == p.Fk_almacen_habitual)?.Fk_centro == fac.Fk_centro)
                                     {
                                         codAlm = p.Fk_almacen_habitual;
                                     }
