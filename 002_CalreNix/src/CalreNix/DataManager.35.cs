@@ -299,6 +299,7 @@ namespace CalreNix
                         // The receipt may be saved under a different number than it was sent with.
                         // string1 carries the number actually used, which is why the stored row is
                         // looked up again by that number and not by tiq.Numero.
+                        var numeroEnviado = tiq.Numero;
                         var resTiquet = repositoryTiquets.GuardaFacturaInterna(tiq, true, false);
                         if (!resTiquet.Estado) { throw new Exception(resTiquet.Mensaje); }
 
@@ -312,7 +313,7 @@ namespace CalreNix
                             .FirstOrDefault(x => x.Serie == tiq.Serie && x.Numero == numeroNuevoSiFueraElCaso);
 
                         //Tratar de encontrar la posible factura correspondiente a este tiquet
-                        var posibleFactura = FacturasAll.FirstOrDefault(x => x.ListFactSimplCab.Select(y => y.Serie + "-" + y.Numero).ToList().Contains(tiqDB.Serie + "-" + tiqDB.Numero));
+                        var posibleFactura = FacturasAll.FirstOrDefault(x => x.ListFactSimplCab.Select(y => y.Serie + "-" + y.Numero).ToList().Contains(tiqDB.Serie + "-" + numeroEnviado));
                         if (posibleFactura != null)
                         {
                             //si el numero del tiquet es el mismo que el que este genero tenemos el numero del tiquet, asi no hay lios..
@@ -320,7 +321,7 @@ namespace CalreNix
                             // If the receipt was renumbered, the invoice's link is moved to the
                             // new number. Only the first entry of ListFactSimplCab is changed, so
                             // this assumes one receipt per invoice.
-                            if (numeroDevuelto.HasValue && numeroDevuelto != tiqDB.Numero)
+                            if (numeroDevuelto.HasValue && numeroDevuelto != numeroEnviado)
                             {
                                 posibleFactura.ListFactSimplCab.FirstOrDefault().Numero = numeroDevuelto.ToLong();
                             }
@@ -422,7 +423,7 @@ namespace CalreNix
                         string nombreParametro = "@grupo" + parametros.Count;
                         // A null group is sent as an empty string rather than a null parameter.
                         parametros.Add(new SqlParameter(nombreParametro, grupo ?? ""));
-                        condicionPersGrupo += "(P.GruposPersona LIKE'%[' + " + nombreParametro + " + ']%')";
+                        condicionPersGrupo += "(P.GruposPersona LIKE'%[[]' + " + nombreParametro + " + ']%')";
                     }
                     condicionPersGrupo = " AND(" + condicionPersGrupo + ")";
                 }
