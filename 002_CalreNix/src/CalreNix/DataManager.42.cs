@@ -74,22 +74,26 @@ namespace CalreNix
                     // The old due dates are deleted by a direct store command that runs at once,
                     // outside SaveChanges. That is why the settlement is loaded only afterwards
                     // and rebuilt from its lines.
-                    sql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='LIQ' AND Serie_documento={0} AND Numero_documento={1}";
-                    db.ExecuteStoreCommand(sql, liq.Serie, liq.Numero);
-                    Liquidacione liqUnica = liquidacionRep.GetByIdIncludeLineas(liq.Serie, liq.Numero);
-                    // The rebuild is held back if the loaded settlement still reports any
-                    // collected or closed due date.
-                    if (!liqUnica.Vencimientos.Any(x=>x.importe_cobrado>0 || x.Cerrado ))
+                    using (TransactionScope ts = new TransactionScope())
                     {
-                        liqUnica.ActualizaVencimientos(null);
-                        foreach (var v in liqUnica.Vencimientos)
+                        sql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='LIQ' AND Serie_documento={0} AND Numero_documento={1}";
+                        db.ExecuteStoreCommand(sql, liq.Serie, liq.Numero);
+                        Liquidacione liqUnica = liquidacionRep.GetByIdIncludeLineas(liq.Serie, liq.Numero);
+                        // The rebuild is held back if the loaded settlement still reports any
+                        // collected or closed due date.
+                        if (!liqUnica.Vencimientos.Any(x=>x.importe_cobrado>0 || x.Cerrado ))
                         {
-                            db.cartera_vencimientos.AddObject(v);
+                            liqUnica.ActualizaVencimientos(null);
+                            foreach (var v in liqUnica.Vencimientos)
+                            {
+                                db.cartera_vencimientos.AddObject(v);
+                            }
+                            // Each settlement is saved on its own. An exception stops the loop with
+                            // earlier settlements already rebuilt, and the current one's deletion
+                            // is rolled back.
+                            db.SaveChanges();
+                            ts.Complete();
                         }
-                        // Each settlement is saved on its own. An exception stops the loop with
-                        // earlier settlements already rebuilt, and the current one may be left
-                        // deleted without new rows.
-                        db.SaveChanges();
                     }
                 }
                 global.Estado = true;
