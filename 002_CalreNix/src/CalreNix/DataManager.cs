@@ -59,7 +59,7 @@ namespace CalreNix
             // This is the part of the season before the report period: from campaign start to the
             // day before fecha2. It is used for the "previous" exits to other entities. Both
             // bounds are parsed with style 103.
-            string sqlCampaña = " AND M.Fecha_hora>=convert(datetime, '" + oCampaña.Fecha_inicio.FechaConHoraMinima() + "', 103)"
+            string sqlCampaña = oCampaña == null ? "" : " AND M.Fecha_hora>=convert(datetime, '" + oCampaña.Fecha_inicio.FechaConHoraMinima() + "', 103)"
                                 + "AND M.Fecha_hora<=convert(datetime, '" + fecha2.AddDays(-1).FechaConHoraMaxima() + "', 103)";
 
 
@@ -448,28 +448,31 @@ namespace CalreNix
 
                 // "Previous" covers campaign start up to the end of the day before the period
                 // begins. The current month uses fecha2..fecha1 with the same flag.
-                query = SqlSalidasDeAlmazaraGranelVirgenYVirgenExtra(oCampaña.Fecha_inicio.ToDateTime(), fecha2.AddDays(-1).FechaConHoraMaxima(), true);    //Salidas de Almazara (a granel virgen y virgen extra) -> anterior 
-
-                kilosProduccionDouble = db.ExecuteStoreQuery<decimal?>(query).FirstOrDefault();
-
-                if (kilosProduccionDouble != null)
+                if (oCampaña != null)
                 {
-                    anexoie_DatosGeneralesDTO.Anterior_salida_envasadora_propia = kilosProduccionDouble * multiplicadorAceite;
-                }
+                    query = SqlSalidasDeAlmazaraGranelVirgenYVirgenExtra(oCampaña.Fecha_inicio.ToDateTime(), fecha2.AddDays(-1).FechaConHoraMaxima(), true);    //Salidas de Almazara (a granel virgen y virgen extra) -> anterior 
 
-                // Exits to other entities are AV or FS exits from type-1 warehouses. The INNER
-                // JOIN to V_Personas drops movements whose person is not found there.
-                query = @"SELECT SUM(-cantidad) as Cantidad FROM V_Movimientos_estoc M INNER JOIN articulos A ON A.Codigo=M.Articulo 
+                    kilosProduccionDouble = db.ExecuteStoreQuery<decimal?>(query).FirstOrDefault();
+
+                    if (kilosProduccionDouble != null)
+                    {
+                        anexoie_DatosGeneralesDTO.Anterior_salida_envasadora_propia = kilosProduccionDouble * multiplicadorAceite;
+                    }
+
+                    // Exits to other entities are AV or FS exits from type-1 warehouses. The INNER
+                    // JOIN to V_Personas drops movements whose person is not found there.
+                    query = @"SELECT SUM(-cantidad) as Cantidad FROM V_Movimientos_estoc M INNER JOIN articulos A ON A.Codigo=M.Articulo 
             LEFT OUTER JOIN Almacenes ON M.Almacen=Almacenes.Codigo 
             INNER JOIN V_Personas ON M.Codigo_persona=V_Personas.Codigo
             WHERE M.E_S_N='S' AND (M.SerieTipoDoc='AV' OR M.SerieTipoDoc='FS')  AND (A.Tipo_articulo_libros=0 OR A.Tipo_articulo_libros=4)
             AND Almacenes.Tipo_almacen=1" + sqlCampaña;
 
-                kilosProduccionDouble = db.ExecuteStoreQuery<decimal?>(query).FirstOrDefault();
+                    kilosProduccionDouble = db.ExecuteStoreQuery<decimal?>(query).FirstOrDefault();
 
-                if (kilosProduccionDouble != null)
-                {
-                    anexoie_DatosGeneralesDTO.Anterior_salida_otras_entidades = kilosProduccionDouble * multiplicadorAceite;
+                    if (kilosProduccionDouble != null)
+                    {
+                        anexoie_DatosGeneralesDTO.Anterior_salida_otras_entidades = kilosProduccionDouble * multiplicadorAceite;
+                    }
                 }
 
                 query = SqlSalidasDeAlmazaraGranelVirgenYVirgenExtra(fecha2, fecha1, true);
