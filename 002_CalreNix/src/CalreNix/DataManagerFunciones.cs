@@ -103,9 +103,9 @@ WHERE LOTES.Tipo_lote=1" + @"
 
                 // Running balance: each day's stock is the previous stock plus inflows minus
                 // outflows. For example, 1000 + 200 - 50 gives 1150.
-                foreach (var mesDTO in listaDatosTeoricos.OrderBy(x => x.Dia))
+                foreach (var mesDTO in listaDatosTeoricos)
                 {
-                    existenciasInicioPeriodo = existenciasInicioPeriodo + mesDTO.Entradas - mesDTO.Salidas;
+                    existenciasInicioPeriodo = existenciasInicioPeriodo + mesDTO.Entradas.ToDecimal() - mesDTO.Salidas.ToDecimal();
                     mesDTO.Existencias = existenciasInicioPeriodo;
                 }
                 // This replaces ds, so in this branch the tables returned by TornaDataSetConsulta
@@ -148,9 +148,9 @@ WHERE LOTES.Tipo_lote=1" + @"
                 // The user-entered stock at the start of the month seeds the running balance
                 // instead of a query.
                 decimal? acumuladoExistencias = condicion.AnexoDTO.Adquirido_existencias_inicio_mes;
-                foreach (var mesDTO in listaDatosTeoricos.OrderBy(x => x.Dia))
+                foreach (var mesDTO in listaDatosTeoricos)
                 {
-                    acumuladoExistencias = acumuladoExistencias + mesDTO.Entradas - mesDTO.Salidas;
+                    acumuladoExistencias = acumuladoExistencias + mesDTO.Entradas.ToDecimal() - mesDTO.Salidas.ToDecimal();
                     mesDTO.Existencias = acumuladoExistencias;
                 }
                 ds.Tables.Add(listaDatosTeoricos.ToDataTable("DatosMes"));
