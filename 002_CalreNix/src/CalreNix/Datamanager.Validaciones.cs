@@ -208,8 +208,8 @@ namespace CalreNix
                 strItemNumero = "SELECT SUM(Cantidad-Cantidad_cargada-Cantidad_asociada) FROM V_DocLinLotesEstadosPedVenta WHERE 1=1";
 
                 // boolDos marks the first order. That order opens the parenthesised group, and
-                // each later one is joined with OR. With no orders found, no order filter is
-                // added, so the sum covers every order line for that warehouse, article and lot.
+                // each later one is joined with OR. With no orders found, a condition is
+                // added that matches no row, so no order quantity is summed.
                 bool boolDos = true;
 
                 foreach (var pedido in miListaPedidos)
@@ -230,6 +230,10 @@ namespace CalreNix
                 if (boolDos == false)
                 {
                     strItemNumero += ")";
+                }
+                else
+                {
+                    strItemNumero += " AND 1=0";
                 }
 
                 strItemNumero += " AND Almacen='" + EscaparLiteralSql(almacen) + "' AND Fk_articulo='" + EscaparLiteralSql(articulo) + "' AND Lote='" + EscaparLiteralSql(lote) + "'";
