@@ -66,7 +66,7 @@ namespace CalreNix
                 sql += $" ,SUM(L.cantidad * ISNULL(A.Tarifa{numTarifa},0)) as Importe";
 
             //bultos
-            sql = sql + $@",CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+            sql = sql + $@",CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                     FROM {tablaCabecera} C INNER JOIN {tablaLineas} L ON C.Serie=L.Serie AND C.Numero = L.Numero 
                     INNER JOIN V_ArticulosNombre A ON L.{campoAgrupCodigoG3}=A.Codigo
                     LEFT OUTER JOIN V_PersonasSoloNombre PN ON C.Codigo_cliente=PN.Codigo
