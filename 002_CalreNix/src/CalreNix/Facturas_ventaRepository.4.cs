@@ -266,7 +266,7 @@ namespace CalreNix
                             Cantidad = x.Cantidad,
                             Bultos = x.Bultos,
                             Importe = x.Importe_base
-                        }).ToList();
+                        }).Where(x => x != null).ToList();
 
             // The rows are one per invoice line, so they are summed per customer and item before
             // returning.
