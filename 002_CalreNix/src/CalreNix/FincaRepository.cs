@@ -383,6 +383,8 @@ namespace CalreNix
             string inci = "";
             try
             {
+                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, TimeSpan.FromMinutes(10)))
+                {
                 foreach (var item in ColNewrvc)
                 {
                     fincaCreada = false;
@@ -600,6 +602,8 @@ namespace CalreNix
                     }
                 }
                 db.SaveChanges();
+                scope.Complete();
+                }
             }
             catch (Exception ex)
             {
@@ -630,6 +634,8 @@ namespace CalreNix
             List<Dto_Newrvc> ColFinProCrear = new List<Dto_Newrvc>();
             try
             {
+                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, TimeSpan.FromMinutes(10)))
+                {
                 foreach (var item in ColNewrvc)
                 {
                     fincaCrearPro = false;
@@ -854,6 +860,8 @@ namespace CalreNix
                     }
                 }
                 db.SaveChanges();
+                scope.Complete();
+                }
             }
             catch (Exception ex)
             {
@@ -919,7 +927,7 @@ namespace CalreNix
 
 
                     objResult.Estado = false;
-                    if (!db.Fincas.Any(x => x.Id_finca == item.Codi))
+                    if (!fincsNoGuard.Contains(item.Codi) && !db.Fincas.Any(x => x.Id_finca == item.Codi))
                     {
                         //Comprobar si el codigo existe
                         fincsNoGuard.Add(item.Codi);
@@ -1002,7 +1010,7 @@ namespace CalreNix
                         }
                         else if (inclicaComp == 2)
                         {
-                            freg = db.Fincas.FirstOrDefault(x => x.Id_finca == item.Codi);
+                            freg = db.Fincas.FirstOrDefault(x => x.Id_finca == item.Codi) ?? db.ObjectStateManager.GetObjectStateEntries(System.Data.EntityState.Added).Select(en => en.Entity).OfType<Finca>().FirstOrDefault(x => x.Id_finca == item.Codi);
                             if (freg.Sup_catastro != null)
                             {
                                 freg.Sup_catastro = freg.Sup_catastro + item.Superficie;
@@ -1101,6 +1109,7 @@ namespace CalreNix
                                 db.ExecuteStoreCommand(sql);
                                 fincaCreada = false;
                                 idExpSoloNuevo--;
+                                fincsNoGuard.Remove(item.Codi);
                             }
                         }
                         else
@@ -1153,6 +1162,8 @@ namespace CalreNix
             List<Dto_Dun> ColFinProCrear = new List<Dto_Dun>();
             try
             {
+                using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, TimeSpan.FromMinutes(10)))
+                {
                 foreach (var item in ColDun)
                 {
 
@@ -1376,6 +1387,8 @@ namespace CalreNix
                     }
                 }
                 db.SaveChanges();
+                scope.Complete();
+                }
             }
             catch (Exception ex)
             {
