@@ -568,14 +568,14 @@ namespace CalreNix
 
                 string Sql = @"SELECT I.Fk_proyecto,P.Descripcion as Desc_proyecto," + (cond.Detallado.ToBool() ? "I.Fk_cliente" : "NULL") + @" AS Fk_cliente
 ," + (cond.Detallado.ToBool() ? "PER.NombreCompleto" : "NULL") + @" as Nombre_cliente
-,P.Desc_estado, CAST(P.Valoracion_importe as decimal) as Valoracion_importe
-, CAST(I.Importe as decimal) AS Importe_acumulado, CAST(ISNULL(P.Valoracion_importe, 0) - ISNULL(I.Importe, 0) as decimal) AS Diferencia_importe, 
-CASE WHEN P.Valoracion_importe <> 0 THEN CAST( ((ISNULL(P.valoracion_importe, 0) - ISNULL(I.Importe, 0)) / P.Valoracion_importe) * 100 as decimal) ELSE CAST(0 as decimal) END AS Pc_desviacion_importe
-, CAST(P.Valoracion_horas as decimal) AS Valoracion_horas
-,CAST(I.Horas as decimal) AS Horas_acumulado
-, CAST(ISNULL(P.Valoracion_horas, 0) - ISNULL(I.Horas, 0) as decimal) AS Diferencia_horas
-, CASE WHEN P.Valoracion_horas <> 0 THEN CAST( ((ISNULL(P.Valoracion_horas, 0) - ISNULL(I.Horas, 0)) / P.Valoracion_horas) * 100 as decimal) ELSE CAST( 0 as decimal) END AS Pc_desviacion_horas
-, CASE WHEN I.Horas <> 0 THEN CAST(ROUND(P.Valoracion_importe / I.Horas, 2) as decimal) ELSE CAST(0 as decimal) END AS Precio_hora_efectivo
+,P.Desc_estado, CAST(P.Valoracion_importe as money) as Valoracion_importe
+, CAST(I.Importe as money) AS Importe_acumulado, CAST(ISNULL(P.Valoracion_importe, 0) - ISNULL(I.Importe, 0) as money) AS Diferencia_importe, 
+CASE WHEN P.Valoracion_importe <> 0 THEN CAST( ((ISNULL(P.valoracion_importe, 0) - ISNULL(I.Importe, 0)) / P.Valoracion_importe) * 100 as money) ELSE CAST(0 as money) END AS Pc_desviacion_importe
+, CAST(P.Valoracion_horas as money) AS Valoracion_horas
+,CAST(I.Horas as money) AS Horas_acumulado
+, CAST(ISNULL(P.Valoracion_horas, 0) - ISNULL(I.Horas, 0) as money) AS Diferencia_horas
+, CASE WHEN P.Valoracion_horas <> 0 THEN CAST( ((ISNULL(P.Valoracion_horas, 0) - ISNULL(I.Horas, 0)) / P.Valoracion_horas) * 100 as money) ELSE CAST( 0 as money) END AS Pc_desviacion_horas
+, CASE WHEN I.Horas <> 0 THEN CAST(ROUND(P.Valoracion_importe / I.Horas, 2) as money) ELSE CAST(0 as money) END AS Precio_hora_efectivo
 , CAST(P.Fk_grupo_persona AS int) as Fk_grupo_persona 
 ,CAST(P.Desc_grupo_persona as  nvarchar(100)) AS Desc_grupo_persona
  FROM 
@@ -808,7 +808,11 @@ order by Fk_proyecto,Fk_cliente";
 		private void MapInformeSeguro(V_SegurosEstadistica seguroEstadistica, InformeSegurosMes informeReturn, decimal segurosTotales, decimal importeTotal)
 		{
 			if (seguroEstadistica == null)
+			{
+				informeReturn.SegurosTotales = segurosTotales;
+				informeReturn.ImporteTotal = importeTotal;
 				return;
+			}
 			informeReturn.ImporteTotal = importeTotal;
 			informeReturn.Seguros = seguroEstadistica.Seguros;
 			informeReturn.SegurosPreviousYear = seguroEstadistica.SegurosPreviousYear;
