@@ -1401,7 +1401,7 @@ namespace CalreNix
                 var setLiquidaciones = new List<Globales.DTO_Liquidaciones_zaltalin>();
                 var ids = GetListIdByCondiciones(ListCondiciones);
 
-                string sqlIds = ids.Any() ? GenerateSqlFilter_Zaltalin(ids, "L.Id") : string.Empty;
+                string sqlIds = ids.Any() ? GenerateSqlFilter_Zaltalin(ids, "L.Id") : " WHERE 1=0";
 
                 var sql = @"select 
                             L.Fk_libro as Serie,L.Libro_orden as Numero
@@ -1441,7 +1441,7 @@ namespace CalreNix
   	                            ) as datos_irpf
 	                          ON datos_irpf.Fk_liquidacion = L.Id
                             " + sqlIds + @"
-                            ORDER BY Fecha_liquidacion ASC";
+                            ORDER BY L.Fecha ASC";
 
                 setLiquidaciones = db.ExecuteStoreQuery<Globales.DTO_Liquidaciones_zaltalin>(sql).ToList();
 
