@@ -34,14 +34,14 @@ namespace CalreNix
                 // averages read when pricing the entries below are current.
                 foreach (var item in reca.GroupBy(x => x.Articulo))
                 {
-                    db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPDesde] @Articulo = @pArticulo, @Fecha = N'{item.Min(x => x.Fecha_hora)}'",
+                    db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPDesde] @Articulo = @pArticulo, @Fecha = {item.Min(x => x.Fecha_hora).ToDateTime().DTSqlServer()}",
                         ParametroSql("@pArticulo", item.Key));
                 }
                 // Lots are rebalanced separately from articles, each from its own earliest exit
                 // date in the document.
                 foreach (var item in reca.GroupBy(x => new { x.Articulo, x.Lote }))
                 {
-                    db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPLoteDesde] @Articulo = @pArticulo,@Lote = @pLote, @Fecha = N'{item.Min(x => x.Fecha_hora)}'",
+                    db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPLoteDesde] @Articulo = @pArticulo,@Lote = @pLote, @Fecha = {item.Min(x => x.Fecha_hora).ToDateTime().DTSqlServer()}",
                         ParametroSql("@pArticulo", item.Key.Articulo), ParametroSql("@pLote", item.Key.Lote));
                 }
 
@@ -55,9 +55,14 @@ namespace CalreNix
                     _global = GetPMPSalidasPorDocumentonNUEVO_SOLO_ENTRADAS(item);
                 }
             }
-            catch (Exception) { /* ignored */ }
+            catch (Exception ex)
+            {
+                _global.Estado = false;
+                _global.AddException(ex);
+                return _global;
+            }
 
-            // Success is reported even when an exception was swallowed above.
+            // Success is reported only when no exception was raised above.
             _global.Estado = true;
             return _global;
         }
@@ -238,9 +243,9 @@ namespace CalreNix
 
             // Averages are rebuilt from this movement's date whether or not the price was written,
             // so later rows pick up the change.
-            db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPDesde] @Articulo = @pArticulo, @Fecha = N'{mov.Fecha_hora}'",
+            db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPDesde] @Articulo = @pArticulo, @Fecha = {mov.Fecha_hora.ToDateTime().DTSqlServer()}",
                 ParametroSql("@pArticulo", mov.Articulo));
-            db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPLoteDesde] @Articulo = @pArticulo,@Lote = @pLote, @Fecha = N'{mov.Fecha_hora}'",
+            db.ExecuteStoreCommand($"EXEC\t[dbo].[sp_ResaldaPMPLoteDesde] @Articulo = @pArticulo,@Lote = @pLote, @Fecha = {mov.Fecha_hora.ToDateTime().DTSqlServer()}",
                 ParametroSql("@pArticulo", mov.Articulo), ParametroSql("@pLote", mov.Lote));
             r_.Estado = true;
             return r_;
