@@ -90,7 +90,7 @@ namespace CalreNix
                 }
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sql += " AND Movimientos_lineas.articulo={" + parametros.Count + "}";
+                    sql += " AND Movimientos.Articulo={" + parametros.Count + "}";
                     parametros.Add(filtro.Articulo);
                 }
 
@@ -150,7 +150,7 @@ namespace CalreNix
                 }
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sql += " AND Movimientos_lineas.articulo={" + parametros.Count + "}";
+                    sql += " AND Movimientos.Articulo={" + parametros.Count + "}";
                     parametros.Add(filtro.Articulo);
                 }
                 sql = sql + " AND Movimientos.Fecha_hora <= convert(datetime, '" + Funciones.FechaConHoraMaxima(fechaFin) + "', 103) AND Movimientos.Fecha_hora>=convert(datetime, '" + Funciones.FechaConHoraMinima(fechaInicio) + "', 103)";
