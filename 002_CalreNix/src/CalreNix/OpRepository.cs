@@ -362,9 +362,8 @@ namespace CalreNix
                     opOriginal.Fecha_inicio = op.Fecha_inicio;
                     opOriginal.Fecha_fin = op.Fecha_fin;
                     numeroDiasLaborables = 0;
-                    // The chain of new dates starts at the real start of the order being moved,
-                    // not at its planned start.
-                    System.DateTime? fecha_inicio_real = op.Fecha_inicio_real;
+                    // The chain of new dates starts at the end of the order being moved.
+                    System.DateTime? fecha_inicio_real = op.Fecha_fin;
                     //Actualizo fechas
                     for (int i = 0; i < listOps.Count(); i++)
                     {
@@ -484,7 +483,8 @@ namespace CalreNix
                     db.ExecuteStoreCommand($"DELETE FROM Op_cierres WHERE Id='{idCierre}'");
                     // A null lot label is compared as an empty string on both sides, so unlabelled
                     // lots match.
-                    db.ExecuteStoreCommand("DELETE FROM Lotes WHERE Fk_articulo={0} AND Lote={1} AND ISNULL(Lote_etiqueta,'')={2}", op.Fk_articulo ?? string.Empty, cierre.Lote ?? string.Empty, cierre.Lote_etiqueta.ToString());
+                    if (!db.V_Movimientos.Any(x => x.Lote == cierre.Lote && x.Articulo == op.Fk_articulo))
+                        db.ExecuteStoreCommand("DELETE FROM Lotes WHERE Fk_articulo={0} AND Lote={1} AND ISNULL(Lote_etiqueta,'')={2}", op.Fk_articulo ?? string.Empty, cierre.Lote ?? string.Empty, cierre.Lote_etiqueta.ToString());
                     db.SaveChanges();
                     // Op_cierres was loaded before the delete and still counts the removed
                     // closure. A count above one means another closure remains, so the order stays
