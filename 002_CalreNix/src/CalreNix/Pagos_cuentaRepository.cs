@@ -579,9 +579,10 @@ namespace CalreNix
                 {
                     foreach (var pago in listPagos)
                     {
-                        if (ExistsNumero(pago.Fk_serie, pago.Numero, this.db))
+                        var anteriores = listPagos.TakeWhile(p => p != pago).Where(p => p.Fk_serie == pago.Fk_serie).ToList();
+                        if (ExistsNumero(pago.Fk_serie, pago.Numero, this.db) || anteriores.Any(p => p.Numero == pago.Numero))
                         {
-                            pago.Numero = GetNumeroSerieLibre(pago.Fk_serie, this.db);
+                            pago.Numero = Math.Max(GetNumeroSerieLibre(pago.Fk_serie, this.db), anteriores.Select(p => p.Numero + 1).DefaultIfEmpty(1L).Max());
                         }
 
                         pago.AceptaFKs();
