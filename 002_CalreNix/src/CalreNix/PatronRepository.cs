@@ -37,7 +37,7 @@ namespace CalreNix
             foreach(var p in ps)
             {
                 if (p.Fecha_ultima_factura == null) codigos.Add(p.Codigo);
-                else
+                else if (p.Periodicidad.HasValue)
                 {
                     switch ((Globales.PeriodicidadPatronEnum)p.Periodicidad.Value)
                     {
