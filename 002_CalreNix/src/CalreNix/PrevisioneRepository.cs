@@ -255,6 +255,7 @@ namespace CalreNix {
                         //comprobar que no existe número
                         if (ExistsNumero(serie,numero,db)) {
                             Previsione.Numero = GetNumeroSerieLibre(serie, db);
+                            Previsione.ActualizaSerieNumeroCascada();
                         }
                         Previsione.AceptaFKs();
                         this.db.Previsiones.ApplyChanges(Previsione);
