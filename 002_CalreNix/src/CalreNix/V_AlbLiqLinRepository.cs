@@ -393,8 +393,8 @@ namespace CalreNix
                 sql1 += " OR A.Do_3 IN " + Funciones.GetAggregateListSql(cond.ListDo, true) + ")";
             }
 
-            if (cond.ListArticulos != null && cond.ListArticulos.Count > 0)
-                sql1 += " AND A.Articulo IN " + Funciones.GetAggregateListSql(cond.ListArticulos, true, false);
+            if (cond.ListClientes != null && cond.ListClientes.Count > 0)
+                sql1 += " AND A.Persona IN " + Funciones.GetAggregateListSql(cond.ListClientes, true, false);
 
             if (cond.ListArticulos != null && cond.ListArticulos.Count > 0)
                 sql1 += " AND A.Articulo IN " + Funciones.GetAggregateListSql(cond.ListArticulos, true, false);
