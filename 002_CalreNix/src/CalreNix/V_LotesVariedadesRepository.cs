@@ -77,13 +77,18 @@ namespace CalreNix
                         ultimaFechaActual = (DateTime)filtro.FechaFin;
 
                 //Si la performance no va bien por tema de fechas del filtro 3 meses ayudaría bastante (valores recibidos aprox 76 Megas ) 
+                DateTime fechaDesdePagina = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                 if (ultimaFechaActual > System.Data.SqlTypes.SqlDateTime.MinValue.Value.AddMonths(3))
-                    ultimaFechaActual.AddMonths(-3);
+                    fechaDesdePagina = ultimaFechaActual.AddMonths(-3);
 
                 string strSql = @"SELECT *
                                     FROM V_LotesVariedades
                                         WHERE 1=1";
                 List<object> parametros = new List<object>();
+
+                strSql += " AND Fecha_lote<=@ultimaFecha AND Fecha_lote>=@fechaDesde";
+                parametros.Add(new SqlParameter("@ultimaFecha", ultimaFechaActual.FechaConHoraMaxima()));
+                parametros.Add(new SqlParameter("@fechaDesde", fechaDesdePagina.FechaConHoraMinima()));
 
                 if (filtro.FechaInicio.IsDate())
                     strSql += " AND Fecha_lote>=convert(datetime, '" + filtro.FechaInicio.FechaConHoraMinima().ToString() + "', 103)";
