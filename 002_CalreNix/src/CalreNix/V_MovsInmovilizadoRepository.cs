@@ -55,7 +55,7 @@ namespace CalreNix
         /// <returns></returns>
         public V_MovsInmovilizado GetById(Guid Id)
         {
-            return ObjectSet.SingleOrDefault(e => e.Id == Id);
+            return ObjectSet.FirstOrDefault(e => e.Id == Id);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace CalreNix
         /// <returns></returns>
         public bool Existe(Guid Id)
         {
-            return (db.V_MovsInmovilizado.SingleOrDefault(e => e.Id == Id) != null);
+            return (db.V_MovsInmovilizado.FirstOrDefault(e => e.Id == Id) != null);
         }
         #endregion
 
@@ -180,7 +180,21 @@ namespace CalreNix
                 {
                     DateTime? fechaAux = Funciones.FechaConHoraMaxima(filtro.FechaFin).ToDateTimeNullable();
                     // If there are no movements, the end date falls back to now.
-                    fechaFin = (Funciones.IsDate(filtro.FechaFin) ? db.V_MovsInmovilizado.Select(x => (DateTime?)x.Fecha_hora).Where(fecha => fecha <= fechaAux).Max(x => x) : db.V_MovsInmovilizado.Select(x => (DateTime?)x.Fecha_hora).Max(x => x)) ?? DateTime.Now;
+                    if (filtro.Activo.HasValue())
+                    {
+                        StringBuilder sqlFin = new StringBuilder("SELECT MAX(V_MovsInmovilizado.Fecha_hora) FROM V_MovsInmovilizado WHERE V_MovsInmovilizado.Fk_activo={0}");
+                        List<object> parametrosFin = new List<object> { filtro.Activo };
+                        if (Funciones.IsDate(filtro.FechaFin))
+                        {
+                            sqlFin.Append(" AND V_MovsInmovilizado.Fecha_hora<={1}");
+                            parametrosFin.Add(fechaAux);
+                        }
+                        fechaFin = db.ExecuteStoreQuery<DateTime?>(sqlFin.ToString(), parametrosFin.ToArray()).FirstOrDefault() ?? DateTime.Now;
+                    }
+                    else
+                    {
+                        fechaFin = (Funciones.IsDate(filtro.FechaFin) ? db.V_MovsInmovilizado.Select(x => (DateTime?)x.Fecha_hora).Where(fecha => fecha <= fechaAux).Max(x => x) : db.V_MovsInmovilizado.Select(x => (DateTime?)x.Fecha_hora).Max(x => x)) ?? DateTime.Now;
+                    }
                 }
 
                 if (Funciones.IsDate(filtro.FechaFin) && fechaFin > filtro.FechaFin.ToDateTime())
