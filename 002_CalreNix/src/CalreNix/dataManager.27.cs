@@ -484,7 +484,7 @@ namespace CalreNix
                     {
                         maximoGlobal = maximo.ToLong() + 1;
                     }
-                    if (maximo2.ToLong() > maximo.ToLong())
+                    if (maximo2.ToLong() >= maximo.ToLong())
                     {
                         maximoGlobal = maximo2.ToLong() + 1;
                     }
@@ -559,7 +559,7 @@ namespace CalreNix
                 {
                     return maximo.ToLong() + 1;
                 }
-                if (maximo2.ToLong() > maximo.ToLong())
+                if (maximo2.ToLong() >= maximo.ToLong())
                 {
                     return maximo2.ToLong() + 1;
                 }
