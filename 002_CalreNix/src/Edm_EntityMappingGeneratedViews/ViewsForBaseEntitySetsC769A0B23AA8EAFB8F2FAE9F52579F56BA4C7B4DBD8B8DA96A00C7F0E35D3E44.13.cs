@@ -306,16 +306,16 @@ namespace Edm_EntityMappingGeneratedViews
             // Fk_campaña is written in square brackets as [Fk_campaña], while the other columns
             // are not. Keep that quoting exactly as it appears when this view is edited. The
             // constructor arguments are positional in the entity's property order.
-            return new KeyValuePair<string, string>("Entities.Libros_grupo_mov", "\r\n    SELECT VALUE -- Constructing Libros_grupo_mov\r\n        [Agrocoo" +
-                        "pModel.Libros_grupo_mov](T1.[Libros_grupo_mov.Movimiento], T1.[Libros_grupo_mov.Fech" +
+            return new KeyValuePair<string, string>("Entities.Libros_grupo_mov", "\r\n    SELECT VALUE -- Constructing Libros_grupo_mov\r\n        [Solrelor" +
+                        "Model.Libros_grupo_mov](T1.[Libros_grupo_mov.Movimiento], T1.[Libros_grupo_mov.Fech" +
                         "a], T1.[Libros_grupo_mov.Fk_tipo_movimiento], T1.[Libros_grupo_mov.Observaciones], T" +
                         "1.[Libros_grupo_mov.Fk_campaña], T1.[Libros_grupo_mov.Fk_centro])\r\n    FROM (\r\n        SE" +
                         "LECT \r\n            T.Movimiento AS [Libros_grupo_mov.Movimiento], \r\n            T.Fecha" +
                         " AS [Libros_grupo_mov.Fecha], \r\n            T.Fk_tipo_movimiento AS [Libros_grupo_mov.F" +
                         "k_tipo_movimiento], \r\n            T.Observaciones AS [Libros_grupo_mov.Observaciones]" +
                         ", \r\n            T.[Fk_campaña] AS [Libros_grupo_mov.Fk_campaña], \r\n            T.Fk_ce" +
-                        "ntro AS [Libros_grupo_mov.Fk_centro], \r\n            True AS _from0\r\n        FROM Agrocoo" +
-                        "pModelStoreContainer.Libros_grupo_mov AS T\r\n    ) AS T1");
+                        "ntro AS [Libros_grupo_mov.Fk_centro], \r\n            True AS _from0\r\n        FROM Solrelor" +
+                        "ModelStoreContainer.Libros_grupo_mov AS T\r\n    ) AS T1");
         }
     }
 }
