@@ -207,11 +207,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The type constructor named here is the one the rows are materialized as, so this
             // name must match the conceptual entity type for the lotes set exactly; the text is
             // taken as-is and is not checked against the other views in this container.
-            builder.Append("\r\n    SELECT VALUE -- Constructing Alb_compra_lineas_lotes\r\n        [Agrocoo");
+            builder.Append("\r\n    SELECT VALUE -- Constructing Alb_compra_lineas_lotes\r\n        [Solrelo");
             // Arguments are positional: they must follow the declared property order of the entity
             // type, so adding, removing or reordering a property means reordering this list to
             // match, or values land in the wrong fields.
-            builder.Append("pModel.Alb_compra_lineas_lotes](T1.[Alb_compra_lineas_lotes.Id], T1.[Alb_compra_");
+            builder.Append("rModel.Alb_compra_lineas_lotes](T1.[Alb_compra_lineas_lotes.Id], T1.[Alb_compra_");
             builder.Append("lineas_lotes.fk_Id_linea], T1.[Alb_compra_lineas_lotes.Almacen], T1.[Alb_compra_l");
             builder.Append("ineas_lotes.Lote], T1.[Alb_compra_lineas_lotes.Lote_etiqueta], T1.[Alb_compra_lin");
             builder.Append("eas_lotes.Precio_coste_lote], T1.[Alb_compra_lineas_lotes.Cantidad], T1.[Alb_compr");
