@@ -106,12 +106,12 @@ namespace Edm_EntityMappingGeneratedViews
             // 9246 is an initial capacity hint only. Text longer than that grows the builder
             // rather than failing.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(9246);
-            // The constructor names a different model namespace from the one used by the contract
-            // view. It must name the conceptual entity type exactly as the model declares it, or
+            // The constructor names the same model namespace as the contract view. It must name
+            // the conceptual entity type exactly as the model declares it, or
             // the view fails to resolve. The FROM clause below still reads the store table through
             // the store container.
-            builder.Append("\r\n    SELECT VALUE -- Constructing Facturas_simpl_cabecera\r\n        [Agroc" +
-                    "oopModel.Facturas_simpl_cabecera](T1.[Facturas_simpl_cabecera.Serie], T1." +
+            builder.Append("\r\n    SELECT VALUE -- Constructing Facturas_simpl_cabecera\r\n        [Solre" +
+                    "lorModel.Facturas_simpl_cabecera](T1.[Facturas_simpl_cabecera.Serie], T1." +
                     "[Facturas_simpl_cabecera.Numero], T1.[Facturas_simpl_cabecera.Usuario], T" +
                     "1.[Facturas_simpl_cabecera.Fecha_hora], T1.[Facturas_simpl_cabecera.Fecha" +
                     "_operacion], T1.[Facturas_simpl_cabecera.Tarifa], T1.[Facturas_simpl_cabe" +
