@@ -26,7 +26,7 @@ public class BeldeDexDbContext : DbContext
             // A separate connection so the fill never touches the context's own open connection.
             SqlConnection? objconexionTemp = new SqlConnection();
 
-            objconexionTemp.ConnectionString = Database.GetDbConnection().ConnectionString;
+            objconexionTemp.ConnectionString = Database.GetConnectionString();
 
             SqlCommand cmdConsulta = new SqlCommand(Sql);
             // One hour, in seconds, so long queries are not cut off at the default timeout.
