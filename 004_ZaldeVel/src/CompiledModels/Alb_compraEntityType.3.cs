@@ -61,15 +61,15 @@ namespace ZaldeVel.CompiledModels
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey11(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            // unique: true declares that no two notes may hold the same Fk_centro value. EF Core
-            // enforces this in its change tracker and would create a unique index in migrations.
+            // unique: false lets many notes hold the same Fk_centro value, matching the Alb_compra
+            // collection on Centros.
             // ClientSetNull clears Fk_centro only on notes that are tracked when their centre is
             // deleted. Rows not loaded are left to the database constraint.
             var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("Fk_centro") },
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.ClientSetNull,
-                unique: true);
+                unique: false);
 
             var centrosNavigationPropertyNavigation = declaringEntityType.AddNavigation("Fk_centroNavigation",
                 runtimeForeignKey,
