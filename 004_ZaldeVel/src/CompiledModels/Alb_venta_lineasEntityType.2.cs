@@ -169,7 +169,7 @@ namespace ZaldeVel.CompiledModels
 
         public static RuntimeForeignKey CreateForeignKey8(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
-            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("Serie"), declaringEntityType.FindProperty("Numero") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Serie"), principalEntityType.FindProperty("Numero") }), principalEntityType, deleteBehavior: DeleteBehavior.Cascade, unique: true);
+            var runtimeForeignKey = declaringEntityType.AddForeignKey(new[] { declaringEntityType.FindProperty("Serie"), declaringEntityType.FindProperty("Numero") }, principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Serie"), principalEntityType.FindProperty("Numero") }), principalEntityType, deleteBehavior: DeleteBehavior.Cascade);
 
             var alb_venta_lineasAlb_venta = declaringEntityType.AddNavigation("Alb_venta",
                 runtimeForeignKey,
