@@ -33,6 +33,7 @@ public class Operarios_operacionesEntityType
             typeof(Guid),
             propertyInfo: typeof(Operarios_operaciones).GetProperty("Id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly),
             fieldInfo: typeof(Operarios_operaciones).GetField("<Id>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly),
+            valueGenerated: ValueGenerated.OnAdd,
             afterSaveBehavior: PropertySaveBehavior.Throw,
             sentinel: new Guid("00000000-0000-0000-0000-000000000000"));
         // With no value generation strategy and an all-zero sentinel, a Guid left at its default
