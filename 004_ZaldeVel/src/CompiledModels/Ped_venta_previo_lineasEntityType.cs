@@ -218,8 +218,8 @@ namespace ZaldeVel.CompiledModels
 
             Fk_ped_venta_previo.AddAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None);
 
-            // Declared as a nullable short, yet CreateForeignKey3 marks its relationship as
-            // required.
+            // Declared as a nullable short, and CreateForeignKey3 marks its relationship as
+            // optional to match.
             var Fk_unidad = runtimeEntityType.AddProperty(
                 "Fk_unidad",
                 typeof(short?),
@@ -400,7 +400,7 @@ namespace ZaldeVel.CompiledModels
 
         /// <summary>
         /// Links the unit of measure through Unidades.Codigo with NoAction, so a unit still used by
-        /// lines cannot be deleted. It is declared required, although Fk_unidad itself is nullable.
+        /// lines cannot be deleted. It is declared optional, since Fk_unidad itself is nullable.
         /// </summary>
         public static RuntimeForeignKey CreateForeignKey3(RuntimeEntityType declaringEntityType, RuntimeEntityType principalEntityType)
         {
@@ -408,7 +408,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var fk_unidadNavigation = declaringEntityType.AddNavigation("Fk_unidadNavigation",
                 runtimeForeignKey,
