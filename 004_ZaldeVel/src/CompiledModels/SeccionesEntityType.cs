@@ -306,7 +306,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             // This is the dependent-side navigation from a section to its type.
             // PreferFieldDuringConstruction means EF writes the compiler backing field while it
