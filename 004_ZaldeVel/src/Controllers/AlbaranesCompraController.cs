@@ -53,7 +53,7 @@ namespace ZaldeVel.Controllers
                 {
                     // The lines table is joined only when filtering by article, because
                     // GetSqlFiltro then refers to the FVL alias.
-                    sqlSelect.AppendLine("INNER JOIN Alb_compra_lineas AS FVL");
+                    sqlSelect.AppendLine("INNER JOIN (SELECT DISTINCT serie, numero, Fk_articulo FROM Alb_compra_lineas) AS FVL");
                     sqlSelect.AppendLine("ON FVL.Serie = FV.Serie");
                     sqlSelect.AppendLine("AND FVL.Numero = FV.numero");
                 }
@@ -94,7 +94,7 @@ namespace ZaldeVel.Controllers
                 sqlSelect.AppendLine("FROM AlbaranesCompra AS FV");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sqlSelect.AppendLine("INNER JOIN Alb_compra_lineas AS FVL");
+                    sqlSelect.AppendLine("INNER JOIN (SELECT DISTINCT serie, numero, Fk_articulo FROM Alb_compra_lineas) AS FVL");
                     sqlSelect.AppendLine("ON FV.Serie = FVL.serie");
                     sqlSelect.AppendLine("AND FV.numero = FVL.numero");
                 }
