@@ -202,8 +202,8 @@ namespace ZaldeVel.Controllers
         public async Task<ActionResult<IEnumerable<ArticulosDto>>> GetSkipBatch(int skip, int batch)
         {
             // Skips skip rows and then returns up to batch rows. For example, skip 100 and batch
-            // 50 returns rows 101 to 150 in the order the database produces.
-            var articulos = await _context.Articulos.Skip(skip).Take(batch).ProjectTo<ArticulosDto>(mapper.ConfigurationProvider).ToListAsync();
+            // 50 returns rows 101 to 150 in code order.
+            var articulos = await _context.Articulos.OrderBy(e => e.Codigo).Skip(skip).Take(batch).ProjectTo<ArticulosDto>(mapper.ConfigurationProvider).ToListAsync();
 
             if (articulos == null)
             {
@@ -376,9 +376,10 @@ namespace ZaldeVel.Controllers
                     var ultimoPrecioAlbaran = getPrecioUltimoAlbaran(dtoEnt.Articulo, dtoEnt.Cliente, dtoEnt.Fecha, dtoEnt.TipoTarifa, dtoEnt.TarifaIvaIncluido);
                     
                     
-                    // The invoice price wins only when its date is strictly later than the
-                    // delivery note's. On equal dates the delivery-note price is returned.
-                    if (ultimoPrecioFactura.Fecha != null && ultimoPrecioFactura.Fecha > ultimoPrecioAlbaran.Fecha)
+                    // The invoice price wins when its date is strictly later than the delivery
+                    // note's, or when there is no delivery note. On equal dates the delivery-note
+                    // price is returned.
+                    if (ultimoPrecioFactura.Fecha != null && (ultimoPrecioAlbaran.Fecha == null || ultimoPrecioFactura.Fecha > ultimoPrecioAlbaran.Fecha))
                     {
                         return Ok(ultimoPrecioFactura);
                     }
@@ -793,7 +794,7 @@ namespace ZaldeVel.Controllers
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(M.fk_centro, 0) AS Centro, SUM(ISNULL(Cantidad, 0)) AS Cantidad_entradas, -SUM(ISNULL(Importe_base, 0)) AS Importe_entradas, MIN(Fecha_hora) AS Fecha_hora
 			FROM            dbo.V_Movimientos_estoc M WITH (NOLOCK)
             LEFT OUTER join Almacenes ALM on ALM.Codigo = M.Almacen
-			where M.E_S_N='E' AND M.SerieTipoDoc<>'CPRE' AND M.SerieTipoDoc IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= convert(datetime, '31/12/2024 23:59:59', 103)
+			where M.E_S_N='E' AND M.SerieTipoDoc<>'CPRE' AND M.SerieTipoDoc IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= SYSDATETIME()
 			GROUP BY M.Articulo,M.fk_centro
 			) B
 			ON AC.Articulo=B.Articulo AND AC.Centro=B.Centro 
@@ -802,7 +803,7 @@ namespace ZaldeVel.Controllers
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(M.fk_centro, 0) AS Centro,- SUM(ISNULL(Cantidad, 0)) AS Cantidad_salidas, SUM(ISNULL(Importe_base, 0)) AS Importe_salidas,MIN(Fecha_hora) AS Fecha_hora
 			FROM            dbo.V_Movimientos_estoc M WITH (NOLOCK)
             LEFT OUTER join Almacenes ALM on ALM.Codigo = M.Almacen
-			where M.E_S_N='S' AND M.SerieTipoDoc<>'CPRE'  AND M.SerieTipoDoc  IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= convert(datetime, '31/12/2024 23:59:59', 103)
+			where M.E_S_N='S' AND M.SerieTipoDoc<>'CPRE'  AND M.SerieTipoDoc  IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= SYSDATETIME()
 			GROUP BY M.Articulo, M.fk_centro
 			) C
 			ON AC.Articulo =C.Articulo AND AC.Centro=C.Centro
@@ -811,7 +812,7 @@ namespace ZaldeVel.Controllers
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(M.fk_centro, 0) AS Centro, SUM(ISNULL(Cantidad, 0)) AS Cantidad_entradas_otros, -SUM(ISNULL(Importe_base, 0)) AS Importe_entradas_otros, MIN(Fecha_hora) AS Fecha_hora
 			FROM            dbo.V_Movimientos_estoc M WITH (NOLOCK)
             LEFT OUTER join Almacenes ALM on ALM.Codigo = M.Almacen
-			where M.E_S_N='E'  AND M.SerieTipoDoc<>'CPRE' AND M.SerieTipoDoc NOT IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= convert(datetime, '31/12/2024 23:59:59', 103)
+			where M.E_S_N='E'  AND M.SerieTipoDoc<>'CPRE' AND M.SerieTipoDoc NOT IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= SYSDATETIME()
 			GROUP BY M.Articulo,M.fk_centro
 			) D
 			ON AC.Articulo=D.Articulo AND AC.Centro=D.Centro
@@ -820,7 +821,7 @@ namespace ZaldeVel.Controllers
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(M.fk_centro, 0) AS Centro,- SUM(ISNULL(Cantidad, 0)) AS Cantidad_salidas_otros, SUM(ISNULL(Importe_base, 0)) AS Importe_salidas_otros,MIN(Fecha_hora) AS Fecha_hora
 			FROM            dbo.V_Movimientos_estoc M WITH (NOLOCK)
             LEFT OUTER join Almacenes ALM on ALM.Codigo = M.Almacen
-			where M.E_S_N='S'  AND M.SerieTipoDoc<>'CPRE'  AND M.SerieTipoDoc NOT IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= convert(datetime, '31/12/2024 23:59:59', 103)
+			where M.E_S_N='S'  AND M.SerieTipoDoc<>'CPRE'  AND M.SerieTipoDoc NOT IN ('AC','AV','OP','AL','FS')  AND Fecha_hora <= SYSDATETIME()
 			GROUP BY M.Articulo,M.fk_centro
 			) E
 			ON AC.Articulo =E.Articulo AND AC.Centro=E.Centro
