@@ -42,15 +42,16 @@ namespace ZaldeVel.Controllers
                                SELECT  ',[' + cast(t1.Codigo_grupo as nvarchar) + ']'
                                  FROM Articulos_agrupaciones t1
                                 WHERE t1.Codigo_articulo = t0.Codigo_articulo
-                                ORDER BY t1.Codigo_articulo
+                                ORDER BY t1.Codigo_grupo
                                   FOR XML PATH('')), 1, LEN(','), '') AS GruposArticulo
                               , STUFF((
                                SELECT  ',[' + cast(PG.Descripcion as nvarchar) + ']'
                                  FROM Articulos_agrupaciones t1 LEFT OUTER JOIN Articulos_grupos PG ON t1.Codigo_grupo=PG.Codigo
                                 WHERE t1.Codigo_articulo = t0.Codigo_articulo
-                                ORDER BY t1.Codigo_articulo
+                                ORDER BY t1.Codigo_grupo
                                   FOR XML PATH('')), 1, LEN(','), '') AS NombresGruposArticulos
-                          FROM Articulos_agrupaciones t0";
+                          FROM Articulos_agrupaciones t0
+                         GROUP BY t0.Codigo_articulo";
 
             var entities = dapperConn.Query<ArticulosGruposConcatenadosDto>(sql).ToList();
 
