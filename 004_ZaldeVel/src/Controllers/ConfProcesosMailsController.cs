@@ -61,7 +61,7 @@ namespace ZaldeVel.Controllers
         }
 
         [HttpPost]
-        public async Task<ActionResult<Conf_procesos_mailsDto>> Post(Conf_procesos_mailsDto in_mail)
+        public async Task<ActionResult<Conf_procesos_mailsDto>> Post([FromBody] Conf_procesos_mailsDto in_mail)
         {
             var mail = _mapper.Map<Conf_procesos_mails>(in_mail);
 
@@ -74,7 +74,7 @@ namespace ZaldeVel.Controllers
         }
 
         [HttpPut("ByCodigo")]
-        public async Task<ActionResult> Put([FromQuery] string id, Conf_procesos_mailsDto in_mail)
+        public async Task<ActionResult> Put([FromQuery] string id, [FromBody] Conf_procesos_mailsDto in_mail)
         {
             // The query id must equal the body's Id_proceso, otherwise the request gets a 409 and
             // nothing is written.
