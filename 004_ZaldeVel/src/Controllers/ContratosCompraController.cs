@@ -40,7 +40,7 @@ namespace ZaldeVel.Controllers
 				var SQLbuilder = new StringBuilder();
 				var parametros = new DynamicParameters();
 
-				SQLbuilder.AppendLine("SELECT COUNT(CC.Id)");
+				SQLbuilder.AppendLine("SELECT COUNT(DISTINCT CC.Id)");
 				SQLbuilder.AppendLine("FROM Contratos_compra AS CC");
 
 				if (!string.IsNullOrEmpty(filtro.Articulo))
@@ -81,7 +81,7 @@ namespace ZaldeVel.Controllers
 				#region Construcció del filtre per a la versió amb Dapper
 				#region CTE segmenta la taula en funció dels paràmetres de paginació pageSize i nPage
 				SQLbuilder.AppendLine("WITH Paged AS (");
-				SQLbuilder.AppendLine("   SELECT CC.Serie, CC.Numero");
+				SQLbuilder.AppendLine("   SELECT DISTINCT CC.Serie, CC.Numero");
 				SQLbuilder.AppendLine("   FROM Contratos_compra AS CC");
 
 				if (!string.IsNullOrEmpty(filtro.Articulo))
