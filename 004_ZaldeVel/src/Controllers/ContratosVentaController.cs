@@ -51,7 +51,7 @@ namespace ZaldeVel.Controllers
             try
             {
                 StringBuilder sql = new();
-                sql.AppendLine("SELECT COUNT (*) as cuenta FROM Contratos_venta REGS");
+                sql.AppendLine("SELECT COUNT (DISTINCT REGS.Id) as cuenta FROM Contratos_venta REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
                     sql.AppendLine("INNER JOIN Contratos_venta_lineas");
@@ -87,7 +87,7 @@ namespace ZaldeVel.Controllers
 
                 StringBuilder sql = new();
                 sql.AppendLine($"WITH Paged AS (");
-                sql.AppendLine($"   SELECT REGS.Serie, REGS.Numero");
+                sql.AppendLine($"   SELECT DISTINCT REGS.Serie, REGS.Numero");
                 sql.AppendLine($"   FROM Contratos_venta AS REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
