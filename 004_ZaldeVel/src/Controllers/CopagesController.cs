@@ -45,7 +45,7 @@ namespace ZaldeVel.Controllers
         public async Task<ActionResult<CopagesShortDTO>> GetCopageShort([FromQuery]string serie, long numero)
         {
             // Any query failure, including a bad column mapping into CopagesShortDTO, is returned
-            // as 400 with the exception object rather than 500.
+            // as 400 with the exception message rather than 500.
             try
             {
                 CopagesShortDTO? copage = await dapperconnection
@@ -65,7 +65,7 @@ namespace ZaldeVel.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
 
