@@ -64,8 +64,8 @@ namespace ZaldeVel.Controllers
             if (resp.Fk_cuenta_banco_empresa is null)
                 resp.Fk_cuenta_banco_empresa = await dapper.QueryFirstOrDefaultAsync<string>("SELECT Fk_cuenta_empresa FROM Formas_de_pago WHERE Codigo = @codigo_forma_pago", new { codigo_forma_pago });
 
-            // The offsetting account is filled only when the first two sources give a bank. Banks
-            // found through Personas_empresas or Empresas leave Fk_cc_contrapartida null.
+            // The offsetting account is filled whenever any of the sources gives a bank. Banks
+            // found through Personas_empresas or Empresas also fill Fk_cc_contrapartida.
             if (resp.Fk_cuenta_banco_empresa is not null)
                 resp.Fk_cc_contrapartida = await dapper.QueryFirstOrDefaultAsync<string>("SELECT Fk_cuenta_contable FROM Cuentas_banco_empresa WHERE Codigo = @codigo", new { codigo = resp.Fk_cuenta_banco_empresa });
             else
@@ -75,6 +75,8 @@ namespace ZaldeVel.Controllers
                 // bank.
                 if (resp.Fk_cuenta_banco_empresa is null)
                     resp.Fk_cuenta_banco_empresa = await dapper.QueryFirstOrDefaultAsync<string>("SELECT Fk_cuenta_banco_empresa FROM Empresas WHERE Codigo = @codigo_empresa", new { codigo_empresa });
+                if (resp.Fk_cuenta_banco_empresa is not null)
+                    resp.Fk_cc_contrapartida = await dapper.QueryFirstOrDefaultAsync<string>("SELECT Fk_cuenta_contable FROM Cuentas_banco_empresa WHERE Codigo = @codigo", new { codigo = resp.Fk_cuenta_banco_empresa });
             }
 
             return Ok(resp);
