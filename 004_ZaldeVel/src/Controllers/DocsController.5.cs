@@ -92,6 +92,8 @@ namespace ZaldeVel.Controllers
                     case TipoDoc.AlbCompra:
                         return Ok(DMDocs.AlbCompra.DesAnularRestante(usuario, req.Serie, req.Numero, req.Linea));
 
+                    case TipoDoc.ContVenta:
+                        return Ok(DMDocs.ContVenta.DesAnularRestante(usuario, req.Serie, req.Numero, req.Linea));
                     case TipoDoc.PedVenta:
                         return Ok(DMDocs.PedVenta.DesAnularRestante(usuario, req.Serie, req.Numero, req.Linea));
                     case TipoDoc.AlbVenta:
