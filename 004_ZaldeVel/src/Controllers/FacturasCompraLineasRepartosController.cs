@@ -107,7 +107,7 @@ namespace ZaldeVel.Controllers
                 sqlCmd.AppendLine(GetSqlFiltro(filtro, parametros));
                 // The paging order must stay the same across requests, or rows shift between
                 // pages; OFFSET/FETCH requires an ORDER BY.
-                sqlCmd.AppendLine("   ORDER BY REGS.Fecha_recepcion DESC, REGS.Serie DESC, REGS.Numero DESC");
+                sqlCmd.AppendLine("   ORDER BY REGS.Fecha_recepcion DESC, REGS.Serie DESC, REGS.Numero DESC, REGS.Id DESC");
                 // nPage is 1-based: page 1 skips 0 rows, page 3 with pageSize 20 skips 40. Both
                 // values are ushort, so the text pasted in can only be digits.
                 sqlCmd.AppendLine($"  OFFSET({nPage} - 1) * {pageSize} ROWS");
