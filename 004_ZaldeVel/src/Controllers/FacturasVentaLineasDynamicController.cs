@@ -42,7 +42,7 @@ namespace ZaldeVel.Controllers
 
             // The options are applied to the projected query, so filters and ordering refer to DTO
             // property names and are translated to SQL through the projection.
-            var queryResults = options.ApplyTo(query);
+            var queryResults = query;
 
             return Ok(queryResults);
         }
