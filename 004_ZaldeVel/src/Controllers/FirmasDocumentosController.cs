@@ -31,6 +31,12 @@ namespace ZaldeVel.Controllers
                 return BadRequest("IdUsuario requerido");
             }
 
+            var idUsuarioActual = User.Identity?.Name;
+            if (!string.Equals(req.IdUsuario, idUsuarioActual, StringComparison.OrdinalIgnoreCase))
+            {
+                return Forbid();
+            }
+
             if (req.Documentos == null || req.Documentos.Count == 0)
             {
                 return BadRequest("Lista de documentos vacía");
