@@ -345,8 +345,11 @@ namespace ZaldeVel.Controllers
                 return BadRequest();
             }
 
-            var accion = await _context.Incidencia.FirstOrDefaultAsync(e => e.Id == id)
-                       ?? new Incidencia(); // Si no existe, crea uno nuevo
+            var accion = await _context.Incidencia.FirstOrDefaultAsync(e => e.Id == id);
+            if (accion == null)
+            {
+                return NotFound();
+            }
 
             // Mapear solo los campos editables
             accion.Nota_interna = accion_in.Nota_interna;
