@@ -207,7 +207,7 @@ namespace ZaldeVel.Controllers
 			where E_S_N='S' AND SerieTipoDoc<>'CPRE'  AND SerieTipoDoc  IN {SeriesTipoDocComprasVentasOpCosechas} {{1}}
 			GROUP BY Articulo, Almacen, Lote,fk_centro, No_inventariable
 			) C
-			ON B.Articulo =C.Articulo AND B.Centro=C.Centro AND B.Almacen=C.Almacen AND B.Lote=C.Lote
+			ON ISNULL(A.Articulo,B.Articulo)=C.Articulo AND ISNULL(A.Centro,B.Centro)=C.Centro AND ISNULL(A.Almacen,B.Almacen)=C.Almacen AND ISNULL(A.Lote,B.Lote)=C.Lote
 			FULL JOIN
 			(
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(Almacen, '') AS Almacen, ISNULL(Lote, '') AS Lote, ISNULL(fk_centro, 0) AS Centro, SUM(ISNULL(Cantidad, 0)) AS Cantidad_entradas_otros, -SUM(ISNULL(Importe_base, 0)) AS Importe_entradas_otros, MIN(Fecha_hora) AS Fecha_hora, ISNULL(No_inventariable, 0) AS No_inventariable
@@ -215,7 +215,7 @@ namespace ZaldeVel.Controllers
 			where E_S_N='E'  AND SerieTipoDoc<>'CPRE' AND SerieTipoDoc NOT IN {SeriesTipoDocComprasVentasOpCosechas} {{1}}
 			GROUP BY Articulo, Almacen, Lote,fk_centro, No_inventariable, No_inventariable
 			) D
-			ON C.Articulo=D.Articulo AND C.Centro=D.Centro AND C.Almacen=D.Almacen AND C.Lote=D.Lote
+			ON ISNULL(A.Articulo,ISNULL(B.Articulo,C.Articulo))=D.Articulo AND ISNULL(A.Centro,ISNULL(B.Centro,C.Centro))=D.Centro AND ISNULL(A.Almacen,ISNULL(B.Almacen,C.Almacen))=D.Almacen AND ISNULL(A.Lote,ISNULL(B.Lote,C.Lote))=D.Lote
 			FULL JOIN
 			(
 			SELECT        ISNULL(Articulo, 0) AS Articulo, ISNULL(Almacen, '') AS Almacen, ISNULL(Lote, '') AS Lote, ISNULL(fk_centro, 0) AS Centro,- SUM(ISNULL(Cantidad, 0)) AS Cantidad_salidas_otros, SUM(ISNULL(Importe_base, 0)) AS Importe_salidas_otros,MIN(Fecha_hora) AS Fecha_hora, ISNULL(No_inventariable, 0) AS No_inventariable
@@ -223,7 +223,7 @@ namespace ZaldeVel.Controllers
 			where E_S_N='S'  AND SerieTipoDoc<>'CPRE'  AND SerieTipoDoc NOT IN {SeriesTipoDocComprasVentasOpCosechas} {{1}}
 			GROUP BY Articulo, Almacen, Lote,fk_centro, No_inventariable
 			) E
-			ON D.Articulo =E.Articulo AND D.Centro=E.Centro AND D.Almacen=E.Almacen AND D.Lote=E.Lote
+			ON ISNULL(A.Articulo,ISNULL(B.Articulo,ISNULL(C.Articulo,D.Articulo)))=E.Articulo AND ISNULL(A.Centro,ISNULL(B.Centro,ISNULL(C.Centro,D.Centro)))=E.Centro AND ISNULL(A.Almacen,ISNULL(B.Almacen,ISNULL(C.Almacen,D.Almacen)))=E.Almacen AND ISNULL(A.Lote,ISNULL(B.Lote,ISNULL(C.Lote,D.Lote)))=E.Lote
 			) T
 			LEFT OUTER join Almacenes ALM on ALM.Codigo = T.Almacen
 			LEFT OUTER join Centros CEN on CEN.Codigo = T.Centro
