@@ -214,6 +214,7 @@ namespace ZaldeVel.Controllers
 
                             lin.PrecioFinal = ai.PmpLoteFinal;
                             lin.ImporteFinal = lin.PrecioFinal * lin.CantidadFinal;
+                            lin.ImporteAjustes = lin.PrecioFinal * lin.CantidadAjustes;
                         }
 
                     }
