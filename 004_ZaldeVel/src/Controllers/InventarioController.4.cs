@@ -159,8 +159,8 @@ namespace ZaldeVel.Controllers
             }
             else
             {
-                var fd = fechaDesde;
-                if (fechaDesde != SqlDateTime.MinValue)
+                var fd = fechaDesde == DateTime.MinValue ? SqlDateTime.MinValue.Value : fechaDesde;
+                if (fechaDesde != DateTime.MinValue && fechaDesde != SqlDateTime.MinValue.Value)
                 {
                     fd = fechaDesde.AddDays(-1).ToDateTimeHoraMaxima();
                 }
