@@ -65,7 +65,7 @@ namespace ZaldeVel.Controllers
                     {
                         case InventarioSeleccionMovimientosEnum.PeriodoConMovimientos:
                         case InventarioSeleccionMovimientosEnum.PeriodoSinMovimientos:
-                            listaMovsArticulosEnPeriodo = listaInventarioLineaDetailDto.GroupBy(g => new { g.CodigoArticulo, g.Fk_centro }).Select(s => new MovsPorArt { CodigoArticulo = s.Key.CodigoArticulo, Fk_centro = s.Key.Fk_centro, MovsEnPeriodo = true }).ToList();
+                            listaMovsArticulosEnPeriodo = listaInventarioLineaDetailDto.GroupBy(g => new { g.CodigoArticulo, g.Fk_centro }).Select(s => new MovsPorArt { CodigoArticulo = s.Key.CodigoArticulo, Fk_centro = s.Key.Fk_centro, MovsEnPeriodo = s.Any(x => x.CantidadEntradas != 0 || x.CantidadEntradasOtros != 0 || x.CantidadSalidas != 0 || x.CantidadSalidasOtros != 0) }).ToList();
                             break;
                         case InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen:
                         case InventarioSeleccionMovimientosEnum.Ambos:
@@ -94,7 +94,7 @@ namespace ZaldeVel.Controllers
                                             continue;
                                         else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.PeriodoSinMovimientos && artMovs.MovsEnPeriodo == true) //Muestro los registros sin movs en el periodo       
                                             continue;
-                                        else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen && artMovs.MovsEnPeriodo == false) //Muestro solo lo que hay en almacén para el artículo                                
+                                        else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen && !newLine.Any(x => x.CantidadFinal != 0)) //Muestro solo lo que hay en almacén para el artículo                                
                                             continue;
                                         else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.Ambos && artMovs.MovsEnPeriodo == true)
                                             continue;
@@ -223,7 +223,7 @@ namespace ZaldeVel.Controllers
                     {
                         case InventarioSeleccionMovimientosEnum.PeriodoConMovimientos:
                         case InventarioSeleccionMovimientosEnum.PeriodoSinMovimientos:
-                            listaMovsArticulosEnPeriodo = listaInventarioLineaDto.GroupBy(g => new { g.CodigoArticulo, g.Fk_centro }).Select(s => new MovsPorArt { CodigoArticulo = s.Key.CodigoArticulo, Fk_centro = s.Key.Fk_centro, MovsEnPeriodo = true }).ToList();
+                            listaMovsArticulosEnPeriodo = listaInventarioLineaDto.GroupBy(g => new { g.CodigoArticulo, g.Fk_centro }).Select(s => new MovsPorArt { CodigoArticulo = s.Key.CodigoArticulo, Fk_centro = s.Key.Fk_centro, MovsEnPeriodo = s.Any(x => x.CantidadEntradas != 0 || x.CantidadEntradasOtros != 0 || x.CantidadSalidas != 0 || x.CantidadSalidasOtros != 0) }).ToList();
                             break;
                         case InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen:
                         case InventarioSeleccionMovimientosEnum.Ambos:
@@ -252,7 +252,7 @@ namespace ZaldeVel.Controllers
                                         continue;
                                     else if ( filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.PeriodoSinMovimientos && artMovs.MovsEnPeriodo == true) //Muestro los registros sin movs en el periodo       
                                         continue;
-                                    else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen && artMovs.MovsEnPeriodo == false) //Muestro solo lo que hay en almacén para el artículo                                
+                                    else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.SoloLoQueHayEnAlmacen && !newLine.Any(x => x.CantidadFinal != 0)) //Muestro solo lo que hay en almacén para el artículo                                
                                         continue;
                                     else if (filtro.SeleccionMovimientos == InventarioSeleccionMovimientosEnum.Ambos && artMovs.MovsEnPeriodo == true)
                                         continue;
