@@ -44,8 +44,8 @@ namespace ZaldeVel.Controllers
                         ON L.Fk_persona = P.Codigo
                         {(getDocumentos == 1 ? "LEFT OUTER JOIN Firmas_documentos F ON F.SerieTipoDoc='LIQ' and F.Firmafy_nombre IS NOT NULL AND F.Serie=L.Serie AND F.Numero=L.Numero" : "")}
                         WHERE 1=1
-                        {(cond.FechaInicio != null ? " AND CAST(L.Fecha as date)>='" + cond.FechaInicio.ToDateTime().ToString("dd-MM-yyyy") + "'" : "")}
-                        {(cond.FechaFin != null ? " AND CAST(L.Fecha as date)<='" + cond.FechaFin.ToDateTime().ToString("dd-MM-yyyy") + "'" : "")}
+                        {(cond.FechaInicio != null ? " AND CAST(L.Fecha as date)>='" + cond.FechaInicio.ToDateTime().ToString("yyyyMMdd") + "'" : "")}
+                        {(cond.FechaFin != null ? " AND CAST(L.Fecha as date)<='" + cond.FechaFin.ToDateTime().ToString("yyyyMMdd") + "'" : "")}
                         {(cond.ListSeries.Any() ? " AND L.Serie IN @ListSeries" : "")}
                         {(cond.NumeroDesde != null ? $" AND L.Numero>={cond.NumeroDesde}" : "")}
                         {(cond.NumeroHasta != null ? $" AND L.Numero<={cond.NumeroHasta}" : "")}
