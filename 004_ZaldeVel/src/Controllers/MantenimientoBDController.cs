@@ -245,13 +245,18 @@ ALTER DATABASE [{nombre}] SET RECOVERY SIMPLE;";
 
             try
             {
+                var baseBackups = Path.GetFullPath(_backupPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                var rutaBackup = Path.GetFullPath(Path.Combine(baseBackups, req.RutaBackup));
+                if (!rutaBackup.StartsWith(baseBackups + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                    return Ok(Error("RutaBackup fuera del directorio de backups"));
+
                 // Usar Kill sesiones previas para permitir Restore
                 CerrarConexiones(nombre);
 
                 // Mover ficheros lógicos del backup a la nueva ruta
                 var mdfNuevo = Path.Combine(_bdPath, nombre + ".mdf");
                 var ldfNuevo = Path.Combine(_bdPath, nombre + "_log.ldf");
-                var sql = $"RESTORE DATABASE [{nombre}] FROM DISK = N'{req.RutaBackup.Replace("'", "''")}' WITH FILE = 1, MOVE N'Agrocoop' TO N'{mdfNuevo}', MOVE N'Agrocoop_Log' TO N'{ldfNuevo}', NOUNLOAD, REPLACE";
+                var sql = $"RESTORE DATABASE [{nombre}] FROM DISK = N'{rutaBackup.Replace("'", "''")}' WITH FILE = 1, MOVE N'Agrocoop' TO N'{mdfNuevo}', MOVE N'Agrocoop_Log' TO N'{ldfNuevo}', NOUNLOAD, REPLACE";
                 EjecutarSqlMaster(sql);
                 return Ok(new MantenimientoBDResultDto { Estado = true });
             }
