@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System.Text.Json;
 using System.Security.Claims;
+using System.Data;
 using AutoMapper;
 namespace ZaldeVel.Controllers
 {
@@ -100,7 +101,7 @@ namespace ZaldeVel.Controllers
                 dto.Id = Guid.NewGuid();
             }
 
-            var tx = await _context.Database.BeginTransactionAsync();
+            var tx = await _context.Database.BeginTransactionAsync(IsolationLevel.Serializable);
 
             try
             {
