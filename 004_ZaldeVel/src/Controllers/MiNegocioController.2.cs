@@ -121,9 +121,9 @@ namespace ZaldeVel.Controllers
         {
             try
             {
-                // This is the same aggregation as the previous endpoint, but it maps into
-                // PaisEnvArticuloImportesCantidadPrecioMedio.
-                string queryFinal = $@"SELECT F.PaisEnv, F.Codigo_cliente as Codigo_persona, F.NombreCompleto as Nombre_persona, F.Pais
+                // This is the same aggregation as the previous endpoint without the customer split,
+                // and it maps into PaisEnvArticuloImportesCantidadPrecioMedio.
+                string queryFinal = $@"SELECT F.PaisEnv
                             , F.Fk_Articulo as Articulo, F.Desc_articulo_original as Nombre_articulo, SUM(F.Cantidad) as Cantidad, SUM(Importe_base) as Importe
                             , CASE WHEN SUM(F.cantidad)<>0 THEN SUM(Importe_base)/SUM(F.Cantidad) ELSE 0 END as Precio_medio
                             FROM AlbaranesVentaLineas F
@@ -134,7 +134,7 @@ namespace ZaldeVel.Controllers
                             {(!string.IsNullOrWhiteSpace(filtro.Articulo) ? " AND F.Fk_Articulo=@Articulo" : "")}
                             {(!string.IsNullOrWhiteSpace(filtro.Persona) ? " AND F.Codigo_cliente=@Persona" : "")}
                             {(!string.IsNullOrWhiteSpace(filtro.Cuenta_contable) ? " AND F.Fk_cuenta_contable=@Cuenta_contable" : "")}
-                             group by F.PaisEnv, F.codigo_cliente, F.NombreCompleto, F.Pais, F.Fk_Articulo, F.Desc_articulo_original";
+                             group by F.PaisEnv, F.Fk_Articulo, F.Desc_articulo_original";
                 var registros = await dapperConn.QueryAsync<PaisEnvArticuloImportesCantidadPrecioMedio>(queryFinal,
                     new
                     {
