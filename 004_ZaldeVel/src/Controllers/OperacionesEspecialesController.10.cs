@@ -476,7 +476,9 @@ namespace ZaldeVel.Controllers
                                 DELETE FROM Dav;
                                 DELETE FROM Emcs;
                                 DELETE FROM Etiquetas_palets;
+                                DELETE FROM Palets_lineas;
                                 DELETE FROM Palets;
+                                DELETE FROM Ofertas_lineas;
                                 DELETE FROM Ofertas;
                                 DELETE FROM FT_articulos;
                                 DELETE FROM Patron;
