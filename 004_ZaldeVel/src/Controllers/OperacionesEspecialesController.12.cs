@@ -77,9 +77,9 @@ namespace ZaldeVel.Controllers
                 //CODIGOS DO
                 if (cond.ListDo != null && cond.ListDo.Count > 0)
                 {
-                    sql = sql + " AND V_AlbLiqLin.Do_1 IN " + Funciones.GetAggregateListSql(cond.ListDo, true);
-                    sql = sql + " AND V_AlbLiqLin.Do_2 IN " + Funciones.GetAggregateListSql(cond.ListDo, true);
-                    sql = sql + " AND V_AlbLiqLin.Do_3 IN " + Funciones.GetAggregateListSql(cond.ListDo, true);
+                    sql = sql + " AND (V_AlbLiqLin.Do_1 IN " + Funciones.GetAggregateListSql(cond.ListDo, true);
+                    sql = sql + " OR V_AlbLiqLin.Do_2 IN " + Funciones.GetAggregateListSql(cond.ListDo, true);
+                    sql = sql + " OR V_AlbLiqLin.Do_3 IN " + Funciones.GetAggregateListSql(cond.ListDo, true) + ")";
                 }
 
                 //CODIGOS CLIENTES
@@ -299,9 +299,9 @@ namespace ZaldeVel.Controllers
                 if (cond.ListDo != null && cond.ListDo.Count > 0)
                 {
                     string doLista = Funciones.GetAggregateListSql(cond.ListDo, true);
-                    sql = sql + " AND V_AlbLiqLinTotal.Do_1 IN " + doLista;
-                    sql = sql + " AND V_AlbLiqLinTotal.Do_2 IN " + doLista;
-                    sql = sql + " AND V_AlbLiqLinTotal.Do_3 IN " + doLista;
+                    sql = sql + " AND (V_AlbLiqLinTotal.Do_1 IN " + doLista;
+                    sql = sql + " OR V_AlbLiqLinTotal.Do_2 IN " + doLista;
+                    sql = sql + " OR V_AlbLiqLinTotal.Do_3 IN " + doLista + ")";
                 }
 
                 //CODIGOS CLIENTES
