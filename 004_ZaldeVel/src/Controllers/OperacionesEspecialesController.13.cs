@@ -131,6 +131,11 @@ namespace ZaldeVel.Controllers
 
                 bool yaExisteComponenteNuevo = _context.Escandallo_linea
                     .Any(x => x.Fk_escandallo_cabecera == idCab
+                           && x.Id != idLinea
+                           && x.Fk_articulo_inferior == cond.NewComponente)
+                    || _context.Escandallo_linea.Local
+                    .Any(x => x.Fk_escandallo_cabecera == idCab
+                           && x.Id != idLinea
                            && x.Fk_articulo_inferior == cond.NewComponente);
 
                 if (yaExisteComponenteNuevo)
