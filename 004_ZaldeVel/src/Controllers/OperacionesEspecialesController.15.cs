@@ -262,8 +262,8 @@ namespace ZaldeVel.Controllers
                     necesidadesProductosLinea.Meses_cobertura = 0;
 
                 //Obtenemos el número de semanas
-                var weeksDes = (necesidadesProductosLinea.Cantidad_virtual_futura / (necesidadesProductosLinea.Consumo / mesesConsumo)) * (52 / 12);
-                // 52 / 12 in the line above is integer division and equals 4, not 4.33. This line
+                var weeksDes = (necesidadesProductosLinea.Cantidad_virtual_futura / (necesidadesProductosLinea.Consumo / mesesConsumo)) * (52.0 / 12);
+                // 52.0 / 12 in the line above gives about 4.33 weeks per month. This line
                 // gives weeks from daily forecast times 7. If the forecast is null, this value is
                 // null and the comparison below is false.
                 var weeksDaesPrev = (necesidadesProductosLinea.Cantidad_virtual_futura / necesidadesProductosLinea.Cantidad_previsto_diario) * 7;
