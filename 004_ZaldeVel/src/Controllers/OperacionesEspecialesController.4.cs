@@ -154,7 +154,7 @@ namespace ZaldeVel.Controllers
                 foreach (Liquidaciones doc in colDocs)
                 {
                     // miramos que no existan repetidas
-                    var liq = await dapperConn.QueryFirstOrDefaultAsync<Liquidaciones>($"SELECT TOP 1 * FROM {dto.BBDDest}.dbo.Liquidaciones WHERE Id='{doc.Id}'", null, transaction, 120);
+                    var liq = await dapperConn.QueryFirstOrDefaultAsync<Liquidaciones>($"SELECT TOP 1 * FROM {dto.BBDDest}.dbo.Liquidaciones WHERE Id={doc.Id}+1000000000", null, transaction, 120);
                     if (liq != null)
                     {
                         resp.AddError($"La liquidación {doc.Serie}-{doc.Numero} ya existe en la otra empresa y no se realizó mediante este proceso. Revisé y compare las liquidaciones de ambas empresas.");
@@ -294,22 +294,22 @@ NOT IN (SELECT Lin.Serie + '-' + CAST(Lin.Numero AS Varchar) + '/' + CAST(Lin.Li
                 resp.AddInfo($"Se han insertado {nAlbs} Liquidaciones en la empresa destino.");
 
                 // actualizamos la cuenta del proveedor
-                var sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_cuenta_banco_empresa=(SELECT TOP 1 Fk_banco_habitual_proveedor FROM {dto.BBDDest}.dbo.Personas AS P WHERE P.Codigo=Cab.Fk_persona) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere}";
+                var sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_cuenta_banco_empresa=(SELECT TOP 1 Fk_banco_habitual_proveedor FROM {dto.BBDDest}.dbo.Personas AS P WHERE P.Codigo=Cab.Fk_persona) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere} AND Cab.Id>={IDENT_PLUS}";
                 int nModif = await dapperConn.ExecuteAsync(sql1, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nModif} cuentas empresa de las liquidaciones en la empresa destino.");
 
                 // actualizamos la cuenta bancaria del cliente si existe
-                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_cuenta_banco_cliente=(select TOP 1 Codigo from {dto.BBDDest}.dbo.personas_cuentas WHERE Codigo_persona=Cab.Fk_persona AND Predeterminada=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere}";
+                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_cuenta_banco_cliente=(select TOP 1 Codigo from {dto.BBDDest}.dbo.personas_cuentas WHERE Codigo_persona=Cab.Fk_persona AND Predeterminada=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere} AND Cab.Id>={IDENT_PLUS}";
                 nModif = await dapperConn.ExecuteAsync(sql1, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nModif} cuentas banco cliente de las liquidaciones en la empresa destino.");
 
                 // actualizamos la dirección fiscal
-                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_direccion_fiscal=(select TOP 1 Codigo from {dto.BBDDest}.dbo.Personas_direcciones WHERE Codigo_persona=Cab.Fk_persona AND Fiscal_habitual=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere}";
+                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_direccion_fiscal=(select TOP 1 Codigo from {dto.BBDDest}.dbo.Personas_direcciones WHERE Codigo_persona=Cab.Fk_persona AND Fiscal_habitual=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere} AND Cab.Id>={IDENT_PLUS}";
                 nModif = await dapperConn.ExecuteAsync(sql1, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nModif} direcciones fiscales de las liquidaciones en la empresa destino.");
 
                 // actualizamoa dirección envió
-                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_direccion_envio=(select TOP 1 Codigo from {dto.BBDDest}.dbo.Personas_direcciones WHERE Codigo_persona=Cab.Fk_persona AND Envio_habitual=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere}";
+                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Fk_direccion_envio=(select TOP 1 Codigo from {dto.BBDDest}.dbo.Personas_direcciones WHERE Codigo_persona=Cab.Fk_persona AND Envio_habitual=1) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere} AND Cab.Id>={IDENT_PLUS}";
                 nModif = await dapperConn.ExecuteAsync(sql1, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nModif} direcciones de envío de las liquidaciones en la empresa destino.");
 
@@ -319,7 +319,7 @@ NOT IN (SELECT Lin.Serie + '-' + CAST(Lin.Numero AS Varchar) + '/' + CAST(Lin.Li
                 resp.AddInfo($"Se han insertado {nLins} líneas de liquidaciones en la empresa destino.");
 
                 // actualizamos la cuenta contable si no existe la del artículo
-                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones_lineas SET Fk_cuenta_contable=(SELECT TOP 1 Fk_cuenta_compras FROM {dto.BBDDest}.dbo.Articulos WHERE Codigo=Lin.Fk_articulo){sqlFromDesti}";
+                sql1 = $@"UPDATE {dto.BBDDest}.dbo.Liquidaciones_lineas SET Fk_cuenta_contable=(SELECT TOP 1 Fk_cuenta_compras FROM {dto.BBDDest}.dbo.Articulos WHERE Codigo=Lin.Fk_articulo){sqlFromDesti} AND Cab.Id>={IDENT_PLUS}";
                 nModif = await dapperConn.ExecuteAsync(sql1, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nModif} cuentas contables de las líneas de liquidaciones en la empresa destino.");
 
@@ -334,12 +334,12 @@ NOT IN (SELECT Lin.Serie + '-' + CAST(Lin.Numero AS Varchar) + '/' + CAST(Lin.Li
                 resp.AddInfo($"Se han insertado {nLinsParam} parámetros de líneas de liquidaciones en la empresa destino.");
 
                 // insertamos los ivas, retenciones y parámetros
-                sql = $"INSERT INTO {dto.BBDDest}.dbo.Liquidaciones_ivas ({campsIvas}){Environment.NewLine}SELECT DISTINCT {campsIvas.Replace("Iva.Fk_liquidacion,", $"Iva.Fk_liquidacion+{IDENT_PLUS},")}{sqlFromOrigen}";
+                sql = $"INSERT INTO {dto.BBDDest}.dbo.Liquidaciones_ivas ({campsIvas}){Environment.NewLine}SELECT DISTINCT {campsIvas.Replace("Iva.Fk_liquidacion,", $"Iva.Fk_liquidacion+{IDENT_PLUS},")}{sqlFromOrigen} AND Iva.Fk_liquidacion IS NOT NULL";
                 var nIvas = await dapperConn.ExecuteAsync(sql, null, transaction, 120);
                 resp.AddInfo($"Se han insertado {nIvas} registros de liquidaciones ivas en la empresa destino.");
 
-                // Withholdings use the same NULL filter. Taxes above have none, so every joined
-                // row feeds them through DISTINCT.
+                // Withholdings use the same NULL filter. Taxes above have one too, so only joined
+                // rows that carry a tax feed them through DISTINCT.
                 sql = $"INSERT INTO {dto.BBDDest}.dbo.Liquidaciones_retenciones ({campsRet}){Environment.NewLine}SELECT DISTINCT {campsRet.Replace("Ret.Fk_liquidacion,", $"Ret.Fk_liquidacion+{IDENT_PLUS},")}{sqlFromOrigen} AND Ret.Id is not null";
                 var nRets = await dapperConn.ExecuteAsync(sql, null, transaction, 120);
                 resp.AddInfo($"Se han insertado {nRets} registros de liquidaciones retenciones en la empresa destino.");
@@ -403,7 +403,7 @@ NOT IN (SELECT Lin.Serie + '-' + CAST(Lin.Numero AS Varchar) + '/' + CAST(Lin.Li
                 resp.AddInfo($"Se han actualizado {nActu} albaranes de cosecha en la empresa origen.");
 
                 // ponemos la marca a las liquidaciones copiadas en la empresa destino
-                sqlActu = $"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Id_gen_otra_empresa='LIQ-'+Cab.Serie+'/'+CAST(Cab.Numero AS varchar) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere}";
+                sqlActu = $"UPDATE {dto.BBDDest}.dbo.Liquidaciones SET Id_gen_otra_empresa='LIQ-'+Cab.Serie+'/'+CAST(Cab.Numero AS varchar) FROM {dto.BBDDest}.dbo.Liquidaciones AS Cab {sqlWhere} AND Cab.Id>={IDENT_PLUS}";
                 nActu = await dapperConn.ExecuteAsync(sqlActu, null, transaction, 120);
                 resp.AddInfo($"Se han actualizado {nActu} liquidaciones en la empresa destino.");
 
