@@ -246,7 +246,7 @@ namespace ZaldeVel.Controllers
                 {
                     sql += " AND Articulo=@Articulo AND TRIM(Lote)=@Lote";
                     parametros.Add("Articulo", item.Articulo ?? string.Empty);
-                    parametros.Add("Lote", item.Lote.Trim());
+                    parametros.Add("Lote", (item.Lote ?? string.Empty).Trim());
                 }
 
                 // The closing operation is filtered only when one is given. Without it, the
