@@ -208,6 +208,8 @@ namespace ZaldeVel.Controllers
 				// series or number are dropped without error.
 				var validos = (docs ?? new List<Dto_SerieTipoDocSerieNumero>())
 					.Where(d => !string.IsNullOrWhiteSpace(d.SerieTipoDoc) && !string.IsNullOrWhiteSpace(d.Serie) && d.Numero != null)
+					.GroupBy(d => new { d.SerieTipoDoc, d.Serie, d.Numero })
+					.Select(g => g.First())
 					.ToList();
 
 				// With nothing valid to look up, an empty result is returned and no query runs.
