@@ -117,7 +117,15 @@ namespace ZaldeVel.Controllers
 
                     if (exists)
                     {
-                        _context.Ped_venta_previo.Entry(docToCompare).State = EntityState.Modified;
+                        _context.Ped_venta_previo.Update(docToCompare);
+                        foreach (var linea in docToCompare.Ped_venta_previo_lineas)
+                        {
+                            var lineaEntry = _context.Entry(linea);
+                            if (lineaEntry.GetDatabaseValues() == null)
+                            {
+                                lineaEntry.State = EntityState.Added;
+                            }
+                        }
                         _context.SaveChanges();
                     }
                     else
@@ -171,8 +179,12 @@ namespace ZaldeVel.Controllers
 
         [ProducesResponseType(200)]
         [ProducesResponseType(400)]
-        public async Task<ActionResult<IEnumerable<PedVentaPrevSelteVelApp>>> GetAppSeltevel(int tipo, [FromQuery] string codigo)
+        public async Task<ActionResult<IEnumerable<PedVentaPrevSelteVelApp>>> GetAppSeltevel(int tipo, [FromQuery] string? codigo)
         {
+            if (codigo == null)
+            {
+                return await GetAppSeltevel(tipo);
+            }
             TipoCliente t = (TipoCliente)tipo;
             IEnumerable<Ped_venta_previo> pedidos;
 
@@ -202,7 +214,7 @@ namespace ZaldeVel.Controllers
             return Ok(dto);
 
         }
-        [HttpGet("AppSeltevel/{tipo}")]
+        [NonAction]
         public async Task<ActionResult<IEnumerable<PedVentaPrevSelteVelApp>>> GetAppSeltevel(int tipo)
         {
             if (tipo != 0)
