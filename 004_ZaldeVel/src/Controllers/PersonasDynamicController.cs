@@ -103,9 +103,9 @@ namespace ZaldeVel.Controllers
 
             foreach (Delta<PersonasDto> itemChange in personas)
             {
-                // The key values are read from the DTO instance using Personas PropertyInfo
-                // objects.
-                var item = _context.Personas.Find(props.Select(e => e.GetValue(itemChange.GetInstance())).ToArray());
+                // The key values are read from the DTO instance through the PersonasDto properties
+                // that share the names of the Personas key properties.
+                var item = _context.Personas.Find(props.Select(e => typeof(PersonasDto).GetProperty(e.Name).GetValue(itemChange.GetInstance())).ToArray());
             }
 
             return Ok();
