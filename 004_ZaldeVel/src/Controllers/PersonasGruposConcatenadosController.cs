@@ -59,23 +59,24 @@ namespace ZaldeVel.Controllers
         /// </summary>
         private IEnumerable<PersonasGruposConcatenadosDto> PersonasGruposConcatenados_GET_ALL(string codigoDesde = null!, string codigoHasta = null!)
         {
-            // There is one output row per Personas_agrupaciones row, so a person in three groups
-            // appears three times with identical lists. STUFF strips the leading comma, so groups
+            // Rows are grouped by person, so a person in three groups
+            // appears once with the full lists. STUFF strips the leading comma, so groups
             // 2 and 5 give "[2],[5]". FOR XML PATH escapes characters such as & and <.
             string stringSQL = $@"SELECT t0.Codigo_persona
                                  , STUFF((
                                    SELECT  ',[' + cast(t1.Codigo_grupo as nvarchar) + ']'
                                      FROM Personas_agrupaciones t1
                                     WHERE t1.Codigo_persona = t0.Codigo_persona
-                                    ORDER BY t1.Codigo_persona
+                                    ORDER BY t1.Codigo_grupo
                                       FOR XML PATH('')), 1, LEN(','), '') AS GruposPersona
 		                              , STUFF((
                                    SELECT  ',[' + cast(PG.Descripcion as nvarchar) + ']'
                                      FROM Personas_agrupaciones t1 LEFT OUTER JOIN Personas_grupos PG ON t1.Codigo_grupo=PG.Codigo
                                     WHERE t1.Codigo_persona = t0.Codigo_persona
-                                    ORDER BY t1.Codigo_persona
+                                    ORDER BY t1.Codigo_grupo
                                       FOR XML PATH('')), 1, LEN(','), '') AS NombresGruposPersona
-                              FROM Personas_agrupaciones t0";
+                              FROM Personas_agrupaciones t0
+                             GROUP BY t0.Codigo_persona";
 
             var gruposConcantenados = dapperConn.Query<PersonasGruposConcatenadosDto>(stringSQL).ToList();
             return gruposConcantenados;
