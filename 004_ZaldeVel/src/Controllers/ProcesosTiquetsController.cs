@@ -105,9 +105,11 @@ namespace ZaldeVel.Controllers
 
                 var entitat = _mapper.Map<Procesos_tiquets>(entity);
 
-                // Update marks every mapped column as modified, so creation audit fields the
-                // client leaves out are written as whatever the mapping gives them.
+                // Update marks every mapped column as modified; the creation audit fields are
+                // then excluded so their stored values are kept.
                 _context.Update(entitat);
+                _context.Entry(entitat).Property("Usuario_creacion").IsModified = false;
+                _context.Entry(entitat).Property("Fecha_creacion").IsModified = false;
 
                 await _context.SaveChangesAsync();
 
