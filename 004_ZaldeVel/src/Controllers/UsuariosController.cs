@@ -97,7 +97,7 @@ public class UsuariosController : Controller
             }
             else
             {
-                return BadRequest(ex);
+                return BadRequest(ex.Message);
             }
         }
         return CreatedAtAction("GetUsuario", new { id = usuario.Id_usuario }, usuario);
@@ -218,13 +218,15 @@ public class UsuariosController : Controller
         var appUsu = await _context.App_Usuarios.FirstOrDefaultAsync(au => au.Id_usuario == id && au.Aplicacion == NomAplicacio);
         if (appUsu != null)
         { // Actualizamos el registro de App_Usuarios correspondiente a Agrocoop
+            var appUsuDto = user.App_Usuarios?.FirstOrDefault(au => au.Id_App_Usuario == appUsu.Id_App_Usuario);
+            if (appUsuDto != null) _context.Entry(appUsu).CurrentValues.SetValues(appUsuDto);
             appUsu.Administrador = usuario.Administrador;
             appUsu.Supervisor = usuario.Supervisor;
             appUsu.Usuario_visita = usuario.Usuario_visita;
         }
         if (user.App_Usuarios?.Any() ?? false)
         {
-            _context.App_Usuarios.UpdateRange(user.App_Usuarios);
+            _context.App_Usuarios.UpdateRange(user.App_Usuarios.Where(au => au.Id_App_Usuario != appUsu?.Id_App_Usuario));
         }
 
         try
