@@ -101,7 +101,7 @@ namespace ZaldeVel.Controllers
                 DynamicParameters parametros = new DynamicParameters();
                 StringBuilder sbSQL = new StringBuilder();
                 sbSQL.AppendLine("WITH Paged AS (");
-                sbSQL.AppendLine("   SELECT REGS.Id");
+                sbSQL.AppendLine("   SELECT REGS.Id, ROW_NUMBER() OVER (ORDER BY CAB.Fk_serie, CAB.Numero, REGS.Numero_linea) AS Orden");
                 sbSQL.AppendLine("   FROM Copages_lineas AS REGS");
                 // This join matches the count query, so the page count agrees with the number of
                 // rows the pages return.
@@ -118,6 +118,7 @@ namespace ZaldeVel.Controllers
                 sbSQL.AppendLine("FROM V_CopagesLineas AS REGS");
                 // The join uses only the line Id, so each selected line yields its view row.
                 sbSQL.AppendLine("INNER JOIN Paged AS P ON REGS.Id = P.Id"); // regenerando de nuevo la vista
+                sbSQL.AppendLine("ORDER BY P.Orden");
 
                 IEnumerable<V_CopagesLineasDto>? ll = await dapperConn.QueryAsync<V_CopagesLineasDto>(sbSQL.ToString(), parametros, commandTimeout: 180);
                 return Ok(ll);
