@@ -125,10 +125,9 @@ namespace ZaldeVel.Controllers
                     sb.AppendLine("SELECT *");
                     sb.AppendLine("FROM V_LotesCentroAlmacen");
                     sb.AppendLine(GetSqlFiltro(filtro, param));
-                    // OFFSET/FETCH needs an ORDER BY. Rows sharing Fecha_lote and Fk_articulo have
-                    // no fixed order between them, so they can move across page boundaries between
-                    // calls.
-                    sb.AppendLine("ORDER BY Fecha_lote DESC, Fk_articulo");
+                    // OFFSET/FETCH needs an ORDER BY. Id breaks ties between rows sharing
+                    // Fecha_lote and Fk_articulo, so rows keep their page between calls.
+                    sb.AppendLine("ORDER BY Fecha_lote DESC, Fk_articulo, Id");
                     // nPage is 1-based: page 1 skips 0 rows, page 3 with pageSize 20 skips 40.
                     // nPage 0 makes a negative offset, which SQL Server rejects, so the catch
                     // returns a Problem.
