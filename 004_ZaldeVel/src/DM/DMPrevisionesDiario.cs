@@ -52,9 +52,9 @@ namespace ZaldeVel.DM
             // parameter.
             if (!string.IsNullOrWhiteSpace(f.Id_filtro)) Añadir(cmd, "@idFiltro", f.Id_filtro.Trim());
             if (f.Fk_version.HasValue) Añadir(cmd, "@idVersion", f.Fk_version.Value);
-            // Only the distribution-code query uses @tipoReparto. In that grouping Fk_tipo_reparto
-            // must be set, or the statement refers to a parameter that was never declared.
-            if (f.Fk_tipo_reparto.HasValue) Añadir(cmd, "@tipoReparto", f.Fk_tipo_reparto.Value);
+            // Only the distribution-code query uses @tipoReparto. Without Fk_tipo_reparto it is
+            // bound as NULL, so no distribution matches and each line keeps its total.
+            Añadir(cmd, "@tipoReparto", f.Fk_tipo_reparto.HasValue ? (object)f.Fk_tipo_reparto.Value : DBNull.Value);
         }
 
         private static void Añadir(IDbCommand cmd, string nombre, object valor)
