@@ -422,7 +422,7 @@ namespace ZaldeVel.DM
 
                 // Only 200 counts as success. On 200 the deserialized Data is stored and returned
                 // as is. If the body didn't deserialize, Data is null and VeriFactuAddRegistroSII
-                // will fail inside its own catch.
+                // throws, so the catch below records the error instead.
                 if (veriFactuResponse.StatusCode == HttpStatusCode.OK)
                 {
                     RegistrarVerifactuSuccessResponseDto good = veriFactuResponse.Data;
@@ -644,9 +644,9 @@ namespace ZaldeVel.DM
         private void VeriFactuAddRegistroSII(string usuario, DateTime dataRegistre, DocDto Doc, RegistrarVerifactuSuccessResponseDto resp)
         {
             // The header UPDATE and the Registro_SII insert commit together or not at all. On any
-            // exception both are rolled back and the exception is swallowed, so the caller still
-            // gets its response object with no sign that it wasn't recorded.
+            // exception both are rolled back and the exception is passed on to the caller.
             var dbContextTransaction = _context.Database.BeginTransaction();
+            Registro_SII reg = null;
             try
             {
                 short Respuesta_SII;
@@ -706,7 +706,7 @@ namespace ZaldeVel.DM
 
                 // Tipo_Factura is "FS" only for simplified invoices; every other type is logged as
                 // "FV", in line with the UPDATE target table.
-                Registro_SII reg = new Registro_SII()
+                reg = new Registro_SII()
                 {
                     Id = Guid.NewGuid(),
                     Usuario = usuario,
@@ -732,6 +732,8 @@ namespace ZaldeVel.DM
             catch
             {
                 dbContextTransaction.Rollback();
+                if (reg != null) _context.Entry(reg).State = EntityState.Detached;
+                throw;
             }
         }
         #endregion Viejos verifactu
@@ -742,8 +744,7 @@ namespace ZaldeVel.DM
         /// <summary>
         /// Overwrites Ultimo_numero with the given value; it does not increment it or check it
         /// against the stored value. An unknown series code or a type with no counter table does
-        /// nothing. All exceptions, including save failures, are swallowed, so the caller can't
-        /// tell whether the counter moved.
+        /// nothing. Exceptions, including save failures, are passed on to the caller.
         /// </summary>
         public void Series_ActualizaUltimoNumero(TipoSerie tipoSerie, string serie, long ultimoNumero)
         {
@@ -883,6 +884,7 @@ namespace ZaldeVel.DM
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
