@@ -40,7 +40,7 @@ namespace ZaldeVel.DM
         public ArticuloDocDto GetArticulo(string codigo)
         {
             // A null or empty code is filtered out by GetArticulos, so this returns null for it.
-            return GetArticulos(new[] { codigo }).TryGetValue(codigo, out var a) ? a : null;
+            return codigo != null && GetArticulos(new[] { codigo }).TryGetValue(codigo, out var a) ? a : null;
         }
 
         public IDictionary<string, ArticuloDocDto> GetArticulos(IReadOnlyCollection<string> codigos)
@@ -82,7 +82,7 @@ namespace ZaldeVel.DM
         {
             // A code with no entry, including null or empty, gets a new empty list instead of
             // null.
-            return GetImpuestosArticulos(new[] { codigo })
+            return codigo != null && GetImpuestosArticulos(new[] { codigo })
                 .TryGetValue(codigo, out var l) ? l : new List<ArticuloImpuestoDocDto>();
         }
 
