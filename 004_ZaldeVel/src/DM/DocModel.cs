@@ -209,9 +209,9 @@ namespace ZaldeVel.DM
             dto.Total_cobrar_pagar = ImporteFormaPago != null ? ImporteFormaPago.Value : doc.Total_cobrar_pagar;
             dto.Fk_forma_pago = Fk_forma_pago != null ? Fk_forma_pago.Value : doc.Forma_pago;
             dto.FormaPagoEty = _mapper.Map<Formas_de_pagoDto>(_context.Formas_de_pago.AsNoTracking().FirstOrDefault(x => x.Codigo == dto.Fk_forma_pago));
-            // Reads FormaPagoEty.Fk_cuenta_empresa, so the payment method code must match a stored
-            // record.
-            dto.CuentaBancoEmpresaEty = _mapper.Map<Cuentas_banco_empresaDto>(_context.Cuentas_banco_empresa.AsNoTracking().FirstOrDefault(x => x.Codigo == dto.FormaPagoEty.Fk_cuenta_empresa));
+            // Reads FormaPagoEty.Fk_cuenta_empresa; left empty when the payment method code matches
+            // no stored record.
+            dto.CuentaBancoEmpresaEty = dto.FormaPagoEty == null ? null : _mapper.Map<Cuentas_banco_empresaDto>(_context.Cuentas_banco_empresa.AsNoTracking().FirstOrDefault(x => x.Codigo == dto.FormaPagoEty.Fk_cuenta_empresa));
             dto.SerieTipoDoc = SerieTipoDoc;
             dto.Serie_documento = doc.Serie;
             dto.Numero_documento = doc.Numero;
