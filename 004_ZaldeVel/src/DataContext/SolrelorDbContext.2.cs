@@ -89,7 +89,7 @@ namespace ZaldeVel.DataContext
             var parametros = GetParametrosAsNoTracking();
             var cen = Centros.FirstOrDefault(x => x.Codigo == linea.Centro);
             var Mostrar_solo_curent_almacen_habitual_ar_curent_centro = cen?.Fifo_almacen_habitual.ToBool();
-            var Almacen_curent = Articulo.Articulos_centros.FirstOrDefault(x => x.Fk_centro == cen.Codigo) != null ? Articulo.Articulos_centros.FirstOrDefault(x => x.Fk_centro == cen.Codigo).Fk_almacen_habitual : Articulo.Fk_almacen_entradas;
+            var Almacen_curent = cen != null && Articulo.Articulos_centros.FirstOrDefault(x => x.Fk_centro == cen.Codigo) != null ? Articulo.Articulos_centros.FirstOrDefault(x => x.Fk_centro == cen.Codigo).Fk_almacen_habitual : Articulo.Fk_almacen_entradas;
             if (Seleccion_lotes == 1)
             {
                 if (Opciones_fifo == null)
@@ -111,7 +111,7 @@ namespace ZaldeVel.DataContext
                                 if (Almacen != null && buscarLotesEnum == BuscarLotesEnum.enOpImLlIm && Almacen.No_fifo_ops.ToBool()) continue;
                                 if (Almacen != null && buscarLotesEnum == BuscarLotesEnum.enHojasCarga && Almacen.No_fifo_hojas_carga.ToBool()) continue;
 
-                                if (Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Almacen_curent != fila["Almacen"].ToString()) continue;
+                                if (Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && !string.IsNullOrWhiteSpace(Almacen_curent) && Almacen_curent != fila["Almacen"].ToString()) continue;
 
                                 if (fila["Cantidad"].ToDecimal() >= Cantidad_restante)
                                 {
@@ -153,7 +153,7 @@ namespace ZaldeVel.DataContext
                                     var Almacen = Almacenes.FirstOrDefault(x => x.Codigo == fila["Almacen"].ToString());
                                     if (Almacen.No_fifo_ops.ToBool()) continue;
                                 }
-                                if (Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Almacen_curent != fila["Almacen"].ToString()) continue;
+                                if (Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && Mostrar_solo_curent_almacen_habitual_ar_curent_centro == true && !string.IsNullOrWhiteSpace(Almacen_curent) && Almacen_curent != fila["Almacen"].ToString()) continue;
 
                                 if (fila["Cantidad"].ToDecimal() > 0)
                                 {
