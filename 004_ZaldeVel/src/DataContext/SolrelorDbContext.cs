@@ -123,7 +123,7 @@ namespace ZaldeVel.DataContext
                 SET Bloqueo_temporal = 1,
                     Fecha_bloqueo_temporal = GETDATE(),
                     Usuario_bloqueo_temporal = @usuario
-                OUTPUT inserted.Codigo
+                OUTPUT inserted.Codigo AS Value
                 WHERE Codigo IN ({inList})
                   AND ISNULL(Bloqueo_temporal, 0) = 0";
 
@@ -352,9 +352,9 @@ namespace ZaldeVel.DataContext
                     continue;
                 }
 
-                // When the centre requires the usual location, only lots in the article's entry
-                // location are considered.
-                if (almacenHabitualFifo && articulo.Fk_almacen_entradas != item.Almacen)
+                // When the centre requires the usual location and the article has an entry
+                // location, only lots in that location are considered.
+                if (almacenHabitualFifo && !string.IsNullOrWhiteSpace(articulo.Fk_almacen_entradas) && articulo.Fk_almacen_entradas != item.Almacen)
                 {
                     //Si nos pide la opción de fifo con almacén habitual y la busqueda es para
                     //una línea de material de un artículo con algún almacen de entradas asignado
