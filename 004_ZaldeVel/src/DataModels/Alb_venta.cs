@@ -388,12 +388,12 @@ public class Alb_venta
     public string? Matricula_remolque { get; set; }
 
     /// <summary>
-    /// Codigo_cliente is nullable, yet the navigation is declared non-null; a note without a client
-    /// loads this as null despite the declaration.
+    /// Codigo_cliente is nullable, and so is the navigation; a note without a client
+    /// loads this as null.
     /// </summary>
     [ForeignKey("Codigo_cliente")]
     [InverseProperty("Alb_ventaCodigo_clienteNavigation")]
-    public virtual Personas Codigo_clienteNavigation { get; set; } = null!;
+    public virtual Personas? Codigo_clienteNavigation { get; set; }
 
     /// <summary>
     /// Three address links point at the same table, so each needs its own InverseProperty name to
