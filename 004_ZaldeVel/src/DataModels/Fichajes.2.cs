@@ -29,9 +29,8 @@ namespace ZaldeVel.DataModels
         {
             get
             {
-                // Only the exit is checked. An exit with no entry makes the cast below throw
-                // InvalidOperationException.
-                if (this.Fecha_salida == null)
+                // Both the exit and the entry are checked before the cast below.
+                if (this.Fecha_salida == null || this.Fecha_entrada == null)
                 {
                     return "";
                 }
