@@ -8,7 +8,7 @@ namespace ZaldeVel.DataModels;
 /// Country row keyed by the ISO numeric code. Each collection below holds rows from another table
 /// that point back to this country.
 /// </summary>
-public class Paises
+public partial class Paises
 {
     /// <summary>
     /// (PK)
