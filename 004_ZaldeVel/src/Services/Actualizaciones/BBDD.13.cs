@@ -327,14 +327,20 @@ namespace ZaldeVel.Services.Actualizaciones
             s = "ALTER TABLE dbo.Liquidaciones DROP CONSTRAINT Fk_Liquidaciones_centros";
             db.ExecuteStoreCommand(s);
 
+            // The line column is added nullable, filled from its header, and then made NOT NULL
+            // before the header column is dropped.
+            s = "ALTER TABLE Liquidaciones_lineas ADD Fk_centro int NULL";
+            db.ExecuteStoreCommand(s);
+
+            s = "UPDATE l SET l.Fk_centro = c.Fk_centro FROM dbo.Liquidaciones_lineas l INNER JOIN dbo.Liquidaciones c ON c.Id = l.Fk_liquidacion";
+            db.ExecuteStoreCommand(s);
+
+            s = "ALTER TABLE Liquidaciones_lineas ALTER COLUMN Fk_centro int NOT NULL";
+            db.ExecuteStoreCommand(s);
+
             // Both the default and the foreign key on Fk_centro must already be gone at this
             // point, or SQL Server refuses to drop the column.
             s = "ALTER TABLE Liquidaciones DROP COLUMN Fk_centro";
-            db.ExecuteStoreCommand(s);
-
-            // Adding a NOT NULL column with no default succeeds only while Liquidaciones_lineas
-            // has no rows; with existing rows this statement fails.
-            s = "ALTER TABLE Liquidaciones_lineas ADD Fk_centro int NOT NULL";
             db.ExecuteStoreCommand(s);
 
             s = @"ALTER TABLE dbo.Liquidaciones_lineas ADD CONSTRAINT
