@@ -483,14 +483,14 @@ public partial class BBDD
         string sql;
         // Actualizar albaranes con el rendimiento industrial
         sql = @"update solsavik set Rendimiento_industrial =
-            (select cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) as Rendimiento from alb_liq_lin_param p
+            (select top 1 cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) as Rendimiento from alb_liq_lin_param p
             inner join alb_liq_lin l
             on p.Serie = l.Serie and p.Numero = l.Numero and p.Linea = l.Linea
             where p.Serie = Serie_albaran and p.Numero = Numero_albaran and p.Parametro = 1020)";
         db.ExecuteStoreCommand(sql);
         // Actualizar albaranes con el rendimiento
         sql = @"update solsavik set Rendimiento =
-            (select cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) as Rendimiento from alb_liq_lin_param p
+            (select top 1 cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) as Rendimiento from alb_liq_lin_param p
             inner join alb_liq_lin l
             on p.Serie = l.Serie and p.Numero = l.Numero and p.Linea = l.Linea
             where p.Serie = Serie_albaran and p.Numero = Numero_albaran and p.Parametro = 1000)";
@@ -502,11 +502,11 @@ public partial class BBDD
     {
         string sql;
         // Actualizar rendimiento industrial albaranes de los subalmacenes
-        sql = @"update solsavik set Rendimiento_industrial =
-            (select cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) from alb_liq_lin_param p
+        sql = @"update solsavik set Rendimiento_industrial = isnull(
+            (select top 1 cast(replace(isnull(p.Valor,0), ',', '.') as decimal(7,4)) from alb_liq_lin_param p
             inner join alb_liq_lin l
             on p.Serie = l.Serie and p.Numero = l.Numero and p.Linea = l.Linea
-            where p.Serie = Serie_albaran and p.Numero = Numero_albaran and p.Parametro = 1021)";
+            where p.Serie = Serie_albaran and p.Numero = Numero_albaran and p.Parametro = 1021), Rendimiento_industrial)";
         db.ExecuteStoreCommand(sql);
     }
 
