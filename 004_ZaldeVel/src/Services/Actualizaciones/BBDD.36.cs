@@ -11,7 +11,7 @@ namespace ZaldeVel.Services.Actualizaciones
         /// TABLE fails if the table already exists, so a rerun on an upgraded database throws on
         /// the first batch. The tables referenced by the foreign keys (Personas, Articulos, Ivas,
         /// Impuestos, Centros, Divisas, Formas_de_pago, Formas_envio, Portes, Asientos_canales,
-        /// Centros_analiticos, Personas_direcciones, Series_pedidos_compra) must already exist, or
+        /// Centros_analiticos, Personas_direcciones) must already exist, or
         /// the batch that references them fails.
         /// </summary>
         [FechaActualizacion("08/12/2016")]
@@ -109,9 +109,6 @@ namespace ZaldeVel.Services.Actualizaciones
             ALTER TABLE [dbo].[Contratos_venta]  WITH CHECK ADD  CONSTRAINT [FK_Contratos_venta_Representante2] FOREIGN KEY([Representante2])
             REFERENCES [dbo].[Personas] ([Codigo]) ;
             ALTER TABLE [dbo].[Contratos_venta] CHECK CONSTRAINT [FK_Contratos_venta_Representante2];
-            ALTER TABLE [dbo].[Contratos_venta]  WITH CHECK ADD  CONSTRAINT [FK_Contratos_venta_Series_Contratos_venta] FOREIGN KEY([Serie])
-            REFERENCES [dbo].[Series_pedidos_compra] ([Serie]) ;
-            ALTER TABLE [dbo].[Contratos_venta] CHECK CONSTRAINT [FK_Contratos_venta_Series_Contratos_venta];
             ALTER TABLE [dbo].[Contratos_venta]  WITH CHECK ADD  CONSTRAINT [FK_Contratos_venta_Transportista] FOREIGN KEY([Codigo_transportista])
             REFERENCES [dbo].[Personas] ([Codigo]) ;
             ALTER TABLE [dbo].[Contratos_venta] CHECK CONSTRAINT [FK_Contratos_venta_Transportista];";
@@ -314,8 +311,8 @@ namespace ZaldeVel.Services.Actualizaciones
             // transaction, and a retry then fails on those CREATE TABLE statements.
             db.ExecuteStoreCommand(Sql);
 
-            // The number series table has no foreign keys and nothing created here references it,
-            // so it can go last. Ultimo_numero and Cerrada are nullable, so readers must handle
+            // The number series table has no foreign keys of its own; the header's key on Serie
+            // is added right after it is created. Ultimo_numero and Cerrada are nullable, so readers must handle
             // NULL for a series that has never been used.
             Sql = @"CREATE TABLE [dbo].[Series_contratos_venta](
 	        [Serie] [nvarchar](4) NOT NULL,
@@ -326,7 +323,10 @@ namespace ZaldeVel.Services.Actualizaciones
             (
 	            [Serie] ASC
             )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
-            ) ON [PRIMARY]";
+            ) ON [PRIMARY];
+            ALTER TABLE [dbo].[Contratos_venta]  WITH CHECK ADD  CONSTRAINT [FK_Contratos_venta_Series_Contratos_venta] FOREIGN KEY([Serie])
+            REFERENCES [dbo].[Series_contratos_venta] ([Serie]) ;
+            ALTER TABLE [dbo].[Contratos_venta] CHECK CONSTRAINT [FK_Contratos_venta_Series_Contratos_venta];";
 
             // Last batch. Once it succeeds, all seven tables exist with their constraints.
             db.ExecuteStoreCommand(Sql);
