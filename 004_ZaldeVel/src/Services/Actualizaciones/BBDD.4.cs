@@ -9,45 +9,45 @@ public partial class BBDD
     {
         // decimal(15,6) holds 9 integer digits and 6 decimals, so amounts go up to
         // 999,999,999.999999.
-        var sSql = "ALTER TABLE Liquidaciones ADD Importe_pagar decimal(15,6) NOT NULL";
+        var sSql = "ALTER TABLE Liquidaciones ADD Importe_pagar decimal(15,6) NOT NULL CONSTRAINT [DF_Liquidaciones_Importe_pagar] DEFAULT ((0))";
         
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE Liquidaciones ADD Importe_iva decimal(15,6) NOT NULL";
+        sSql = "ALTER TABLE Liquidaciones ADD Importe_iva decimal(15,6) NOT NULL CONSTRAINT [DF_Liquidaciones_Importe_iva] DEFAULT ((0))";
 
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE Liquidaciones ADD Importe_irpf decimal(15,6) NOT NULL";
+        sSql = "ALTER TABLE Liquidaciones ADD Importe_irpf decimal(15,6) NOT NULL CONSTRAINT [DF_Liquidaciones_Importe_irpf] DEFAULT ((0))";
 
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE Pagos_cuenta ADD Importe_iva decimal(15,6) NOT NULL";
+        sSql = "ALTER TABLE Pagos_cuenta ADD Importe_iva decimal(15,6) NOT NULL CONSTRAINT [DF_Pagos_cuenta_Importe_iva] DEFAULT ((0))";
 
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE Pagos_cuenta ADD Importe_pagar decimal(15,6) NOT NULL";
+        sSql = "ALTER TABLE Pagos_cuenta ADD Importe_pagar decimal(15,6) NOT NULL CONSTRAINT [DF_Pagos_cuenta_Importe_pagar] DEFAULT ((0))";
 
         db.ExecuteStoreCommand(sSql);
 
-        // The defaults are attached after the columns exist and only apply to later inserts that
-        // leave these columns out.
-        sSql = "ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_pagar]  DEFAULT ((0)) FOR [Importe_pagar]";
+        // The defaults are created together with the columns, so existing rows get 0; these
+        // steps only add a default that is still missing.
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Liquidaciones_Importe_pagar]', N'D') IS NULL ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_pagar]  DEFAULT ((0)) FOR [Importe_pagar]";
         
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_iva]  DEFAULT ((0)) FOR [Importe_iva]";
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Liquidaciones_Importe_iva]', N'D') IS NULL ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_iva]  DEFAULT ((0)) FOR [Importe_iva]";
         
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_irpf]  DEFAULT ((0)) FOR [Importe_irpf]";
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Liquidaciones_Importe_irpf]', N'D') IS NULL ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_irpf]  DEFAULT ((0)) FOR [Importe_irpf]";
         
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Pagos_cuenta] ADD  CONSTRAINT [DF_Pagos_cuenta_Importe_iva]  DEFAULT ((0)) FOR [Importe_iva]";
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Pagos_cuenta_Importe_iva]', N'D') IS NULL ALTER TABLE [dbo].[Pagos_cuenta] ADD  CONSTRAINT [DF_Pagos_cuenta_Importe_iva]  DEFAULT ((0)) FOR [Importe_iva]";
         
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Pagos_cuenta] ADD  CONSTRAINT [DF_Pagos_cuenta_Importe_pagar]  DEFAULT ((0)) FOR [Importe_pagar]";
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Pagos_cuenta_Importe_pagar]', N'D') IS NULL ALTER TABLE [dbo].[Pagos_cuenta] ADD  CONSTRAINT [DF_Pagos_cuenta_Importe_pagar]  DEFAULT ((0)) FOR [Importe_pagar]";
         
         db.ExecuteStoreCommand(sSql);
     }
@@ -55,11 +55,11 @@ public partial class BBDD
     [FechaActualizacion("18/01/2013")]
     public void Actualizacion_2013_01_18_1()
     {
-        var sSql = "ALTER TABLE Liquidaciones ADD Importe_base decimal(15,6) NOT NULL";
+        var sSql = "ALTER TABLE Liquidaciones ADD Importe_base decimal(15,6) NOT NULL CONSTRAINT [DF_Liquidaciones_Importe_base] DEFAULT ((0))";
 
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_base]  DEFAULT ((0)) FOR [Importe_base]";
+        sSql = "IF OBJECT_ID(N'[dbo].[DF_Liquidaciones_Importe_base]', N'D') IS NULL ALTER TABLE [dbo].[Liquidaciones] ADD  CONSTRAINT [DF_Liquidaciones_Importe_base]  DEFAULT ((0)) FOR [Importe_base]";
 
         db.ExecuteStoreCommand(sSql);
     }
@@ -102,7 +102,7 @@ public partial class BBDD
 
         db.ExecuteStoreCommand(sSql);
 
-        sSql = "ALTER TABLE [dbo].[Alb_liq_lin]  WITH CHECK ADD  CONSTRAINT [FK_Campañas_repartos] FOREIGN KEY([Fk_codigo_reparto])\r\n                    REFERENCES [dbo].[Asientos_codigos_reparto] ([Codigo])";
+        sSql = "ALTER TABLE [dbo].[Campañas]  WITH CHECK ADD  CONSTRAINT [FK_Campañas_repartos] FOREIGN KEY([Fk_codigo_reparto])\r\n                    REFERENCES [dbo].[Asientos_codigos_reparto] ([Codigo])";
 
         db.ExecuteStoreCommand(sSql);
     }
@@ -155,7 +155,7 @@ public partial class BBDD
 
         // Visits use an int identity key, so SQL Server generates Id and inserts must not supply
         // it.
-        sSql = "CREATE TABLE [dbo].[Representante_visita](\r\n\t            [Id] [int] IDENTITY(1,1) NOT NULL,\r\n\t            [Fecha] [date] NOT NULL,\r\n\t            [Fk_representante] [int] NOT NULL,\r\n\t            [Fk_cliente] [int] NOT NULL,\r\n             CONSTRAINT [PK_Representante_visita] PRIMARY KEY CLUSTERED \r\n            (\r\n\t            [Id] ASC\r\n            )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]\r\n            ) ON [PRIMARY]";
+        sSql = "CREATE TABLE [dbo].[Representante_visita](\r\n\t            [Id] [int] IDENTITY(1,1) NOT NULL,\r\n\t            [Fecha] [date] NOT NULL,\r\n\t            [Fk_representante] [nvarchar](15) NOT NULL,\r\n\t            [Fk_cliente] [nvarchar](15) NOT NULL,\r\n             CONSTRAINT [PK_Representante_visita] PRIMARY KEY CLUSTERED \r\n            (\r\n\t            [Id] ASC\r\n            )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]\r\n            ) ON [PRIMARY]";
 
         db.ExecuteStoreCommand(sSql);
 
@@ -447,7 +447,7 @@ public partial class BBDD
     public void Actualizacion_2013_04_08_1()
     {
         // Fk_persona is required, while Fk_representante is optional.
-        var sSql = "CREATE TABLE [dbo].[Ped_venta_previo](\r\n\t[Id] [uniqueidentifier] NOT NULL,\r\n\t[Fecha_hora] [datetime] NOT NULL,\r\n\t[Fk_persona] nvarchar(15) NOT NULL,\r\n\t[Fk_representante] [int] NULL,\r\n\t[Observaciones] [nvarchar](200) NULL,\r\n CONSTRAINT [PK_Ped_venta_previo] PRIMARY KEY CLUSTERED \r\n([Id] ASC)WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]\r\n) ON [PRIMARY]";
+        var sSql = "CREATE TABLE [dbo].[Ped_venta_previo](\r\n\t[Id] [uniqueidentifier] NOT NULL,\r\n\t[Fecha_hora] [datetime] NOT NULL,\r\n\t[Fk_persona] nvarchar(15) NOT NULL,\r\n\t[Fk_representante] nvarchar(15) NULL,\r\n\t[Observaciones] [nvarchar](200) NULL,\r\n CONSTRAINT [PK_Ped_venta_previo] PRIMARY KEY CLUSTERED \r\n([Id] ASC)WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]\r\n) ON [PRIMARY]";
 
         db.ExecuteStoreCommand(sSql);
 
