@@ -109,9 +109,10 @@ namespace ZaldeVel.Services.Actualizaciones
             db.ExecuteStoreCommand(sql);
 
 
-            // Alb_liq_lin is re-linked last because a foreign key on (Finca, Parcela) needs the
-            // primary key on (Id_finca, Id_parcela) that the first batch created. Only the Fincas
-            // key cascades, so deleting or renumbering a Fincas row carries through to its plots.
+            // Fincas_cultivos and Alb_liq_lin are re-linked last because their foreign keys on the
+            // plot pair need the primary key on (Id_finca, Id_parcela) that the first batch
+            // created. The Fincas key cascades, so deleting or renumbering a Fincas row carries
+            // through to its plots; deleting a plot also deletes its crops.
             sql = "ALTER TABLE dbo.Fincas_parcelas ADD CONSTRAINT\r\n" +
             "	FK_Fincas_parcelas_Articulos FOREIGN KEY\r\n" +
             "	(\r\n" +
@@ -177,6 +178,19 @@ namespace ZaldeVel.Services.Actualizaciones
             "	) ON UPDATE  NO ACTION \r\n" +
             "	 ON DELETE  NO ACTION \r\n" +
             "	\r\n" +
+            "	\r\n" +
+            "    ;" +
+            "    ALTER TABLE dbo.Fincas_cultivos ADD CONSTRAINT\r\n" +
+            "	FK_Cultivos_Fincas_parcelas FOREIGN KEY\r\n" +
+            "	(\r\n" +
+            "	Id_finca,\r\n" +
+            "	Id_parcela\r\n" +
+            "	) REFERENCES dbo.Fincas_parcelas\r\n" +
+            "	(\r\n" +
+            "	Id_finca,\r\n" +
+            "	Id_parcela\r\n" +
+            "	) ON UPDATE  NO ACTION \r\n" +
+            "	 ON DELETE  CASCADE \r\n" +
             "	\r\n" +
             "    ;" +
             "    ALTER TABLE dbo.Alb_liq_lin ADD CONSTRAINT\r\n" +
