@@ -534,7 +534,7 @@ namespace ZaldeVel.Services.Actualizaciones
                                 )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
                                 ) ON [PRIMARY];
 
-                                ALTER TABLE [dbo].[Precios_campañas]  WITH CHECK ADD  CONSTRAINT [FK_Precios_autoconsumo_Campañas] FOREIGN KEY([Fk_campaña])
+                                ALTER TABLE [dbo].[Precios_autoconsumo]  WITH CHECK ADD  CONSTRAINT [FK_Precios_autoconsumo_Campañas] FOREIGN KEY([Fk_campaña])
                                 REFERENCES [dbo].[Campañas] ([Codigo]);
 
                                 CREATE TABLE [dbo].[Precios_autoconsumo_lineas](
