@@ -189,7 +189,7 @@ namespace ZaldeVel.Services.Actualizaciones
         {
             String sql = @"ALTER TABLE dbo.Cuentas_banco_Empresa ADD Fecha_cierre Datetime NULL";
             db.ExecuteStoreCommand(sql);
-            // Num_ref_local is nvarchar(11). The unique constraint on 02/01/2020 applies to this
+            // Num_ref_local is nvarchar(11). The unique index on 02/01/2020 applies to this
             // column.
             sql = @"ALTER TABLE dbo.Emcs ADD Num_ref_local nvarchar(11) NULL";
             db.ExecuteStoreCommand(sql);
@@ -203,16 +203,16 @@ namespace ZaldeVel.Services.Actualizaciones
         [FechaActualizacion("02/01/2020")]
         public void Actualizacion_2020_01_02()
         {
-            // A SQL Server UNIQUE constraint treats NULL as a value, so at most one Emcs row may
-            // have a NULL Num_ref_local. If two rows already have NULL, this statement fails, and
-            // afterwards a second row with NULL is rejected. IGNORE_DUP_KEY = OFF makes duplicate
-            // inserts fail outright rather than being skipped.
-            String sql = @"ALTER TABLE dbo.Emcs ADD CONSTRAINT
-                                    IX_Emcs UNIQUE NONCLUSTERED
+            // The filtered unique index leaves out rows with a NULL Num_ref_local, so any number
+            // of Emcs rows may lack a reference while non-NULL values must be unique.
+            // IGNORE_DUP_KEY = OFF makes duplicate inserts fail outright rather than being skipped.
+            String sql = @"CREATE UNIQUE NONCLUSTERED INDEX
+                                    IX_Emcs ON dbo.Emcs
                                     (
                                     Num_ref_local
 
-                                    ) WITH(STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]";
+                                    ) WHERE Num_ref_local IS NOT NULL
+                                    WITH(STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]";
             db.ExecuteStoreCommand(sql);
         }
         [FechaActualizacion("03/01/2020")]
