@@ -202,9 +202,9 @@ namespace ZaldeVel.Services.Actualizaciones
         {
             db.ExecuteStoreCommand(@"ALTER TABLE dbo.Mensajes_edi ADD Id_mensaje bigint NULL");
             // Every row that existed before the previous statement now holds NULL in Id_mensaje. A
-            // SQL Server unique index treats NULLs as equal, so this index can only be built while
-            // at most one row has a NULL Id_mensaje.
-            db.ExecuteStoreCommand(@"CREATE UNIQUE NONCLUSTERED INDEX IX_Mensajes_edi ON dbo.Mensajes_edi ( Id_mensaje) WITH(STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]");
+            // SQL Server unique index treats NULLs as equal, so this index only covers rows whose
+            // Id_mensaje is not NULL.
+            db.ExecuteStoreCommand(@"CREATE UNIQUE NONCLUSTERED INDEX IX_Mensajes_edi ON dbo.Mensajes_edi ( Id_mensaje) WHERE Id_mensaje IS NOT NULL WITH(STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]");
         }
         [FechaActualizacion("05/03/2020")]
         public void Actualizacion_2020_03_05()
