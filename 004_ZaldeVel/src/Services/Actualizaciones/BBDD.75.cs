@@ -484,7 +484,7 @@ namespace ZaldeVel.Services.Actualizaciones
         [FechaActualizacion("24/11/2022")]
         public void Actualizacion_2022_11_24()
         {
-            this.db.ExecuteStoreCommand("UPDATE Articulos SET Porcent_desviacion_prod_inferior =Porcent_desviacion_prod WHERE Porcent_desviacion_prod_inferior IS NOT NULL");
+            this.db.ExecuteStoreCommand("UPDATE Articulos SET Porcent_desviacion_prod_inferior =Porcent_desviacion_prod WHERE Porcent_desviacion_prod_inferior IS NULL");
         }
 
         [FechaActualizacion("25/11/2022")]
