@@ -214,7 +214,7 @@ namespace ZalteLix.Controllers
         {
             // For example, skip 100 and batch 50 return rows 101 to 150. A skip past the last row
             // yields 200 with an empty list.
-            var Articulos = await _context.Articulos.Skip(skip).Take(batch).ToListAsync();
+            var Articulos = await _context.Articulos.OrderBy(e => e.Codigo).Skip(skip).Take(batch).ToListAsync();
             if (Articulos == null)
             {
                 return NotFound();
