@@ -54,7 +54,7 @@ namespace ZalteLix.Controllers
             {
                 //https://stackoverflow.com/questions/11740541/get-number-of-pages-using-sqldatareader-and-paged-results
                 StringBuilder query = new StringBuilder();
-                query.AppendLine("SELECT COUNT (*) as cuenta FROM Contratos_venta REGS");
+                query.AppendLine("SELECT COUNT (DISTINCT REGS.Id) as cuenta FROM Contratos_venta REGS");
 
 
                 // The join is added under exactly the same test as the article filter in
@@ -105,7 +105,7 @@ namespace ZalteLix.Controllers
                 // Only the keys are paged inside the CTE, and the full rows are joined back
                 // afterwards.
                 query.AppendLine("WITH Paged AS (");
-                query.AppendLine("   SELECT REGS.Serie, REGS.Numero");
+                query.AppendLine("   SELECT DISTINCT REGS.Serie, REGS.Numero");
                 query.AppendLine("   FROM Contratos_venta AS REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
