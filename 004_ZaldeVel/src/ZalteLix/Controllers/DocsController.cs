@@ -582,9 +582,8 @@ namespace ZalteLix.Controllers
                     var factura = DMDocs.PedVenta.ConvertNewAlbVentaToNewFacVenta("", albaranToSave);
                     var factToSave = mapper.Map<DocDto>(factura);
 
-                    // The check runs on the saved copy of the delivery note before the invoice is
-                    // saved.
-                    var checkAlb = DMDocs.AlbVenta.CheckSaveDoc(albaranToSave);
+                    // The check runs on the invoice before it is saved.
+                    var checkAlb = DMDocs.FacVenta.CheckSaveDoc(factToSave);
                     if (checkAlb.Error)
                     {
                         return Ok(checkAlb);
