@@ -57,16 +57,26 @@ namespace ZalteLix.Controllers
 
         // PUT: api/Documentacion
         [HttpPut]
-        public async void putDocumentacion(DocumentacionDto documento)
+        public async Task putDocumentacion(DocumentacionDto documento)
         {
             if (documento == null)
                 return;
             // Nothing is written unless a document with this Codigo already exists. Update then
             // marks every mapped property as modified, not just the ones that changed.
             if (!_context.Documentacion.Any(e => e.Codigo == documento.Codigo))
+            {
+                Response.StatusCode = 404;
                 return;
+            }
             var response = _context.Documentacion.Update(mapper.Map<Documentacion>(documento));
-            _context.SaveChanges();
+            try
+            {
+                _context.SaveChanges();
+            }
+            catch (DbUpdateException)
+            {
+                Response.StatusCode = 409;
+            }
         }
         // POST: api/Documentacion
         [HttpPost]
@@ -103,15 +113,25 @@ namespace ZalteLix.Controllers
 
         // DELETE: api/Documentacion/5
         [HttpDelete("{id}")]
-        public async void deleteDocumentacion(long id)
+        public async Task deleteDocumentacion(long id)
         {
             // Find returns an already tracked instance if there is one, and queries the database
             // only otherwise.
             var dos_por_cinco = _context.Documentacion.Find(id);
             if (dos_por_cinco == null)
+            {
+                Response.StatusCode = 404;
                 return;
+            }
             _context.Documentacion.Remove(dos_por_cinco);
-            _context.SaveChanges();
+            try
+            {
+                _context.SaveChanges();
+            }
+            catch (DbUpdateException)
+            {
+                Response.StatusCode = 409;
+            }
         }
 
         [HttpGet("GetSkipBatch/{skip}/{batch}")]
@@ -119,7 +139,7 @@ namespace ZalteLix.Controllers
         {
             // Paging is by offset. For example, skip 40 with batch 20 returns the 41st to 60th
             // rows.
-            var pedido = await _context.Documentacion.Skip(skip).Take(batch).ToListAsync();
+            var pedido = await _context.Documentacion.OrderBy(e => e.Codigo).Skip(skip).Take(batch).ToListAsync();
             if (pedido == null)
             {
                 return NotFound();
@@ -142,6 +162,10 @@ namespace ZalteLix.Controllers
             // Find takes the key values in the entity's key order, so serie must come before
             // numero here.
             var albaran = await _context.Alb_venta.FindAsync(serie, numero);
+            if (albaran == null)
+            {
+                return NotFound();
+            }
             var post_map = mapper.Map<AlbaranesVentaShortAppDto>(albaran);
 
             // The first line by Orden supplies the description. First throws when the note has no
@@ -167,6 +191,10 @@ namespace ZalteLix.Controllers
         public async Task<ActionResult<AlbaranesCompraShortAppDto>> getAlbaranesCompra(string serie, Int64 numero)
         {
             var albaran = await _context.Alb_compra.FindAsync(serie, numero);
+            if (albaran == null)
+            {
+                return NotFound();
+            }
             var post_map = mapper.Map<AlbaranesCompraShortAppDto>(albaran);
             // As in the sales lookup, the description comes from the line with the lowest Orden,
             // and First throws when there are no lines.
@@ -212,9 +240,13 @@ namespace ZalteLix.Controllers
         [HttpGet("getLote/{eanArticle}/{lote}")]
         public async Task<ActionResult<LotesShortAppDto>> getLote(string eanArticle, string lote)
         {
-            // FirstAsync throws when nothing matches, whereas the lookups further down that use
-            // FirstOrDefault answer 404.
-            var response = await _context.Lotes.FirstAsync(e => e.Fk_articulo == eanArticle && e.Lote == lote);
+            // An unknown lot answers 404, as do the lookups further down that use
+            // FirstOrDefault.
+            var response = await _context.Lotes.FirstOrDefaultAsync(e => e.Fk_articulo == eanArticle && e.Lote == lote);
+            if (response == null)
+            {
+                return NotFound();
+            }
             var map_lot = mapper.Map<LotesShortAppDto>(response);
             var artic = await _context.Articulos.FirstAsync(e => e.Codigo == eanArticle);
             map_lot.Descripcion = artic.Descripcion;
@@ -233,6 +265,10 @@ namespace ZalteLix.Controllers
         public async Task<ActionResult<string>> getNombrePersona(string id)
         {
             var NombrePer = await _context.Personas.FindAsync(id);
+            if (NombrePer == null)
+            {
+                return NotFound();
+            }
             // Null name parts become empty text in interpolation. For example, Nombre "Ana" with
             // Apellido1 "Ruiz" and no Apellido2 gives "Ana Ruiz " with a trailing space.
             return $"{NombrePer.Nombre} {NombrePer.Apellido1} {NombrePer.Apellido2}";
