@@ -79,8 +79,8 @@ namespace ZalteLix.Controllers
                 sb.AppendLine("SELECT REGS.*");
                 sb.AppendLine("FROM FacturasCompraLineas AS REGS");
                 sb.AppendLine(GetSqlFiltro(filtro, parametros));
-                // OFFSET/FETCH requires this ORDER BY. Pages follow series, then invoice number.
-                sb.AppendLine("ORDER BY REGS.Serie, REGS.Numero");
+                // OFFSET/FETCH requires this ORDER BY. Pages follow series, then invoice number, then line Id.
+                sb.AppendLine("ORDER BY REGS.Serie, REGS.Numero, REGS.Id");
                 // nPage is 1-based: page 2 with a page size of 15 skips 15 rows.
                 sb.AppendLine($"OFFSET({nPage} - 1) * {pageSize} ROWS");
                 sb.AppendLine($"FETCH NEXT {pageSize} ROWS ONLY");
