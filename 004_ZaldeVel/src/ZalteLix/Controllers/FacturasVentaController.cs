@@ -54,7 +54,7 @@ public class FacturasVentaController : ControllerBase
         {
             StringBuilder? sql = new StringBuilder();
             DynamicParameters parametros = new DynamicParameters();
-            sql.AppendLine("SELECT COUNT(FV.Id)");
+            sql.AppendLine("SELECT COUNT(DISTINCT FV.Id)");
             sql.AppendLine("FROM Facturas_venta AS FV");
             //filtrams per articles, amb una inner de lineas que no afecta al nombre de registres
            
@@ -91,7 +91,7 @@ public class FacturasVentaController : ControllerBase
             DynamicParameters parametros = new DynamicParameters();
 
 
-            sql.AppendLine("SELECT FV.*");
+            sql.AppendLine("SELECT DISTINCT FV.*");
             sql.AppendLine("FROM FacturasVenta AS FV");
             //filtrams per articles, amb una inner de lineas que no afecta al nombre de registres
 
