@@ -133,7 +133,14 @@ namespace ZalteLix.Controllers
                 // **** UPDATE
                 if (existingMaquina)
                 {
-                    _context.Ped_venta_previo.Entry(mappedDoc).State = EntityState.Modified;
+                    _context.Ped_venta_previo.Update(mappedDoc);
+                    foreach (var lineaDoc in mappedDoc.Ped_venta_previo_lineas)
+                    {
+                        if (_context.Entry(lineaDoc).GetDatabaseValues() == null)
+                        {
+                            _context.Entry(lineaDoc).State = EntityState.Added;
+                        }
+                    }
                     _context.SaveChanges();
                 }
                 else
@@ -406,6 +413,13 @@ namespace ZalteLix.Controllers
                     _context.Ped_venta_previo.Update(l);
                 }
 
+                var passats = mapper.Map<IEnumerable<PedVentaPrevSelteVelApp>>(ped_venta_previo).ToList();
+
+                for (var i = 0; i < passats.Count(); i++)
+                {
+                    passats[i] = await RellenarNombresLineas(passats[i]);
+                }
+
                 try
                 {
                     await _context.SaveChangesAsync();
@@ -413,14 +427,6 @@ namespace ZalteLix.Controllers
                 catch(Exception)
                 {
                     return BadRequest();
-                }
-                
-
-                var passats = mapper.Map<IEnumerable<PedVentaPrevSelteVelApp>>(ped_venta_previo).ToList();
-
-                for (var i = 0; i < passats.Count(); i++)
-                {
-                    passats[i] = await RellenarNombresLineas(passats[i]);
                 }
 
                 return Ok(passats);
