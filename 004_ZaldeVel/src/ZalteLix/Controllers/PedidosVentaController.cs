@@ -113,7 +113,7 @@ public class PedidosVentaController : ControllerBase
             sql.AppendLine(@"FROM PedidosVenta");
             sql.AppendLine(@"WHERE Id IN");
             sql.AppendLine(@"(");
-            sql.AppendLine(@"SELECT Id");
+            sql.AppendLine(@"SELECT Ped_venta.Id");
             sql.AppendLine(@"FROM Ped_venta");
             if (!String.IsNullOrEmpty(filtro.Articulo))
             {
@@ -122,7 +122,7 @@ public class PedidosVentaController : ControllerBase
                 sql.AppendLine("AND Ped_venta.numero = Ped_venta_lineas.numero");
             }
             sql.AppendLine(GetSqlFiltro(filtro, parametros));
-            sql.AppendLine(@"ORDER BY Id");
+            sql.AppendLine(@"ORDER BY Ped_venta.Id");
             sql.AppendLine($"OFFSET({nPage} - 1) * {pageSize} ROWS");
             sql.AppendLine($"FETCH NEXT {pageSize} ROWS ONLY");
             sql.AppendLine(")");
