@@ -290,6 +290,10 @@ namespace ZalteLix.Controllers
         [HttpGet("GetSkipGroup/{skip}/{batch}")]
         public async Task<ActionResult<IEnumerable<PersonasShortAppDto>>> GetSkipGroup(int skip, int batch)
         {
+            if (skip >= _context.Personas.Count())
+            {
+                return Ok(Enumerable.Empty<PersonasShortAppDto>());
+            }
 
             var tOut = await _context.Personas
                 .Skip(skip)
