@@ -50,15 +50,16 @@ namespace ZalteLix.Controllers
                                    SELECT  ',[' + cast(t1.Codigo_grupo as nvarchar) + ']'
                                      FROM Personas_agrupaciones t1
                                     WHERE t1.Codigo_persona = t0.Codigo_persona
-                                    ORDER BY t1.Codigo_persona
+                                    ORDER BY t1.Codigo_grupo
                                       FOR XML PATH('')), 1, LEN(','), '') AS GruposPersona
 		                              , STUFF((
                                    SELECT  ',[' + cast(PG.Descripcion as nvarchar) + ']'
                                      FROM Personas_agrupaciones t1 LEFT OUTER JOIN Personas_grupos PG ON t1.Codigo_grupo=PG.Codigo
                                     WHERE t1.Codigo_persona = t0.Codigo_persona
-                                    ORDER BY t1.Codigo_persona
+                                    ORDER BY t1.Codigo_grupo
                                       FOR XML PATH('')), 1, LEN(','), '') AS NombresGruposPersona
-                              FROM Personas_agrupaciones t0";
+                              FROM Personas_agrupaciones t0
+                             GROUP BY t0.Codigo_persona";
 
             var results = dapperConn.Query<BelteFen.PersonasGruposConcatenados>(sql: query).ToList();
 
