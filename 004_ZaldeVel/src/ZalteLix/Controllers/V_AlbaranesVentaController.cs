@@ -74,7 +74,7 @@ namespace ZalteLix.Controllers
             {
                 StringBuilder query = new StringBuilder();
                 DynamicParameters parametros = new DynamicParameters();
-                query.AppendLine("SELECT COUNT (REGS.Id) as cuenta FROM Alb_venta REGS");
+                query.AppendLine("SELECT COUNT (DISTINCT REGS.Id) as cuenta FROM Alb_venta REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
                     query.AppendLine("INNER JOIN Alb_venta_lineas");
@@ -112,7 +112,7 @@ namespace ZalteLix.Controllers
                 StringBuilder query = new StringBuilder();
                 DynamicParameters parametros = new DynamicParameters();
                 query.AppendLine("WITH Paged AS (");
-                query.AppendLine("   SELECT REGS.Serie, REGS.Numero");
+                query.AppendLine("   SELECT DISTINCT REGS.Serie, REGS.Numero");
                 query.AppendLine("   FROM Alb_venta AS REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
@@ -169,7 +169,7 @@ namespace ZalteLix.Controllers
 
             if (!string.IsNullOrEmpty(filtro.Articulo))
             {
-                q.AppendLine("AND REGS.Fk_articulo=@Articulo");
+                q.AppendLine("AND Alb_venta_lineas.Fk_articulo=@Articulo");
                 parametros.Add("Articulo", filtro.Articulo);
             }
 
