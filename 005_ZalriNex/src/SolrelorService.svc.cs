@@ -43,7 +43,7 @@ namespace ZalriNex
                             " ON Alb_compra_lineas.Id=alb_compra_lineas_lotes.fk_Id_linea where alb_compra_lineas.Fk_articulo='" + articulo_mov + "' " +
                             "AND alb_compra_lineas_lotes.Lote_etiqueta='" + serie_tipo_mov + "'";
 
-                        string_select_movimiento += " order by REPLACE(lote,'BCGA/','') desc";
+                        string_select_movimiento += " order by ISNUMERIC(REPLACE(lote,'" + serie_tipo_mov + "/','')) desc, LEN(REPLACE(lote,'" + serie_tipo_mov + "/','')) desc, REPLACE(lote,'" + serie_tipo_mov + "/','') desc";
                         var tabla = dataManager.TornaDataTableConsulta(string_select_movimiento);
                         if (tabla != null && tabla.Rows.Count > 0 && tabla.Rows[0]["LoteSoloNumero"].ToString().IsNumeric())
                         {
