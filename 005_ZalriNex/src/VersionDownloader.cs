@@ -44,7 +44,8 @@ namespace ZalriNex
 
                     string currentVersion = GetVersion();
                     log.LogInfoMessage(string.Format("VERSION SERVICIO ACTUAL: {0}, VERSION SERVICIO PARA DESCARGAR: {1}", currentVersion, lastVersion));
-                    bool hayNuevaVersion = !string.IsNullOrEmpty(currentVersion) && !string.IsNullOrEmpty(lastVersion) && (string.Compare(lastVersion, currentVersion) > 0);
+                    Version vLast, vCurrent;
+                    bool hayNuevaVersion = !string.IsNullOrEmpty(currentVersion) && !string.IsNullOrEmpty(lastVersion) && (Version.TryParse(lastVersion, out vLast) && Version.TryParse(currentVersion, out vCurrent) ? vLast > vCurrent : string.Compare(lastVersion, currentVersion) > 0);
                     log.LogInfoMessage("HAY NUEVA VERSION? :" + hayNuevaVersion);
                     respuestaFinal.Serializa(hayNuevaVersion);
                     respuestaFinal.Estado = true;
@@ -97,7 +98,8 @@ namespace ZalriNex
                     }
                 }
                 
-                if (string.Compare(lastVersion, "2.0.0.0") > 0)
+                Version vLast;
+                if (Version.TryParse(lastVersion, out vLast) ? vLast > new Version(2, 0, 0, 0) : string.Compare(lastVersion, "2.0.0.0") > 0)
                 {
                     rutasetup = string.Format("{0}\\{1}", updateSetupPath, "SolrelorSetup.msi");
                 }
@@ -127,12 +129,19 @@ namespace ZalriNex
                         VersionDownloader.StopAppPoolAndService("ZaldeVel", "ZaldeVel", sleepPararServicioRest.ToInt());
                     }
 
-                    ClsEstado<bool> data = UnzipFile(rutaZip, ServicePath);
-                    log.LogInfoMessage("Acaba de descomprimir y va a arrancar servicios si procede");
-                    if (ConfigurationManager.AppSettings["UG_REST"].ToInt() != 0)
+                    ClsEstado<bool> data;
+                    try
                     {
-                        VersionDownloader.StartAppPoolAndService("ZaldeVel", "ZaldeVel");
-                        log.LogInfoMessage("Fin iniciar servicios");
+                        data = UnzipFile(rutaZip, ServicePath);
+                        log.LogInfoMessage("Acaba de descomprimir y va a arrancar servicios si procede");
+                    }
+                    finally
+                    {
+                        if (ConfigurationManager.AppSettings["UG_REST"].ToInt() != 0)
+                        {
+                            VersionDownloader.StartAppPoolAndService("ZaldeVel", "ZaldeVel");
+                            log.LogInfoMessage("Fin iniciar servicios");
+                        }
                     }
                   
 
