@@ -58,6 +58,7 @@ namespace Globales
 
         public bool Equals(ExpedientesCondicion? other)
         {
+            if (other is null) return false;
             return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin &&
                    Articulos == other.Articulos && Personas == other.Personas;
         }
