@@ -138,7 +138,7 @@ namespace Globales
 
         public bool Equals(InventarioCondicion? other)
         {
-            return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin &&
+            return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin &&
                    Articulos == other.Articulos && Almacenes == other.Almacenes &&
                    SoloArticulosBajoMinimos == other.SoloArticulosBajoMinimos && FkCentro == other.FkCentro;
         }
