@@ -131,7 +131,7 @@ namespace Globales
 
         public bool Equals(VencimientosCondicion? other)
         {
-            return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin &&
+            return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin &&
                    Articulos == other.Articulos && Clientes == other.Clientes && Representantes == other.Representantes &&
                    Tipo == other.Tipo && Estado == other.Estado && FormasPago == other.FormasPago;
         }
