@@ -287,8 +287,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ones_grupos\r\n        [SolrelorModel.Operaciones_grupos](T1.[Operaciones_grupos." +
                     "Codigo], T1.[Operaciones_grupos.Descripcion])\r\n    FROM (\r\n        SELECT \r\n      " +
                     "      T.Codigo AS [Operaciones_grupos.Codigo], \r\n            T.Descripcion AS [O" +
-                    "peraciones_grupos.Descripcion], \r\n            True AS _from0\r\n        FROM Agroco" +
-                    "opModelStoreContainer.Operaciones_grupos AS T\r\n    ) AS T1");
+                    "peraciones_grupos.Descripcion], \r\n            True AS _from0\r\n        FROM Solrel" +
+                    "orModelStoreContainer.Operaciones_grupos AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the view associated with Categorias_profesionales (extent)
