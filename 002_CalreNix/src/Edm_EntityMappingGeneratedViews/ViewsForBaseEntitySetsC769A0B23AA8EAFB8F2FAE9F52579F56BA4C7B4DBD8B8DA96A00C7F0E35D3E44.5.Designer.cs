@@ -7,7 +7,7 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string, string> GetView1297()
         {
             System.Text.StringBuilder builder = new System.Text.StringBuilder(32397);
-            builder.Append("\r\n    SELECT VALUE -- Constructing V_PersonasGrupos\r\n        [AgrocoopMode" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing V_PersonasGrupos\r\n        [SolrelorMode" +
                 "l.V_PersonasGrupos](T1.[V_PersonasGrupos.Codigo_grupo], T1.[V_PersonasGrupos.Des" +
                 "c_grupo], T1.[V_PersonasGrupos.Codigo], T1.[V_PersonasGrupos.NombreCompleto], T1" +
                 ".[V_PersonasGrupos.Razon_social], T1.[V_PersonasGrupos.Persona_juridica], T1.[V_" +
@@ -385,7 +385,7 @@ namespace Edm_EntityMappingGeneratedViews
                 "Fk_representante5], \r\n            T.Representante3_nombre AS [V_PersonasGrupos.Represen" +
                 "tante3_nombre], \r\n            T.Representante4_nombre AS [V_PersonasGrupos.Representa" +
                 "nte4_nombre], \r\n            T.Representante5_nombre AS [V_PersonasGrupos.Representant" +
-                "e5_nombre], \r\n            True AS _from0\r\n        FROM AgrocoopModelStoreContainer.V_P" +
+                "e5_nombre], \r\n            True AS _from0\r\n        FROM SolrelorModelStoreContainer.V_P" +
                 "ersonasGrupos AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("Entities.V_PersonasGrupos", builder.ToString());
         }
