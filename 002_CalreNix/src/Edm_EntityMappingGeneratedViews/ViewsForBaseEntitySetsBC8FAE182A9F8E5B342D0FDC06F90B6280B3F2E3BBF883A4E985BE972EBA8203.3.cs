@@ -19,12 +19,12 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> GetView507()
         {
             // The constructor argument order follows the property order of
-            // AgrocoopModel.Personas_cuentas in the conceptual model, not the column order of the
+            // SolrelorModel.Personas_cuentas in the conceptual model, not the column order of the
             // table. Adding, removing or reordering a property in the model requires regenerating
             // this view rather than editing it by hand.
             return new KeyValuePair<string, string>("Entities.Personas_cuentas", @"
     SELECT VALUE -- Constructing Personas_cuentas
-        [AgrocoopModel.Personas_cuentas](T1.[Personas_cuentas.Codigo], T1.[Personas_cuentas.Codigo_persona], T1.[Personas_cuentas.Entidad], T1.[Personas_cuentas.Oficina], T1.[Personas_cuentas.Dc], T1.[Personas_cuentas.Cuenta], T1.[Personas_cuentas.Iban], T1.[Personas_cuentas.Predeterminada], T1.[Personas_cuentas.Descripcion], T1.[Personas_cuentas.Sepa_19_adeudos], T1.[Personas_cuentas.Sepa_34_transferencias], T1.[Personas_cuentas.Sepa_58], T1.[Personas_cuentas.Cuenta_seccion_credito], T1.[Personas_cuentas.Bic])
+        [SolrelorModel.Personas_cuentas](T1.[Personas_cuentas.Codigo], T1.[Personas_cuentas.Codigo_persona], T1.[Personas_cuentas.Entidad], T1.[Personas_cuentas.Oficina], T1.[Personas_cuentas.Dc], T1.[Personas_cuentas.Cuenta], T1.[Personas_cuentas.Iban], T1.[Personas_cuentas.Predeterminada], T1.[Personas_cuentas.Descripcion], T1.[Personas_cuentas.Sepa_19_adeudos], T1.[Personas_cuentas.Sepa_34_transferencias], T1.[Personas_cuentas.Sepa_58], T1.[Personas_cuentas.Cuenta_seccion_credito], T1.[Personas_cuentas.Bic])
     FROM (
         SELECT 
             T.Codigo AS [Personas_cuentas.Codigo], 
@@ -42,7 +42,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Cuenta_seccion_credito AS [Personas_cuentas.Cuenta_seccion_credito], 
             T.Bic AS [Personas_cuentas.Bic], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Personas_cuentas AS T
+        FROM SolrelorModelStoreContainer.Personas_cuentas AS T
     ) AS T1");
         }
         /// <summary>
@@ -58,13 +58,13 @@ namespace Edm_EntityMappingGeneratedViews
             // this view are regenerated together.
             return new KeyValuePair<string, string>("Entities.Personas_grupos_contables", @"
     SELECT VALUE -- Constructing Personas_grupos_contables
-        [AgrocoopModel.Personas_grupos_contables](T1.[Personas_grupos_contables.Codigo], T1.[Personas_grupos_contables.Descripcion])
+        [SolrelorModel.Personas_grupos_contables](T1.[Personas_grupos_contables.Codigo], T1.[Personas_grupos_contables.Descripcion])
     FROM (
         SELECT 
             T.Codigo AS [Personas_grupos_contables.Codigo], 
             T.Descripcion AS [Personas_grupos_contables.Descripcion], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Personas_grupos_contables AS T
+        FROM SolrelorModelStoreContainer.Personas_grupos_contables AS T
     ) AS T1");
         }
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "Used to enable caching of query views for LINQ queries in addition to Entity SQL queries; the property getter is generated for completeness.")]
@@ -74,14 +74,14 @@ namespace Edm_EntityMappingGeneratedViews
             // is passed through unchanged to the entity.
             return new KeyValuePair<string, string>("Entities.Personas_grupos_dto", @"
     SELECT VALUE -- Constructing Personas_grupos_dto
-        [AgrocoopModel.Personas_grupos_dto](T1.[Personas_grupos_dto.Codigo], T1.[Personas_grupos_dto.Descripcion], T1.[Personas_grupos_dto.Notas])
+        [SolrelorModel.Personas_grupos_dto](T1.[Personas_grupos_dto.Codigo], T1.[Personas_grupos_dto.Descripcion], T1.[Personas_grupos_dto.Notas])
     FROM (
         SELECT 
             T.Codigo AS [Personas_grupos_dto.Codigo], 
             T.Descripcion AS [Personas_grupos_dto.Descripcion], 
             T.Notas AS [Personas_grupos_dto.Notas], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Personas_grupos_dto AS T
+        FROM SolrelorModelStoreContainer.Personas_grupos_dto AS T
     ) AS T1");
         }
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "Used to enable caching of query views for LINQ queries in addition to Entity SQL queries; the property getter is generated for completeness.")]
@@ -92,13 +92,13 @@ namespace Edm_EntityMappingGeneratedViews
             // matching it.
             return new KeyValuePair<string, string>("Entities.Personas_imagenes", @"
     SELECT VALUE -- Constructing Personas_imagenes
-        [AgrocoopModel.Personas_imagenes](T1.[Personas_imagenes.Persona], T1.[Personas_imagenes.Imagen])
+        [SolrelorModel.Personas_imagenes](T1.[Personas_imagenes.Persona], T1.[Personas_imagenes.Imagen])
     FROM (
         SELECT 
             T.Persona AS [Personas_imagenes.Persona], 
             T.Imagen AS [Personas_imagenes.Imagen], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Personas_imagenes AS T
+        FROM SolrelorModelStoreContainer.Personas_imagenes AS T
     ) AS T1");
         }
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "Used to enable caching of query views for LINQ queries in addition to Entity SQL queries; the property getter is generated for completeness.")]
@@ -109,7 +109,7 @@ namespace Edm_EntityMappingGeneratedViews
             // any ordering. Any ordering by the bound has to be applied by the caller.
             return new KeyValuePair<string, string>("Entities.Plantilla_parametros_liq_valor", @"
     SELECT VALUE -- Constructing Plantilla_parametros_liq_valor
-        [AgrocoopModel.Plantilla_parametros_liq_valor](T1.[Plantilla_parametros_liq_valor.Codigo], T1.[Plantilla_parametros_liq_valor.Fk_plantilla], T1.[Plantilla_parametros_liq_valor.Valor_parametro_hasta], T1.[Plantilla_parametros_liq_valor.Precio])
+        [SolrelorModel.Plantilla_parametros_liq_valor](T1.[Plantilla_parametros_liq_valor.Codigo], T1.[Plantilla_parametros_liq_valor.Fk_plantilla], T1.[Plantilla_parametros_liq_valor.Valor_parametro_hasta], T1.[Plantilla_parametros_liq_valor.Precio])
     FROM (
         SELECT 
             T.Codigo AS [Plantilla_parametros_liq_valor.Codigo], 
@@ -117,7 +117,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Valor_parametro_hasta AS [Plantilla_parametros_liq_valor.Valor_parametro_hasta], 
             T.Precio AS [Plantilla_parametros_liq_valor.Precio], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Plantilla_parametros_liq_valor AS T
+        FROM SolrelorModelStoreContainer.Plantilla_parametros_liq_valor AS T
     ) AS T1");
         }
         /// <summary>
@@ -131,14 +131,14 @@ namespace Edm_EntityMappingGeneratedViews
             // this view.
             return new KeyValuePair<string, string>("Entities.Plantilla_repartos", @"
     SELECT VALUE -- Constructing Plantilla_repartos
-        [AgrocoopModel.Plantilla_repartos](T1.[Plantilla_repartos.Codigo], T1.[Plantilla_repartos.Descripcion], T1.[Plantilla_repartos.Fk_tipo_reparto])
+        [SolrelorModel.Plantilla_repartos](T1.[Plantilla_repartos.Codigo], T1.[Plantilla_repartos.Descripcion], T1.[Plantilla_repartos.Fk_tipo_reparto])
     FROM (
         SELECT 
             T.Codigo AS [Plantilla_repartos.Codigo], 
             T.Descripcion AS [Plantilla_repartos.Descripcion], 
             T.Fk_tipo_reparto AS [Plantilla_repartos.Fk_tipo_reparto], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Plantilla_repartos AS T
+        FROM SolrelorModelStoreContainer.Plantilla_repartos AS T
     ) AS T1");
         }
         /// <summary>
@@ -152,7 +152,7 @@ namespace Edm_EntityMappingGeneratedViews
             // projected independently, so any consistency between them rests outside this view.
             return new KeyValuePair<string, string>("Entities.Plantilla_repartos_desglose", @"
     SELECT VALUE -- Constructing Plantilla_repartos_desglose
-        [AgrocoopModel.Plantilla_repartos_desglose](T1.[Plantilla_repartos_desglose.Codigo], T1.[Plantilla_repartos_desglose.Fk_reparto], T1.[Plantilla_repartos_desglose.Fk_plantilla], T1.[Plantilla_repartos_desglose.Porcentaje])
+        [SolrelorModel.Plantilla_repartos_desglose](T1.[Plantilla_repartos_desglose.Codigo], T1.[Plantilla_repartos_desglose.Fk_reparto], T1.[Plantilla_repartos_desglose.Fk_plantilla], T1.[Plantilla_repartos_desglose.Porcentaje])
     FROM (
         SELECT 
             T.Codigo AS [Plantilla_repartos_desglose.Codigo], 
@@ -160,7 +160,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Fk_plantilla AS [Plantilla_repartos_desglose.Fk_plantilla], 
             T.Porcentaje AS [Plantilla_repartos_desglose.Porcentaje], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Plantilla_repartos_desglose AS T
+        FROM SolrelorModelStoreContainer.Plantilla_repartos_desglose AS T
     ) AS T1");
         }
         /// <summary>
@@ -171,11 +171,11 @@ namespace Edm_EntityMappingGeneratedViews
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "Used to enable caching of query views for LINQ queries in addition to Entity SQL queries; the property getter is generated for completeness.")]
         private KeyValuePair<string, string> GetView514()
         {
-            // The entity set is Portes, but the entity type is the singular AgrocoopModel.Porte.
+            // The entity set is Portes, but the entity type is the singular SolrelorModel.Porte.
             // Renaming either side breaks the lookup by entity set name.
             return new KeyValuePair<string, string>("Entities.Portes", @"
     SELECT VALUE -- Constructing Portes
-        [AgrocoopModel.Porte](T1.Porte_Codigo, T1.Porte_Descripcion, T1.[Porte.Abreviatura_aragones], T1.[Porte.Codigo_sage])
+        [SolrelorModel.Porte](T1.Porte_Codigo, T1.Porte_Descripcion, T1.[Porte.Abreviatura_aragones], T1.[Porte.Codigo_sage])
     FROM (
         SELECT 
             T.Codigo AS Porte_Codigo, 
@@ -183,7 +183,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Abreviatura_aragones AS [Porte.Abreviatura_aragones], 
             T.Codigo_sage AS [Porte.Codigo_sage], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Portes AS T
+        FROM SolrelorModelStoreContainer.Portes AS T
     ) AS T1");
         }
         /// <summary>
@@ -197,7 +197,7 @@ namespace Edm_EntityMappingGeneratedViews
             // to its own table without joins.
             return new KeyValuePair<string, string>("Entities.Pres_venta_doc", @"
     SELECT VALUE -- Constructing Pres_venta_doc
-        [AgrocoopModel.Pres_venta_doc](T1.[Pres_venta_doc.Id], T1.[Pres_venta_doc.Fk_serie], T1.[Pres_venta_doc.Fk_numero], T1.[Pres_venta_doc.Fk_id_doc])
+        [SolrelorModel.Pres_venta_doc](T1.[Pres_venta_doc.Id], T1.[Pres_venta_doc.Fk_serie], T1.[Pres_venta_doc.Fk_numero], T1.[Pres_venta_doc.Fk_id_doc])
     FROM (
         SELECT 
             T.Id AS [Pres_venta_doc.Id], 
@@ -205,7 +205,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Fk_numero AS [Pres_venta_doc.Fk_numero], 
             T.Fk_id_doc AS [Pres_venta_doc.Fk_id_doc], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Pres_venta_doc AS T
+        FROM SolrelorModelStoreContainer.Pres_venta_doc AS T
     ) AS T1");
         }
         /// <summary>
@@ -220,7 +220,7 @@ namespace Edm_EntityMappingGeneratedViews
             // This view does not recompute any of them from Importe_base.
             return new KeyValuePair<string, string>("Entities.Pres_venta_impuestos", @"
     SELECT VALUE -- Constructing Pres_venta_impuestos
-        [AgrocoopModel.Pres_venta_impuestos](T1.[Pres_venta_impuestos.Id], T1.[Pres_venta_impuestos.Serie], T1.[Pres_venta_impuestos.Numero], T1.[Pres_venta_impuestos.Codigo_impuesto], T1.[Pres_venta_impuestos.Importe_base], T1.[Pres_venta_impuestos.Valor_iva], T1.[Pres_venta_impuestos.Importe_iva], T1.[Pres_venta_impuestos.Valor_recargo], T1.[Pres_venta_impuestos.Importe_recargo], T1.[Pres_venta_impuestos.Valor_irpf], T1.[Pres_venta_impuestos.Importe_irpf], T1.[Pres_venta_impuestos.Importe_total], T1.[Pres_venta_impuestos.Repercutir_total_documento])
+        [SolrelorModel.Pres_venta_impuestos](T1.[Pres_venta_impuestos.Id], T1.[Pres_venta_impuestos.Serie], T1.[Pres_venta_impuestos.Numero], T1.[Pres_venta_impuestos.Codigo_impuesto], T1.[Pres_venta_impuestos.Importe_base], T1.[Pres_venta_impuestos.Valor_iva], T1.[Pres_venta_impuestos.Importe_iva], T1.[Pres_venta_impuestos.Valor_recargo], T1.[Pres_venta_impuestos.Importe_recargo], T1.[Pres_venta_impuestos.Valor_irpf], T1.[Pres_venta_impuestos.Importe_irpf], T1.[Pres_venta_impuestos.Importe_total], T1.[Pres_venta_impuestos.Repercutir_total_documento])
     FROM (
         SELECT 
             T.Id AS [Pres_venta_impuestos.Id], 
@@ -237,7 +237,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Importe_total AS [Pres_venta_impuestos.Importe_total], 
             T.Repercutir_total_documento AS [Pres_venta_impuestos.Repercutir_total_documento], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Pres_venta_impuestos AS T
+        FROM SolrelorModelStoreContainer.Pres_venta_impuestos AS T
     ) AS T1");
         }
         /// <summary>
@@ -252,7 +252,7 @@ namespace Edm_EntityMappingGeneratedViews
             // property list of Pres_venta_ivas, otherwise EF throws when it validates the view.
             return new KeyValuePair<string, string>("Entities.Pres_venta_ivas", @"
     SELECT VALUE -- Constructing Pres_venta_ivas
-        [AgrocoopModel.Pres_venta_ivas](T1.[Pres_venta_ivas.Id], T1.[Pres_venta_ivas.Serie], T1.[Pres_venta_ivas.Numero], T1.[Pres_venta_ivas.Codigo_iva], T1.[Pres_venta_ivas.Imp_dto_pp], T1.[Pres_venta_ivas.Imp_dto_esp], T1.[Pres_venta_ivas.Importe_base], T1.[Pres_venta_ivas.Valor_iva], T1.[Pres_venta_ivas.Importe_iva], T1.[Pres_venta_ivas.Valor_recargo], T1.[Pres_venta_ivas.Importe_recargo], T1.[Pres_venta_ivas.Valor_irpf], T1.[Pres_venta_ivas.Importe_irpf], T1.[Pres_venta_ivas.Importe_total], T1.[Pres_venta_ivas.Importe_neto], T1.[Pres_venta_ivas.Importe_base_irpf])
+        [SolrelorModel.Pres_venta_ivas](T1.[Pres_venta_ivas.Id], T1.[Pres_venta_ivas.Serie], T1.[Pres_venta_ivas.Numero], T1.[Pres_venta_ivas.Codigo_iva], T1.[Pres_venta_ivas.Imp_dto_pp], T1.[Pres_venta_ivas.Imp_dto_esp], T1.[Pres_venta_ivas.Importe_base], T1.[Pres_venta_ivas.Valor_iva], T1.[Pres_venta_ivas.Importe_iva], T1.[Pres_venta_ivas.Valor_recargo], T1.[Pres_venta_ivas.Importe_recargo], T1.[Pres_venta_ivas.Valor_irpf], T1.[Pres_venta_ivas.Importe_irpf], T1.[Pres_venta_ivas.Importe_total], T1.[Pres_venta_ivas.Importe_neto], T1.[Pres_venta_ivas.Importe_base_irpf])
     FROM (
         SELECT 
             T.Id AS [Pres_venta_ivas.Id], 
@@ -272,7 +272,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Importe_neto AS [Pres_venta_ivas.Importe_neto], 
             T.Importe_base_irpf AS [Pres_venta_ivas.Importe_base_irpf], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Pres_venta_ivas AS T
+        FROM SolrelorModelStoreContainer.Pres_venta_ivas AS T
     ) AS T1");
         }
         /// <summary>
@@ -286,7 +286,7 @@ namespace Edm_EntityMappingGeneratedViews
             // case must match the store and model names exactly as written here.
             return new KeyValuePair<string, string>("Entities.Pres_venta_lineas_impuestos", @"
     SELECT VALUE -- Constructing Pres_venta_lineas_impuestos
-        [AgrocoopModel.Pres_venta_lineas_impuestos](T1.[Pres_venta_lineas_impuestos.Id], T1.[Pres_venta_lineas_impuestos.fk_Id_linea], T1.[Pres_venta_lineas_impuestos.Codigo_impuesto], T1.[Pres_venta_lineas_impuestos.Cantidad], T1.[Pres_venta_lineas_impuestos.Tipo_valor], T1.[Pres_venta_lineas_impuestos.Valor_impuesto], T1.[Pres_venta_lineas_impuestos.Importe_base], T1.[Pres_venta_lineas_impuestos.Codigo_iva], T1.[Pres_venta_lineas_impuestos.Valor_iva], T1.[Pres_venta_lineas_impuestos.Importe_iva], T1.[Pres_venta_lineas_impuestos.Valor_recargo], T1.[Pres_venta_lineas_impuestos.Importe_recargo], T1.[Pres_venta_lineas_impuestos.Valor_irpf], T1.[Pres_venta_lineas_impuestos.Importe_irpf], T1.[Pres_venta_lineas_impuestos.Aplicacion_irpf], T1.[Pres_venta_lineas_impuestos.Importe_total])
+        [SolrelorModel.Pres_venta_lineas_impuestos](T1.[Pres_venta_lineas_impuestos.Id], T1.[Pres_venta_lineas_impuestos.fk_Id_linea], T1.[Pres_venta_lineas_impuestos.Codigo_impuesto], T1.[Pres_venta_lineas_impuestos.Cantidad], T1.[Pres_venta_lineas_impuestos.Tipo_valor], T1.[Pres_venta_lineas_impuestos.Valor_impuesto], T1.[Pres_venta_lineas_impuestos.Importe_base], T1.[Pres_venta_lineas_impuestos.Codigo_iva], T1.[Pres_venta_lineas_impuestos.Valor_iva], T1.[Pres_venta_lineas_impuestos.Importe_iva], T1.[Pres_venta_lineas_impuestos.Valor_recargo], T1.[Pres_venta_lineas_impuestos.Importe_recargo], T1.[Pres_venta_lineas_impuestos.Valor_irpf], T1.[Pres_venta_lineas_impuestos.Importe_irpf], T1.[Pres_venta_lineas_impuestos.Aplicacion_irpf], T1.[Pres_venta_lineas_impuestos.Importe_total])
     FROM (
         SELECT 
             T.Id AS [Pres_venta_lineas_impuestos.Id], 
@@ -306,7 +306,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Aplicacion_irpf AS [Pres_venta_lineas_impuestos.Aplicacion_irpf], 
             T.Importe_total AS [Pres_venta_lineas_impuestos.Importe_total], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Pres_venta_lineas_impuestos AS T
+        FROM SolrelorModelStoreContainer.Pres_venta_lineas_impuestos AS T
     ) AS T1");
         }
         /// <summary>
@@ -319,14 +319,14 @@ namespace Edm_EntityMappingGeneratedViews
             // Fk_ccaa is a plain scalar here, and no join to a parent table is made in this view.
             return new KeyValuePair<string, string>("Entities.Provincias", @"
     SELECT VALUE -- Constructing Provincias
-        [AgrocoopModel.Provincia](T1.Provincia_Codigo, T1.Provincia_Descripcion, T1.[Provincia.Fk_ccaa])
+        [SolrelorModel.Provincia](T1.Provincia_Codigo, T1.Provincia_Descripcion, T1.[Provincia.Fk_ccaa])
     FROM (
         SELECT 
             T.Codigo AS Provincia_Codigo, 
             T.Descripcion AS Provincia_Descripcion, 
             T.Fk_ccaa AS [Provincia.Fk_ccaa], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Provincias AS T
+        FROM SolrelorModelStoreContainer.Provincias AS T
     ) AS T1");
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace Edm_EntityMappingGeneratedViews
             // not be "tidied".
             return new KeyValuePair<string, string>("Entities.Relacion_Conceptos_propios_banco", @"
     SELECT VALUE -- Constructing Relacion_Conceptos_propios_banco
-        [AgrocoopModel.Relacion_Conceptos_propios_banco](T1.[Relacion_Conceptos_propios_banco.Codigo], T1.[Relacion_Conceptos_propios_banco.Fk_Entidad], T1.[Relacion_Conceptos_propios_banco.Id_Concepto_banco], T1.[Relacion_Conceptos_propios_banco.Fk_concepto_agrocoop], T1.[Relacion_Conceptos_propios_banco.Descripcion_concepto_banco], T1.[Relacion_Conceptos_propios_banco.Amp_reg22_hasta], T1.[Relacion_Conceptos_propios_banco.Amp_reg22_desde], T1.[Relacion_Conceptos_propios_banco.Amp_reg23_hasta], T1.[Relacion_Conceptos_propios_banco.Amp_reg23_desde], T1.[Relacion_Conceptos_propios_banco.Nif_reg23_desde], T1.[Relacion_Conceptos_propios_banco.Nif_reg23_hasta], T1.[Relacion_Conceptos_propios_banco.Busquedas_dias_atras], T1.[Relacion_Conceptos_propios_banco.Busquedas_dias_adelante])
+        [SolrelorModel.Relacion_Conceptos_propios_banco](T1.[Relacion_Conceptos_propios_banco.Codigo], T1.[Relacion_Conceptos_propios_banco.Fk_Entidad], T1.[Relacion_Conceptos_propios_banco.Id_Concepto_banco], T1.[Relacion_Conceptos_propios_banco.Fk_concepto_agrocoop], T1.[Relacion_Conceptos_propios_banco.Descripcion_concepto_banco], T1.[Relacion_Conceptos_propios_banco.Amp_reg22_hasta], T1.[Relacion_Conceptos_propios_banco.Amp_reg22_desde], T1.[Relacion_Conceptos_propios_banco.Amp_reg23_hasta], T1.[Relacion_Conceptos_propios_banco.Amp_reg23_desde], T1.[Relacion_Conceptos_propios_banco.Nif_reg23_desde], T1.[Relacion_Conceptos_propios_banco.Nif_reg23_hasta], T1.[Relacion_Conceptos_propios_banco.Busquedas_dias_atras], T1.[Relacion_Conceptos_propios_banco.Busquedas_dias_adelante])
     FROM (
         SELECT 
             T.Codigo AS [Relacion_Conceptos_propios_banco.Codigo], 
@@ -359,7 +359,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Busquedas_dias_atras AS [Relacion_Conceptos_propios_banco.Busquedas_dias_atras], 
             T.Busquedas_dias_adelante AS [Relacion_Conceptos_propios_banco.Busquedas_dias_adelante], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Relacion_Conceptos_propios_banco AS T
+        FROM SolrelorModelStoreContainer.Relacion_Conceptos_propios_banco AS T
     ) AS T1");
         }
         /// <summary>
@@ -374,7 +374,7 @@ namespace Edm_EntityMappingGeneratedViews
             // lookups use "Entities.Secciones", so both names must be kept as they stand.
             return new KeyValuePair<string, string>("Entities.Secciones", @"
     SELECT VALUE -- Constructing Secciones
-        [AgrocoopModel.Seccione](T1.Seccione_Codigo, T1.Seccione_Descripcion, T1.[Seccione.Tipo_seccion], T1.[Seccione.Envio_rvc], T1.[Seccione.Liquidacion_albaranes_multiple], T1.Seccione_Estado, T1.[Seccione.Eti_plantilla_path], T1.[Seccione.Eti_plantilla_imp_antes_de_tarar], T1.[Seccione.Ticket_imprimir], T1.[Seccione.Ticket_imprimir_antes_de_tarar], T1.[Seccione.Eti_plantilla_num_copias], T1.[Seccione.Ticket_num_copias], T1.[Seccione.Imp_max_sin_iva_liq_inmediata], T1.[Seccione.Fk_serie_liquidacion_regimen_general], T1.[Seccione.Fk_serie_liquidacion_regimen_agrario], T1.[Seccione.Fk_libro_regimen_general], T1.[Seccione.Fk_libro_regimen_agrario], T1.[Seccione.Fk_serie_pago_regimen_general], T1.[Seccione.Fk_serie_pago_regimen_agrario], T1.[Seccione.Imagen_pie_cosecha], T1.[Seccione.Liq_inm_bascula_quilos_brutos], T1.[Seccione.Liq_rend_quilos_brutos], T1.[Seccione.Porcent_vitalis], T1.[Seccione.Multiplo_vitalis], T1.[Seccione.Tipo_vitalis])
+        [SolrelorModel.Seccione](T1.Seccione_Codigo, T1.Seccione_Descripcion, T1.[Seccione.Tipo_seccion], T1.[Seccione.Envio_rvc], T1.[Seccione.Liquidacion_albaranes_multiple], T1.Seccione_Estado, T1.[Seccione.Eti_plantilla_path], T1.[Seccione.Eti_plantilla_imp_antes_de_tarar], T1.[Seccione.Ticket_imprimir], T1.[Seccione.Ticket_imprimir_antes_de_tarar], T1.[Seccione.Eti_plantilla_num_copias], T1.[Seccione.Ticket_num_copias], T1.[Seccione.Imp_max_sin_iva_liq_inmediata], T1.[Seccione.Fk_serie_liquidacion_regimen_general], T1.[Seccione.Fk_serie_liquidacion_regimen_agrario], T1.[Seccione.Fk_libro_regimen_general], T1.[Seccione.Fk_libro_regimen_agrario], T1.[Seccione.Fk_serie_pago_regimen_general], T1.[Seccione.Fk_serie_pago_regimen_agrario], T1.[Seccione.Imagen_pie_cosecha], T1.[Seccione.Liq_inm_bascula_quilos_brutos], T1.[Seccione.Liq_rend_quilos_brutos], T1.[Seccione.Porcent_vitalis], T1.[Seccione.Multiplo_vitalis], T1.[Seccione.Tipo_vitalis])
     FROM (
         SELECT 
             T.Codigo AS Seccione_Codigo, 
@@ -403,7 +403,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Multiplo_vitalis AS [Seccione.Multiplo_vitalis], 
             T.Tipo_vitalis AS [Seccione.Tipo_vitalis], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Secciones AS T
+        FROM SolrelorModelStoreContainer.Secciones AS T
     ) AS T1");
         }
         /// <summary>
@@ -417,7 +417,7 @@ namespace Edm_EntityMappingGeneratedViews
             // increment series numbers.
             return new KeyValuePair<string, string>("Entities.Series_albaranes_compra", @"
     SELECT VALUE -- Constructing Series_albaranes_compra
-        [AgrocoopModel.Series_albaranes_compra](T1.[Series_albaranes_compra.Serie], T1.[Series_albaranes_compra.Descripcion], T1.[Series_albaranes_compra.Ultimo_numero], T1.[Series_albaranes_compra.No_calculo_pmp], T1.[Series_albaranes_compra.Cerrada], T1.[Series_albaranes_compra.Report_habitual], T1.[Series_albaranes_compra.Proceso_act_tarifa_auto], T1.[Series_albaranes_compra.Fk_centro], T1.[Series_albaranes_compra.Fk_empresa_habitual], T1.[Series_albaranes_compra.No_integrar])
+        [SolrelorModel.Series_albaranes_compra](T1.[Series_albaranes_compra.Serie], T1.[Series_albaranes_compra.Descripcion], T1.[Series_albaranes_compra.Ultimo_numero], T1.[Series_albaranes_compra.No_calculo_pmp], T1.[Series_albaranes_compra.Cerrada], T1.[Series_albaranes_compra.Report_habitual], T1.[Series_albaranes_compra.Proceso_act_tarifa_auto], T1.[Series_albaranes_compra.Fk_centro], T1.[Series_albaranes_compra.Fk_empresa_habitual], T1.[Series_albaranes_compra.No_integrar])
     FROM (
         SELECT 
             T.Serie AS [Series_albaranes_compra.Serie], 
@@ -431,7 +431,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Fk_empresa_habitual AS [Series_albaranes_compra.Fk_empresa_habitual], 
             T.No_integrar AS [Series_albaranes_compra.No_integrar], 
             True AS _from0
-        FROM AgrocoopModelStoreContainer.Series_albaranes_compra AS T
+        FROM SolrelorModelStoreContainer.Series_albaranes_compra AS T
     ) AS T1");
         }
     }
