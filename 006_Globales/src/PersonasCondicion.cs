@@ -22,7 +22,7 @@ namespace Globales
         /// </summary>
         public bool Equals(PersonasCondicion? other)
         {
-            return Personas == other.Personas;
+            return other != null && Personas == other.Personas;
         }
 
         private IEnumerable<string>? _ListPersonas;
