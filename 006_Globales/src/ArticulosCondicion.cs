@@ -167,7 +167,7 @@ namespace Globales
 
         public bool Equals(ArticulosCondicion other)
         {
-            return NumeroTarifa == other.NumeroTarifa && Articulos == other.Articulos;
+            return other != null && NumeroTarifa == other.NumeroTarifa && Articulos == other.Articulos;
         }
     }
 }
