@@ -83,7 +83,7 @@ public class LiquidacionCondicion : Condicion, IEquatable<LiquidacionCondicion>
     /// </summary>
     public bool Equals(LiquidacionCondicion other)
     {
-        return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
+        return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
                NumeroHasta == other.NumeroHasta && Articulos == other.Articulos && Personas == other.Personas &&
                FormasPago == other.FormasPago && Series == other.Series;
     }
@@ -144,7 +144,7 @@ public class AlbaranCondicion : Condicion, IEquatable<AlbaranCondicion>
 
     public bool Equals(AlbaranCondicion other)
     {
-        return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
+        return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
                NumeroHasta == other.NumeroHasta && Articulos == other.Articulos && Clientes == other.Clientes &&
                FormasPago == other.FormasPago && Series == other.Series;
     }
@@ -204,7 +204,7 @@ public class PedidoCondicion : Condicion, IEquatable<PedidoCondicion>
 
     public bool Equals(PedidoCondicion other)
     {
-        return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
+        return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
                NumeroHasta == other.NumeroHasta && Articulos == other.Articulos && Clientes == other.Clientes &&
                FormasPago == other.FormasPago && Series == other.Series;
     }
@@ -373,7 +373,7 @@ public partial class CosechasCondicion : Condicion, IEquatable<CosechasCondicion
     /// </summary>
     public bool Equals(CosechasCondicion other)
     {
-        return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
+        return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroDesde == other.NumeroDesde &&
                NumeroHasta == other.NumeroHasta && Articulos == other.Articulos && Clientes == other.Clientes &&
                ParametrosAnalisisCondiciones == other.ParametrosAnalisisCondiciones &&
                Series == other.Series;
@@ -486,7 +486,7 @@ public class LibrosCondicion : Condicion, IEquatable<LibrosCondicion>
     {
         // Only the order-number range is compared. NumeroMovimientoDesde and NumeroMovimientoHasta
         // do not affect equality.
-        return FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroOrdenDesde == other.NumeroOrdenDesde &&
+        return other != null && FechaInicio == other.FechaInicio && FechaFin == other.FechaFin && NumeroOrdenDesde == other.NumeroOrdenDesde &&
                NumeroOrdenHasta == other.NumeroOrdenHasta && Articulos == other.Articulos && Clientes == other.Clientes;
     }
 }
