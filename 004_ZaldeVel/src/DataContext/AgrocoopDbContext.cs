@@ -68,7 +68,7 @@ public partial class AgrocoopDbContext : DbContext
     public DataSet TornaDataSetConsulta(string Sql)
     {
         DataSet ds = new DataSet();
-        using SqlConnection conexion = new SqlConnection(Database.GetDbConnection().ConnectionString);
+        using SqlConnection conexion = new SqlConnection(Database.GetConnectionString());
         using SqlCommand cmd = new SqlCommand(Sql, conexion) { CommandTimeout = 3600, CommandType = CommandType.Text };
         using SqlDataAdapter da = new SqlDataAdapter(cmd);
         da.Fill(ds);
