@@ -287,7 +287,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var Do_1Navigation = declaringEntityType.AddNavigation("Do_1Navigation",
                 runtimeForeignKey,
@@ -313,7 +313,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var Do_2Navigation = declaringEntityType.AddNavigation("Do_2Navigation",
                 runtimeForeignKey,
@@ -339,7 +339,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var Do_3Navigation = declaringEntityType.AddNavigation("Do_3Navigation",
                 runtimeForeignKey,
@@ -365,7 +365,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var Fk_variedadNavigation = declaringEntityType.AddNavigation("Fk_variedadNavigation",
                 runtimeForeignKey,
@@ -416,7 +416,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo")! })!,
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.NoAction,
-                required: true);
+                required: false);
 
             var Tipo_seccionNavigation = declaringEntityType.AddNavigation("Tipo_seccionNavigation",
                 runtimeForeignKey,
