@@ -134,7 +134,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true,
+                required: false,
                 unique: false);
 
             var Fk_personaNavigation = declaringEntityType.AddNavigation("Fk_personaNavigation",
@@ -161,7 +161,7 @@ namespace ZaldeVel.CompiledModels
                 principalEntityType.FindKey(new[] { principalEntityType.FindProperty("Codigo") }),
                 principalEntityType,
                 deleteBehavior: DeleteBehavior.Cascade,
-                required: true,
+                required: false,
                 unique: false);
 
             var Fk_proyectoNavigation = declaringEntityType.AddNavigation("Fk_proyectoNavigation",
