@@ -82,6 +82,22 @@ public class DocumentTotalsTests
     }
 
     [Fact]
+    public void Vat_included_line_without_a_vat_rate_keeps_its_amounts()
+    {
+        var doc = new DocDM { Tarifa_iva_incluido = true, Dto_esp = 0, Dto_pp = 0 };
+        var linea = Linea(1, 0, 2, 5m);
+        linea.Valor_iva = null;
+        doc.Docs_lineas.Add(linea);
+
+        doc.ActualizaImportesLineas();
+        doc.ActualizaTotalesIvasImpuestos();
+
+        Assert.Equal(5m, linea.Precio_neto);
+        Assert.Equal(10m, linea.Importe_base);
+        Assert.Equal(10m, doc.Total_factura);
+    }
+
+    [Fact]
     public void Weights_come_from_the_article_of_each_line()
     {
         var doc = new DocDM();
