@@ -79,6 +79,25 @@ public class DataLayerTests
     }
 
     [Fact]
+    public void Compiled_model_tracks_a_note_with_several_lines_and_notes_sharing_a_centre()
+    {
+        using var compilado = new SolrelorDbContext(new DbContextOptionsBuilder<SolrelorDbContext>()
+            .UseSqlServer(Conexion).UseModel(SolrelorDbContextModel.Instance).Options);
+
+        var venta = new Alb_venta { Serie = "AV", Numero = 1 };
+        venta.Alb_venta_lineas.Add(new Alb_venta_lineas { Id = Guid.NewGuid(), Linea = 1 });
+        venta.Alb_venta_lineas.Add(new Alb_venta_lineas { Id = Guid.NewGuid(), Linea = 2 });
+        var centro = new Centros { Codigo = 1 };
+        compilado.Add(venta);
+        compilado.AddRange(new Alb_compra { Serie = "AC", Numero = 1, Fk_centroNavigation = centro },
+            new Alb_compra { Serie = "AC", Numero = 2, Fk_centroNavigation = centro });
+
+        Assert.All(compilado.ChangeTracker.Entries<Alb_venta_lineas>(), l => Assert.Equal(("AV", 1L), (l.Entity.Serie, l.Entity.Numero)));
+        Assert.Equal(2, venta.Alb_venta_lineas.Count);
+        Assert.Equal(2, centro.Alb_compra.Count);
+    }
+
+    [Fact]
     public void Controller_queries_name_the_right_tables_and_columns()
     {
         using var db = Contexto();
