@@ -31,7 +31,7 @@ namespace CalreNix
                 if (articulos.FirstOrDefault() == null || articulos.FirstOrDefault() == "") { mostrarEtiquetas = false; articulos.Clear(); }
                 else
                 {
-                    mostrarEtiquetas = db.Articulos.Where(x => x.Codigo == articulos.FirstOrDefault()).FirstOrDefault().Art_sello_do.ToBool();
+                    mostrarEtiquetas = db.Articulos.Where(x => x.Codigo == articulos.FirstOrDefault()).FirstOrDefault()?.Art_sello_do.ToBool() ?? false;
                 }
             }
             string clausa_article = "";
