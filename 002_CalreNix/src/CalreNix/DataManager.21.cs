@@ -285,9 +285,11 @@ INNER JOIN CDFederacio07.dbo.SubSeccions
 ON Productes.codi_seccio = SubSeccions.codi_seccio 
 AND Productes.codi_subseccio = SubSeccions.codi_subseccio 
 LEFT OUTER JOIN CDFederacio07.dbo.Unitats AS UnitatsE 
-ON Productes.codi_unitat_e = UnitatsE.codi_unitat";
+ON Productes.codi_unitat_e = UnitatsE.codi_unitat
+WHERE CAST(Productes_entrants.data_actualitzacio AS date) BETWEEN @fechaInicio AND @fechaFin";
 
-                List<V_ProductesEntrantsDTO> llista = db.ExecuteStoreQuery<V_ProductesEntrantsDTO>(sql).ToList();
+                List<V_ProductesEntrantsDTO> llista = db.ExecuteStoreQuery<V_ProductesEntrantsDTO>(sql,
+                    new SqlParameter("@fechaInicio", filtro.FechaInicio.Value.Date), new SqlParameter("@fechaFin", filtro.FechaFin.Value.Date)).ToList();
 
                 Globales.ObjGlobal objG = new Globales.ObjGlobal();
                 objG.Serializa(llista);
