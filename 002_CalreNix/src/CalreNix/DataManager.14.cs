@@ -303,7 +303,7 @@ namespace CalreNix
                 // A missing or invalid date leaves that side unbounded. With neither date valid,
                 // every FC maturity is deleted and every purchase invoice is regenerated.
                 if (cond.FechaInicio.EsFechaValida()) sql_delete += " AND  fecha_documento>=" + cond.FechaInicio.ToDateTime().DTSqlServerHoraMin();
-                if (cond.FechaFin.EsFechaValida()) sql_delete += " AND  fecha_documento<=" + cond.FechaFin.ToDateTime().DTSqlServerHoraMin();
+                if (cond.FechaFin.EsFechaValida()) sql_delete += " AND  fecha_documento<" + cond.FechaFin.ToDateTime().Date.AddDays(1).DTSqlServerHoraMin();
                 // This delete runs at once against the database, inside the same transaction as
                 // the SaveChanges at the end. Any maturities it removes are restored if building
                 // the new ones fails.
@@ -312,7 +312,7 @@ namespace CalreNix
                 var Vencimientos = new cartera_vencimientosRepository(db, Variables);
                 string sql = "SELECT  Serie,Numero FROM Fac_compra WHERE 1=1";
                 if (cond.FechaInicio.EsFechaValida()) sql += " AND  Fecha_hora>=" + cond.FechaInicio.ToDateTime().DTSqlServerHoraMin();
-                if (cond.FechaFin.EsFechaValida()) sql += " AND  Fecha_hora<=" + cond.FechaFin.ToDateTime().DTSqlServerHoraMin();
+                if (cond.FechaFin.EsFechaValida()) sql += " AND  Fecha_hora<" + cond.FechaFin.ToDateTime().Date.AddDays(1).DTSqlServerHoraMin();
                 var listado_documentos = db.ExecuteStoreQuery<SerieNumero>(sql).ToList();
                 foreach (var doc in listado_documentos)
                 {
