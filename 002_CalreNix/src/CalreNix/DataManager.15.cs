@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.EntityClient;
 using System.Linq;
+using System.Transactions;
 using Mapster;
 
 namespace CalreNix
@@ -57,22 +58,26 @@ namespace CalreNix
                         // The old due dates are deleted before the new ones are added, so running
                         // this again does not duplicate them. Serie and Numero go in as
                         // parameters, not concatenated text.
-                        sql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='FC' AND Serie_documento={0} AND Numero_documento={1}";
-                        db.ExecuteStoreCommand(sql, FacVenta.Serie, FacVenta.Numero);
-                        Fac_compra fac = repFactura.GetByIdIncludeLineas(FacVenta.Serie, FacVenta.Numero);
-                        // New due dates are added only when the loaded invoice's own Vencimientos
-                        // show no collected amount and no closed row.
-                        if (!fac.Vencimientos.Any(x => x.importe_cobrado > 0 || x.Cerrado == true))
+                        using (TransactionScope ts = new TransactionScope())
                         {
-                            fac.ActualizaVencimientos();
-                            foreach (var v in fac.Vencimientos)
+                            sql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='FC' AND Serie_documento={0} AND Numero_documento={1}";
+                            db.ExecuteStoreCommand(sql, FacVenta.Serie, FacVenta.Numero);
+                            Fac_compra fac = repFactura.GetByIdIncludeLineas(FacVenta.Serie, FacVenta.Numero);
+                            // New due dates are added only when the loaded invoice's own Vencimientos
+                            // show no collected amount and no closed row.
+                            if (!fac.Vencimientos.Any(x => x.importe_cobrado > 0 || x.Cerrado == true))
                             {
-                                db.cartera_vencimientos.AddObject(v);
+                                fac.ActualizaVencimientos();
+                                foreach (var v in fac.Vencimientos)
+                                {
+                                    db.cartera_vencimientos.AddObject(v);
+                                }
+                                // Changes are saved once per invoice. If a later invoice fails, the
+                                // earlier ones stay committed and the method still returns Estado
+                                // false; the failing invoice's delete is rolled back.
+                                db.SaveChanges();
+                                ts.Complete();
                             }
-                            // Changes are saved once per invoice. If a later invoice fails, the
-                            // earlier ones stay committed and the method still returns Estado
-                            // false.
-                            db.SaveChanges();
                         }
                     }
                 }
