@@ -37,49 +37,52 @@ namespace CalreNix {
 
         var Facs = db.ExecuteStoreQuery<SerieNumero>(strSql).ToList();
         foreach (var FacVenta in Facs) {
-          // An invoice with no due dates skips the delete and goes straight to generation, so this
-          // also creates missing due dates.
-          if (!db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero)) {
-            // Si estos vencimientos se han generado por defecto (y no se ha cobrado ninguno, ni concialiado, se actualiza con la fecha de factura)
-            // SI NO EXISTE VENCIMIENTO LO CREAMOS (AUNQE LA FECHA VENCIMIENTO ESTÉ VACÍA                      
-          } else {
-            // With AuxBool true, an invoice with any partly collected or closed due date is
-            // skipped before the delete. With false or null, its existing due dates are deleted
-            // regardless.
-            if (cond.AuxBool ?? false) {
-              if (db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero && (x.importe_cobrado != null && x.importe_cobrado > 0))) {
-                // Si ya se ha cobrado parte del vto, no se actualiza.
-                continue;
+          using (TransactionScope ts = new TransactionScope()) {
+            // An invoice with no due dates skips the delete and goes straight to generation, so this
+            // also creates missing due dates.
+            if (!db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero)) {
+              // Si estos vencimientos se han generado por defecto (y no se ha cobrado ninguno, ni concialiado, se actualiza con la fecha de factura)
+              // SI NO EXISTE VENCIMIENTO LO CREAMOS (AUNQE LA FECHA VENCIMIENTO ESTÉ VACÍA                      
+            } else {
+              // With AuxBool true, an invoice with any partly collected or closed due date is
+              // skipped before the delete. With false or null, its existing due dates are deleted
+              // regardless.
+              if (cond.AuxBool ?? false) {
+                if (db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero && (x.importe_cobrado != null && x.importe_cobrado > 0))) {
+                  // Si ya se ha cobrado parte del vto, no se actualiza.
+                  continue;
+                }
+                if (db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero && x.Cerrado == true)) {
+                  continue; // en el caso de que se hubiera facilitado intregración con lo vencimientos a true
+                }
               }
-              if (db.cartera_vencimientos.Any(x => x.SerieTipoDoc == Z.FacturaVenta.SerieTipoDoc && x.serie_documento == FacVenta.Serie && x.numero_documento == FacVenta.Numero && x.Cerrado == true)) {
-                continue; // en el caso de que se hubiera facilitado intregración con lo vencimientos a true
+              //elimina list vencimientos de bbdd
+              strSql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='FV' AND Serie_documento={0} AND Numero_documento={1}";
+              // This runs straight against the database, apart from the context's tracked changes,
+              // and before the invoice is loaded again below.
+              this.db.ExecuteStoreCommand(strSql, FacVenta.Serie, FacVenta.Numero);
+            }
+
+            // y ahora llamo a la función y regenero vtos              
+            // Me aseguro que carga todas las líneas y  bases
+            Facturas_venta Fac = Repository.GetByIdIncludeLineas(FacVenta.Serie, FacVenta.Numero);
+
+            // This reads the due dates loaded with the invoice after any delete above. Regeneration
+            // runs only when none of them has a collected amount above zero or is closed; otherwise
+            // the invoice keeps what it has.
+            if (!Fac.Vencimientos.Any(x => ((x.importe_cobrado ?? 0m) > 0 || x.Cerrado))) { // só si no hi ha cap vto cobrat ni tancat (integrat a la contabilitat)
+              // el método SIEMPRE regenera las fechas....
+              Fac.ActualizaVencimientos(null);
+              // poso vencimientos nous a la BBDD i els deixo com a inserts
+              foreach (cartera_vencimientos v in Fac.Vencimientos) {
+                // Each invoice is saved on its own. A failure stops the loop with the earlier
+                // invoices already committed.
+                this.db.cartera_vencimientos.AddObject(v);
               }
+              // Actualizar
+              this.db.SaveChanges();
+              ts.Complete();
             }
-            //elimina list vencimientos de bbdd
-            strSql = "DELETE FROM Cartera_vencimientos WHERE SerieTipoDoc='FV' AND Serie_documento={0} AND Numero_documento={1}";
-            // This runs straight against the database, apart from the context's tracked changes,
-            // and before the invoice is loaded again below.
-            this.db.ExecuteStoreCommand(strSql, FacVenta.Serie, FacVenta.Numero);
-          }
-
-          // y ahora llamo a la función y regenero vtos              
-          // Me aseguro que carga todas las líneas y  bases
-          Facturas_venta Fac = Repository.GetByIdIncludeLineas(FacVenta.Serie, FacVenta.Numero);
-
-          // This reads the due dates loaded with the invoice after any delete above. Regeneration
-          // runs only when none of them has a collected amount above zero or is closed; otherwise
-          // the invoice keeps what it has.
-          if (!Fac.Vencimientos.Any(x => ((x.importe_cobrado ?? 0m) > 0 || x.Cerrado))) { // só si no hi ha cap vto cobrat ni tancat (integrat a la contabilitat)
-            // el método SIEMPRE regenera las fechas....
-            Fac.ActualizaVencimientos(null);
-            // poso vencimientos nous a la BBDD i els deixo com a inserts
-            foreach (cartera_vencimientos v in Fac.Vencimientos) {
-              // Each invoice is saved on its own. A failure stops the loop with the earlier
-              // invoices already committed.
-              this.db.cartera_vencimientos.AddObject(v);
-            }
-            // Actualizar
-            this.db.SaveChanges();
           }
         }
 
