@@ -197,8 +197,8 @@ namespace CalreNix
                 // are excluded.
                 if (!nuevoDocumento) //Comprova quantitats pendents facturar a la factura
                 {
-                    strItemNumero = "select SUM(ISNULL(Cantidad,0)) as Cantidad from FacturasVentaLineas A INNER JOIN FacturasVentaLineasLotes L ON A.Id=L.fk_Id_linea  WHERE A.Serie=@serie AND A.Numero=" + numero.ToString() + "  AND A.Tipo_doc_asociado<>'AV' AND A.Articulo=@articulo AND L.Almacen=@almacen AND L.Lote=@lote";
-                    miCantidadParaCompensar += db.ExecuteStoreQuery<decimal>(strItemNumero, new SqlParameter("@serie", serie ?? ""), new SqlParameter("@articulo", articulo ?? ""), new SqlParameter("@almacen", almacen ?? ""), new SqlParameter("@lote", lote ?? "")).ToDecimal();
+                    strItemNumero = "select ISNULL(SUM(ISNULL(Cantidad,0)),0) as Cantidad from FacturasVentaLineas A INNER JOIN FacturasVentaLineasLotes L ON A.Id=L.fk_Id_linea  WHERE A.Serie=@serie AND A.Numero=" + numero.ToString() + "  AND A.Tipo_doc_asociado<>'AV' AND A.Articulo=@articulo AND L.Almacen=@almacen AND L.Lote=@lote";
+                    miCantidadParaCompensar += db.ExecuteStoreQuery<decimal>(strItemNumero, new SqlParameter("@serie", serie ?? ""), new SqlParameter("@articulo", articulo ?? ""), new SqlParameter("@almacen", almacen ?? ""), new SqlParameter("@lote", lote ?? "")).FirstOrDefault();
                 }
                 //Comprova quantitats pendents facturar al Pedido
                 strItemNumero = "select DISTINCT A.Serie_doc_asociado,A.Numero_doc_asociado from FacturasVentaLineas A INNER JOIN FacturasVentaLineasLotes L ON A.Id=L.fk_Id_linea  WHERE A.Serie=@serie AND A.Numero=" + numero.ToString() + " AND A.Tipo_doc_asociado='PV' AND A.Articulo=@articulo AND L.Almacen=@almacen AND L.Lote=@lote";
