@@ -264,7 +264,7 @@ public partial class AgrocoopDbContext : DbContext
         long maximo = Fac_compra.Where(x => x.Serie == fk_libro).Max(x => (long?)x.Numero) ?? 0;
         long maximo2 = Liquidaciones.Where(x => x.Fk_libro == fk_libro).Max(x => (long?)x.Libro_orden) ?? 0;
         if (maximo > maximo2) return maximo + 1;
-        if (maximo2 > maximo) return maximo2 + 1;
+        if (maximo2 >= maximo) return maximo2 + 1;
         return maximoGlobal;
     }
 
