@@ -348,6 +348,17 @@ namespace CalreNix.Tests
             Assert.Contains("AND Op_cierres.Fecha>='20240506 00:00:00.000'", renombres[1]);
         }
 
+        [Fact]
+        public void The_next_book_number_of_a_used_candidate_follows_the_highest_when_invoices_and_settlements_share_it()
+        {
+            // The series' counter proposes 2305, already used; the highest invoice and the highest settlement order are both 2305.
+            DataManager datos = DataManagerGrabado(out _, sql =>
+                sql.Contains("[dbo].[Series_facturas_compra] AS") ? FilaDe(sql, ("Series_facturas_compra", new Series_facturas_compra { Serie = "L1", Ultimo_numero = 2304 }))
+                : sql.Contains("EXISTS") ? (object)true : 2305L);
+
+            Assert.Equal(2306L, datos.LibroYOrden_GetUltimoNumero_EnLiqsOEnFacCompra("L1"));
+        }
+
         /// <summary>
         /// A DataManager whose context runs on a connection that records the SQL it is given instead of
         /// reaching SQL Server; <paramref name="responde"/> answers each command with a single value, or
