@@ -359,6 +359,27 @@ namespace CalreNix.Tests
             Assert.Equal(2306L, datos.LibroYOrden_GetUltimoNumero_EnLiqsOEnFacCompra("L1"));
         }
 
+        [Fact]
+        public void The_annex_IF_running_stock_goes_day_after_day_across_months_and_through_days_without_movements()
+        {
+            // 28 and 29 February and 1 March: 100 in, no movements, 30 out; 1000 in stock at the start.
+            DataTable dias = Grabadora.Columnas<AnexoIF_MesDTO>();
+            dias.Rows.Add(28, 100L, null, 0L);
+            dias.Rows.Add(29, null, null, null);
+            dias.Rows.Add(1, 0L, null, 30L);
+            DataManager datos = DataManagerGrabado(out _, sql => sql.Contains("FECHAS") ? dias : null);
+            var condicion = new CosechasCondicion
+            {
+                FechaInicio = new DateTime(2024, 2, 28), FechaFin = new DateTime(2024, 3, 1),
+                AnexoDTO = new Globales.ClasesGlobales.LibrosAceite.AnexoCamposInicialesDTO { Adquirido_existencias_inicio_mes = 1000m }
+            };
+
+            DataTable mes = datos.GetDatosAnexoIf(condicion).Tables["DatosMes"];
+
+            Assert.Equal(new object[] { 28, 29, 1 }, mes.Rows.Cast<DataRow>().Select(x => x["Dia"]));
+            Assert.Equal(new object[] { 1100m, 1100m, 1070m }, mes.Rows.Cast<DataRow>().Select(x => x["Existencias"]));
+        }
+
         /// <summary>
         /// A DataManager whose context runs on a connection that records the SQL it is given instead of
         /// reaching SQL Server; <paramref name="responde"/> answers each command with a single value, or
