@@ -245,7 +245,7 @@ namespace CalreNix
                     sqlFilter = @"select C.Representante1 as Codigo_g1,RN.NombreCompleto as Nombre_g1,C.Codigo_cliente as Codigo_g2,PN.NombreCompleto as Nombre_g2,
                                 SUM(ISNULL(L.Cantidad,0)) as Unidades, SUM(ISNULL(L.Importe_neto,0)) as Importe ," + SqlCamposQuilosLitros("A", "L", (ListCondiciones.FirstOrDefault()?.ObviarMarcarNoIncluirPesosEnListados).ToBool()) +
                             @"
-                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                                 FROM " + tabla + " C INNER JOIN " + subTabla + @" L 
                                 ON C.Serie=L.Serie AND C.Numero = L.Numero 
                                 INNER JOIN Articulos A ON L." + campoArticulo + @"=A.Codigo
@@ -262,7 +262,7 @@ namespace CalreNix
                 case TipoAbcVentas.RepresentanteArticulo:
                     sqlFilter = @"select C.Representante1 as Codigo_g1,RN.NombreCompleto as Nombre_g1,L." + campoArticulo + @" as Codigo_g2,A.descripcion as Nombre_g2,
                                 SUM(ISNULL(L.Cantidad,0)) as Unidades, SUM(ISNULL(L.Importe_neto,0)) as Importe ,
-                                CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+                                CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                                 FROM " + tabla + " C INNER JOIN " + subTabla + " L ON C.Serie=L.Serie AND C.Numero = L.Numero INNER JOIN Articulos A ON L." + campoArticulo + @"=A.Codigo
                                 LEFT OUTER JOIN V_PersonasSoloNombre RN ON C.Representante1=RN.Codigo";
 
@@ -303,7 +303,7 @@ namespace CalreNix
                     sqlFilter = @"select  ISNULL(L.Representante1,'') as Codigo_g1,ISNULL(RN.NombreCompleto ,'SIN REPRESENTANTE') as Nombre_g1,L.Codigo_cliente as Codigo_g2,PN.NombreCompleto as Nombre_g2,
                                 SUM(ISNULL(L.Cantidad,0)) as Unidades, SUM(ISNULL(L.Importe_neto,0)) as Importe ," + SqlCamposQuilosLitros_NUEVO((ListCondiciones.FirstOrDefault()?.ObviarMarcarNoIncluirPesosEnListados).ToBool(), "L") +
                             @"
-                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                                 FROM " + vista + @" L 
                                 INNER JOIN Articulos A ON L.Fk_articulo=A.Codigo
                                 LEFT OUTER JOIN V_PersonasSoloNombre PN ON L.Codigo_cliente=PN.Codigo
@@ -320,7 +320,7 @@ namespace CalreNix
                     sqlFilter = @"select  ISNULL(L.Representante1,'') as Codigo_g1,ISNULL(RN.NombreCompleto ,'SIN REPRESENTANTE') as Nombre_g1,L.Fk_articulo as Codigo_g2,A.descripcion as Nombre_g2,
                                 SUM(ISNULL(L.Cantidad,0)) as Unidades, SUM(ISNULL(L.Importe_neto,0)) as Importe ," +
                             @"
-                                CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+                                CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                                 FROM " + vista + @" L 
                                 INNER JOIN Articulos A ON L.Fk_articulo=A.Codigo
                                 LEFT OUTER JOIN V_PersonasSoloNombre RN ON L.Representante1=RN.Codigo";
