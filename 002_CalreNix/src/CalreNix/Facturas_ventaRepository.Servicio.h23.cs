@@ -218,7 +218,7 @@ namespace CalreNix
                 }
                 string sql = @"select L.Codigo_cliente as Codigo_g1, PN.NombreCompleto as Nombre_g1, L.Fk_articulo as Codigo_g2, A.Descripcion as Nombre_g2,
                                 SUM(ISNULL(L.Cantidad,0)) as Unidades, SUM(ISNULL(L.Importe_neto,0)) as Importe ," + SqlCamposQuilosLitros_NUEVO((condiciones.FirstOrDefault()?.ObviarMarcarNoIncluirPesosEnListados).ToBool(), "L") + @"
-                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
+                                ,CAST(SUM(ROUND(CASE WHEN L.Cantidad<>0 AND A.Cantidad_por_bulto<>0 THEN L.Cantidad/A.Cantidad_por_bulto ELSE 0 END,2)) as Decimal(15,2)) as Bultos
                                 FROM " + vista + @" L 
                                 INNER JOIN Articulos A ON L.Fk_articulo=A.Codigo
                                 LEFT OUTER JOIN V_PersonasSoloNombre PN ON L.Codigo_cliente=PN.Codigo
