@@ -261,9 +261,8 @@ namespace CalreNix
             {
                 List<DTO_Fac_compra_braririx> lst = new List<DTO_Fac_compra_braririx>();
                 List<SerieNumero> ListSerieNumero = Fac_compra_getListSerieNumeroByCondiciones(ListCondiciones);
-                // With no matching invoices the filter is empty, so the query returns the lines of
-                // every invoice.
-                string filtroSql = ListSerieNumero.Any() ? GenerateSqlFilter(ListSerieNumero, "F.Serie", "F.Numero") : string.Empty;
+                // With no matching invoices the filter matches no row, so the query returns no lines.
+                string filtroSql = ListSerieNumero.Any() ? GenerateSqlFilter(ListSerieNumero, "F.Serie", "F.Numero") : " WHERE 1=0";
                 string sql = $@"select 
                             F.Serie,F.Numero,P.NombreCompleto as Emisor
                             ,P.Identificacion as Nif_emisor
