@@ -54,11 +54,14 @@ namespace CalreNix
                 var sqlfsp = "";
                 var parametros = new List<object>();
 
-                // sqlext, sqlcliente, sqlfs and sqlfsp are never reset inside the loop. Each later
-                // condition is ANDed onto the filters of all earlier ones, and the three queries
-                // run again for every condition.
+                // sqlext, sqlcliente, sqlfs and sqlfsp are reset for each condition, so the three
+                // queries run again for every condition with its own filters only.
                 foreach (var cond in ListCondiciones)
                 {
+                    sqlext = "";
+                    sqlcliente = "";
+                    sqlfs = "";
+                    sqlfsp = "";
                     // Dates equal to the SQL Server datetime bounds count as "not set" and add no
                     // filter. Dates are written into the text with style 103 instead of being
                     // passed as parameters.
