@@ -111,6 +111,21 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void The_phytosanitary_register_filters_each_condition_by_its_own_customers_only()
+        {
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<AlbaranVentaLineaFito>() };
+            var repositorio = new Alb_ventaRepository(conexion.Entidades(), new VariablesServicio());
+            var primera = new FacturacionCondicion { ListClientes = new List<string> { "CLI-A" } };
+            var segunda = new FacturacionCondicion { ListClientes = new List<string> { "CLI-B" } };
+
+            repositorio.GetLineasRegistroFitosanitario(new List<FacturacionCondicion> { primera, segunda });
+
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.Contains("'CLI-B'", conexion.Consultas[1]);
+            Assert.DoesNotContain("'CLI-A'", conexion.Consultas[1]);
+        }
+
+        [Fact]
         public void The_harvest_notes_of_a_condition_are_limited_to_its_series_and_numbers()
         {
             var conexion = new Grabadora { Responde = x => Grabadora.Columnas<SerieNumero>() };
@@ -191,6 +206,47 @@ namespace CalreNix.Tests
             SqlParameter[] valores = conexion.Parametros.Single();
             Assert.Contains("[Lote] = @p__linq__1", conexion.Consultas.Single());
             Assert.Equal("L-24", valores.Single(x => x.ParameterName.TrimStart('@') == "p__linq__1").Value);
+        }
+
+        [Fact]
+        public void Repricing_an_entry_rebuilds_the_averages_from_its_date_written_whatever_the_culture()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // The service runs in the Spanish culture, the database reads its own date format.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            try
+            {
+                var conexion = new Grabadora();
+                var repositorio = new MovimientoRepository(conexion.Entidades(), new VariablesServicio());
+                var entrada = new V_Movimientos { Id = Guid.NewGuid(), Articulo = "ACE1", Lote = "L-24", Fecha_hora = new DateTime(2024, 5, 6, 10, 30, 0), Forzar_precio = true, Precio = 2m, Cantidad = 3m };
+
+                ObjGlobal respuesta = repositorio.GetPMPSalidasPorDocumentonNUEVO_SOLO_ENTRADAS(entrada);
+
+                Assert.True(respuesta.Estado, respuesta.Mensaje);
+                List<string> saldos = conexion.Consultas.Where(x => x.Contains("sp_ResaldaPMP")).ToList();
+                Assert.Equal(2, saldos.Count);
+                Assert.All(saldos, sql => Assert.EndsWith("@Fecha = '20240506 10:30:00.000'", sql));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        [Fact]
+        public void The_settlements_export_of_conditions_matching_no_settlement_asks_for_none_by_date()
+        {
+            var conexion = new Grabadora { Responde = x => x.Contains("datos_irpf") ? Grabadora.Columnas<DTO_Liquidaciones_zaltalin>() : null };
+            var entidades = conexion.Entidades();
+            var repositorio = new LiquidacioneRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            ObjGlobal respuesta = repositorio.Liquidaciones_GetLineasZaltalin(new List<CosechasCondicion> { new CosechasCondicion { ListClientes = new List<string> { "P9" } } });
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            string sql = conexion.Consultas.Last().Trim();
+            Assert.Contains(" WHERE 1=0", sql);
+            // In date order, not in the order of the day-first text of the date.
+            Assert.EndsWith("ORDER BY L.Fecha ASC", sql);
         }
 
         [Fact]
