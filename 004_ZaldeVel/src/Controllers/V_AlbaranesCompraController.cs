@@ -43,7 +43,7 @@ namespace ZaldeVel.Controllers
             {
                 StringBuilder b = new StringBuilder();
                 DynamicParameters parametros = new DynamicParameters();
-                b.AppendLine("SELECT COUNT (REGS.Id) as cuenta FROM Alb_compra REGS");
+                b.AppendLine("SELECT COUNT (DISTINCT REGS.Id) as cuenta FROM Alb_compra REGS");
 
                 // The line table is joined only when an article filter is present, so the plain
                 // count stays a single-table query.
@@ -87,7 +87,7 @@ namespace ZaldeVel.Controllers
                 // The CTE chooses the page's header keys first. This keeps page boundaries based
                 // on notes, however many rows the view returns per note.
                 b.AppendLine("WITH Paged AS (");
-                b.AppendLine("   SELECT REGS.Serie, REGS.Numero");
+                b.AppendLine("   SELECT DISTINCT REGS.Serie, REGS.Numero");
                 b.AppendLine("   FROM Alb_compra AS REGS");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
