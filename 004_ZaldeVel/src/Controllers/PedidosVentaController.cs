@@ -86,7 +86,7 @@ namespace ZaldeVel.Controllers
                 sb.AppendLine("SELECT COUNT (Ped_venta.Id) as cuenta FROM Ped_venta");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sb.AppendLine("INNER JOIN Ped_venta_lineas");
+                    sb.AppendLine("INNER JOIN (SELECT DISTINCT Serie, Numero, Fk_articulo FROM Ped_venta_lineas) AS Ped_venta_lineas");
                     sb.AppendLine("ON Ped_venta.Serie = Ped_venta_lineas.serie");
                     sb.AppendLine("AND Ped_venta.numero = Ped_venta_lineas.numero");
                 }
@@ -126,7 +126,7 @@ namespace ZaldeVel.Controllers
                 sb.AppendLine("FROM Ped_venta");
                 if (!string.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sb.AppendLine("INNER JOIN Ped_venta_lineas");
+                    sb.AppendLine("INNER JOIN (SELECT DISTINCT Serie, Numero, Fk_articulo FROM Ped_venta_lineas) AS Ped_venta_lineas");
                     sb.AppendLine("ON Ped_venta.Serie = Ped_venta_lineas.serie");
                     sb.AppendLine("AND Ped_venta.numero = Ped_venta_lineas.numero");
                 }
