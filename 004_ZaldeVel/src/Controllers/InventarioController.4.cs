@@ -164,7 +164,7 @@ namespace ZaldeVel.Controllers
                 {
                     fd = fechaDesde.AddDays(-1).ToDateTimeHoraMaxima();
                 }
-                sqlInventario = string.Format(SQL_INVENTARIO, racumNoLotes, rperiodo, filtros, fechaHasta.ToString("dd-MM-yyyy"), fd.ToString("dd-MM-yyyy"));
+                sqlInventario = string.Format(SQL_INVENTARIO, racumNoLotes, rperiodo, filtros, fechaHasta.ToString("yyyyMMdd"), fd.ToString("yyyyMMdd"));
             }
             sqlPmp = string.Format(SQL_GET_PMP, racumConLotes, racumPmp);
             
