@@ -117,6 +117,19 @@ public class StockOperationsTests
 		Assert.Contains("SerieTipoDoc NOT IN ('C','V','I','E','O','L','J','TC','TS','TP','TM','W')", porArticulo);
 	}
 
+	[Fact]
+	public void Inventory_by_article_without_a_start_date_has_no_opening_period_and_joins_each_part_on_the_keys_found_before_it()
+	{
+		var (inv, _, _) = SqlInventario(porLotes: false, desde: DateTime.MinValue, hasta: new DateTime(2024, 3, 5));
+
+		// No stock before the period; the opening prices are those of the first day a datetime holds.
+		Assert.Contains("AND Fecha_hora < convert(datetime, '01/01/1900', 103)", inv);
+		Assert.Contains("fn_UltimosPreciosEntradaCompraAFecha('17530101')", inv);
+		Assert.Contains("fn_UltimosPreciosEntradaCompraAFecha('20240305')", inv);
+		// A product and lot with opening stock and exits but no regular entries stays one row.
+		Assert.Contains("ON ISNULL(A.Articulo,B.Articulo)=C.Articulo", inv);
+	}
+
 	#endregion
 
 	#region Inventory: grouping of stock lines by lot label
