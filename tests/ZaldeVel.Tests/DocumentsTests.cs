@@ -364,6 +364,27 @@ public class DocumentsTests
         Assert.False(string.IsNullOrEmpty(respuesta.Mensaje));
         Assert.Null(respuesta.CSV);
     }
+    [Fact]
+    public async Task A_sales_documents_bank_taken_from_the_company_brings_its_offsetting_account()
+    {
+        // The customer has no usual bank and the payment method no account: the company's bank.
+        var conexion = new ConexionGrabadora(sql =>
+        {
+            var t = new System.Data.DataTable();
+            t.Columns.Add("Valor", typeof(string));
+            if (sql.Contains("FROM Empresas")) t.Rows.Add("B1");
+            else if (sql.Contains("FROM Cuentas_banco_empresa")) t.Rows.Add("572001");
+            return t;
+        });
+        var c = (CuentasBancoEmpresaController)RuntimeHelpers.GetUninitializedObject(typeof(CuentasBancoEmpresaController));
+        typeof(CuentasBancoEmpresaController).GetField("dapper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
+
+        var r = await c.GetCuentaBancoDocVenta("C1", 1, 2);
+
+        var cuenta = Assert.IsType<GetCuentaBancoDocVentaResponseDto>(Assert.IsType<Microsoft.AspNetCore.Mvc.OkObjectResult>(r.Result).Value);
+        Assert.Equal(("B1", "572001"), (cuenta.Fk_cuenta_banco_empresa, cuenta.Fk_cc_contrapartida));
+    }
+
     // ---- DMDocs: checks before the database, lots before a save ----
 
     [Fact]
