@@ -520,6 +520,16 @@ public class StockOperationsTests
 		Assert.Contains("-(((ISNULL(Importe_pres_venta,0)-ISNULL(Importe_pres_compra,0))/31)*10) as Diferencia_fecha", sql);
 	}
 
+	[Fact]
+	public async Task Sales_per_country_and_article_give_one_row_per_pair_whatever_the_customers()
+	{
+		var (c, conexion) = MiNegocio();
+
+		await c.AlbVentaGetPaisEnvArticuloImporteCantidadPrecioMedio(new FiltroBusquedaServicio());
+
+		Assert.EndsWith("group by F.PaisEnv, F.Fk_Articulo, F.Desc_articulo_original", Assert.Single(conexion.Sql));
+	}
+
 	#endregion
 
 	#region Special operations
