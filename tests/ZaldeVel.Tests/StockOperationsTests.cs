@@ -569,6 +569,35 @@ public class StockOperationsTests
 		Assert.Equal("urgente", Assert.Single(lineas[0].PedPendientes).Observaciones_internas);
 	}
 
+	private static (OperacionesEspecialesController c, ConexionGrabadora conexion) OperacionesEspeciales(Func<string, DataTable> filas)
+	{
+		var c = new OperacionesEspecialesController(new ConexionGrabadora().Contexto(), null, null, null);
+		var conexion = new ConexionGrabadora(filas);
+		typeof(OperacionesEspecialesController).GetField("dapperConn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(c, conexion);
+		return (c, conexion);
+	}
+
+	[Fact]
+	public async Task Settlements_copied_to_another_company_change_only_the_copies_there()
+	{
+		static DataTable Valor(object valor)
+		{
+			var t = new DataTable();
+			t.Columns.Add("c0", valor.GetType());
+			t.Rows.Add(valor);
+			return t;
+		}
+		var (c, conexion) = OperacionesEspeciales(t => t.Contains("Series_liquidaciones") ? Valor("L") : t.Contains("IDENT_CURRENT") ? Valor(812L) : new DataTable());
+
+		var resp = (await c.GEN_OTRA_EMPRESA_GENERAR_LIQUIDACION(new DTO_Generar_otra_empresa { BBDDest = "Agrocoop02", SerieLiquidacion = "L" })).Value;
+
+		Assert.False(resp.HasErrors());
+		var destino = conexion.Sql.Where(t => t.StartsWith("UPDATE Agrocoop02.dbo.Liquidaciones")).ToList();
+		Assert.Equal(6, destino.Count);
+		Assert.All(destino, t => Assert.EndsWith(" AND Cab.Id>=1000000000", t));
+		Assert.EndsWith(" AND Iva.Fk_liquidacion IS NOT NULL", Assert.Single(conexion.Sql, t => t.StartsWith("INSERT INTO Agrocoop02.dbo.Liquidaciones_ivas")));
+	}
+
 	#endregion
 
 	#region Stock check and interest settlement on a context that answers chosen rows
