@@ -578,6 +578,20 @@ public class StockOperationsTests
 	}
 
 	[Fact]
+	public async Task A_document_listed_twice_in_a_batch_is_looked_up_once()
+	{
+		var (c, conexion) = OperacionesEspeciales(_ => new DataTable());
+		await c.DOCUMENTOS_GET_DATOS_BATCH(new List<Dto_SerieTipoDocSerieNumero>
+		{
+			new() { SerieTipoDoc = "AV", Serie = "A", Numero = 7 },
+			new() { SerieTipoDoc = "AV", Serie = "A", Numero = 7 },
+		});
+
+		Assert.Equal(2, conexion.Sql.Count);
+		Assert.All(conexion.Sql, t => Assert.Contains("INNER JOIN (VALUES (@SerieTipoDoc0,@Serie0,@Numero0)) AS D", t));
+	}
+
+	[Fact]
 	public async Task Settlements_copied_to_another_company_change_only_the_copies_there()
 	{
 		static DataTable Valor(object valor)
