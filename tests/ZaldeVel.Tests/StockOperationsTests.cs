@@ -592,6 +592,20 @@ public class StockOperationsTests
 	}
 
 	[Fact]
+	public async Task Harvest_lines_match_a_denomination_of_origin_in_any_of_their_three_columns()
+	{
+		var (c, conexion) = OperacionesEspeciales(_ => new DataTable());
+		var cond = new Globales.CosechasCondicion { ListDo = new List<short> { 4 } };
+
+		await c.GET_V_ALB_LIQ_LIN_BY_FILTROS(cond);
+		await c.GET_V_ALB_LIQ_LIN_TOTAL_BY_COSECHAS_CONDICION(cond);
+
+		Assert.Equal(2, conexion.Sql.Count);
+		Assert.Contains("AND (V_AlbLiqLin.Do_1 IN (4) OR V_AlbLiqLin.Do_2 IN (4) OR V_AlbLiqLin.Do_3 IN (4))", conexion.Sql[0]);
+		Assert.Contains("AND (V_AlbLiqLinTotal.Do_1 IN (4) OR V_AlbLiqLinTotal.Do_2 IN (4) OR V_AlbLiqLinTotal.Do_3 IN (4))", conexion.Sql[1]);
+	}
+
+	[Fact]
 	public async Task Settlements_copied_to_another_company_change_only_the_copies_there()
 	{
 		static DataTable Valor(object valor)
