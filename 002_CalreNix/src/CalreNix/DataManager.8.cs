@@ -292,8 +292,8 @@ namespace CalreNix
         /// <summary>
         /// Overwrites the last number of a document series with the value given, without checking
         /// that it grows. Uses its own context so only this change is saved, independent of the
-        /// pending changes on db. An unknown series code or type does nothing, and any error is
-        /// swallowed, so callers cannot tell whether the update happened.
+        /// pending changes on db. An unknown series code or type does nothing; any error is passed
+        /// on to the caller.
         /// </summary>
         public void Series_ActualizaUltimoNumero(TipoSerie tipoSerie, string codigo, long ultimoNumero)
         {
@@ -402,8 +402,7 @@ namespace CalreNix
             }
             catch (Exception)
             {
-
-
+                throw;
             }
         }
     }
