@@ -346,6 +346,40 @@ public class DocumentsTests
         Assert.DoesNotContain("REGS.", sql);
     }
 
+    [Fact]
+    public async Task Deleting_a_document_record_that_another_user_removed_meanwhile_answers_conflict()
+    {
+        ZaldeVel.DataContext.SolrelorDbContext contexto = null;
+        // The record is read, but the DELETE touches no row: it was removed in between.
+        System.Data.DataTable Responde(string sql)
+        {
+            var t = new System.Data.DataTable();
+            if (sql.Contains("SELECT") && sql.Contains("FROM [Documentacion]"))
+            {
+                var fila = new List<object>();
+                foreach (var p in contexto.Model.FindEntityType(typeof(ZaldeVel.DataModels.Documentacion)).GetProperties())
+                {
+                    var tipo = Nullable.GetUnderlyingType(p.ClrType) ?? p.ClrType;
+                    t.Columns.Add(p.Name, tipo);
+                    fila.Add(p.Name == "Codigo" ? 7L : tipo == typeof(string) ? "" : tipo == typeof(byte[]) ? Array.Empty<byte>() : Activator.CreateInstance(tipo));
+                }
+                t.Rows.Add(fila.ToArray());
+            }
+            return t;
+        }
+        var conexion = new ConexionGrabadora(Responde);
+        contexto = conexion.Contexto();
+        var c = new ZalteLix.Controllers.DocumentacionController(contexto, null)
+        {
+            ControllerContext = new Microsoft.AspNetCore.Mvc.ControllerContext { HttpContext = new Microsoft.AspNetCore.Http.DefaultHttpContext() }
+        };
+
+        await c.deleteDocumentacion(7);
+
+        Assert.Contains(conexion.Sql, s => s.Contains("DELETE FROM [Documentacion]"));
+        Assert.Equal(409, c.Response.StatusCode);
+    }
+
     // ---- VeriFactu ----
 
     [Fact]
