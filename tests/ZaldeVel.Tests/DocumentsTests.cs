@@ -380,6 +380,38 @@ public class DocumentsTests
         Assert.Equal(409, c.Response.StatusCode);
     }
 
+    [Fact]
+    public void A_line_added_to_a_stored_provisional_order_is_written_with_it()
+    {
+        // The order is stored, the line is not; every write touches one row.
+        System.Data.DataTable Responde(string sql)
+        {
+            var t = new System.Data.DataTable();
+            if (sql.Contains("EXISTS"))
+            {
+                t.Columns.Add("Value", typeof(bool));
+                t.Rows.Add(true);
+            }
+            else if (!sql.Contains("SELECT"))
+            {
+                t.Columns.Add("Value", typeof(int));
+                t.Rows.Add(1);
+            }
+            return t;
+        }
+        var conexion = new ConexionGrabadora(Responde);
+        using var contexto = conexion.Contexto();
+        var mapper = new AutoMapper.MapperConfiguration(cfg => cfg.AddProfile<ZalteLix.Configurations.MapperConfig>()).CreateMapper();
+        var pedido = new PedVentaPrevioDto { Id = Guid.NewGuid(), Fk_persona = "C1" };
+        pedido.PedVentaPrevioLineas.Add(new PedVentaPrevioLineasDto { Id = Guid.NewGuid(), Fk_articulo = "A1", Cantidad = 3 });
+
+        var r = (ApiResp)Assert.IsType<Microsoft.AspNetCore.Mvc.OkObjectResult>(new ZalteLix.Controllers.PedVentaPrevioController(contexto, mapper).SaveDoc(pedido).Result).Value;
+
+        Assert.False(r.Error, string.Join(" ", r.LiteralList.Select(l => l.LiteralMessage)));
+        Assert.Contains(conexion.Sql, s => s.Contains("UPDATE [Ped_venta_previo]"));
+        Assert.Contains(conexion.Sql, s => s.Contains("INSERT INTO [Ped_venta_previo_lineas]"));
+    }
+
     // ---- VeriFactu ----
 
     [Fact]
