@@ -307,7 +307,7 @@ namespace ZaldeVel.Services.Actualizaciones
 
             sqlScript = "CREATE TABLE dbo.Personas_imagenes\r\n" +
 	                    "	(\r\n" +
-	                    "	Persona int NOT NULL,\r\n" +
+	                    "	Persona nvarchar(15) NOT NULL,\r\n" +
 	                    "	Imagen image NOT NULL\r\n" +
 	                    "	)  ON [PRIMARY]\r\n" +
 	                    " TEXTIMAGE_ON [PRIMARY]";
@@ -507,7 +507,7 @@ namespace ZaldeVel.Services.Actualizaciones
             string sqlScript = "ALTER TABLE PERSONAS ADD Porcentaje_IRPF decimal(5, 2) NULL";
             db.ExecuteStoreCommand(sqlScript);
 
-            // Fk_persona is nvarchar(15) here, while Personas_imagenes uses int for Persona. The
+            // Fk_persona is nvarchar(15) here, as Persona is in Personas_imagenes. The
             // foreign key below needs it to match the type of Personas.Codigo.
             sqlScript = "CREATE TABLE [dbo].[Pagos_cuenta](\r\n" +
 	            "[Id] [bigint] IDENTITY(1,1) NOT NULL,\r\n" +
