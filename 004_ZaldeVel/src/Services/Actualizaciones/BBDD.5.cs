@@ -146,7 +146,7 @@ public partial class BBDD
     public void Actualizacion_2013_04_28_1()
     {
         // The column is nullable, so existing documents need no representative.
-        var sql = @"ALTER TABLE [dbo].[Documentacion] ADD Fk_representante [int] NULL";
+        var sql = @"ALTER TABLE [dbo].[Documentacion] ADD Fk_representante nvarchar(15) NULL";
         db.ExecuteStoreCommand(sql);
         // There is no cascade here, so a Personas row still referenced as a representative cannot
         // be deleted.
@@ -240,7 +240,7 @@ public partial class BBDD
 	            [Tara] [decimal](15, 6) NULL,
 	            [Peso] [decimal](15, 6) NULL,
 	            [Desviacion] [decimal](10, 4) NULL,
-	            [Fk_cliente] [int] NULL,
+	            [Fk_cliente] nvarchar(15) NULL,
 	            [Fecha] [datetime] NULL,
              CONSTRAINT [PK_OP_control_pesos_cabecera] PRIMARY KEY CLUSTERED 
             (
