@@ -431,7 +431,7 @@ namespace ZaldeVel.Services.Actualizaciones
             // at 1 after the rebuild.
             query = @"CREATE TABLE [dbo].[Incidencia](
                [Id] [bigint] IDENTITY(1,1) NOT NULL,
-               [Fk_cliente] [int] NULL,
+               [Fk_cliente] nvarchar(15) NULL,
                [Fecha_inicio] [datetime] NULL,
                [Fecha_fin] [datetime] NULL,
                [Fk_usuario] [int] NULL,
