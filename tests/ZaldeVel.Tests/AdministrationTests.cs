@@ -226,6 +226,18 @@ public class UpdateRunnerTests
     }
 
     private static DateTime Fecha(MethodInfo m) => m.GetCustomAttribute<FechaActualizacionAttribute>().Date;
+
+    [Fact]
+    public void The_incoterm_step_inserts_every_term_it_lists()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = conexion.Contexto();
+
+        new BBDD(contexto, NullLogger<BBDD>.Instance).Actualizacion_2014_07_04_1();
+
+        Assert.Equal(new[] { "EXW", "FCA", "FOB", "FAS", "CPT", "CFR", "CIP", "CIF", "DAT", "DAP", "DDP" },
+            conexion.Sql.Where(s => s.StartsWith("INSERT INTO Incoterm")).Select(s => s.Split('\'')[1]));
+    }
 }
 
 public class MaintenanceRouteTests
