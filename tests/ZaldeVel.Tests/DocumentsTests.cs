@@ -10,7 +10,7 @@ using ZaldeVel.DM;
 
 namespace ZaldeVel.Tests;
 
-// Documents (issue 5): a document's related data reloaded through IDocDatos and the totals
+// Documents: a document's related data reloaded through IDocDatos and the totals
 // recalculated from it, as DocModel does on the server; due dates built from a payment method;
 // the SQL of the document queries (unified OData projections, filters by series, number, dates
 // and period).

@@ -1,4 +1,4 @@
-// Namespaces that the document controllers and DM classes (issue 5) import with `using` and that
+// Namespaces that the document controllers and DM classes import with `using` and that
 // hold none of the types those files use: other versions of the program and outside libraries that
 // are not part of this build (XAdES signing, DevExpress reporting). Declared empty so that the
 // directives resolve; no type is declared here.

@@ -883,7 +883,7 @@ namespace ZalteLix.Configurations
             .ForMember(dest => dest.Nombre_transportista, opt => opt.Ignore())
             .ForMember(dest => dest.Direccion, opt => opt.Ignore());
         CreateMap<LineaAlbDocEstadoPendienteDto, LineaAlbDocEstadoPendienteDto>();
-        // issue 7: BeldeDex administration (UsuariosController: a user's groups, which the Usuarios
+        // BeldeDex administration (UsuariosController: a user's groups, which the Usuarios
         // map above reads from Grupos_usuariosId_usuarioNavigation; GridsPaneles, Notas,
         // LogActualizaciones and BloqueoActualizacionBD controllers).
         CreateMap<Grupos_usuarios, Grupos_usuariosDto>().ReverseMap();
