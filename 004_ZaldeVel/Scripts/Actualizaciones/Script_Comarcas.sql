@@ -1,1 +1,1 @@
--- Script_Comarcas.sql: una sentencia por línea, la ejecuta el paso Actualizacion_2019_10_08 (BBDD.60.cs). Se entrega vacío: los datos de comarcas no forman parte del código.
+-- Script_Comarcas.sql: una sentencia por línea, la ejecuta el paso Actualizacion_2019_10_08 (BBDD.Actualizaciones2019_09_28a2019_11_01.cs). Se entrega vacío: los datos de comarcas no forman parte del código.
