@@ -1,3 +1,3 @@
--- Script_indices2.sql: lotes separados por GO (GO y salto de línea CRLF) que ejecuta Actualizacion_2016_01_24 (BBDD.3.cs).
+-- Script_indices2.sql: lotes separados por GO (GO y salto de línea CRLF) que ejecuta Actualizacion_2016_01_24 (BBDD.Actualizaciones2016_01_05a2016_01_24.cs).
 -- Se entrega vacío: el contenido del script no forma parte del código.
 GO
