@@ -364,7 +364,7 @@ namespace CalreNix
             return objRet;
         }
 
-        // EscaparComillasSql is declared in DataManager.11.cs (the same method).
+        // EscaparComillasSql is declared in DataManager.EscandallosGasOilYConexion.cs (the same method).
 
 
         public Globales.ObjGlobal Fincas_GetFincasConSocios_GetAll(ExportacionesOpcionesDTO dto)

@@ -16,7 +16,7 @@ namespace CalreNix
     {
 
 
-        // db and Variables are declared in DataManager.9.cs.
+        // db and Variables are declared in DataManager.ConstructoresYNumeroLibre.cs.
 
         //Methods
 

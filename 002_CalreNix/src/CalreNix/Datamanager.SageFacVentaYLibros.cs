@@ -14,7 +14,7 @@ namespace CalreNix
 {
     public partial class DataManager
     {
-        // ListaParametrosSql is declared in dataManager.27.cs (the fuller copy: it also takes a null or empty list).
+        // ListaParametrosSql is declared in dataManager.TirajesYLibrosFacLiq.cs (the fuller copy: it also takes a null or empty list).
 
         /// <summary>
         /// Builds the header and line data sets for the invoices that match the filters. When
