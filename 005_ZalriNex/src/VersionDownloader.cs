@@ -21,6 +21,13 @@ namespace ZalriNex
             return Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 
+        /// <summary>Whether version comes after referencia, compared as version numbers (as text when either isn't one).</summary>
+        private static bool EsPosterior(string version, string referencia)
+        {
+            Version v, r;
+            return Version.TryParse(version, out v) && Version.TryParse(referencia, out r) ? v > r : string.Compare(version, referencia) > 0;
+        }
+
         public static ObjGlobal HasNewVersion()
         {
             ObjGlobal respuestaFinal = new ObjGlobal();
@@ -44,8 +51,7 @@ namespace ZalriNex
 
                     string currentVersion = GetVersion();
                     log.LogInfoMessage(string.Format("VERSION SERVICIO ACTUAL: {0}, VERSION SERVICIO PARA DESCARGAR: {1}", currentVersion, lastVersion));
-                    Version vLast, vCurrent;
-                    bool hayNuevaVersion = !string.IsNullOrEmpty(currentVersion) && !string.IsNullOrEmpty(lastVersion) && (Version.TryParse(lastVersion, out vLast) && Version.TryParse(currentVersion, out vCurrent) ? vLast > vCurrent : string.Compare(lastVersion, currentVersion) > 0);
+                    bool hayNuevaVersion = !string.IsNullOrEmpty(currentVersion) && !string.IsNullOrEmpty(lastVersion) && EsPosterior(lastVersion, currentVersion);
                     log.LogInfoMessage("HAY NUEVA VERSION? :" + hayNuevaVersion);
                     respuestaFinal.Serializa(hayNuevaVersion);
                     respuestaFinal.Estado = true;
@@ -98,8 +104,7 @@ namespace ZalriNex
                     }
                 }
                 
-                Version vLast;
-                if (Version.TryParse(lastVersion, out vLast) ? vLast > new Version(2, 0, 0, 0) : string.Compare(lastVersion, "2.0.0.0") > 0)
+                if (EsPosterior(lastVersion, "2.0.0.0"))
                 {
                     rutasetup = string.Format("{0}\\{1}", updateSetupPath, "SolrelorSetup.msi");
                 }
