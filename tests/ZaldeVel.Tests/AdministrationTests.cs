@@ -386,6 +386,24 @@ public class UsersAndNotesTests
         var paneles = Assert.IsType<OkObjectResult>((await new GridsPanelesController(BeldeDex(), Mapper).GetConfiguracionesGridPanel("Agrocoop", "")).Result);
         Assert.Empty((IEnumerable<GridsPanelesDto>)paneles.Value);
     }
+
+    private static UsuariosController UsuariosDe(string llamante, ConexionGrabadora conexion) =>
+        new(new BeldeDexDbContext(new DbContextOptionsBuilder<BeldeDexDbContext>().UseSqlServer(conexion).Options), null, Mapper)
+        {
+            ControllerContext = new ControllerContext { HttpContext = new DefaultHttpContext
+            {
+                User = new System.Security.Claims.ClaimsPrincipal(new System.Security.Claims.ClaimsIdentity(
+                    new[] { new System.Security.Claims.Claim("name", llamante) }, "Bearer", "name", "role")),
+            } },
+        };
+
+    [Fact]
+    public async Task The_user_list_is_decided_by_the_signed_in_caller_not_by_the_id_in_the_query()
+    {
+        Assert.IsType<ForbidResult>((await UsuariosDe("ana", new ConexionGrabadora()).GetAppUsuarios("usuario_soporte")).Result);
+        Assert.IsType<OkObjectResult>((await UsuariosDe("usuario_soporte", new ConexionGrabadora()).GetAppUsuarios("usuario_soporte")).Result);
+        Assert.IsType<NotFoundResult>((await UsuariosDe("Ana", new ConexionGrabadora()).GetAppUsuarios("ana")).Result);
+    }
 }
 
 public class DocumentFolderTests

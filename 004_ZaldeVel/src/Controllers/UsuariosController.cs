@@ -106,6 +106,10 @@ public class UsuariosController : Controller
     [HttpGet("AppUsuarios")]
     public async Task<ActionResult<IEnumerable<UsuariosDto>>> GetAppUsuarios([FromQuery] string id_usuario)
     {
+        if (!string.Equals(id_usuario, User.Identity?.Name, StringComparison.OrdinalIgnoreCase))
+        {
+            return Forbid();
+        }
         var user = await _context.Usuarios.AsNoTracking().FirstOrDefaultAsync(e => e.Id_usuario == id_usuario);
         if (user == null && id_usuario != "usuario_soporte")
         {
