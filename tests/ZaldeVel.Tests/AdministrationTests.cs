@@ -404,6 +404,27 @@ public class UsersAndNotesTests
         Assert.IsType<OkObjectResult>((await UsuariosDe("usuario_soporte", new ConexionGrabadora()).GetAppUsuarios("usuario_soporte")).Result);
         Assert.IsType<NotFoundResult>((await UsuariosDe("Ana", new ConexionGrabadora()).GetAppUsuarios("ana")).Result);
     }
+
+    // A connection that answers whether the caller is an administrator of the application.
+    private static ConexionGrabadora Administrador(bool es)
+    {
+        var tabla = new System.Data.DataTable();
+        tabla.Columns.Add("Value", typeof(bool));
+        tabla.Rows.Add(es);
+        return new ConexionGrabadora(sql => sql.Contains("App_Usuarios") ? tabla : new System.Data.DataTable());
+    }
+
+    [Fact]
+    public async Task A_password_is_changed_by_its_own_user_or_an_administrator_only()
+    {
+        var otro = Administrador(false);
+        Assert.IsType<ForbidResult>(await UsuariosDe("ana", otro).CambiaPassword("luis", new CambioPasswordRequest { Password = "nueva" }));
+        Assert.IsType<ForbidResult>(await UsuariosDe("ana", otro).PutUsuario("luis", new UsuariosDto { Id_usuario = "luis", Password = "nueva" }));
+        Assert.DoesNotContain(otro.Sql, sql => sql.Contains("update Usuarios"));
+
+        Assert.IsType<NotFoundResult>(await UsuariosDe("ANA", Administrador(false)).CambiaPassword("ana", new CambioPasswordRequest { Password = "nueva" }));
+        Assert.IsType<NotFoundResult>(await UsuariosDe("jefe", Administrador(true)).CambiaPassword("luis", new CambioPasswordRequest { Password = "nueva" }));
+    }
 }
 
 public class DocumentFolderTests

@@ -211,6 +211,10 @@ public class UsuariosController : Controller
         }
         else
         {
+            if (!await PuedeCambiarPassword(id))
+            {
+                return Forbid();
+            }
             usuario.Password = Encrypter.EncodeTo64(usuario.Password);
         }
 
@@ -588,6 +592,10 @@ public class UsuariosController : Controller
         {
             return BadRequest("Password requerida");
         }
+        if (!await PuedeCambiarPassword(id))
+        {
+            return Forbid();
+        }
         var usuario = await _context.Usuarios.FirstOrDefaultAsync(u => u.Id_usuario == id);
         if (usuario == null)
         {
@@ -604,6 +612,14 @@ public class UsuariosController : Controller
             return BadRequest(ex.Message);
         }
         return Ok();
+    }
+
+    // La contraseña de un usuario la cambia él mismo, el usuario de soporte o un administrador de la aplicación
+    private async Task<bool> PuedeCambiarPassword(string id)
+    {
+        var llamante = User.Identity?.Name;
+        return string.Equals(id, llamante, StringComparison.OrdinalIgnoreCase) || llamante == "usuario_soporte"
+            || await _context.App_Usuarios.AnyAsync(au => au.Id_usuario == llamante && au.Aplicacion == NomAplicacio && au.Administrador);
     }
 
     [HttpGet("TodasEmpresas")]
