@@ -159,6 +159,19 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void Saving_a_harvest_note_sends_its_insert_to_the_database()
+        {
+            var conexion = new Grabadora { Responde = x => x.Contains("EXISTS") ? (object)false : null };
+            var entidades = conexion.Entidades();
+            var repositorio = new Alb_liqRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            repositorio.GuardaAlbaranCosecha(new Alb_liq { Id = Guid.NewGuid(), Serie = "C1", Numero = 5, Fecha = new DateTime(2024, 10, 2) });
+
+            // The note itself is written on the context's connection (the series counter is kept on one of its own).
+            Assert.Contains(conexion.Consultas, sql => sql.StartsWith("insert [dbo].[Alb_liq]", StringComparison.OrdinalIgnoreCase));
+        }
+
+        [Fact]
         public void The_member_quantities_with_the_previous_ones_are_limited_to_the_chosen_sections()
         {
             var conexion = new Grabadora { Responde = x => Grabadora.Columnas<DTO_Alb_Liq_Persona_Variedad>() };

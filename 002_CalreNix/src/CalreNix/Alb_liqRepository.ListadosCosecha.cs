@@ -443,6 +443,7 @@ namespace CalreNix
                     //conteniendo múltiples subobjetos agregados.
 
                     this.db.Alb_liq.ApplyChanges(obj);
+                    this.db.SaveChanges();
                     // The series' last-number counter is updated inside the same scope as the
                     // save, so the note and the counter commit together or not at all.
                     dataManager.Series_ActualizaUltimoNumero(TipoSerie.AlbaranLiquidacion, obj.Serie, obj.Numero);
