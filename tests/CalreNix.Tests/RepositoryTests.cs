@@ -172,6 +172,19 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void The_movements_of_a_campaign_and_a_country_are_filtered_on_their_columns_by_parameters()
+        {
+            var conexion = new Grabadora { Responde = x => Grabadora.Columnas<Movimiento>() };
+            var entidades = conexion.Entidades();
+            var repositorio = new MovimientoRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            repositorio.GetMovimientosByFiltroServicio(new FiltroBusquedaServicio { Campaña = 2024, Pais = 34 });
+
+            Assert.Contains(" AND Movimientos.Fk_campaña=@p0 AND Movimientos.Fk_pais_destino_origen=@p1 ", conexion.Consultas.Single());
+            Assert.Equal(new object[] { 2024, 34 }, conexion.Parametros.Single().Select(x => x.Value));
+        }
+
+        [Fact]
         public void The_member_quantities_with_the_previous_ones_are_limited_to_the_chosen_sections()
         {
             var conexion = new Grabadora { Responde = x => Grabadora.Columnas<DTO_Alb_Liq_Persona_Variedad>() };

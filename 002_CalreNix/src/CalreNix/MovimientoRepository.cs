@@ -455,11 +455,13 @@ WHERE Articulos.Articulo_deposito=0 AND M.E_S_N='E' AND M.Fecha_cierre_inv IS NU
             }
             if (filtro.Campaña != null)
             {
-                sql.Append(" AND Movimientos.Campaña='" + filtro.Campaña + "'");
+                sql.Append(" AND Movimientos.Fk_campaña={" + parametros.Count + "}");
+                parametros.Add(filtro.Campaña);
             }
             if (filtro.Pais != null)
             {
-                sql.Append(" AND Movimientos.Fk_pais=" + filtro.Pais);
+                sql.Append(" AND Movimientos.Fk_pais_destino_origen={" + parametros.Count + "}");
+                parametros.Add(filtro.Pais);
             }
 
             sql.Append(" ORDER BY Movimientos.Fecha_hora DESC");
