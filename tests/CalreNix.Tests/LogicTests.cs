@@ -332,6 +332,15 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void A_statement_that_cannot_reach_the_database_fails_instead_of_touching_no_rows()
+        {
+            // No classic connection string is set, so the statement cannot be run.
+            DataManager datos = DataManagerGrabado(out _, sql => null);
+
+            Assert.ThrowsAny<InvalidOperationException>(() => datos.EjecutarSql("DELETE FROM Objetos_temporales WHERE Usuario='A1'"));
+        }
+
+        [Fact]
         public void Renaming_a_lot_without_a_start_date_renames_it_in_every_table_whatever_the_date()
         {
             DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => null);

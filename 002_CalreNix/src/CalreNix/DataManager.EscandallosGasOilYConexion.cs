@@ -443,7 +443,7 @@ namespace CalreNix
             }
             catch
             {
-                return 0;
+                throw;
             }
         }
 
