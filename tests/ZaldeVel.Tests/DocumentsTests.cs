@@ -333,6 +333,26 @@ public class DocumentsTests
     }
 
     [Fact]
+    public async Task Purchase_invoice_pages_filtered_by_article_keep_the_invoices_with_that_article_once()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = conexion.Contexto();
+        var c = new ZalteLix.Controllers.FacturasCompraController(contexto, null);
+        var filtro = new FiltroBusquedaServicio { Articulo = "A1" };
+
+        await c.GetAllNPages(20, filtro);
+        await c.GetAllPaged(20, 1, filtro);
+
+        // The lines are joined only for the article; each invoice counts and pages once.
+        Assert.Equal(2, conexion.Sql.Count);
+        Assert.All(conexion.Sql, sql =>
+        {
+            Assert.Contains("AND FCL.Fk_articulo=@Articulo", sql);
+            Assert.Contains("(SELECT DISTINCT serie, numero, Fk_articulo FROM Fac_compra_lineas) AS FCL", sql);
+        });
+    }
+
+    [Fact]
     public void Invoice_line_filters_look_for_the_representative_on_the_invoice_header()
     {
         var conexion = new ConexionGrabadora();

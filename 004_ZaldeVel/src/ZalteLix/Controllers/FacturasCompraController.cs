@@ -53,7 +53,7 @@ namespace ZalteLix.Controllers
                 sb.AppendLine("FROM Fac_compra AS FC");
                 if (!String.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sb.AppendLine("INNER JOIN Fac_compra_lineas AS FCL");
+                    sb.AppendLine("INNER JOIN (SELECT DISTINCT serie, numero, Fk_articulo FROM Fac_compra_lineas) AS FCL");
                     sb.AppendLine("ON FCL.Serie = FC.Serie");
                     sb.AppendLine("AND FCL.Numero = FC.numero");
                 }
@@ -99,7 +99,7 @@ namespace ZalteLix.Controllers
                 sb.AppendLine("FROM Fac_compra AS FC");
                 if (!String.IsNullOrEmpty(filtro.Articulo))
                 {
-                    sb.AppendLine("INNER JOIN Fac_compra_lineas AS FCL");
+                    sb.AppendLine("INNER JOIN (SELECT DISTINCT serie, numero, Fk_articulo FROM Fac_compra_lineas) AS FCL");
                     sb.AppendLine("ON FC.Serie = FCL.serie");
                     sb.AppendLine("AND FC.numero = FCL.numero");
                 }
@@ -151,12 +151,18 @@ namespace ZalteLix.Controllers
                 sb.AppendLine($"AND FC.Fk_centro = {filtro.Centro}");
             }
 
-            // Series and person go in as parameters added to the same DynamicParameters the caller
-            // passes to the query.
+            // Series, article and person go in as parameters added to the same DynamicParameters
+            // the caller passes to the query.
             if (!String.IsNullOrWhiteSpace(filtro.SerieFacCompra))
             {
                 sb.AppendLine("AND FC.Serie=@SerieFacCompra");
                 parametros.Add("SerieFacCompra", filtro.SerieFacCompra);
+            }
+
+            if (!String.IsNullOrEmpty(filtro.Articulo))
+            {
+                sb.AppendLine("AND FCL.Fk_articulo=@Articulo");
+                parametros.Add("Articulo", filtro.Articulo);
             }
 
             if (!String.IsNullOrEmpty(filtro.Persona))
