@@ -238,6 +238,24 @@ public class UpdateRunnerTests
         Assert.Equal(new[] { "EXW", "FCA", "FOB", "FAS", "CPT", "CFR", "CIP", "CIF", "DAT", "DAP", "DDP" },
             conexion.Sql.Where(s => s.StartsWith("INSERT INTO Incoterm")).Select(s => s.Split('\'')[1]));
     }
+
+    [Fact]
+    public void The_dav_rebuild_step_copies_the_documents_and_links_their_lines_before_dropping_the_old_keys()
+    {
+        var conexion = new ConexionGrabadora();
+        using var contexto = conexion.Contexto();
+
+        new BBDD(contexto, NullLogger<BBDD>.Instance).Actualizacion_2021_12_25();
+
+        var lote = conexion.Sql.Single(s => s.Contains("Tmp_Dav"));
+        int Posicion(string texto) { var i = lote.IndexOf(texto, StringComparison.Ordinal); Assert.True(i >= 0, texto); return i; }
+        // The rows of the old Dav (its columns of the 10/10/2021 to 27/10/2021 steps) go into the new table before the old one is dropped.
+        var copia = lote[Posicion("INSERT INTO dbo.Tmp_Dav (")..Posicion("DROP TABLE dbo.Dav")];
+        foreach (var columna in new[] { "Numero_referencia", "Fecha_expedicion", "Fk_destinatario", "Firma_fecha", "Numero_autorizacion", "Matricula", "Numero_documento" })
+            Assert.Contains(columna, copia);
+        // The lines get the new Id of their document before the old reference column goes.
+        Assert.True(Posicion("SET L.Fk_cabecera = D.Id") < Posicion("DROP COLUMN Fk_numero_referencia"));
+    }
 }
 
 public class MaintenanceRouteTests

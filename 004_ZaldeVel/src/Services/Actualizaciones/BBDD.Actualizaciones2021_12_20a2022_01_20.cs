@@ -113,13 +113,13 @@ namespace ZaldeVel.Services.Actualizaciones
         public void Actualizacion_2021_12_25()
         {
             // The foreign keys on Dav are dropped first so the table can be rebuilt. Tmp_Dav is
-            // created with Id as the new key, then Dav_lineas loses its key to Dav, because DROP
-            // TABLE is refused while another table still references it. The old Dav rows are not
-            // copied into Tmp_Dav, so after the rename Dav is empty. The four foreign keys are
-            // then added again under their old names. Dav_lineas gets a nullable Fk_cabecera,
-            // since existing lines have no matching Id, and its old Fk_numero_referencia column is
-            // dropped last, after the new key is in place. All statements run as one batch
-            // separated by semicolons.
+            // created with Id as the new key and the old Dav rows are copied into it, each with a
+            // new Id, then Dav_lineas loses its key to Dav, because DROP TABLE is refused while
+            // another table still references it. The four foreign keys are then added again under
+            // their old names. Dav_lineas gets a nullable Fk_cabecera, filled with the Id of the
+            // Dav row its Fk_numero_referencia pointed to, and that old column is dropped last,
+            // after the new key is in place. All statements run as one batch separated by
+            // semicolons.
             db.ExecuteStoreCommand("ALTER TABLE dbo.Dav DROP CONSTRAINT FK_Dav_Centros\r\n"
                                     + ";\r\n"
                                     + "ALTER TABLE dbo.Dav DROP CONSTRAINT FK_Dav_Empresas\r\n"
@@ -161,6 +161,10 @@ namespace ZaldeVel.Services.Actualizaciones
                                         + ")  ON[PRIMARY]\r\n"
                                     + ";\r\n"
                         + "\r\n"
+                                    + "IF EXISTS(SELECT * FROM dbo.Dav)\r\n"
+                                        + "EXEC('INSERT INTO dbo.Tmp_Dav (Numero_referencia, Usuario_creacion, Usuario_modificacion, Fecha_creacion, Fecha_modificacion, Fecha_expedicion, Fk_centro_salida, Fk_destinatario, Fk_transportista, Indicaciones_transportista, Lugar_de_entrega, Autoridad_competente_lugar_salida, Datos_complementarios_ac, Certificados, Controles_ac, Fk_empresa, Firma_nombre, Firma_fecha, Firma_localidad, Autorizado_por, Numero_autorizacion, Medio_transporte, Matricula, SerieTipoDoc, Serie_documento, Numero_documento, Id)\r\n"
+                                        + "SELECT Numero_referencia, Usuario_creacion, Usuario_modificacion, Fecha_creacion, Fecha_modificacion, Fecha_expedicion, Fk_centro_salida, Fk_destinatario, Fk_transportista, Indicaciones_transportista, Lugar_de_entrega, Autoridad_competente_lugar_salida, Datos_complementarios_ac, Certificados, Controles_ac, Fk_empresa, Firma_nombre, Firma_fecha, Firma_localidad, Autorizado_por, Numero_autorizacion, Medio_transporte, Matricula, SerieTipoDoc, Serie_documento, Numero_documento, NEWID() FROM dbo.Dav WITH (HOLDLOCK TABLOCKX)')\r\n"
+                                    + ";\r\n"
                                     + "ALTER TABLE dbo.Dav_lineas DROP CONSTRAINT FK_Dav_lineas_Dav\r\n"
                                     + ";\r\n"
                                     + "DROP TABLE dbo.Dav\r\n"
@@ -234,6 +238,8 @@ namespace ZaldeVel.Services.Actualizaciones
                                         + ") ON UPDATE  NO ACTION\r\n"
                                         + "\r\n"
                                          + "ON DELETE  NO ACTION\r\n"
+                                    + ";\r\n"
+                                    + "EXEC('UPDATE L SET L.Fk_cabecera = D.Id FROM dbo.Dav_lineas L INNER JOIN dbo.Dav D ON D.Numero_referencia = L.Fk_numero_referencia')\r\n"
                                     + ";\r\n"
                                     + "ALTER TABLE dbo.Dav_lineas\r\n"
                                         + "DROP COLUMN Fk_numero_referencia");
