@@ -430,21 +430,14 @@ namespace CalreNix
         /// <returns></returns>
         public int EjecutarSql(string sql)
         {
-            try
-            {
-                SqlConnection cnn = new SqlConnection(this.Variables.CadenaConexioClasica);
-                SqlCommand cmd = cnn.CreateCommand();
-                cmd.CommandText = sql;
+            SqlConnection cnn = new SqlConnection(this.Variables.CadenaConexioClasica);
+            SqlCommand cmd = cnn.CreateCommand();
+            cmd.CommandText = sql;
 
-                cnn.Open();
-                int numeroFilas = cmd.ExecuteNonQuery();
-                cnn.Close();
-                return numeroFilas;
-            }
-            catch
-            {
-                throw;
-            }
+            cnn.Open();
+            int numeroFilas = cmd.ExecuteNonQuery();
+            cnn.Close();
+            return numeroFilas;
         }
 
         /// <summary>
