@@ -281,6 +281,34 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void Splitting_the_first_line_of_a_note_numbers_the_new_lines_after_the_lines_kept()
+        {
+            var nota = new Alb_liq { Serie = "L", Numero = 3, Fecha = new DateTime(2024, 10, 2) };
+            var primera = new Alb_liq_lin { Serie = "L", Numero = 3, Linea = 1, Articulo = "UVA", Cantidad_bruta = 1000m, Id = Guid.NewGuid() };
+            var segunda = new Alb_liq_lin { Serie = "L", Numero = 3, Linea = 2, Articulo = "UVA", Cantidad_bruta = 500m, Id = Guid.NewGuid() };
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql =>
+            {
+                if (!sql.Contains("[dbo].[Alb_liq_lin] AS"))
+                    return sql.Contains("[dbo].[Lotes] AS") ? (object)true : null;
+                DataTable lineas = FilaDe(sql, ("Alb_liq", nota), ("Alb_liq_lin", primera));
+                lineas.ImportRow(FilaDe(sql, ("Alb_liq", nota), ("Alb_liq_lin", segunda)).Rows[0]);
+                return lineas;
+            });
+            var reparto = new ObjGlobal(new List<DTO_Repartir_albaran>
+            {
+                new DTO_Repartir_albaran { Serie = "L", Numero = 3, Linea = 1, Articulo = "UVA", Cantidad = 400m },
+                new DTO_Repartir_albaran { Serie = "L", Numero = 3, Linea = 1, Articulo = "UVA", Cantidad = 600m }
+            }) { string1 = ((byte)TipoRepartoCantidadesEnum.Repartir).ToString() };
+
+            ObjGlobal respuesta = datos.ALB_LIQ_REPARTIR_CANTIDADES_MODIFICAR_PRECIOS(reparto);
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            // Line 2 stays: the two new lines are 3 and 4.
+            var altas = grabadora.Consultas.Select((x, i) => x.StartsWith("insert [dbo].[Alb_liq_lin]", StringComparison.OrdinalIgnoreCase) ? grabadora.Parametros[i] : null).Where(x => x != null);
+            Assert.Equal(new object[] { (short)3, (short)4 }, altas.Select(x => x.Single(p => p.Value is short).Value).OrderBy(x => x));
+        }
+
+        [Fact]
         public void The_planning_update_clears_empty_notes_instead_of_writing_the_word_NULL()
         {
             var orden = new Op { Id = Guid.NewGuid(), Fk_serie = "OP", Numero = 4, Cantidad = 100m };

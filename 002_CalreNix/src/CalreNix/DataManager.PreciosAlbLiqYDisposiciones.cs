@@ -50,9 +50,10 @@ namespace CalreNix
                         Alb_liq_lin lineaBase = setPantalla_alb.Alb_liq_lin.First().Clone();
                         setPantalla_alb.Alb_liq_lin[0].MarkAsDeleted();
 
-                        short numLinea = 0;
-                        // Entries with a quantity of zero or less create no line. Line numbers
-                        // count only the entries that are kept, starting at 1.
+                        // The deleted line has left the collection, so the new lines are numbered
+                        // after the note's other lines (from 1 when it had no other).
+                        short numLinea = setPantalla_alb.Alb_liq_lin.Select(x => x.Linea).DefaultIfEmpty().Max();
+                        // Entries with a quantity of zero or less create no line and take no number.
                         foreach (var liqRepartidaXArt in list.Where(x => x.Cantidad > 0))
                         {
                             numLinea += 1;
