@@ -309,6 +309,18 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void The_composition_of_lots_skips_a_lot_not_created_yet()
+        {
+            // A composed article whose lot is not in the database.
+            var vino = new Articulo { Codigo = "VINO", Articulo_tiene_composicion = true };
+            DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => sql.Contains("[dbo].[Articulos] AS") ? FilaDe(sql, ("Articulos", vino)) : null);
+
+            datos.CreaLotesVariedadesSiNoExisten(new List<LoteDTO> { new LoteDTO { Fk_articulo = "VINO", Lote = "L1" } });
+
+            Assert.DoesNotContain(grabadora.Consultas, x => x.StartsWith("insert", StringComparison.OrdinalIgnoreCase));
+        }
+
+        [Fact]
         public void The_planning_update_clears_empty_notes_instead_of_writing_the_word_NULL()
         {
             var orden = new Op { Id = Guid.NewGuid(), Fk_serie = "OP", Numero = 4, Cantidad = 100m };
