@@ -422,7 +422,7 @@ namespace CalreNix
 
                 if (cond.FechaHasta.EsFechaValida())
                 {
-                    sql = sql + " AND Op.Fecha_inicio<=" + Funciones.DTSqlServerHoraMin(cond.FechaHasta.ToDateTime());
+                    sql = sql + " AND Op.Fecha_inicio<=" + Funciones.DTSqlServerHoraMax(cond.FechaHasta.ToDateTime());
 
                 }
 
