@@ -409,6 +409,17 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void Renaming_a_lot_still_in_use_that_has_no_lot_row_under_either_name_renames_it()
+        {
+            // Movements still show the old lot, and the article has no lot row for either name.
+            DataManager datos = DataManagerGrabado(out _, sql => sql.Contains("from V_Movimientos") ? 1 : sql.Contains("EXISTS") ? (object)false : null);
+
+            ObjGlobal respuesta = datos.UTILIDADES_CAMBIO_LOTE_TOTAL(new ArticuloLoteCantidadDTO { Articulo = "ACE1", Lote = "L-25", Lote_etiqueta = "L-24" });
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+        }
+
+        [Fact]
         public void The_next_book_number_of_a_used_candidate_follows_the_highest_when_invoices_and_settlements_share_it()
         {
             // The series' counter proposes 2305, already used; the highest invoice and the highest settlement order are both 2305.

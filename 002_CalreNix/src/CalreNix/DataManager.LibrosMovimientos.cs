@@ -512,11 +512,15 @@ namespace CalreNix
                             var entidadAnteriorEliminar = db.Lotes.FirstOrDefault(x => x.Fk_articulo == dto.Articulo && x.Lote1 == dto.Lote_etiqueta);
                             // Detaching and then marking as Added makes SaveChanges insert a copy
                             // of the old lot row under the new name instead of updating it. The
-                            // old row is kept because rows still reference the old lot.
-                            entidadAnteriorEliminar.StopTracking();
-                            entidadAnteriorEliminar.MarkAsAdded();
-                            entidadAnteriorEliminar.Lote1 = dto.Lote;
-                            db.Lotes.ApplyChanges(entidadAnteriorEliminar);
+                            // old row is kept because rows still reference the old lot. Without
+                            // an old lot row there is nothing to copy.
+                            if (entidadAnteriorEliminar != null)
+                            {
+                                entidadAnteriorEliminar.StopTracking();
+                                entidadAnteriorEliminar.MarkAsAdded();
+                                entidadAnteriorEliminar.Lote1 = dto.Lote;
+                                db.Lotes.ApplyChanges(entidadAnteriorEliminar);
+                            }
                         }
                     }
 
