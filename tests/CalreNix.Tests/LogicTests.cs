@@ -406,6 +406,9 @@ namespace CalreNix.Tests
             Assert.DoesNotContain("Op_cierres.Fecha>=", renombres[0]);
             Assert.DoesNotContain(">='00010101", renombres[0]);
             Assert.Contains("AND Op_cierres.Fecha>='20240506 00:00:00.000'", renombres[1]);
+            // The quality records too: all of them without a date, from the date given with one.
+            Assert.DoesNotContain("Fecha_hora", Regex.Match(renombres[0], "UPDATE Calidad.*").Value);
+            Assert.EndsWith("AND Lote=@lote_etiqueta   AND Fecha_hora>='20240506 00:00:00.000'", Regex.Match(renombres[1], "UPDATE Calidad.*").Value.TrimEnd());
         }
 
         [Fact]

@@ -450,7 +450,7 @@ namespace CalreNix
                                 FROM Alb_liq C INNER JOIN Alb_liq_lin L ON C.Serie=L.Serie AND C.Numero=L.Numero
                                 WHERE L.Articulo=@articulo AND L.Lote=@lote_etiqueta  { (dto.Fecha_hora.EsFechaValida() ? $" AND C.Fecha>=" + dto.Fecha_hora.ToDateTime().DTSqlServer() : "")}
                                 ;
-                                UPDATE Calidad SET Lote=@lote WHERE Fk_articulo=@articulo AND Lote=@lote_etiqueta AND Fecha_hora>='01-01-2023'
+                                UPDATE Calidad SET Lote=@lote WHERE Fk_articulo=@articulo AND Lote=@lote_etiqueta  { (dto.Fecha_hora.EsFechaValida() ? $" AND Fecha_hora>=" + dto.Fecha_hora.ToDateTime().DTSqlServer() : "")}
                                 --HOJAS_CARGA_LINEAS
                                 UPDATE L
                                 SET L.Lote=@lote
