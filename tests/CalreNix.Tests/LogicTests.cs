@@ -174,15 +174,20 @@ namespace CalreNix.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
             try
             {
-                // 7 litres of virgin bulk oil bought (AC, article-book type 4) in March; every other figure is empty.
-                DataManager datos = DataManagerGrabado(out Grabadora grabadora,
-                    sql => sql.Contains("SerieTipoDoc='AC'") && sql.Contains("Tipo_articulo_libros=4 )") ? (object)7m : null);
+                // 7 litres of virgin bulk oil bought (AC, article-book type 4) and 5 from the mill in March, the books
+                // in kilos with a factor of 0.9; every other figure is empty.
+                DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql =>
+                    sql.Contains("SerieTipoDoc='AC'") && sql.Contains("Tipo_articulo_libros=4 )") ? 7m
+                    : sql.Contains("ALM.Tipo_almacen=1") && sql.Contains("(A.Tipo_articulo_libros=4)") ? 5m
+                    : sql.Contains("[dbo].[Parametros] AS") ? FilaDe(sql, ("Parametros", new Parametro { Aceite_granel_kilos_litros = 1, Factor_multiplicador_libros_kilos = 0.9m })) : (object)null);
                 var condicion = new CosechasCondicion { FechaFin = new DateTime(2024, 3, 15), AnexoDTO = new Globales.ClasesGlobales.LibrosAceite.AnexoCamposInicialesDTO { NoUsarInputs = true } };
 
                 DataRow anexo = datos.GetDatosAnexoII(condicion).Tables["AnexoII"].Rows[0];
 
                 Assert.Equal(7m, anexo["Env_aceite_adquirido_v_granel"]);
-                Assert.Equal(7m, anexo["Env_total_entradas_mes_v"]);
+                // The mill's entries are weighed with Peso_neto, as their ve twin, so the factor does not scale them again.
+                Assert.Equal(5m, anexo["Env_entrada_almazara_v"]);
+                Assert.Equal(12m, anexo["Env_total_entradas_mes_v"]);
                 // Third parties' stock opens on the last day of February and closes on the last day of March.
                 List<string> terceros = grabadora.Consultas.Where(x => x.Contains("Centros.Tipo_centro=1")).ToList();
                 Assert.Equal(2, terceros.Count);

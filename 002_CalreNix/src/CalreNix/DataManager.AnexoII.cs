@@ -509,9 +509,7 @@ AND Fecha_hora<=convert(datetime, '{1}', 103)   GROUP BY SErie_tipo_mov,num_movi
             {0}
                 AND (A.Tipo_articulo_libros=4) ";
             resultado = db.ExecuteStoreQuery<decimal?>(string.Format(cadenaSQL, datosMes)).FirstOrDefault();
-            // Of the two almazara entries, only this one is scaled by the factor, even though both
-            // sums use Peso_neto.
-            anexo.Env_entrada_almazara_v = resultado * factorMultiplicador;
+            anexo.Env_entrada_almazara_v = resultado;
 
 
 
