@@ -626,20 +626,51 @@ public class StockOperationsTests
 		Assert.EndsWith(" AND Iva.Fk_liquidacion IS NOT NULL", Assert.Single(conexion.Sql, t => t.StartsWith("INSERT INTO Agrocoop02.dbo.Liquidaciones_ivas")));
 	}
 
+	[Fact]
+	public async Task Harvest_notes_copied_to_another_company_without_a_broker_have_their_partition_persons_checked_there()
+	{
+		SolrelorDbContext contexto = null;
+		var nota = new Dictionary<string, object> { ["Serie"] = "C", ["Numero"] = 5L, ["Linea"] = (short)1 };
+		var conexion = new ConexionGrabadora(sql => sql.Contains("[Alb_liq_lin_part]") ? FilaEntidades(contexto, sql, new()
+		{
+			["z"] = (typeof(ZaldeVel.DataModels.Alb_liq), nota),
+			["a"] = (typeof(ZaldeVel.DataModels.Alb_liq_lin), nota),
+			["a0"] = (typeof(ZaldeVel.DataModels.Alb_liq_lin_part), new(nota) { ["Persona"] = "S9" }),
+			["a1"] = (typeof(ZaldeVel.DataModels.Alb_liq_lin_param), new(nota) { ["Parametro"] = 1, ["Valor"] = "18" }),
+		}) : new DataTable());
+		contexto = conexion.Contexto();
+		var c = new OperacionesEspecialesController(contexto, null, null, null);
+
+		var resp = (await c.GEN_OTRA_EMPRESA_GENERAR_ALBARAN_COSECHA(new DTO_Generar_otra_empresa { BBDDest = "Agrocoop02", MantenerAlmacenOrigen = true })).Value;
+
+		Assert.Contains("Albarán C-5: La persona con código S9 no existe en la otra empresa. No se generará el albarán.", resp.LiteralList.Select(x => x.LiteralMessage));
+	}
+
 	#endregion
 
 	#region Stock check and interest settlement on a context that answers chosen rows
 
 	// The row EF reads for a query of one entity: the columns its SELECT names, in that order and of
 	// the model's types, holding the values given and the defaults of the required ones.
-	private static DataTable FilaEntidad<T>(SolrelorDbContext contexto, string sql, Dictionary<string, object> valores)
+	private static DataTable FilaEntidad<T>(SolrelorDbContext contexto, string sql, Dictionary<string, object> valores) =>
+		Fila(contexto, System.Text.RegularExpressions.Regex.Matches(sql[..sql.IndexOf("FROM")], @"\[\w+\]\.\[(\w+)\]").Select(m => (typeof(T), m.Groups[1].Value, valores)));
+
+	// The same for an entity read with the collections it includes, one row of each: the columns its
+	// SELECTs name by the aliases given, each of the entity of its alias (the outer SELECT names the
+	// columns of the included entities in the order of the inner one).
+	private static DataTable FilaEntidades(SolrelorDbContext contexto, string sql, Dictionary<string, (Type entidad, Dictionary<string, object> valores)> alias) =>
+		Fila(contexto, System.Text.RegularExpressions.Regex.Matches(sql, @"SELECT (.*?)\s+FROM", System.Text.RegularExpressions.RegexOptions.Singleline)
+			.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s.Groups[1].Value, @"\[(\w+)\]\.\[(\w+)\]"))
+			.Where(m => alias.ContainsKey(m.Groups[1].Value))
+			.Select(m => (alias[m.Groups[1].Value].entidad, m.Groups[2].Value, alias[m.Groups[1].Value].valores)));
+
+	private static DataTable Fila(SolrelorDbContext contexto, IEnumerable<(Type entidad, string columna, Dictionary<string, object> valores)> columnas)
 	{
-		var propiedades = contexto.Model.FindEntityType(typeof(T)).GetProperties().ToList();
 		var tabla = new DataTable();
 		var fila = new List<object>();
-		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql[..sql.IndexOf("FROM")], @"\[\w+\]\.\[(\w+)\]"))
+		foreach (var (entidad, columna, valores) in columnas)
 		{
-			var p = propiedades.Single(x => x.GetColumnName() == m.Groups[1].Value);
+			var p = contexto.Model.FindEntityType(entidad).GetProperties().Single(x => x.GetColumnName() == columna);
 			var tipo = p.GetTypeMapping().Converter?.ProviderClrType ?? p.ClrType;
 			tipo = Nullable.GetUnderlyingType(tipo) ?? tipo;
 			tabla.Columns.Add("c" + tabla.Columns.Count, tipo);

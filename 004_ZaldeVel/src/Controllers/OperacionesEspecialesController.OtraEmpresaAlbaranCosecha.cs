@@ -141,7 +141,7 @@ namespace ZaldeVel.Controllers {
 
 						foreach (Alb_liq_lin lin in doc.Alb_liq_lin) {
 							foreach (Alb_liq_lin_part linPers in lin.Alb_liq_lin_part) {
-								if (doc.Fk_corredor != null) {
+								if (!linPers.Persona.IsNullOrEmptyOrWhiteSpace()) {
 									PersonasDto? personasDto = await dapperConn.QueryFirstOrDefaultAsync<PersonasDto>($"SELECT TOP 1 * FROM {bbddDestSql}.dbo.Personas WHERE Codigo=@Codigo", new { Codigo = linPers.Persona }, transaction: transaction, commandTimeout: 120);
 									if (personasDto == null) {
 										resp.AddError($"Albarán {doc.Serie}-{doc.Numero}: La persona con código {linPers.Persona} no existe en la otra empresa. No se generará el albarán.");
