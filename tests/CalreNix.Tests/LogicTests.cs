@@ -345,11 +345,13 @@ namespace CalreNix.Tests
         public void The_planning_list_up_to_a_date_takes_the_orders_starting_during_that_day()
         {
             DataManager datos = DataManagerGrabado(out Grabadora grabadora, sql => null);
-            var condicion = new Op_PlanificacionCondicion { Año = 2024, FechaHasta = new DateTime(2024, 5, 6), ListCentros = new List<int>() };
+            var condicion = new Op_PlanificacionCondicion { FechaHasta = new DateTime(2024, 5, 6), ListCentros = new List<int>() };
 
             Assert.True(datos.OP_GET_DTO_OP_PLANIFICACION(condicion).Estado);
 
             Assert.Contains(" AND Op.Fecha_inicio<='20240506 23:59:59", grabadora.Consultas.Last());
+            // With no year chosen, no year is filtered on.
+            Assert.DoesNotContain("YEAR(Op.Fecha_inicio)", grabadora.Consultas.Last());
         }
 
         [Fact]

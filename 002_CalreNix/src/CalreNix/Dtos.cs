@@ -1151,7 +1151,7 @@ namespace CalreNix
 
     public partial class Op_PlanificacionCondicion
     {
-        public int Año { get; set; }
+        public int? Año { get; set; }
         public DateTime? FechaDesde { get; set; }
         public DateTime? FechaHasta { get; set; }
         public List<int> ListCentros { get; set; }
