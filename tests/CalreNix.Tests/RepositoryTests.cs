@@ -385,5 +385,22 @@ namespace CalreNix.Tests
             Assert.Equal(((short)3, 2.1m), (ticket.Facturas_simpl_ivas.Single().Codigo_iva, ticket.Facturas_simpl_ivas.Single().Importe_iva));
             Assert.Equal((3, 12.1m), (ticket.Facturas_simpl_formas_pago.Single().Fk_forma_pago, ticket.Facturas_simpl_formas_pago.Single().Importe));
         }
+
+        [Fact]
+        public void An_asset_without_a_first_amortization_date_gets_a_schedule_charged_by_the_period()
+        {
+            // 1000 at 3.65%: 0.10 a day, so 3.10 for the 31 days of January.
+            var activo = new Activo { Codigo = "A1", Fecha_alta = new DateTime(2024, 1, 1), Periodo_liquidacion_intereses = (byte)PeriodicidadPatronEnum.MENSUAL, Valor_nominal = 1000m, Tasa_actual = 3.65m, Numero_vencimientos = 2 };
+            var conexion = new Grabadora { Responde = x => x.Contains("[dbo].[Activos] AS") ? LogicTests.FilaDe(x, ("Activos", activo)) : null };
+            var entidades = conexion.Entidades();
+            var repositorio = new Movs_inmovilizadoRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            ObjGlobal respuesta = repositorio.CrearCalculoAmortizacion("A1");
+
+            Assert.True(respuesta.Estado, respuesta.Mensaje);
+            var cuadro = entidades.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged).Select(x => x.Entity).OfType<Activos_amort_cotiz>().OrderBy(x => x.Fecha).ToList();
+            Assert.Equal(new decimal?[] { 0m, 3.10m, 3.10m, 3.10m }, cuadro.Select(x => x.Importe));
+            Assert.Equal(4, conexion.Consultas.Count(x => x.StartsWith("insert [dbo].[Activos_amort_cotiz]", StringComparison.OrdinalIgnoreCase)));
+        }
     }
 }

@@ -468,7 +468,8 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                         {
                             newDate = newDate.Value.AddMonths(PERIOD);
                             newAmorCotiz = new Activos_amort_cotiz { Id = Guid.NewGuid(), Fk_activo = activo.Codigo, Fecha = newDate, Importe_base = activo.Valor_nominal };
-                            int numeroDias = (activo.Fecha_primera_amortizacion - activo.Fecha_alta).Value.Days;
+                            // Each instalment is charged the days up to the first amortization; without that date, one period's.
+                            int numeroDias = ((activo.Fecha_primera_amortizacion ?? activo.Fecha_alta.Value.AddMonths(PERIOD)) - activo.Fecha_alta).Value.Days;
                             newAmorCotiz.Importe = Extensores.TruncateDecimal(numeroDias * newTasaDiaria, 2);
                             newAmorCotiz.Importe_intereses = 0;
                             newAmorCotiz.Importe_pendiente = newValorPendiente - newAmorCotiz.Importe;
