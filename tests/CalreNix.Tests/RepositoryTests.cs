@@ -387,7 +387,7 @@ namespace CalreNix.Tests
         }
 
         [Fact]
-        public void An_asset_without_a_first_amortization_date_gets_a_schedule_charged_by_the_period()
+        public void An_asset_without_a_first_amortization_date_gets_a_schedule_charged_by_the_period_with_a_falling_balance()
         {
             // 1000 at 3.65%: 0.10 a day, so 3.10 for the 31 days of January.
             var activo = new Activo { Codigo = "A1", Fecha_alta = new DateTime(2024, 1, 1), Periodo_liquidacion_intereses = (byte)PeriodicidadPatronEnum.MENSUAL, Valor_nominal = 1000m, Tasa_actual = 3.65m, Numero_vencimientos = 2 };
@@ -400,6 +400,8 @@ namespace CalreNix.Tests
             Assert.True(respuesta.Estado, respuesta.Mensaje);
             var cuadro = entidades.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged).Select(x => x.Entity).OfType<Activos_amort_cotiz>().OrderBy(x => x.Fecha).ToList();
             Assert.Equal(new decimal?[] { 0m, 3.10m, 3.10m, 3.10m }, cuadro.Select(x => x.Importe));
+            // Each instalment lowers the balance left pending.
+            Assert.Equal(new decimal?[] { 1000m, 996.90m, 993.80m, 990.70m }, cuadro.Select(x => x.Importe_pendiente));
             Assert.Equal(4, conexion.Consultas.Count(x => x.StartsWith("insert [dbo].[Activos_amort_cotiz]", StringComparison.OrdinalIgnoreCase)));
         }
     }

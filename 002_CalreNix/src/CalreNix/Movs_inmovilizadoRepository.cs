@@ -472,7 +472,8 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                             int numeroDias = ((activo.Fecha_primera_amortizacion ?? activo.Fecha_alta.Value.AddMonths(PERIOD)) - activo.Fecha_alta).Value.Days;
                             newAmorCotiz.Importe = Extensores.TruncateDecimal(numeroDias * newTasaDiaria, 2);
                             newAmorCotiz.Importe_intereses = 0;
-                            newAmorCotiz.Importe_pendiente = newValorPendiente - newAmorCotiz.Importe;
+                            newValorPendiente = (newValorPendiente - newAmorCotiz.Importe);
+                            newAmorCotiz.Importe_pendiente = newValorPendiente;
                             db.Activos_amort_cotiz.AddObject(newAmorCotiz);
                             numerovencimientos++;
                             newAmorCotiz.Importe_base = activo.Valor_nominal;
