@@ -404,5 +404,19 @@ namespace CalreNix.Tests
             Assert.Equal(new decimal?[] { 1000m, 996.90m, 993.80m, 990.70m }, cuadro.Select(x => x.Importe_pendiente));
             Assert.Equal(4, conexion.Consultas.Count(x => x.StartsWith("insert [dbo].[Activos_amort_cotiz]", StringComparison.OrdinalIgnoreCase)));
         }
+
+        [Fact]
+        public void The_initial_treasury_totals_the_forecasts_of_both_kinds()
+        {
+            var conexion = new Grabadora();
+            var entidades = conexion.Entidades();
+            var repositorio = new cartera_vencimientosRepository(entidades, new VariablesServicio()) { db = entidades };
+
+            repositorio.Cartera_vencimientos_GetTesoreriaInicial(new DateTime(2024, 12, 31), new DateTime(2024, 6, 1));
+
+            // From the forecasts' start, the due dates of forecast collections (2) and payments (3) alike.
+            Assert.Equal(2, conexion.Consultas.Count);
+            Assert.Contains("([Extent1].[cobro_pago] IN (cast(2 as decimal(18)),cast(3 as decimal(18))))", conexion.Consultas[1]);
+        }
     }
 }

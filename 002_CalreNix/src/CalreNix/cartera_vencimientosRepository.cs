@@ -483,7 +483,7 @@ namespace CalreNix
 
             //res2
             var queryAux2 = db.cartera_vencimientos.Where(x => x.fecha_vencimiento >= fechaInicioPrevision);
-            var queryAux3 = queryAux2.Where(x => (x.cobro_pago == 3 || x.cobro_pago == 3) && x.fecha_vencimiento <= fechaFin && x.Cerrado == false);
+            var queryAux3 = queryAux2.Where(x => (x.cobro_pago == 2 || x.cobro_pago == 3) && x.fecha_vencimiento <= fechaFin && x.Cerrado == false);
             var query2 = from x in queryAux3
                          group x by new { x.cobro_pago, x.fk_forma_pago } into grp
                          select new VencimientoAgrupadoDTO
