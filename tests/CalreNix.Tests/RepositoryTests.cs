@@ -142,6 +142,21 @@ namespace CalreNix.Tests
         }
 
         [Fact]
+        public void A_harvest_parameter_condition_with_no_value_adds_no_branch_to_the_filter()
+        {
+            var parametro = new Parametros_analisis { Codigo = 2, Tipo_valor = (byte)TipoValorEnum.Texto };
+            // The parameter is read by SingleOrDefault (TOP (2)); FilaDe reads a SELECT list after a TOP (1).
+            var conexion = new Grabadora { Responde = x => x.Contains("[dbo].[Parametros_analisis] AS") ? LogicTests.FilaDe(x.Replace("TOP (2)", "TOP (1)"), ("Parametros_analisis", parametro)) : Grabadora.Columnas<SerieNumero>() };
+            var entidades = conexion.Entidades();
+            var repositorio = new Alb_liqRepository(entidades, new VariablesServicio()) { db = entidades };
+            var condicion = new CosechasCondicion { ListParametrosAnalisisCondiciones = new List<ParametroAnalisisCondicion> { new ParametroAnalisisCondicion { Codigo = 2 }, new ParametroAnalisisCondicion { Codigo = 2, Valor_texto = "EXTRA" } } };
+
+            repositorio.GetListaSerieNumeroByCondiciones(new List<CosechasCondicion> { condicion });
+
+            Assert.EndsWith(" OR (1=1 AND (  (V_AlbLiqLinParam.Parametro=2 AND V_AlbLiqLinParam.Valor LIKE '%EXTRA%')))", conexion.Consultas.Last());
+        }
+
+        [Fact]
         public void The_harvest_note_pages_and_their_count_filter_the_campaign_of_the_note()
         {
             var notas = Grabadora.Columnas<Alb_liq>();

@@ -221,7 +221,9 @@ namespace CalreNix
             {
                 // Each parameter contributes one OR branch inside a single AND group, so a line
                 // matches if any one parameter condition holds.
+                int previo = sb.Length;
                 sb.Append(string.IsNullOrEmpty(sb.ToString()) ? " AND ( " : " OR  ");
+                int inicio = sb.Length;
                 // The parameter's value type is read from Parametros_analisis by its code and
                 // decides how the stored text value is compared.
                 switch ((TipoValorEnum)this.db.Parametros_analisis.SingleOrDefault(e => e.Codigo == val.Codigo).Tipo_valor)
@@ -256,6 +258,8 @@ namespace CalreNix
                         // A value type with no case here throws instead of adding a branch.
                         throw new ArgumentOutOfRangeException();
                 }
+                // A condition that adds no branch (no text or yes/no value, a range or a list) takes back its AND/OR.
+                if (sb.Length == inicio) sb.Length = previo;
 
                 
             }
