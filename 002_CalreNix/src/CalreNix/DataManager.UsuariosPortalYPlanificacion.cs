@@ -168,8 +168,6 @@ namespace CalreNix
                     continue; //no considerem la validació, perquè l'informe d'etiqueta el crea la pròpia ref
 
                 Lote IoLoteOrigen = db.Lotes.Include("Lotes_variedades").FirstOrDefault(x => x.Fk_articulo == dto.Fk_articulo && x.Lote1 == dto.Lote);
-                if (IoLoteOrigen == null)
-                    continue; // A lot not created yet has nothing to hang its composition lines on.
                 if (IoLoteOrigen != null)  //hi han composicions al famós lote i per tant, si ha de tenir variedades (no s'ha fet la càrrega) ha de tenir el total fins a sumaCorrecta%
                 {
                     decimal? sumaVariedades = IoLoteOrigen.Lotes_variedades.Sum(x => x.Proporcion);
@@ -194,6 +192,8 @@ namespace CalreNix
                         continue;
                     }
                 }
+                else
+                    continue; // A lot not created yet has nothing to hang its composition lines on.
 
                 // An article without kit lines gets a single line for itself at 100%. Kit articles
                 // get one line per child with the kit percentage, and the total is not checked
