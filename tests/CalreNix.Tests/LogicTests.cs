@@ -193,6 +193,11 @@ namespace CalreNix.Tests
                 Assert.Equal(2, terceros.Count);
                 Assert.Contains("'29/02/2024 23:59:59'", terceros[0]);
                 Assert.Contains("'31/03/2024 23:59:59'", terceros[1]);
+
+                // With entered values, the mill's oil closes in bulk stock, as the ve mill entry does, not in packed stock.
+                condicion.AnexoDTO.NoUsarInputs = false;
+                anexo = datos.GetDatosAnexoII(condicion).Tables["AnexoII"].Rows[0];
+                Assert.Equal((12m, 0m), ((decimal)anexo["Env_existencias_final_granel_v"], (decimal)anexo["Env_existencias_final_envasado_v"]));
             }
             finally
             {

@@ -1232,7 +1232,7 @@ AND L.SerieTipoDoc IS NULL AND (P.Cliente_interno IS NULL OR P.Cliente_interno=0
             }
             else
             {
-                anexo.Env_existencias_final_granel_v = new decimal?(anexo.Env_inicial_granel_v.ToDecimal() + anexo.Env_ajustes_entradas_v_granel.ToDecimal() +
+                anexo.Env_existencias_final_granel_v = new decimal?(anexo.Env_inicial_granel_v.ToDecimal() + anexo.Env_entrada_almazara_v.ToDecimal() + anexo.Env_ajustes_entradas_v_granel.ToDecimal() +
                                                                         anexo.Env_aceite_adquirido_v_granel.ToDecimal() - anexo.Env_ajustes_salidas_v_granel.ToDecimal() -
                                                                         anexo.Env_granel_gastado_envasar_v.ToDecimal() - anexo.Env_salida_granel_exportacion_v.ToDecimal() - anexo.Env_salida_granel_nacional_v.ToDecimal());
             }
@@ -1270,7 +1270,7 @@ AND L.SerieTipoDoc IS NULL AND (P.Cliente_interno IS NULL OR P.Cliente_interno=0
             }
             else
             {
-                anexo.Env_existencias_final_envasado_v = new decimal?(anexo.Env_inicial_envasado_v.ToDecimal() + anexo.Env_entrada_almazara_v.ToDecimal() + anexo.Env_ajustes_entradas_v_envasado.ToDecimal() + anexo.Env_envasado_mes_v.ToDecimal()
+                anexo.Env_existencias_final_envasado_v = new decimal?(anexo.Env_inicial_envasado_v.ToDecimal() + anexo.Env_ajustes_entradas_v_envasado.ToDecimal() + anexo.Env_envasado_mes_v.ToDecimal()
                     - anexo.Env_ajustes_salidas_v_envasado.ToDecimal() - anexo.Env_salida_envasado_nacional_v.ToDecimal() - anexo.Env_salida_envasado_exportacion_v.ToDecimal());
             }
 
