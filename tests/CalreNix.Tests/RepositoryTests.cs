@@ -414,10 +414,11 @@ namespace CalreNix.Tests
 
             Assert.True(respuesta.Estado, respuesta.Mensaje);
             var cuadro = entidades.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged).Select(x => x.Entity).OfType<Activos_amort_cotiz>().OrderBy(x => x.Fecha).ToList();
-            Assert.Equal(new decimal?[] { 0m, 3.10m, 3.10m, 3.10m }, cuadro.Select(x => x.Importe));
+            // The opening row, then as many instalments as Numero_vencimientos states.
+            Assert.Equal(new decimal?[] { 0m, 3.10m, 3.10m }, cuadro.Select(x => x.Importe));
             // Each instalment lowers the balance left pending.
-            Assert.Equal(new decimal?[] { 1000m, 996.90m, 993.80m, 990.70m }, cuadro.Select(x => x.Importe_pendiente));
-            Assert.Equal(4, conexion.Consultas.Count(x => x.StartsWith("insert [dbo].[Activos_amort_cotiz]", StringComparison.OrdinalIgnoreCase)));
+            Assert.Equal(new decimal?[] { 1000m, 996.90m, 993.80m }, cuadro.Select(x => x.Importe_pendiente));
+            Assert.Equal(3, conexion.Consultas.Count(x => x.StartsWith("insert [dbo].[Activos_amort_cotiz]", StringComparison.OrdinalIgnoreCase)));
         }
 
         [Fact]

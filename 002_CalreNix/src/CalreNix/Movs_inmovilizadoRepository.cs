@@ -461,10 +461,10 @@ LEFT OUTER JOIN (SELECT Fk_activo, MAX(Fecha_hora) as FechaUltimoMovimiento FROM
                             numerovencimientos++;
                         }
 
-                        // The loop runs while the counter is at most Numero_vencimientos, so it
-                        // adds one more row than that count when there is no first-amortization
-                        // row. When there is one, the loop starts from a counter of 1.
-                        while (numerovencimientos <= activo.Numero_vencimientos)
+                        // The loop runs while the counter is below Numero_vencimientos, so the
+                        // schedule holds that many instalments. When there is a first-amortization
+                        // row, the loop starts from a counter of 1.
+                        while (numerovencimientos < activo.Numero_vencimientos)
                         {
                             newDate = newDate.Value.AddMonths(PERIOD);
                             newAmorCotiz = new Activos_amort_cotiz { Id = Guid.NewGuid(), Fk_activo = activo.Codigo, Fecha = newDate, Importe_base = activo.Valor_nominal };
