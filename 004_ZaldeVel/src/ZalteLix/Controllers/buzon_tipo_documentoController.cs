@@ -44,7 +44,7 @@ namespace ZalteLix.Controllers
         // GET: api/buzon_tipo_documento/5
         [HttpGet("{codigo}")]
 
-        public async Task<ActionResult<buzon_tipo_documentoDto>> GetBuzonTipoDocumento(int codigo)
+        public async Task<ActionResult<buzon_tipo_documentoDto>> GetBuzonTipoDocumento(string codigo)
         {
             if (dapper == null)
             {
